@@ -1,0 +1,152 @@
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraWaitForm;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace NORRIRIA.AutoBatch.POSLinks
+{
+    public partial class frmPayment
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.progressPanel1 = new DevExpress.XtraWaitForm.ProgressPanel();
+            this.lblBanlanceDue = new DevExpress.XtraEditors.LabelControl();
+            this.lblDesc = new DevExpress.XtraEditors.LabelControl();
+            this.bgWorkerPAX = new System.ComponentModel.BackgroundWorker { };
+            this.SuspendLayout();
+            // 
+            // progressPanel1
+            // 
+            this.progressPanel1.AnimationAcceleration = 10F;
+            this.progressPanel1.AnimationElementCount = 10;
+            this.progressPanel1.AnimationSpeed = 4F;
+            this.progressPanel1.AnimationToTextDistance = 5;
+            this.progressPanel1.Appearance.BackColor = System.Drawing.SystemColors.Control;
+            this.progressPanel1.Appearance.Options.UseBackColor = true;
+            this.progressPanel1.Appearance.Options.UseTextOptions = true;
+            this.progressPanel1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.progressPanel1.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.progressPanel1.AppearanceCaption.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.progressPanel1.AppearanceCaption.Options.UseFont = true;
+            this.progressPanel1.AppearanceCaption.Options.UseTextOptions = true;
+            this.progressPanel1.AppearanceCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.progressPanel1.AppearanceCaption.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.progressPanel1.AppearanceDescription.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.progressPanel1.AppearanceDescription.Options.UseFont = true;
+            this.progressPanel1.AppearanceDescription.Options.UseTextOptions = true;
+            this.progressPanel1.AppearanceDescription.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.progressPanel1.AppearanceDescription.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.progressPanel1.Caption = "POSLink Is Processing";
+            this.progressPanel1.CaptionToDescriptionDistance = 2;
+            this.progressPanel1.ContentAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.progressPanel1.Description = "Please waiting...";
+            this.progressPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.progressPanel1.LineAnimationElementHeight = 15;
+            this.progressPanel1.Location = new System.Drawing.Point(4, 240);
+            this.progressPanel1.Margin = new System.Windows.Forms.Padding(4);
+            this.progressPanel1.Name = "progressPanel1";
+            this.progressPanel1.Size = new System.Drawing.Size(745, 396);
+            this.progressPanel1.TabIndex = 1;
+            this.progressPanel1.Text = "progressPanel1";
+            this.progressPanel1.WaitAnimationType = DevExpress.Utils.Animation.WaitingAnimatorType.Circle;
+            // 
+            // lblBanlanceDue
+            // 
+            this.lblBanlanceDue.Appearance.Font = new System.Drawing.Font("Tahoma", 36F, System.Drawing.FontStyle.Bold);
+            this.lblBanlanceDue.Appearance.Options.UseFont = true;
+            this.lblBanlanceDue.Appearance.Options.UseTextOptions = true;
+            this.lblBanlanceDue.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblBanlanceDue.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblBanlanceDue.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+            this.lblBanlanceDue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblBanlanceDue.Location = new System.Drawing.Point(4, 4);
+            this.lblBanlanceDue.Name = "lblBanlanceDue";
+            this.lblBanlanceDue.Size = new System.Drawing.Size(745, 168);
+            this.lblBanlanceDue.TabIndex = 2;
+            this.lblBanlanceDue.Text = "Balance Due: $0.00";
+            // 
+            // lblDesc
+            // 
+            this.lblDesc.Appearance.Font = new System.Drawing.Font("Tahoma", 20F, System.Drawing.FontStyle.Bold);
+            this.lblDesc.Appearance.Options.UseFont = true;
+            this.lblDesc.Appearance.Options.UseTextOptions = true;
+            this.lblDesc.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblDesc.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblDesc.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+            this.lblDesc.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblDesc.Location = new System.Drawing.Point(4, 172);
+            this.lblDesc.Name = "lblDesc";
+            this.lblDesc.Size = new System.Drawing.Size(745, 68);
+            this.lblDesc.TabIndex = 3;
+            this.lblDesc.Text = "Connecting to device...";
+            // 
+            // bgWorkerPAX
+            // 
+            this.bgWorkerPAX.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgWorkerPAX_DoWork);
+            this.bgWorkerPAX.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgWorkerPAX_RunWorkerCompleted);
+            // 
+            // frmPayment
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 18F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(753, 640);
+            this.ControlBox = false;
+            this.Controls.Add(this.progressPanel1);
+            this.Controls.Add(this.lblDesc);
+            this.Controls.Add(this.lblBanlanceDue);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.Margin = new System.Windows.Forms.Padding(4);
+            this.Name = "frmPayment";
+                this.Padding = new System.Windows.Forms.Padding(4);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Connect to Pax Device";
+            this.Load += new System.EventHandler(this.frmPayment_Load);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        /// <summary>
+        /// progressPanel1 and lblDesc both show the terminal prompt set by Run2.
+        /// </summary>
+        private DevExpress.XtraWaitForm.ProgressPanel progressPanel1;
+        /// <summary>
+        /// Shows the balance, or "Init Pax Device" while the terminal is initialized.
+        /// </summary>
+        private DevExpress.XtraEditors.LabelControl lblBanlanceDue;
+        private DevExpress.XtraEditors.LabelControl lblDesc;
+        /// <summary>
+        /// Runs connection and initialization off the UI thread; its completion handler does
+        /// nothing.
+        /// </summary>
+        private System.ComponentModel.BackgroundWorker bgWorkerPAX;
+    }
+}

@@ -1,0 +1,739 @@
+namespace NORRIRIA.POS.Forms.Modules.POSLinks
+{
+    partial class frmCreditCardHistory
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCreditCardHistory));
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions2 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject7 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject8 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.layoutControl1 = new NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControl();
+            this.sbtnClearFilter = new NORRIRIA.POS.Forms.UserControls.Editors.taiButton();
+            this.lueBatchClose = new DevExpress.XtraEditors.LookUpEdit();
+            this.gvOrder = new NORRIRIA.POS.Forms.UserControls.GridControls.taiGridControl();
+            this.gridView2 = new NORRIRIA.POS.Forms.UserControls.GridControls.taiGridView();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn15 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.sbtn_remove = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.repositoryItemButtonDelete = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
+            this.sbtnDateRange = new NORRIRIA.POS.Forms.UserControls.Editors.taiButton();
+            this.lblToday = new DevExpress.XtraEditors.LabelControl();
+            this.tcboDateRange = new NORRIRIA.POS.Forms.UserControls.Editor.taiComBoBoxTimeRange();
+            this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
+            this.sbtnClose = new NORRIRIA.POS.Forms.UserControls.Editors.taiButtonExit();
+            this.sbtnExport = new NORRIRIA.POS.Forms.UserControls.Editors.taiButton();
+            this.layoutControlGroup1 = new NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlGroup();
+            this.tlcFuncBottom = new NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem();
+            this.tlcFuncTop = new NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem();
+            this.taiLayoutControlItem2 = new NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem();
+            this.taiLayoutControlItem1 = new NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem();
+            this.taiLayoutControlItem3 = new NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lueBatchClose.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvOrder)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sbtn_remove)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonDelete)).BeginInit();
+            this.tableLayoutPanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tcboDateRange.Properties)).BeginInit();
+            this.tableLayoutPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tlcFuncBottom)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tlcFuncTop)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taiLayoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taiLayoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taiLayoutControlItem3)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.sbtnClearFilter);
+            this.layoutControl1.Controls.Add(this.lueBatchClose);
+            this.layoutControl1.Controls.Add(this.gvOrder);
+            this.layoutControl1.Controls.Add(this.tableLayoutPanel3);
+            this.layoutControl1.Controls.Add(this.tableLayoutPanel2);
+            resources.ApplyResources(this.layoutControl1, "layoutControl1");
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            // 
+            // sbtnClearFilter
+            // 
+            this.sbtnClearFilter.Appearance.BackColor = System.Drawing.Color.DarkGray;
+            this.sbtnClearFilter.Appearance.BorderColor = System.Drawing.Color.Transparent;
+            this.sbtnClearFilter.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("sbtnClearFilter.Appearance.Font")));
+            this.sbtnClearFilter.Appearance.ForeColor = System.Drawing.Color.White;
+            this.sbtnClearFilter.Appearance.Options.UseBackColor = true;
+            this.sbtnClearFilter.Appearance.Options.UseBorderColor = true;
+            this.sbtnClearFilter.Appearance.Options.UseFont = true;
+            this.sbtnClearFilter.Appearance.Options.UseForeColor = true;
+            this.sbtnClearFilter.Appearance.Options.UseTextOptions = true;
+            this.sbtnClearFilter.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.sbtnClearFilter.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.sbtnClearFilter.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.sbtnClearFilter.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("sbtnClearFilter.AppearanceDisabled.Font")));
+            this.sbtnClearFilter.AppearanceDisabled.Options.UseFont = true;
+            this.sbtnClearFilter.AppearanceDisabled.Options.UseTextOptions = true;
+            this.sbtnClearFilter.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.sbtnClearFilter.AppearanceDisabled.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.sbtnClearFilter.AppearancePressed.BorderColor = System.Drawing.Color.Transparent;
+            this.sbtnClearFilter.AppearancePressed.Options.UseBorderColor = true;
+            this.sbtnClearFilter.BorderColor = System.Drawing.Color.DarkGray;
+            this.sbtnClearFilter.BorderRadius = 15;
+            this.sbtnClearFilter.BorderSize = 0;
+            this.sbtnClearFilter.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            resources.ApplyResources(this.sbtnClearFilter, "sbtnClearFilter");
+            this.sbtnClearFilter.Name = "sbtnClearFilter";
+            this.sbtnClearFilter.RotateText = false;
+            this.sbtnClearFilter.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
+            this.sbtnClearFilter.StyleController = this.layoutControl1;
+            this.sbtnClearFilter.TabStop = false;
+            this.sbtnClearFilter.TextT = null;
+            this.sbtnClearFilter.Click += new System.EventHandler(this.sbtnClearFilter_Click);
+            // 
+            // lueBatchClose
+            // 
+            resources.ApplyResources(this.lueBatchClose, "lueBatchClose");
+            this.lueBatchClose.Name = "lueBatchClose";
+            this.lueBatchClose.Properties.AutoHeight = ((bool)(resources.GetObject("lueBatchClose.Properties.AutoHeight")));
+            this.lueBatchClose.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("lueBatchClose.Properties.Buttons"))), resources.GetString("lueBatchClose.Properties.Buttons1"), ((int)(resources.GetObject("lueBatchClose.Properties.Buttons2"))), ((bool)(resources.GetObject("lueBatchClose.Properties.Buttons3"))), ((bool)(resources.GetObject("lueBatchClose.Properties.Buttons4"))), ((bool)(resources.GetObject("lueBatchClose.Properties.Buttons5"))), editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, resources.GetString("lueBatchClose.Properties.Buttons6"), resources.GetObject("lueBatchClose.Properties.Buttons7"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("lueBatchClose.Properties.Buttons8"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("lueBatchClose.Properties.Buttons9"))))});
+            this.lueBatchClose.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("lueBatchClose.Properties.Columns"), resources.GetString("lueBatchClose.Properties.Columns1"))});
+            this.lueBatchClose.Properties.NullText = resources.GetString("lueBatchClose.Properties.NullText");
+            this.lueBatchClose.StyleController = this.layoutControl1;
+            this.lueBatchClose.EditValueChanged += new System.EventHandler(this.lueBatchClose_EditValueChanged);
+            // 
+            // gvOrder
+            // 
+            resources.ApplyResources(this.gvOrder, "gvOrder");
+            this.gvOrder.MainView = this.gridView2;
+            this.gvOrder.Name = "gvOrder";
+            this.gvOrder.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.sbtn_remove,
+            this.repositoryItemButtonDelete});
+            this.gvOrder.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView2});
+            // 
+            // gridView2
+            // 
+            this.gridView2.Appearance.HeaderPanel.Font = ((System.Drawing.Font)(resources.GetObject("gridView2.Appearance.HeaderPanel.Font")));
+            this.gridView2.Appearance.HeaderPanel.Options.UseFont = true;
+            this.gridView2.Appearance.Row.Options.UseFont = true;
+            this.gridView2.ColumnPanelRowHeight = 36;
+            this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn6,
+            this.gridColumn7,
+            this.gridColumn9,
+            this.gridColumn1,
+            this.gridColumn8,
+            this.gridColumn3,
+            this.gridColumn2,
+            this.gridColumn4,
+            this.gridColumn10,
+            this.gridColumn5,
+            this.gridColumn11,
+            this.gridColumn14,
+            this.gridColumn15,
+            this.gridColumn12,
+            this.gridColumn13});
+            this.gridView2.GridControl = this.gvOrder;
+            this.gridView2.Name = "gridView2";
+            this.gridView2.OnTouch = false;
+            this.gridView2.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView2.OptionsSelection.EnableAppearanceFocusedRow = false;
+            this.gridView2.OptionsSelection.EnableAppearanceHideSelection = false;
+            this.gridView2.OptionsView.ShowDetailButtons = false;
+            this.gridView2.OptionsView.ShowFooter = true;
+            this.gridView2.OptionsView.ShowGroupPanel = false;
+            this.gridView2.RowHeight = 50;
+            // 
+            // gridColumn6
+            // 
+            resources.ApplyResources(this.gridColumn6, "gridColumn6");
+            this.gridColumn6.FieldName = "ID";
+            this.gridColumn6.MaxWidth = 50;
+            this.gridColumn6.MinWidth = 50;
+            this.gridColumn6.Name = "gridColumn6";
+            // 
+            // gridColumn7
+            // 
+            resources.ApplyResources(this.gridColumn7, "gridColumn7");
+            this.gridColumn7.FieldName = "TransID";
+            this.gridColumn7.Name = "gridColumn7";
+            this.gridColumn7.OptionsColumn.AllowEdit = false;
+            this.gridColumn7.OptionsColumn.AllowFocus = false;
+            this.gridColumn7.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("gridColumn7.Summary"))), resources.GetString("gridColumn7.Summary1"), resources.GetString("gridColumn7.Summary2"))});
+            // 
+            // gridColumn9
+            // 
+            resources.ApplyResources(this.gridColumn9, "gridColumn9");
+            this.gridColumn9.FieldName = "Type";
+            this.gridColumn9.Name = "gridColumn9";
+            this.gridColumn9.OptionsColumn.AllowEdit = false;
+            this.gridColumn9.OptionsColumn.AllowFocus = false;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn1.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            resources.ApplyResources(this.gridColumn1, "gridColumn1");
+            this.gridColumn1.DisplayFormat.FormatString = "hh:mm MM/dd/yyyy";
+            this.gridColumn1.FieldName = "CreatedDate";
+            this.gridColumn1.MinWidth = 10;
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.OptionsColumn.AllowEdit = false;
+            this.gridColumn1.OptionsColumn.AllowFocus = false;
+            this.gridColumn1.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn1.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn1.OptionsColumn.AllowMove = false;
+            this.gridColumn1.OptionsColumn.AllowShowHide = false;
+            this.gridColumn1.OptionsColumn.AllowSize = false;
+            this.gridColumn1.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            // 
+            // gridColumn8
+            // 
+            this.gridColumn8.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn8.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn8.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            resources.ApplyResources(this.gridColumn8, "gridColumn8");
+            this.gridColumn8.FieldName = "Code";
+            this.gridColumn8.MinWidth = 10;
+            this.gridColumn8.Name = "gridColumn8";
+            this.gridColumn8.OptionsColumn.AllowEdit = false;
+            this.gridColumn8.OptionsColumn.AllowFocus = false;
+            this.gridColumn8.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn8.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn8.OptionsColumn.AllowMove = false;
+            this.gridColumn8.OptionsColumn.AllowShowHide = false;
+            this.gridColumn8.OptionsColumn.AllowSize = false;
+            this.gridColumn8.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn3.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn3.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            resources.ApplyResources(this.gridColumn3, "gridColumn3");
+            this.gridColumn3.FieldName = "Value";
+            this.gridColumn3.MinWidth = 10;
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.OptionsColumn.AllowEdit = false;
+            this.gridColumn3.OptionsColumn.AllowFocus = false;
+            this.gridColumn3.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn3.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn3.OptionsColumn.AllowMove = false;
+            this.gridColumn3.OptionsColumn.AllowShowHide = false;
+            this.gridColumn3.OptionsColumn.AllowSize = false;
+            this.gridColumn3.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn3.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("gridColumn3.Summary"))), resources.GetString("gridColumn3.Summary1"), resources.GetString("gridColumn3.Summary2"))});
+            // 
+            // gridColumn2
+            // 
+            resources.ApplyResources(this.gridColumn2, "gridColumn2");
+            this.gridColumn2.FieldName = "CardType";
+            this.gridColumn2.MinWidth = 10;
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.OptionsColumn.AllowEdit = false;
+            this.gridColumn2.OptionsColumn.AllowFocus = false;
+            this.gridColumn2.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn2.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn2.OptionsColumn.AllowMove = false;
+            this.gridColumn2.OptionsColumn.AllowShowHide = false;
+            this.gridColumn2.OptionsColumn.AllowSize = false;
+            this.gridColumn2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn4.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gridColumn4.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            resources.ApplyResources(this.gridColumn4, "gridColumn4");
+            this.gridColumn4.FieldName = "Timestamp";
+            this.gridColumn4.MinWidth = 80;
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.OptionsColumn.AllowEdit = false;
+            this.gridColumn4.OptionsColumn.AllowFocus = false;
+            this.gridColumn4.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn4.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn4.OptionsColumn.AllowMove = false;
+            this.gridColumn4.OptionsColumn.AllowShowHide = false;
+            this.gridColumn4.OptionsColumn.AllowSize = false;
+            this.gridColumn4.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            // 
+            // gridColumn10
+            // 
+            resources.ApplyResources(this.gridColumn10, "gridColumn10");
+            this.gridColumn10.FieldName = "AuthCode";
+            this.gridColumn10.Name = "gridColumn10";
+            this.gridColumn10.OptionsColumn.AllowEdit = false;
+            this.gridColumn10.OptionsColumn.AllowFocus = false;
+            this.gridColumn10.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn10.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn10.OptionsColumn.AllowMove = false;
+            this.gridColumn10.OptionsColumn.AllowShowHide = false;
+            this.gridColumn10.OptionsColumn.AllowSize = false;
+            // 
+            // gridColumn5
+            // 
+            resources.ApplyResources(this.gridColumn5, "gridColumn5");
+            this.gridColumn5.FieldName = "HostCode";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.OptionsColumn.AllowEdit = false;
+            this.gridColumn5.OptionsColumn.AllowFocus = false;
+            // 
+            // gridColumn11
+            // 
+            resources.ApplyResources(this.gridColumn11, "gridColumn11");
+            this.gridColumn11.FieldName = "OrderID";
+            this.gridColumn11.Name = "gridColumn11";
+            this.gridColumn11.OptionsColumn.AllowEdit = false;
+            this.gridColumn11.OptionsColumn.AllowFocus = false;
+            // 
+            // gridColumn14
+            // 
+            resources.ApplyResources(this.gridColumn14, "gridColumn14");
+            this.gridColumn14.FieldName = "DeviceName";
+            this.gridColumn14.Name = "gridColumn14";
+            this.gridColumn14.OptionsColumn.AllowEdit = false;
+            this.gridColumn14.OptionsColumn.AllowFocus = false;
+            // 
+            // gridColumn15
+            // 
+            resources.ApplyResources(this.gridColumn15, "gridColumn15");
+            this.gridColumn15.FieldName = "DestIP";
+            this.gridColumn15.Name = "gridColumn15";
+            this.gridColumn15.OptionsColumn.AllowEdit = false;
+            this.gridColumn15.OptionsColumn.AllowFocus = false;
+            // 
+            // gridColumn12
+            // 
+            this.gridColumn12.AppearanceCell.Font = ((System.Drawing.Font)(resources.GetObject("gridColumn12.AppearanceCell.Font")));
+            this.gridColumn12.AppearanceCell.ForeColor = System.Drawing.Color.Green;
+            this.gridColumn12.AppearanceCell.Options.UseFont = true;
+            this.gridColumn12.AppearanceCell.Options.UseForeColor = true;
+            this.gridColumn12.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn12.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn12.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn12.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn12, "gridColumn12");
+            this.gridColumn12.FieldName = "IsBatch";
+            this.gridColumn12.Name = "gridColumn12";
+            this.gridColumn12.OptionsColumn.AllowEdit = false;
+            this.gridColumn12.OptionsColumn.AllowFocus = false;
+            this.gridColumn12.OptionsColumn.AllowShowHide = false;
+            // 
+            // gridColumn13
+            // 
+            this.gridColumn13.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn13.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn13.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn13.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn13, "gridColumn13");
+            this.gridColumn13.DisplayFormat.FormatString = "d";
+            this.gridColumn13.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.gridColumn13.FieldName = "BatchDate";
+            this.gridColumn13.Name = "gridColumn13";
+            this.gridColumn13.OptionsColumn.AllowEdit = false;
+            this.gridColumn13.OptionsColumn.AllowFocus = false;
+            this.gridColumn13.OptionsColumn.AllowShowHide = false;
+            // 
+            // sbtn_remove
+            // 
+            this.sbtn_remove.AllowFocused = false;
+            resources.ApplyResources(this.sbtn_remove, "sbtn_remove");
+            this.sbtn_remove.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.sbtn_remove.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.sbtn_remove.Name = "sbtn_remove";
+            // 
+            // repositoryItemButtonDelete
+            // 
+            resources.ApplyResources(this.repositoryItemButtonDelete, "repositoryItemButtonDelete");
+            this.repositoryItemButtonDelete.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.repositoryItemButtonDelete.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.repositoryItemButtonDelete.Name = "repositoryItemButtonDelete";
+            // 
+            // tableLayoutPanel3
+            // 
+            resources.ApplyResources(this.tableLayoutPanel3, "tableLayoutPanel3");
+            this.tableLayoutPanel3.Controls.Add(this.sbtnDateRange, 1, 0);
+            this.tableLayoutPanel3.Controls.Add(this.lblToday, 2, 0);
+            this.tableLayoutPanel3.Controls.Add(this.tcboDateRange, 0, 0);
+            this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            // 
+            // sbtnDateRange
+            // 
+            this.sbtnDateRange.Appearance.BackColor = System.Drawing.Color.DarkGray;
+            this.sbtnDateRange.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("sbtnDateRange.Appearance.Font")));
+            this.sbtnDateRange.Appearance.ForeColor = System.Drawing.Color.White;
+            this.sbtnDateRange.Appearance.Options.UseBackColor = true;
+            this.sbtnDateRange.Appearance.Options.UseFont = true;
+            this.sbtnDateRange.Appearance.Options.UseForeColor = true;
+            this.sbtnDateRange.Appearance.Options.UseTextOptions = true;
+            this.sbtnDateRange.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.sbtnDateRange.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.sbtnDateRange.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.sbtnDateRange.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("sbtnDateRange.AppearanceDisabled.Font")));
+            this.sbtnDateRange.AppearanceDisabled.Options.UseFont = true;
+            this.sbtnDateRange.AppearanceDisabled.Options.UseTextOptions = true;
+            this.sbtnDateRange.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.sbtnDateRange.AppearanceDisabled.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.sbtnDateRange.BorderColor = System.Drawing.Color.DarkGray;
+            this.sbtnDateRange.BorderRadius = 10;
+            this.sbtnDateRange.BorderSize = 0;
+            this.sbtnDateRange.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            resources.ApplyResources(this.sbtnDateRange, "sbtnDateRange");
+            this.sbtnDateRange.Name = "sbtnDateRange";
+            this.sbtnDateRange.RotateText = false;
+            this.sbtnDateRange.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
+            this.sbtnDateRange.TabStop = false;
+            this.sbtnDateRange.TextT = null;
+            this.sbtnDateRange.Click += new System.EventHandler(this.sbtnDateRange_Click);
+            // 
+            // lblToday
+            // 
+            this.lblToday.Appearance.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            this.lblToday.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblToday.Appearance.Font")));
+            this.lblToday.Appearance.Options.UseBackColor = true;
+            this.lblToday.Appearance.Options.UseFont = true;
+            this.lblToday.Appearance.Options.UseTextOptions = true;
+            this.lblToday.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblToday.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            resources.ApplyResources(this.lblToday, "lblToday");
+            this.lblToday.Name = "lblToday";
+            // 
+            // tcboDateRange
+            // 
+            this.tcboDateRange.DateFrom = new System.DateTime(2021, 10, 11, 0, 0, 0, 0);
+            this.tcboDateRange.DateTo = new System.DateTime(2021, 10, 11, 23, 59, 59, 0);
+            resources.ApplyResources(this.tcboDateRange, "tcboDateRange");
+            this.tcboDateRange.Name = "tcboDateRange";
+            this.tcboDateRange.OldValue = "Today";
+            this.tcboDateRange.Properties.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("tcboDateRange.Properties.Appearance.Font")));
+            this.tcboDateRange.Properties.Appearance.Options.UseFont = true;
+            this.tcboDateRange.Properties.AppearanceDropDown.Font = ((System.Drawing.Font)(resources.GetObject("tcboDateRange.Properties.AppearanceDropDown.Font")));
+            this.tcboDateRange.Properties.AppearanceDropDown.Options.UseFont = true;
+            this.tcboDateRange.Properties.AutoComplete = false;
+            this.tcboDateRange.Properties.AutoHeight = ((bool)(resources.GetObject("tcboDateRange.Properties.AutoHeight")));
+            this.tcboDateRange.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("tcboDateRange.Properties.Buttons"))), resources.GetString("tcboDateRange.Properties.Buttons1"), ((int)(resources.GetObject("tcboDateRange.Properties.Buttons2"))), ((bool)(resources.GetObject("tcboDateRange.Properties.Buttons3"))), ((bool)(resources.GetObject("tcboDateRange.Properties.Buttons4"))), ((bool)(resources.GetObject("tcboDateRange.Properties.Buttons5"))), editorButtonImageOptions2, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, resources.GetString("tcboDateRange.Properties.Buttons6"), resources.GetObject("tcboDateRange.Properties.Buttons7"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("tcboDateRange.Properties.Buttons8"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("tcboDateRange.Properties.Buttons9"))))});
+            this.tcboDateRange.Properties.DropDownItemHeight = 40;
+            this.tcboDateRange.Properties.Items.AddRange(new object[] {
+            resources.GetString("tcboDateRange.Properties.Items"), resources.GetString("tcboDateRange.Properties.Items1"), resources.GetString("tcboDateRange.Properties.Items2"), resources.GetString("tcboDateRange.Properties.Items3"), resources.GetString("tcboDateRange.Properties.Items4"), resources.GetString("tcboDateRange.Properties.Items5"), resources.GetString("tcboDateRange.Properties.Items6"), resources.GetString("tcboDateRange.Properties.Items7"), resources.GetString("tcboDateRange.Properties.Items8"), resources.GetString("tcboDateRange.Properties.Items9"),
+            resources.GetString("tcboDateRange.Properties.Items10"), resources.GetString("tcboDateRange.Properties.Items11"), resources.GetString("tcboDateRange.Properties.Items12"), resources.GetString("tcboDateRange.Properties.Items13"), resources.GetString("tcboDateRange.Properties.Items14"), resources.GetString("tcboDateRange.Properties.Items15"), resources.GetString("tcboDateRange.Properties.Items16"), resources.GetString("tcboDateRange.Properties.Items17"), resources.GetString("tcboDateRange.Properties.Items18"), resources.GetString("tcboDateRange.Properties.Items19"),
+            resources.GetString("tcboDateRange.Properties.Items20"), resources.GetString("tcboDateRange.Properties.Items21"), resources.GetString("tcboDateRange.Properties.Items22"), resources.GetString("tcboDateRange.Properties.Items23"), resources.GetString("tcboDateRange.Properties.Items24"), resources.GetString("tcboDateRange.Properties.Items25"), resources.GetString("tcboDateRange.Properties.Items26"), resources.GetString("tcboDateRange.Properties.Items27"), resources.GetString("tcboDateRange.Properties.Items28"), resources.GetString("tcboDateRange.Properties.Items29"),
+            resources.GetString("tcboDateRange.Properties.Items30"), resources.GetString("tcboDateRange.Properties.Items31"), resources.GetString("tcboDateRange.Properties.Items32"), resources.GetString("tcboDateRange.Properties.Items33"), resources.GetString("tcboDateRange.Properties.Items34"), resources.GetString("tcboDateRange.Properties.Items35"), resources.GetString("tcboDateRange.Properties.Items36"), resources.GetString("tcboDateRange.Properties.Items37"), resources.GetString("tcboDateRange.Properties.Items38"), resources.GetString("tcboDateRange.Properties.Items39"),
+            resources.GetString("tcboDateRange.Properties.Items40"), resources.GetString("tcboDateRange.Properties.Items41"), resources.GetString("tcboDateRange.Properties.Items42"), resources.GetString("tcboDateRange.Properties.Items43"), resources.GetString("tcboDateRange.Properties.Items44"), resources.GetString("tcboDateRange.Properties.Items45"), resources.GetString("tcboDateRange.Properties.Items46"), resources.GetString("tcboDateRange.Properties.Items47"), resources.GetString("tcboDateRange.Properties.Items48"), resources.GetString("tcboDateRange.Properties.Items49"),
+            resources.GetString("tcboDateRange.Properties.Items50"), resources.GetString("tcboDateRange.Properties.Items51"), resources.GetString("tcboDateRange.Properties.Items52"), resources.GetString("tcboDateRange.Properties.Items53"), resources.GetString("tcboDateRange.Properties.Items54"), resources.GetString("tcboDateRange.Properties.Items55"), resources.GetString("tcboDateRange.Properties.Items56"), resources.GetString("tcboDateRange.Properties.Items57"), resources.GetString("tcboDateRange.Properties.Items58"), resources.GetString("tcboDateRange.Properties.Items59"),
+            resources.GetString("tcboDateRange.Properties.Items60"), resources.GetString("tcboDateRange.Properties.Items61"), resources.GetString("tcboDateRange.Properties.Items62"), resources.GetString("tcboDateRange.Properties.Items63"), resources.GetString("tcboDateRange.Properties.Items64"), resources.GetString("tcboDateRange.Properties.Items65"), resources.GetString("tcboDateRange.Properties.Items66"), resources.GetString("tcboDateRange.Properties.Items67"), resources.GetString("tcboDateRange.Properties.Items68"), resources.GetString("tcboDateRange.Properties.Items69"),
+            resources.GetString("tcboDateRange.Properties.Items70"), resources.GetString("tcboDateRange.Properties.Items71"), resources.GetString("tcboDateRange.Properties.Items72"), resources.GetString("tcboDateRange.Properties.Items73"), resources.GetString("tcboDateRange.Properties.Items74"), resources.GetString("tcboDateRange.Properties.Items75"), resources.GetString("tcboDateRange.Properties.Items76"), resources.GetString("tcboDateRange.Properties.Items77"), resources.GetString("tcboDateRange.Properties.Items78"), resources.GetString("tcboDateRange.Properties.Items79"),
+            resources.GetString("tcboDateRange.Properties.Items80"), resources.GetString("tcboDateRange.Properties.Items81"), resources.GetString("tcboDateRange.Properties.Items82"), resources.GetString("tcboDateRange.Properties.Items83"), resources.GetString("tcboDateRange.Properties.Items84"), resources.GetString("tcboDateRange.Properties.Items85"), resources.GetString("tcboDateRange.Properties.Items86"), resources.GetString("tcboDateRange.Properties.Items87"), resources.GetString("tcboDateRange.Properties.Items88"), resources.GetString("tcboDateRange.Properties.Items89"),
+            resources.GetString("tcboDateRange.Properties.Items90"), resources.GetString("tcboDateRange.Properties.Items91"), resources.GetString("tcboDateRange.Properties.Items92"), resources.GetString("tcboDateRange.Properties.Items93"), resources.GetString("tcboDateRange.Properties.Items94"), resources.GetString("tcboDateRange.Properties.Items95"), resources.GetString("tcboDateRange.Properties.Items96"), resources.GetString("tcboDateRange.Properties.Items97"), resources.GetString("tcboDateRange.Properties.Items98"), resources.GetString("tcboDateRange.Properties.Items99"),
+            resources.GetString("tcboDateRange.Properties.Items100"), resources.GetString("tcboDateRange.Properties.Items101"), resources.GetString("tcboDateRange.Properties.Items102"), resources.GetString("tcboDateRange.Properties.Items103"), resources.GetString("tcboDateRange.Properties.Items104"), resources.GetString("tcboDateRange.Properties.Items105"), resources.GetString("tcboDateRange.Properties.Items106"), resources.GetString("tcboDateRange.Properties.Items107"), resources.GetString("tcboDateRange.Properties.Items108"), resources.GetString("tcboDateRange.Properties.Items109"),
+            resources.GetString("tcboDateRange.Properties.Items110"), resources.GetString("tcboDateRange.Properties.Items111"), resources.GetString("tcboDateRange.Properties.Items112"), resources.GetString("tcboDateRange.Properties.Items113"), resources.GetString("tcboDateRange.Properties.Items114"), resources.GetString("tcboDateRange.Properties.Items115"), resources.GetString("tcboDateRange.Properties.Items116"), resources.GetString("tcboDateRange.Properties.Items117"), resources.GetString("tcboDateRange.Properties.Items118"), resources.GetString("tcboDateRange.Properties.Items119"),
+            resources.GetString("tcboDateRange.Properties.Items120"), resources.GetString("tcboDateRange.Properties.Items121"), resources.GetString("tcboDateRange.Properties.Items122"), resources.GetString("tcboDateRange.Properties.Items123"), resources.GetString("tcboDateRange.Properties.Items124"), resources.GetString("tcboDateRange.Properties.Items125"), resources.GetString("tcboDateRange.Properties.Items126"), resources.GetString("tcboDateRange.Properties.Items127"), resources.GetString("tcboDateRange.Properties.Items128"), resources.GetString("tcboDateRange.Properties.Items129"),
+            resources.GetString("tcboDateRange.Properties.Items130"), resources.GetString("tcboDateRange.Properties.Items131"), resources.GetString("tcboDateRange.Properties.Items132"), resources.GetString("tcboDateRange.Properties.Items133"), resources.GetString("tcboDateRange.Properties.Items134"), resources.GetString("tcboDateRange.Properties.Items135"), resources.GetString("tcboDateRange.Properties.Items136"), resources.GetString("tcboDateRange.Properties.Items137"), resources.GetString("tcboDateRange.Properties.Items138"), resources.GetString("tcboDateRange.Properties.Items139"),
+            resources.GetString("tcboDateRange.Properties.Items140"), resources.GetString("tcboDateRange.Properties.Items141"), resources.GetString("tcboDateRange.Properties.Items142"), resources.GetString("tcboDateRange.Properties.Items143"), resources.GetString("tcboDateRange.Properties.Items144"), resources.GetString("tcboDateRange.Properties.Items145"), resources.GetString("tcboDateRange.Properties.Items146"), resources.GetString("tcboDateRange.Properties.Items147"), resources.GetString("tcboDateRange.Properties.Items148"), resources.GetString("tcboDateRange.Properties.Items149"),
+            resources.GetString("tcboDateRange.Properties.Items150"), resources.GetString("tcboDateRange.Properties.Items151"), resources.GetString("tcboDateRange.Properties.Items152"), resources.GetString("tcboDateRange.Properties.Items153"), resources.GetString("tcboDateRange.Properties.Items154"), resources.GetString("tcboDateRange.Properties.Items155"), resources.GetString("tcboDateRange.Properties.Items156"), resources.GetString("tcboDateRange.Properties.Items157"), resources.GetString("tcboDateRange.Properties.Items158"), resources.GetString("tcboDateRange.Properties.Items159"),
+            resources.GetString("tcboDateRange.Properties.Items160"), resources.GetString("tcboDateRange.Properties.Items161"), resources.GetString("tcboDateRange.Properties.Items162"), resources.GetString("tcboDateRange.Properties.Items163"), resources.GetString("tcboDateRange.Properties.Items164"), resources.GetString("tcboDateRange.Properties.Items165"), resources.GetString("tcboDateRange.Properties.Items166"), resources.GetString("tcboDateRange.Properties.Items167"), resources.GetString("tcboDateRange.Properties.Items168"), resources.GetString("tcboDateRange.Properties.Items169"),
+            resources.GetString("tcboDateRange.Properties.Items170"), resources.GetString("tcboDateRange.Properties.Items171"), resources.GetString("tcboDateRange.Properties.Items172"), resources.GetString("tcboDateRange.Properties.Items173"), resources.GetString("tcboDateRange.Properties.Items174"), resources.GetString("tcboDateRange.Properties.Items175"), resources.GetString("tcboDateRange.Properties.Items176"), resources.GetString("tcboDateRange.Properties.Items177"), resources.GetString("tcboDateRange.Properties.Items178"), resources.GetString("tcboDateRange.Properties.Items179"),
+            resources.GetString("tcboDateRange.Properties.Items180"), resources.GetString("tcboDateRange.Properties.Items181"), resources.GetString("tcboDateRange.Properties.Items182"), resources.GetString("tcboDateRange.Properties.Items183"), resources.GetString("tcboDateRange.Properties.Items184"), resources.GetString("tcboDateRange.Properties.Items185"), resources.GetString("tcboDateRange.Properties.Items186"), resources.GetString("tcboDateRange.Properties.Items187"), resources.GetString("tcboDateRange.Properties.Items188"), resources.GetString("tcboDateRange.Properties.Items189"),
+            resources.GetString("tcboDateRange.Properties.Items190"), resources.GetString("tcboDateRange.Properties.Items191"), resources.GetString("tcboDateRange.Properties.Items192"), resources.GetString("tcboDateRange.Properties.Items193"), resources.GetString("tcboDateRange.Properties.Items194"), resources.GetString("tcboDateRange.Properties.Items195"), resources.GetString("tcboDateRange.Properties.Items196"), resources.GetString("tcboDateRange.Properties.Items197"), resources.GetString("tcboDateRange.Properties.Items198"), resources.GetString("tcboDateRange.Properties.Items199"),
+            resources.GetString("tcboDateRange.Properties.Items200"), resources.GetString("tcboDateRange.Properties.Items201"), resources.GetString("tcboDateRange.Properties.Items202"), resources.GetString("tcboDateRange.Properties.Items203"), resources.GetString("tcboDateRange.Properties.Items204"), resources.GetString("tcboDateRange.Properties.Items205"), resources.GetString("tcboDateRange.Properties.Items206"), resources.GetString("tcboDateRange.Properties.Items207"), resources.GetString("tcboDateRange.Properties.Items208"), resources.GetString("tcboDateRange.Properties.Items209"),
+            resources.GetString("tcboDateRange.Properties.Items210"), resources.GetString("tcboDateRange.Properties.Items211"), resources.GetString("tcboDateRange.Properties.Items212"), resources.GetString("tcboDateRange.Properties.Items213"), resources.GetString("tcboDateRange.Properties.Items214"), resources.GetString("tcboDateRange.Properties.Items215"), resources.GetString("tcboDateRange.Properties.Items216"), resources.GetString("tcboDateRange.Properties.Items217"), resources.GetString("tcboDateRange.Properties.Items218"), resources.GetString("tcboDateRange.Properties.Items219"),
+            resources.GetString("tcboDateRange.Properties.Items220"), resources.GetString("tcboDateRange.Properties.Items221"), resources.GetString("tcboDateRange.Properties.Items222"), resources.GetString("tcboDateRange.Properties.Items223"), resources.GetString("tcboDateRange.Properties.Items224"), resources.GetString("tcboDateRange.Properties.Items225"), resources.GetString("tcboDateRange.Properties.Items226"), resources.GetString("tcboDateRange.Properties.Items227"), resources.GetString("tcboDateRange.Properties.Items228"), resources.GetString("tcboDateRange.Properties.Items229"),
+            resources.GetString("tcboDateRange.Properties.Items230"), resources.GetString("tcboDateRange.Properties.Items231"), resources.GetString("tcboDateRange.Properties.Items232"), resources.GetString("tcboDateRange.Properties.Items233"), resources.GetString("tcboDateRange.Properties.Items234"), resources.GetString("tcboDateRange.Properties.Items235"), resources.GetString("tcboDateRange.Properties.Items236"), resources.GetString("tcboDateRange.Properties.Items237"), resources.GetString("tcboDateRange.Properties.Items238"), resources.GetString("tcboDateRange.Properties.Items239"),
+            resources.GetString("tcboDateRange.Properties.Items240"), resources.GetString("tcboDateRange.Properties.Items241"), resources.GetString("tcboDateRange.Properties.Items242"), resources.GetString("tcboDateRange.Properties.Items243"), resources.GetString("tcboDateRange.Properties.Items244"), resources.GetString("tcboDateRange.Properties.Items245"), resources.GetString("tcboDateRange.Properties.Items246"), resources.GetString("tcboDateRange.Properties.Items247"), resources.GetString("tcboDateRange.Properties.Items248"), resources.GetString("tcboDateRange.Properties.Items249"),
+            resources.GetString("tcboDateRange.Properties.Items250"), resources.GetString("tcboDateRange.Properties.Items251"), resources.GetString("tcboDateRange.Properties.Items252"), resources.GetString("tcboDateRange.Properties.Items253"), resources.GetString("tcboDateRange.Properties.Items254"), resources.GetString("tcboDateRange.Properties.Items255"), resources.GetString("tcboDateRange.Properties.Items256"), resources.GetString("tcboDateRange.Properties.Items257"), resources.GetString("tcboDateRange.Properties.Items258"), resources.GetString("tcboDateRange.Properties.Items259"),
+            resources.GetString("tcboDateRange.Properties.Items260"), resources.GetString("tcboDateRange.Properties.Items261"), resources.GetString("tcboDateRange.Properties.Items262"), resources.GetString("tcboDateRange.Properties.Items263"), resources.GetString("tcboDateRange.Properties.Items264"), resources.GetString("tcboDateRange.Properties.Items265"), resources.GetString("tcboDateRange.Properties.Items266"), resources.GetString("tcboDateRange.Properties.Items267"), resources.GetString("tcboDateRange.Properties.Items268"), resources.GetString("tcboDateRange.Properties.Items269"),
+            resources.GetString("tcboDateRange.Properties.Items270"), resources.GetString("tcboDateRange.Properties.Items271"), resources.GetString("tcboDateRange.Properties.Items272"), resources.GetString("tcboDateRange.Properties.Items273"), resources.GetString("tcboDateRange.Properties.Items274"), resources.GetString("tcboDateRange.Properties.Items275"), resources.GetString("tcboDateRange.Properties.Items276"), resources.GetString("tcboDateRange.Properties.Items277"), resources.GetString("tcboDateRange.Properties.Items278"), resources.GetString("tcboDateRange.Properties.Items279"),
+            resources.GetString("tcboDateRange.Properties.Items280"), resources.GetString("tcboDateRange.Properties.Items281"), resources.GetString("tcboDateRange.Properties.Items282"), resources.GetString("tcboDateRange.Properties.Items283"), resources.GetString("tcboDateRange.Properties.Items284"), resources.GetString("tcboDateRange.Properties.Items285"), resources.GetString("tcboDateRange.Properties.Items286"), resources.GetString("tcboDateRange.Properties.Items287"), resources.GetString("tcboDateRange.Properties.Items288"), resources.GetString("tcboDateRange.Properties.Items289"),
+            resources.GetString("tcboDateRange.Properties.Items290"), resources.GetString("tcboDateRange.Properties.Items291"), resources.GetString("tcboDateRange.Properties.Items292"), resources.GetString("tcboDateRange.Properties.Items293"), resources.GetString("tcboDateRange.Properties.Items294"), resources.GetString("tcboDateRange.Properties.Items295"), resources.GetString("tcboDateRange.Properties.Items296"), resources.GetString("tcboDateRange.Properties.Items297"), resources.GetString("tcboDateRange.Properties.Items298"), resources.GetString("tcboDateRange.Properties.Items299"),
+            resources.GetString("tcboDateRange.Properties.Items300"), resources.GetString("tcboDateRange.Properties.Items301"), resources.GetString("tcboDateRange.Properties.Items302"), resources.GetString("tcboDateRange.Properties.Items303"), resources.GetString("tcboDateRange.Properties.Items304"), resources.GetString("tcboDateRange.Properties.Items305"), resources.GetString("tcboDateRange.Properties.Items306"), resources.GetString("tcboDateRange.Properties.Items307"), resources.GetString("tcboDateRange.Properties.Items308"), resources.GetString("tcboDateRange.Properties.Items309"),
+            resources.GetString("tcboDateRange.Properties.Items310"), resources.GetString("tcboDateRange.Properties.Items311"), resources.GetString("tcboDateRange.Properties.Items312"), resources.GetString("tcboDateRange.Properties.Items313"), resources.GetString("tcboDateRange.Properties.Items314"), resources.GetString("tcboDateRange.Properties.Items315"), resources.GetString("tcboDateRange.Properties.Items316"), resources.GetString("tcboDateRange.Properties.Items317"), resources.GetString("tcboDateRange.Properties.Items318"), resources.GetString("tcboDateRange.Properties.Items319"),
+            resources.GetString("tcboDateRange.Properties.Items320"), resources.GetString("tcboDateRange.Properties.Items321"), resources.GetString("tcboDateRange.Properties.Items322"), resources.GetString("tcboDateRange.Properties.Items323"), resources.GetString("tcboDateRange.Properties.Items324"), resources.GetString("tcboDateRange.Properties.Items325"), resources.GetString("tcboDateRange.Properties.Items326"), resources.GetString("tcboDateRange.Properties.Items327"), resources.GetString("tcboDateRange.Properties.Items328"), resources.GetString("tcboDateRange.Properties.Items329"),
+            resources.GetString("tcboDateRange.Properties.Items330"), resources.GetString("tcboDateRange.Properties.Items331"), resources.GetString("tcboDateRange.Properties.Items332"), resources.GetString("tcboDateRange.Properties.Items333"), resources.GetString("tcboDateRange.Properties.Items334"), resources.GetString("tcboDateRange.Properties.Items335"), resources.GetString("tcboDateRange.Properties.Items336"), resources.GetString("tcboDateRange.Properties.Items337"), resources.GetString("tcboDateRange.Properties.Items338"), resources.GetString("tcboDateRange.Properties.Items339"),
+            resources.GetString("tcboDateRange.Properties.Items340"), resources.GetString("tcboDateRange.Properties.Items341"), resources.GetString("tcboDateRange.Properties.Items342"), resources.GetString("tcboDateRange.Properties.Items343"), resources.GetString("tcboDateRange.Properties.Items344"), resources.GetString("tcboDateRange.Properties.Items345"), resources.GetString("tcboDateRange.Properties.Items346"), resources.GetString("tcboDateRange.Properties.Items347"), resources.GetString("tcboDateRange.Properties.Items348"), resources.GetString("tcboDateRange.Properties.Items349"),
+            resources.GetString("tcboDateRange.Properties.Items350"), resources.GetString("tcboDateRange.Properties.Items351"), resources.GetString("tcboDateRange.Properties.Items352"), resources.GetString("tcboDateRange.Properties.Items353"), resources.GetString("tcboDateRange.Properties.Items354"), resources.GetString("tcboDateRange.Properties.Items355"), resources.GetString("tcboDateRange.Properties.Items356"), resources.GetString("tcboDateRange.Properties.Items357"), resources.GetString("tcboDateRange.Properties.Items358"), resources.GetString("tcboDateRange.Properties.Items359"),
+            resources.GetString("tcboDateRange.Properties.Items360"), resources.GetString("tcboDateRange.Properties.Items361"), resources.GetString("tcboDateRange.Properties.Items362"), resources.GetString("tcboDateRange.Properties.Items363"), resources.GetString("tcboDateRange.Properties.Items364"), resources.GetString("tcboDateRange.Properties.Items365"), resources.GetString("tcboDateRange.Properties.Items366"), resources.GetString("tcboDateRange.Properties.Items367"), resources.GetString("tcboDateRange.Properties.Items368"), resources.GetString("tcboDateRange.Properties.Items369"),
+            resources.GetString("tcboDateRange.Properties.Items370"), resources.GetString("tcboDateRange.Properties.Items371"), resources.GetString("tcboDateRange.Properties.Items372"), resources.GetString("tcboDateRange.Properties.Items373"), resources.GetString("tcboDateRange.Properties.Items374"), resources.GetString("tcboDateRange.Properties.Items375"), resources.GetString("tcboDateRange.Properties.Items376"), resources.GetString("tcboDateRange.Properties.Items377"), resources.GetString("tcboDateRange.Properties.Items378"), resources.GetString("tcboDateRange.Properties.Items379"),
+            resources.GetString("tcboDateRange.Properties.Items380"), resources.GetString("tcboDateRange.Properties.Items381"), resources.GetString("tcboDateRange.Properties.Items382"), resources.GetString("tcboDateRange.Properties.Items383"), resources.GetString("tcboDateRange.Properties.Items384"), resources.GetString("tcboDateRange.Properties.Items385"), resources.GetString("tcboDateRange.Properties.Items386"), resources.GetString("tcboDateRange.Properties.Items387"), resources.GetString("tcboDateRange.Properties.Items388"), resources.GetString("tcboDateRange.Properties.Items389"),
+            resources.GetString("tcboDateRange.Properties.Items390"), resources.GetString("tcboDateRange.Properties.Items391"), resources.GetString("tcboDateRange.Properties.Items392"), resources.GetString("tcboDateRange.Properties.Items393"), resources.GetString("tcboDateRange.Properties.Items394"), resources.GetString("tcboDateRange.Properties.Items395"), resources.GetString("tcboDateRange.Properties.Items396"), resources.GetString("tcboDateRange.Properties.Items397"), resources.GetString("tcboDateRange.Properties.Items398"), resources.GetString("tcboDateRange.Properties.Items399"),
+            resources.GetString("tcboDateRange.Properties.Items400"), resources.GetString("tcboDateRange.Properties.Items401"), resources.GetString("tcboDateRange.Properties.Items402"), resources.GetString("tcboDateRange.Properties.Items403"), resources.GetString("tcboDateRange.Properties.Items404"), resources.GetString("tcboDateRange.Properties.Items405"), resources.GetString("tcboDateRange.Properties.Items406"), resources.GetString("tcboDateRange.Properties.Items407"), resources.GetString("tcboDateRange.Properties.Items408")});
+            this.tcboDateRange.SelectedIndexChanged += new System.EventHandler(this.tcboDateRange_SelectedIndexChanged);
+            // 
+            // tableLayoutPanel2
+            // 
+            resources.ApplyResources(this.tableLayoutPanel2, "tableLayoutPanel2");
+            this.tableLayoutPanel2.Controls.Add(this.sbtnClose, 0, 0);
+            this.tableLayoutPanel2.Controls.Add(this.sbtnExport, 8, 0);
+            this.tableLayoutPanel2.Name = "tableLayoutPanel2";
+            // 
+            // sbtnClose
+            // 
+            this.sbtnClose.Appearance.BackColor = System.Drawing.Color.Red;
+            this.sbtnClose.Appearance.BorderColor = System.Drawing.Color.Transparent;
+            this.sbtnClose.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("sbtnClose.Appearance.Font")));
+            this.sbtnClose.Appearance.ForeColor = System.Drawing.Color.White;
+            this.sbtnClose.Appearance.Options.UseBackColor = true;
+            this.sbtnClose.Appearance.Options.UseBorderColor = true;
+            this.sbtnClose.Appearance.Options.UseFont = true;
+            this.sbtnClose.Appearance.Options.UseForeColor = true;
+            this.sbtnClose.Appearance.Options.UseTextOptions = true;
+            this.sbtnClose.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.sbtnClose.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.sbtnClose.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.sbtnClose.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("sbtnClose.AppearanceDisabled.Font")));
+            this.sbtnClose.AppearanceDisabled.Options.UseFont = true;
+            this.sbtnClose.AppearanceDisabled.Options.UseTextOptions = true;
+            this.sbtnClose.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.sbtnClose.AppearanceDisabled.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.sbtnClose.AppearancePressed.BorderColor = System.Drawing.Color.Transparent;
+            this.sbtnClose.AppearancePressed.Options.UseBorderColor = true;
+            this.sbtnClose.BorderColor = System.Drawing.Color.Red;
+            this.sbtnClose.BorderRadius = 10;
+            this.sbtnClose.BorderSize = 0;
+            this.sbtnClose.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            resources.ApplyResources(this.sbtnClose, "sbtnClose");
+            this.sbtnClose.Name = "sbtnClose";
+            this.sbtnClose.RotateText = false;
+            this.sbtnClose.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
+            this.sbtnClose.TabStop = false;
+            this.sbtnClose.TextT = "btn.close";
+            this.sbtnClose.Click += new System.EventHandler(this.sbtnClose_Click);
+            // 
+            // sbtnExport
+            // 
+            this.sbtnExport.Appearance.BackColor = System.Drawing.Color.DarkGray;
+            this.sbtnExport.Appearance.BorderColor = System.Drawing.Color.Transparent;
+            this.sbtnExport.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("sbtnExport.Appearance.Font")));
+            this.sbtnExport.Appearance.ForeColor = System.Drawing.Color.White;
+            this.sbtnExport.Appearance.Options.UseBackColor = true;
+            this.sbtnExport.Appearance.Options.UseBorderColor = true;
+            this.sbtnExport.Appearance.Options.UseFont = true;
+            this.sbtnExport.Appearance.Options.UseForeColor = true;
+            this.sbtnExport.Appearance.Options.UseTextOptions = true;
+            this.sbtnExport.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.sbtnExport.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.sbtnExport.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.sbtnExport.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("sbtnExport.AppearanceDisabled.Font")));
+            this.sbtnExport.AppearanceDisabled.Options.UseFont = true;
+            this.sbtnExport.AppearanceDisabled.Options.UseTextOptions = true;
+            this.sbtnExport.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.sbtnExport.AppearanceDisabled.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.sbtnExport.AppearancePressed.BorderColor = System.Drawing.Color.Transparent;
+            this.sbtnExport.AppearancePressed.Options.UseBorderColor = true;
+            this.sbtnExport.BorderColor = System.Drawing.Color.DarkGray;
+            this.sbtnExport.BorderRadius = 15;
+            this.sbtnExport.BorderSize = 0;
+            this.sbtnExport.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            resources.ApplyResources(this.sbtnExport, "sbtnExport");
+            this.sbtnExport.Name = "sbtnExport";
+            this.sbtnExport.RotateText = false;
+            this.sbtnExport.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
+            this.sbtnExport.TabStop = false;
+            this.sbtnExport.TextT = null;
+            this.sbtnExport.Click += new System.EventHandler(this.sbtnExport_Click);
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.AppearanceGroup.Font = ((System.Drawing.Font)(resources.GetObject("layoutControlGroup1.AppearanceGroup.Font")));
+            this.layoutControlGroup1.AppearanceGroup.Options.UseFont = true;
+            this.layoutControlGroup1.AppearanceGroup.Options.UseTextOptions = true;
+            this.layoutControlGroup1.AppearanceGroup.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.tlcFuncBottom,
+            this.tlcFuncTop,
+            this.taiLayoutControlItem2,
+            this.taiLayoutControlItem1,
+            this.taiLayoutControlItem3});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(3, 3, 3, 3);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(1014, 735);
+            this.layoutControlGroup1.TextT = null;
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // tlcFuncBottom
+            // 
+            this.tlcFuncBottom.AppearanceItemCaption.Font = ((System.Drawing.Font)(resources.GetObject("tlcFuncBottom.AppearanceItemCaption.Font")));
+            this.tlcFuncBottom.AppearanceItemCaption.Options.UseFont = true;
+            this.tlcFuncBottom.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.tlcFuncBottom.AppearanceItemCaption.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.tlcFuncBottom.Control = this.tableLayoutPanel2;
+            this.tlcFuncBottom.Location = new System.Drawing.Point(0, 662);
+            this.tlcFuncBottom.MinSize = new System.Drawing.Size(104, 41);
+            this.tlcFuncBottom.Name = "tlcFuncBottom";
+            this.tlcFuncBottom.Size = new System.Drawing.Size(1008, 67);
+            this.tlcFuncBottom.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.tlcFuncBottom.TextSize = new System.Drawing.Size(0, 0);
+            this.tlcFuncBottom.TextT = null;
+            this.tlcFuncBottom.TextVisible = false;
+            // 
+            // tlcFuncTop
+            // 
+            this.tlcFuncTop.AppearanceItemCaption.Font = ((System.Drawing.Font)(resources.GetObject("tlcFuncTop.AppearanceItemCaption.Font")));
+            this.tlcFuncTop.AppearanceItemCaption.Options.UseFont = true;
+            this.tlcFuncTop.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.tlcFuncTop.AppearanceItemCaption.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.tlcFuncTop.Control = this.tableLayoutPanel3;
+            this.tlcFuncTop.Location = new System.Drawing.Point(0, 0);
+            this.tlcFuncTop.Name = "tlcFuncTop";
+            this.tlcFuncTop.Size = new System.Drawing.Size(1008, 54);
+            this.tlcFuncTop.TextSize = new System.Drawing.Size(0, 0);
+            this.tlcFuncTop.TextT = null;
+            this.tlcFuncTop.TextVisible = false;
+            // 
+            // taiLayoutControlItem2
+            // 
+            this.taiLayoutControlItem2.AppearanceItemCaption.Font = ((System.Drawing.Font)(resources.GetObject("taiLayoutControlItem2.AppearanceItemCaption.Font")));
+            this.taiLayoutControlItem2.AppearanceItemCaption.Options.UseFont = true;
+            this.taiLayoutControlItem2.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.taiLayoutControlItem2.AppearanceItemCaption.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.taiLayoutControlItem2.Control = this.gvOrder;
+            this.taiLayoutControlItem2.Location = new System.Drawing.Point(0, 88);
+            this.taiLayoutControlItem2.Name = "taiLayoutControlItem2";
+            this.taiLayoutControlItem2.Size = new System.Drawing.Size(1008, 574);
+            this.taiLayoutControlItem2.TextSize = new System.Drawing.Size(0, 0);
+            this.taiLayoutControlItem2.TextT = null;
+            this.taiLayoutControlItem2.TextVisible = false;
+            // 
+            // taiLayoutControlItem1
+            // 
+            this.taiLayoutControlItem1.AppearanceItemCaption.Font = ((System.Drawing.Font)(resources.GetObject("taiLayoutControlItem1.AppearanceItemCaption.Font")));
+            this.taiLayoutControlItem1.AppearanceItemCaption.Options.UseFont = true;
+            this.taiLayoutControlItem1.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.taiLayoutControlItem1.AppearanceItemCaption.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.taiLayoutControlItem1.Control = this.lueBatchClose;
+            this.taiLayoutControlItem1.Location = new System.Drawing.Point(0, 54);
+            this.taiLayoutControlItem1.MaxSize = new System.Drawing.Size(0, 44);
+            this.taiLayoutControlItem1.MinSize = new System.Drawing.Size(201, 34);
+            this.taiLayoutControlItem1.Name = "taiLayoutControlItem1";
+            this.taiLayoutControlItem1.Size = new System.Drawing.Size(884, 34);
+            this.taiLayoutControlItem1.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            resources.ApplyResources(this.taiLayoutControlItem1, "taiLayoutControlItem1");
+            this.taiLayoutControlItem1.TextSize = new System.Drawing.Size(121, 16);
+            this.taiLayoutControlItem1.TextT = null;
+            // 
+            // taiLayoutControlItem3
+            // 
+            this.taiLayoutControlItem3.AppearanceItemCaption.Font = ((System.Drawing.Font)(resources.GetObject("taiLayoutControlItem3.AppearanceItemCaption.Font")));
+            this.taiLayoutControlItem3.AppearanceItemCaption.Options.UseFont = true;
+            this.taiLayoutControlItem3.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.taiLayoutControlItem3.AppearanceItemCaption.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.taiLayoutControlItem3.Control = this.sbtnClearFilter;
+            this.taiLayoutControlItem3.Location = new System.Drawing.Point(884, 54);
+            this.taiLayoutControlItem3.MinSize = new System.Drawing.Size(77, 24);
+            this.taiLayoutControlItem3.Name = "taiLayoutControlItem3";
+            this.taiLayoutControlItem3.Size = new System.Drawing.Size(124, 34);
+            this.taiLayoutControlItem3.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.taiLayoutControlItem3.TextSize = new System.Drawing.Size(0, 0);
+            this.taiLayoutControlItem3.TextT = null;
+            this.taiLayoutControlItem3.TextVisible = false;
+            // 
+            // frmCreditCardHistory
+            // 
+            resources.ApplyResources(this, "$this");
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "frmCreditCardHistory";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.frmBatchRequest_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.lueBatchClose.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvOrder)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sbtn_remove)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonDelete)).EndInit();
+            this.tableLayoutPanel3.ResumeLayout(false);
+            this.tableLayoutPanel3.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tcboDateRange.Properties)).EndInit();
+            this.tableLayoutPanel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tlcFuncBottom)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tlcFuncTop)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taiLayoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taiLayoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taiLayoutControlItem3)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControl layoutControl1;
+        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlGroup layoutControlGroup1;
+        private NORRIRIA.POS.Forms.UserControls.Editors.taiButton sbtnDateRange;
+        private NORRIRIA.POS.Forms.UserControls.GridControls.taiGridControl gvOrder;
+        private NORRIRIA.POS.Forms.UserControls.GridControls.taiGridView gridView2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit sbtn_remove;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
+        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem tlcFuncBottom;
+        private DevExpress.XtraEditors.LabelControl lblToday;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonDelete;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
+        private NORRIRIA.POS.Forms.UserControls.Editor.taiComBoBoxTimeRange tcboDateRange;
+        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem tlcFuncTop;
+        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem2;
+        private NORRIRIA.POS.Forms.UserControls.Editors.taiButtonExit sbtnClose;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private NORRIRIA.POS.Forms.UserControls.Editors.taiButton sbtnExport;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        private DevExpress.XtraEditors.LookUpEdit lueBatchClose;
+        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem1;
+        private NORRIRIA.POS.Forms.UserControls.Editors.taiButton sbtnClearFilter;
+        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+    }
+}

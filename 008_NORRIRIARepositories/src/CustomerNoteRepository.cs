@@ -1,0 +1,23 @@
+using NORRIRIA.DB.Infrastructure;
+using NORRIRIA.DB.Extension;
+using NORRIRIA.Domain;
+using NORRIRIA.Extension;
+using Dapper;
+
+namespace NORRIRIA.Repositories
+{
+    /// <summary>
+    /// Plain repository for "CustomerNotes"; its writes raise no tracking entry.
+    /// </summary>
+    public class CustomerNoteRepository : BaseRepository<CustomerNote>, ICustomerNoteRepository
+    {
+        IConnectionFactory _connectionFactory;
+
+        public CustomerNoteRepository(IConnectionFactory connectionFactory)
+            : base(connectionFactory, nameof(CustomerNote) + "s")
+        {
+            _connectionFactory = connectionFactory;
+        }
+
+    }
+}

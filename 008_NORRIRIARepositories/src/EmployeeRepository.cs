@@ -1,0 +1,104 @@
+using NORRIRIA.DB.Infrastructure;
+using NORRIRIA.DB.Extension;
+using NORRIRIA.Domain;
+using NORRIRIA.Extension;
+using System.Collections.Generic;
+using Dapper;
+
+namespace NORRIRIA.Repositories
+{
+    /// <summary>
+    /// Repository for "Employees"; every write raises an "employee" tracking entry so other devices
+    /// reload staff.
+    /// </summary>
+    public class EmployeeRepository : BaseRepository<Employee>, IEmployeeRepository
+    {
+        IConnectionFactory _connectionFactory;
+        ITrackingRepository _trackingRepo;
+
+        public EmployeeRepository(IConnectionFactory connectionFactory, ITrackingRepository trackingRepo)
+            : base(connectionFactory, nameof(Employee) + "s")
+        {
+            _connectionFactory = connectionFactory;
+            _trackingRepo = trackingRepo;
+        }
+
+        public override void RemoveByID(string id)
+        {
+            base.RemoveByID(id);
+            
+                //tracking
+                var key = "employee";
+                _trackingRepo.UpdateTracking(key);
+            
+        }
+
+        public override void RemoveByKey(string key, string value)
+        {
+            base.RemoveByKey(key, value);
+            
+                //tracking
+                var key1 = "employee";
+                _trackingRepo.UpdateTracking(key1);
+            
+        }
+
+        public override void RemoveBySQL(string where = "")
+        {
+            base.RemoveBySQL(where);
+            
+                //tracking
+                var key = "employee";
+                _trackingRepo.UpdateTracking(key);
+            
+        }
+
+        public override Employee Insert(Employee entity)
+        {
+            var result = base.Insert(entity);
+            
+                //tracking
+                var key = "employee";
+                _trackingRepo.UpdateTracking(key);
+            
+            return result;
+        }
+
+        public override Employee Update(Employee entity, string newId = "", string orgId = "")
+        {
+            var result = base.Update(entity, newId, orgId);
+            
+                //tracking
+                var key = "employee";
+                _trackingRepo.UpdateTracking(key);
+            
+            return result;
+        }
+
+        /// <summary>
+        /// Unlike the customer repository, batch writes raise tracking even when the list is empty.
+        /// </summary>
+        public override List<Employee> Inserts(List<Employee> entities)
+        {
+            var result = base.Inserts(entities);
+            
+                //tracking
+                var key = "employee";
+                _trackingRepo.UpdateTracking(key);
+            
+            return result;
+        }
+
+        public override List<Employee> Updates(List<Employee> entities)
+        {
+            var result = base.Updates(entities);
+            
+                //tracking
+                var key = "employee";
+                _trackingRepo.UpdateTracking(key);
+            
+            return result;
+        }
+        
+    }
+}

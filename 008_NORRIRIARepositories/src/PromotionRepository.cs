@@ -1,0 +1,91 @@
+namespace NORRIRIA.Repositories
+{
+	using NORRIRIA.DB.Infrastructure;
+	using NORRIRIA.Domain;
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// Promotion Repository
+	/// </summary>    
+	public class PromotionRepository : BaseRepository<Promotion>, IPromotionRepository
+    {
+        /// <summary>
+        /// Dbconnection
+        /// </summary>
+        private IConnectionFactory _connectionFactory;
+        /// <summary>
+        /// Promotion writes mark the "promotion" area for syncing.
+        /// </summary>
+        private ITrackingRepository _trackingRepo;
+
+        /// <summary>
+        /// Promotion Repository Constructor
+        /// </summary>
+        /// <param name="connectionFactory">The Connection</param>
+        /// <param name="trackingRepo"></param>
+        public PromotionRepository(IConnectionFactory connectionFactory, ITrackingRepository trackingRepo)
+            : base(connectionFactory, "Promotions")
+        {
+            this._connectionFactory = connectionFactory;
+            this._trackingRepo = trackingRepo;
+        }
+
+
+        /// <summary>
+        /// The "promotion" area is marked only after the base removal returns.
+        /// </summary>
+        public override void RemoveByID(string id)
+        {
+            base.RemoveByID(id);
+            this._trackingRepo.UpdateTracking("promotion");
+        }
+
+        public override void RemoveByKey(string key, string value)
+        {
+            base.RemoveByKey(key, value);
+            this._trackingRepo.UpdateTracking("promotion");
+        }
+
+        /// <summary>
+        /// The where clause is forwarded unchanged, and one mark follows the removal.
+        /// </summary>
+        public override void RemoveBySQL(string @where = "")
+        {
+            base.RemoveBySQL(@where);
+            this._trackingRepo.UpdateTracking("promotion");
+        }
+
+        public override Promotion Insert(Promotion entity)
+        {
+            var entityx = base.Insert(entity);
+            string tracking = "promotion";
+            this._trackingRepo.UpdateTracking(tracking);
+            return entityx;
+        }
+
+        public override Promotion Update(Promotion entity, string newId = "", string orgId = "")
+        {
+            var entityx = base.Update(entity, newId, orgId);
+            string tracking = "promotion";
+            this._trackingRepo.UpdateTracking(tracking);
+            return entityx;
+        }
+
+        public override List<Promotion> Inserts(List<Promotion> entities)
+        {
+            // A single tracking update covers the whole list.
+            var entityx = base.Inserts(entities);
+            string tracking = "promotion";
+            this._trackingRepo.UpdateTracking(tracking);
+            return entityx;
+        }
+
+        public override List<Promotion> Updates(List<Promotion> entities)
+        {
+            var entityx = base.Updates(entities);
+            string tracking = "promotion";
+            this._trackingRepo.UpdateTracking(tracking);
+            return entityx;
+        }
+    }
+}

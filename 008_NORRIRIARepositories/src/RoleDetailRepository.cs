@@ -1,0 +1,19 @@
+using NORRIRIA.DB.Infrastructure;
+using NORRIRIA.DB.Extension;
+using NORRIRIA.Domain;
+using NORRIRIA.Extension;
+using Dapper;
+
+namespace NORRIRIA.Repositories
+{
+    public class RoleDetailRepository : BaseRepository<RoleDetail>, IRoleDetailRepository
+    {
+        IConnectionFactory _connectionFactory;
+
+        public RoleDetailRepository(IConnectionFactory connectionFactory)
+            : base(connectionFactory, nameof(RoleDetail) + "s")
+        {
+            _connectionFactory = connectionFactory;
+        }
+    }
+}

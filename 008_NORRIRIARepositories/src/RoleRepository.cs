@@ -1,0 +1,21 @@
+using NORRIRIA.DB.Infrastructure;
+using NORRIRIA.Domain;
+
+namespace NORRIRIA.Repositories
+{
+
+    public class RoleRepository : BaseRepository<NORRIRIA.Domain.Role>, IRoleRepository
+    {
+        #region Constructor
+
+        private IConnectionFactory _connectionFactory;
+        public RoleRepository(IConnectionFactory connectionFactory)
+            : base(connectionFactory, "Roles")
+        {
+            _connectionFactory = connectionFactory;
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,22 @@
+using NORRIRIA.DB.Infrastructure;
+using NORRIRIA.DB.Extension;
+using NORRIRIA.Domain;
+using NORRIRIA.Extension;
+using Dapper;
+
+namespace NORRIRIA.Repositories
+{
+    /// <summary>
+    /// Records which device has already seen which tracking entry, per module.
+    /// </summary>
+    public class TrackingDeviceRepository : BaseRepository<TrackingDevice>, ITrackingDeviceRepository
+    {
+        IConnectionFactory _connectionFactory;
+
+        public TrackingDeviceRepository(IConnectionFactory connectionFactory)
+            : base(connectionFactory, nameof(TrackingDevice) + "s")
+        {
+            _connectionFactory = connectionFactory;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using NORRIRIA.DB.Infrastructure;
+using NORRIRIA.Domain;
+
+namespace NORRIRIA.Repositories
+{
+
+    public class UserActivityRepository : BaseRepository<NORRIRIA.Domain.UserActivity>, IUserActivityRepository
+    {
+        #region Constructor
+
+        private IConnectionFactory _connectionFactory;
+        public UserActivityRepository(IConnectionFactory connectionFactory)
+            : base(connectionFactory, "UserActivitys")
+        {
+            _connectionFactory = connectionFactory;
+        }
+
+        #endregion
+
+    }
+}
