@@ -56,6 +56,8 @@ namespace NORRIRIA.Domain
         public String EmployeeOpenID { get; set; }
         public String EmployeeEditID { get; set; }
         public String EmployeeCloseID { get; set; }
+        public String EmployeeCheckOutID { get; set; }
+        public String OpenedDeviceID { get; set; }
         public DateTime? CheckOutDate { get; set; }
         public DateTime? PayDate { get; set; }
 

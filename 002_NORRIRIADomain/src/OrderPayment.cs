@@ -37,6 +37,19 @@ namespace NORRIRIA.Domain
         public string DeviceID { get; set; }
         public string DeviceName { get; set; }
         public string DestIP { get; set; }
+        public string VaultedCardFirst6 { get; set; }
+        public string VaultedCardLast4 { get; set; }
+        public string VaultedCardName { get; set; }
+        public string VaultedCardDate { get; set; }
+        public string VaultedCardToken { get; set; }
+        public string DeviceModel { get; set; }
+        public string ExternalID { get; set; }
+        public string CloverPaymentID { get; set; }
+        public string CloverOrderID { get; set; }
+        public string EmployeeID { get; set; }
+        public Decimal AmountPay { get; set; }
+        public Decimal TipPay { get; set; }
+        public Decimal CashBack { get; set; }
 
         /// <summary>
         /// Copies every readable, non-virtual, non-null property onto the OrderDeletePayment

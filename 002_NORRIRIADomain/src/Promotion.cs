@@ -45,5 +45,25 @@ namespace NORRIRIA.Domain
         public decimal ModifierQty { get; set; }
 
         public bool Enable { get; set; }
+
+        public bool Monday { get; set; }
+
+        public bool Tuesday { get; set; }
+
+        public bool Wednesday { get; set; }
+
+        public bool Thursday { get; set; }
+
+        public bool Friday { get; set; }
+
+        public bool Saturday { get; set; }
+
+        public bool Sunday { get; set; }
+
+        public DateTime? TimeFrom { get; set; }
+
+        public DateTime? TimeTo { get; set; }
+
+        public bool EnableDateApply { get; set; }
     }
 }

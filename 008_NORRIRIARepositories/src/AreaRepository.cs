@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 
 namespace NORRIRIA.Repositories
 {
+    public interface IAreaRepository : IBaseRepository<NORRIRIA.Domain.Area>
+    {
+    }
     public class AreaRepository : BaseRepository<NORRIRIA.Domain.Area>, IAreaRepository
     {
         #region Constructor

@@ -11,7 +11,7 @@ using NORRIRIA.Repositories.Models;
 
 namespace NORRIRIA.Repositories
 {
-    public class BaseRepository<T>
+    public class BaseRepository<T> : IBaseRepository<T> where T : class
     {
         public string TableName { get; set; }
         private IConnectionFactory _connectionFactory;

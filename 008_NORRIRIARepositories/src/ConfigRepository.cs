@@ -1,5 +1,4 @@
 using NORRIRIA.DB.Infrastructure;
-using NORRIRIA.DB.Extension;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using System;
@@ -8,6 +7,14 @@ using System.Linq;
 using Dapper;
 namespace NORRIRIA.Repositories
 {
+    public interface IConfigRepository : IBaseRepository<Config>
+    {
+        string GetContent(string key, List<Config> configs);
+        string GetContent(string key);
+        string GetContent(string key, string deviceID);
+        Config EditKey(string key, string value);
+        Config EditKey(string key, string value, string deviceID);
+    }
     /// <summary>
     /// Repository for "Configs"; the tracking key is the config's own Key, with every
     /// "store_setting_" key folded into one "store_setting" key.

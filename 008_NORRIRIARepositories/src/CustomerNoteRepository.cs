@@ -1,11 +1,13 @@
 using NORRIRIA.DB.Infrastructure;
-using NORRIRIA.DB.Extension;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using Dapper;
 
 namespace NORRIRIA.Repositories
 {
+    public interface ICustomerNoteRepository : IBaseRepository<CustomerNote>
+    {
+    }
     /// <summary>
     /// Plain repository for "CustomerNotes"; its writes raise no tracking entry.
     /// </summary>

@@ -1,5 +1,4 @@
 using NORRIRIA.DB.Infrastructure;
-using NORRIRIA.DB.Extension;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using System.Collections.Generic;
@@ -8,6 +7,9 @@ using Dapper;
 
 namespace NORRIRIA.Repositories
 {
+    public interface ICustomerRepository : IBaseRepository<Customer>
+    {
+    }
     /// <summary>
     /// Repository for "Customers"; every write raises a "customer" tracking entry so other devices
     /// reload customers.

@@ -1,5 +1,4 @@
 using NORRIRIA.DB.Infrastructure;
-using NORRIRIA.DB.Extension;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using System.Collections.Generic;
@@ -7,6 +6,9 @@ using Dapper;
 
 namespace NORRIRIA.Repositories
 {
+    public interface IEmployeeRepository : IBaseRepository<Employee>
+    {
+    }
     /// <summary>
     /// Repository for "Employees"; every write raises an "employee" tracking entry so other devices
     /// reload staff.

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using NORRIRIA.Domain;
 using NORRIRIA.Repositories.Models;
@@ -18,5 +19,9 @@ namespace NORRIRIA.Repositories
         /// </summary>
         List<Order> GetOrders(List<string> cusArrayID);
         List<Order> GetCompleteOrders(List<string> cusArrayID);
+        /// <summary>
+        /// Recounts the stock that the orders and refunds of that day took and gave back.
+        /// </summary>
+        void UpdateInventories(DateTime date);
     }
 }

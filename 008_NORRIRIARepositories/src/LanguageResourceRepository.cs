@@ -41,7 +41,7 @@ namespace NORRIRIA.Repositories
             {
                 throw new ApiException("error:language_resource_notfound");
             }
-            this.RemoveByID(LanguageResource.ID);
+            this.RemoveByID(LanguageResource.Id);
         }
 
         public virtual int DeleteLanguageResources(string key, bool keyIsRootKey = true)
@@ -67,7 +67,7 @@ namespace NORRIRIA.Repositories
         {
             foreach (LanguageResource res in All(null))
             {
-                if (String.Compare(res.Key, resourceName, System.StringComparison.Ordinal) == 0)
+                if (String.Compare(res.ResourceName, resourceName, System.StringComparison.Ordinal) == 0)
                 {
                     return res;
                 }
@@ -84,7 +84,7 @@ namespace NORRIRIA.Repositories
             }
             foreach (LanguageResource res in All(languageId))
             {
-                if (String.Compare(res.Key, resourceName, System.StringComparison.Ordinal) == 0)
+                if (String.Compare(res.ResourceName, resourceName, System.StringComparison.Ordinal) == 0)
                 {
                     resource = res;
                     break;
@@ -99,8 +99,8 @@ namespace NORRIRIA.Repositories
 
         public virtual IEnumerable<LanguageResource> All(string languageId)
         {
-            var query = from l in Connection.Table<LanguageResource>()
-                        orderby l.ID
+            var query = from l in GetList("")
+                        orderby l.Id
                         select l;
 
             var lazyLanguageResources = from l in query
@@ -115,7 +115,7 @@ namespace NORRIRIA.Repositories
             List<LanguageResource> result = new List<LanguageResource>();
             foreach (LanguageResource LanguageResource in All(null))
             {
-                if (LanguageResource.Key.CleanQuote().Contains(pattern))
+                if (LanguageResource.ResourceName.CleanQuote().Contains(pattern))
                 {
                     result.Add(LanguageResource);
                 }
@@ -170,7 +170,7 @@ namespace NORRIRIA.Repositories
 
             if (languageResource != null)
             {
-                result = languageResource.Value;
+                result = languageResource.ResourceValue;
             }
             if (String.IsNullOrEmpty(result))
             {

@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 
 namespace NORRIRIA.Repositories
 {
+    public interface IModifierRepository : IBaseRepository<NORRIRIA.Domain.Modifier>
+    {
+    }
     public class ModifierRepository : BaseRepository<NORRIRIA.Domain.Modifier>, IModifierRepository
     {
         #region Constructor

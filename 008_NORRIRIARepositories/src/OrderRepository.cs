@@ -1,5 +1,4 @@
 using NORRIRIA.DB.Infrastructure;
-using NORRIRIA.DB.Extension;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using System;
@@ -24,6 +23,31 @@ namespace NORRIRIA.Repositories
         {
             _connectionFactory = connectionFactory;
             _trackingRepo = trackingRepo;
+        }
+
+        /// <summary>
+        /// Runs the Product_Inventory procedure for each product sold or refunded that day, and for
+        /// each product that already has that day's 'Inventory' row, so a line removed since is
+        /// counted again.
+        /// </summary>
+        public virtual void UpdateInventories(DateTime date)
+        {
+            string sql = @" SELECT p.[Id] FROM [Products] p WHERE p.[Id] IN (
+                                SELECT [ProductID] FROM [OrderDetails] WHERE [OrderID] IN ( SELECT [Id] FROM [Orders] WHERE CONVERT(DATE,[CreatedDate]) = @Date )
+                                UNION SELECT [ProductID] FROM [RefundDetails] WHERE [RefundID] IN ( SELECT [Id] FROM [Refunds] WHERE CONVERT(DATE,[CreatedDate]) = @Date )
+                                UNION SELECT [ProductID] FROM [ProductInventorys] WHERE [Description] = 'Inventory' AND CONVERT(DATE,[CreatedDate]) = @Date ) ";
+            var productIDs = _connectionFactory.GetConnection.Query<string>(sql, new { Date = date.Date }).ToList();
+
+            var procedures = productIDs.Select(productID =>
+            {
+                var parameters = new DynamicParameters();
+                parameters.Add("@ProductID", productID);
+                parameters.Add("@Id", CommonHelper.GenId());
+                parameters.Add("@Date", date.Date, System.Data.DbType.Date);
+                return new StoreProcedueExecModel { StoreName = "Product_Inventory", Parameters = parameters };
+            }).ToList();
+
+            ExecuteProcedueList(procedures);
         }
 
         public virtual List<Order> GetOrders(string cusID)

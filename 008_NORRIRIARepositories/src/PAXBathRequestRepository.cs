@@ -3,6 +3,9 @@ namespace NORRIRIA.Repositories
 	using NORRIRIA.DB.Infrastructure;
 	using NORRIRIA.Domain;
 
+	public interface IPAXBathRequestRepository : IBaseRepository<PAXBathRequest>
+	{
+	}
 	/// <summary>
 	/// PAXBathRequest Repository
 	/// </summary>    

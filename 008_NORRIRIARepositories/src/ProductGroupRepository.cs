@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 
 namespace NORRIRIA.Repositories
 {
+    public interface IProductGroupRepository : IBaseRepository<ProductGroup>
+    {
+    }
     public class ProductGroupRepository : BaseRepository<ProductGroup>, IProductGroupRepository
     {
         private IConnectionFactory _connectionFactory;

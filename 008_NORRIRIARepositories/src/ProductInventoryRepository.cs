@@ -1,7 +1,6 @@
 using NORRIRIA.DB.Infrastructure;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.Extension.CommonExtensions;
 using Dapper;
 using System.Collections.Generic;
 using static Dapper.SqlMapper;
@@ -9,6 +8,9 @@ using static Dapper.SqlMapper;
 
 namespace NORRIRIA.Repositories
 {
+    public interface IProductInventoryRepository : IBaseRepository<ProductInventory>
+    {
+    }
     /// <summary>
     /// Repository for ProductInventory rows. Every write override calls the base write first and
     /// then marks "product" as changed, so the tracking flag is only set after the base call

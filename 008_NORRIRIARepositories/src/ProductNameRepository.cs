@@ -4,6 +4,9 @@ namespace NORRIRIA.Repositories
 	using NORRIRIA.Domain;
 	using System.Collections.Generic;
 
+	public interface IProductNameRepository : IBaseRepository<ProductName>
+	{
+	}
 	/// <summary>
 	/// ProductName Repository
 	/// </summary>    

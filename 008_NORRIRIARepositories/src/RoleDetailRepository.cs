@@ -1,11 +1,13 @@
 using NORRIRIA.DB.Infrastructure;
-using NORRIRIA.DB.Extension;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using Dapper;
 
 namespace NORRIRIA.Repositories
 {
+    public interface IRoleDetailRepository : IBaseRepository<RoleDetail>
+    {
+    }
     public class RoleDetailRepository : BaseRepository<RoleDetail>, IRoleDetailRepository
     {
         IConnectionFactory _connectionFactory;

@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 namespace NORRIRIA.Repositories
 {
 
+    public interface IRoleRepository : IBaseRepository<NORRIRIA.Domain.Role>
+    {
+    }
     public class RoleRepository : BaseRepository<NORRIRIA.Domain.Role>, IRoleRepository
     {
         #region Constructor

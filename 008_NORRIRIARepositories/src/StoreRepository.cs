@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 namespace NORRIRIA.Repositories
 {
 
+    public interface IStoreRepository : IBaseRepository<NORRIRIA.Domain.Store>
+    {
+    }
     public class StoreRepository : BaseRepository<NORRIRIA.Domain.Store>, IStoreRepository
     {
         #region Constructor

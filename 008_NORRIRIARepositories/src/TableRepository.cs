@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 
 namespace NORRIRIA.Repositories
 {
+    public interface ITableRepository : IBaseRepository<NORRIRIA.Domain.Table>
+    {
+    }
     public class TableRepository : BaseRepository<NORRIRIA.Domain.Table>, ITableRepository
     {
         #region Constructor

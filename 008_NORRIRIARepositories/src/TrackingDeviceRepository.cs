@@ -1,11 +1,13 @@
 using NORRIRIA.DB.Infrastructure;
-using NORRIRIA.DB.Extension;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using Dapper;
 
 namespace NORRIRIA.Repositories
 {
+    public interface ITrackingDeviceRepository : IBaseRepository<TrackingDevice>
+    {
+    }
     /// <summary>
     /// Records which device has already seen which tracking entry, per module.
     /// </summary>

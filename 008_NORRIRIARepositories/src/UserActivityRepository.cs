@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 namespace NORRIRIA.Repositories
 {
 
+    public interface IUserActivityRepository : IBaseRepository<NORRIRIA.Domain.UserActivity>
+    {
+    }
     public class UserActivityRepository : BaseRepository<NORRIRIA.Domain.UserActivity>, IUserActivityRepository
     {
         #region Constructor

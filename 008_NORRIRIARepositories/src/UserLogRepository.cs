@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 namespace NORRIRIA.Repositories
 {
 
+    public interface IUserLogRepository : IBaseRepository<NORRIRIA.Domain.UserLog>
+    {
+    }
     public class UserLogRepository : BaseRepository<NORRIRIA.Domain.UserLog>, IUserLogRepository
     {
         #region Constructor

@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 namespace NORRIRIA.Repositories
 {
 
+    public interface IUserRepository : IBaseRepository<NORRIRIA.Domain.User>
+    {
+    }
     public class UserRepository : BaseRepository<NORRIRIA.Domain.User>, IUserRepository
     {
         #region Constructor

@@ -4,6 +4,9 @@ using NORRIRIA.Domain;
 namespace NORRIRIA.Repositories
 {
 
+    public interface IUserRoleRepository : IBaseRepository<NORRIRIA.Domain.UserRole>
+    {
+    }
     public class UserRoleRepository : BaseRepository<NORRIRIA.Domain.UserRole>, IUserRoleRepository
     {
         #region Constructor

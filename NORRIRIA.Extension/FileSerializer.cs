@@ -3,11 +3,9 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
-using NORRIRIA.Domain;
-using NORRIRIA.Extension;
 using Newtonsoft.Json;
 
-namespace NORRIRIA.AutoBatch
+namespace NORRIRIA.Extension
 {
     /// <summary>
     /// Persists DBConfig as its JSON text, wrapped in a single BinaryFormatter string record.
@@ -35,7 +33,7 @@ namespace NORRIRIA.AutoBatch
                     }
                     catch (SerializationException ex)
                     {
-                        Globals.LogError(ex);
+                        LogFile.WriteLog("FileSerializer", "Serialize", ex.ToAllMessages(), "Error", "Logs");
                         result = false;
                     }
                     stream.Close();
@@ -69,7 +67,7 @@ namespace NORRIRIA.AutoBatch
                     }
                     catch (SerializationException e)
                     {
-                        Globals.LogError(e);
+                        LogFile.WriteLog("FileSerializer", "Deserialize", e.ToAllMessages(), "Error", "Logs");
                     }
                     stream.Close();
                     stream.Dispose();

@@ -1,0 +1,11 @@
+using System.Data;
+
+namespace NORRIRIA.DB.Infrastructure
+{
+    public interface IConnectionFactory
+    {
+        IDbConnection GetConnection { get; }
+        void OpenConnection();
+        void CloseConnection();
+    }
+}
