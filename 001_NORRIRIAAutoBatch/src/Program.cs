@@ -20,6 +20,9 @@ namespace NORRIRIA.AutoBatch
             try
             {
                 var data = Environment.GetFolderPath(Environment.SpecialFolder.System);
+                // commsetting.ini is read and written in the current directory, which is not the
+                // program's folder when the POS or the Run key starts it.
+                System.IO.Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
                 // Skins are set up before any form is created, including the message boxes below.
                 BonusSkins.Register();
 

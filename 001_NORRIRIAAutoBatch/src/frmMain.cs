@@ -32,6 +32,7 @@ namespace NORRIRIA.AutoBatch
         DateTime _sendAtTime = DateTime.Today;
         DateTime _sendAtTime1 = DateTime.Today;
         DateTime _sendAtTime2 = DateTime.Today;
+        DateTime _lastTick = DateTime.Now;
         public BatchResponse _response = null;
 
         DBConfig _dbClient;
@@ -131,7 +132,8 @@ namespace NORRIRIA.AutoBatch
             }
             catch { }
 
-            Microsoft.Win32.Registry.CurrentUser.OpenSubKey(key1, true).SetValue(name, DirFile.GetRootPath(name));
+            // CreateSubKey opens the Run key, or makes it on a profile that has none yet.
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(key1).SetValue(name, DirFile.GetRootPath(name));
             lblPath.Text = DirFile.GetRootPath(name);
         }
 
@@ -170,8 +172,8 @@ namespace NORRIRIA.AutoBatch
                 // payments and batch rows.
                 Globals.DeviceID = Globals.CPUID + "-" + Globals.HardDriveID;
 
-                // AutoRun writes to the registry and throws if the Run key cannot be opened. The
-                // catch below then skips the rest of loading.
+                // AutoRun writes to the registry. If that throws, the catch below skips the rest
+                // of loading.
                 AutoRun();
                 // Keep this set until every control below has been assigned. Each assignment
                 // raises a CheckedChanged or EditValueChanged handler that would save the config.
@@ -451,7 +453,7 @@ namespace NORRIRIA.AutoBatch
         {
             frmCommSetting frm = new frmCommSetting();
             frm.ShowDialog(this);
-            this.InitPOS();
+            this.InitPOS(false);
         }
 
         private void sbtnBatchClose_Click(object sender, EventArgs e)
@@ -806,6 +808,7 @@ namespace NORRIRIA.AutoBatch
         {
             try
             {
+                var now = DateTime.Now;
                 // _isSendSchedule stops any schedule from firing while a batch started earlier is
                 // still being processed.
                 if (Globals.PaxDevice.Init && !_isSendSchedule)
@@ -815,11 +818,9 @@ namespace NORRIRIA.AutoBatch
                     if (_dbClient.ScheduleAutoBatchEnable.Equals("1"))
                     {
                         // Matching is on the time of day only, so the date part of _sendAtTime
-                        // does not matter and each schedule repeats daily. A tick must land inside
-                        // the exact second for the batch to fire.
-                        string timeCurrent = string.Format("{0:HH:mm:ss}", DateTime.Now);
-                        string timeSetup = string.Format("{0:HH:mm:ss}", _sendAtTime);
-                        if (timeCurrent == timeSetup)
+                        // does not matter and each schedule repeats daily. It fires once, on the
+                        // first tick at or after that time.
+                        if (IsDue(_sendAtTime, now))
                         {
                             SendBatchClose();
                         }
@@ -827,9 +828,7 @@ namespace NORRIRIA.AutoBatch
 
                     if (_dbClient.ScheduleAutoBatchEnable1.Equals("1"))
                     {
-                        string timeCurrent1 = string.Format("{0:HH:mm:ss}", DateTime.Now);
-                        string timeSetup1 = string.Format("{0:HH:mm:ss}", _sendAtTime1);
-                        if (timeCurrent1 == timeSetup1)
+                        if (IsDue(_sendAtTime1, now))
                         {
                             SendBatchClose();
                         }
@@ -837,9 +836,7 @@ namespace NORRIRIA.AutoBatch
 
                     if (_dbClient.ScheduleAutoBatchEnable2.Equals("1"))
                     {
-                        string timeCurrent2 = string.Format("{0:HH:mm:ss}", DateTime.Now);
-                        string timeSetup2 = string.Format("{0:HH:mm:ss}", _sendAtTime2);
-                        if (timeCurrent2 == timeSetup2)
+                        if (IsDue(_sendAtTime2, now))
                         {
                             SendBatchClose();
                         }
@@ -847,6 +844,7 @@ namespace NORRIRIA.AutoBatch
 
                 }
 
+                _lastTick = now;
                 ShowScheduleStatus();
             }
             catch (Exception ex)
@@ -857,6 +855,18 @@ namespace NORRIRIA.AutoBatch
 
                 SolneZa.Show(this, "Check schedule: " + ex.ToAllMessages(), "Error");
             }
+        }
+
+        /// <summary>
+        /// True when the time of day of sendAt lies after the previous tick and at or before now,
+        /// so a tick that comes late or skips a second still sends once.
+        /// </summary>
+        private bool IsDue(DateTime sendAt, DateTime now)
+        {
+            var last = _lastTick.TimeOfDay;
+            var at = sendAt.TimeOfDay;
+            var current = now.TimeOfDay;
+            return last <= current ? (at > last && at <= current) : (at > last || at <= current);
         }
 
         private void sbtnMinimines_Click(object sender, EventArgs e)

@@ -1,6 +1,5 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.FormEdits;
 using NORRIRIA.POS;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -1,55 +1,40 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.Repositories;
-using NORRIRIA.POS.Configs.Main;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using SoldaVik.Forms;
 using System.Data.SqlClient;
 using System;
 using System.IO;
-using QRCode = MessagingToolkit.QRCode.Codec.QRCodeEncoder;
 using Image = System.Drawing.Image;
 using Bitmap = System.Drawing.Bitmap;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Dapper;
-using NORRIRIA.DB;
-using NORRIRIA.POS.Forms.MainForms;
 using DevExpress.XtraEditors;
 using NORRIRIA.POS.Forms;
-using DevExpress.Spreadsheet;
 using DevExpress.LookAndFeel;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
 using System.Globalization;
 using NORRIRIA.POS.Forms.UserControls.Editor;
-using NORRIRIA.POS.Forms.UserControls.Grid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using System.Printing;
 using Microsoft.Win32;
 using System.ComponentModel;
 using System.Management;
 using System.Net.NetworkInformation;
-using NORRIRIA.POS.Forms.Reports;
 using DevExpress.XtraReports.Parameters;
-using NORRIRIA.POS.Forms.Reports.ProductSaleHour;
 using POSLink;
 using System.Threading;
 using System.Drawing.Imaging;
 using Path = System.IO.Path;
 using NORRIRIA.POS.Properties;
-using Twilio;
-using DevExpress.XtraScheduler;
 using System.Diagnostics;
 using DevExpress.XtraTab;
-using NORRIRIA.POS.Forms.MainForms.Orders;
 
 namespace NORRIRIA.POS
 {
@@ -222,7 +207,7 @@ namespace NORRIRIA.POS
         public static void LogNothing(Exception ex)
         {
         }
-        public static void LogError(Exception ex, string formName = "")
+        public static void LogError(this Exception ex, string formName = "")
         {
             try
             {
@@ -257,7 +242,7 @@ namespace NORRIRIA.POS
                 var auth = DataGlobals.IsAuth;
                 if(auth.EmployeeLogin != null)
                 {
-                    var displayName = auth.EmployeeLogin.DisplayName(true);
+                    var displayName = Common.DisplayName(auth.EmployeeLogin, true);
                     // When an employee is logged in, the entry is prefixed with "Edit By" and the
                     // display name.
                     LogFile.WriteLog(formName, functionName, $"Edit By {displayName}:\n{content}", "Action", LogFilePath);

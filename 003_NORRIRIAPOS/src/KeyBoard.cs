@@ -16,7 +16,7 @@ namespace NORRIRIA.POS
 
         private bool IsShow = true;
 
-        public KeyBoard(EventArgs e)
+        public KeyBoard(EventArgs e = null)
         {
             // Only the EventArgs.Empty instance turns the keyboard off; null or any other
             // EventArgs keeps it on.

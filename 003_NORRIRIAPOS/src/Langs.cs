@@ -108,7 +108,7 @@ namespace NORRIRIA.POS
         /// Returns the stored text for the key, or sDefault, or the key itself when sDefault is
         /// empty. Keys are matched case-sensitively.
         /// </summary>
-        public static string T(string key, string sDefault)
+        public static string T(string key, string sDefault = "")
         {
             if (Globals.IsConnectionToDatabase)
             {

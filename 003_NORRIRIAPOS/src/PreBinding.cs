@@ -1,5 +1,4 @@
 using NORRIRIA.DB.Infrastructure;
-using NORRIRIA.POS.Localization;
 using NORRIRIA.Repositories;
 using Ninject.Modules;
 
@@ -70,9 +69,6 @@ namespace NORRIRIA.POS
             Bind<ILicenseRepository>().To<LicenseRepository>().InSingletonScope();
             Bind<ITrackingRepository>().To<TrackingRepository>().InSingletonScope();
             Bind<ITrackingDeviceRepository>().To<TrackingDeviceRepository>().InSingletonScope();
-            // IText is bound here but not cached in _Di; callers resolve it from the kernel
-            // directly.
-            Bind<IText>().To<Text>().InSingletonScope();
         }
     }
 }

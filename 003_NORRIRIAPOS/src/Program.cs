@@ -1,5 +1,4 @@
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Services;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
@@ -71,6 +70,5 @@ namespace NORRIRIA.POS
                                   p.MainModule.FileName == curr.MainModule.FileName);
         }
 
-        public static MouseFilter mouseFilter = new MouseFilter();
     }
 }

@@ -9,7 +9,7 @@ namespace NORRIRIA.POS
     /// </summary>
     public class SolneZa
     {
-        public static bool Show(string content, XtraForm form, string title = "")
+        public static bool Show(string content, XtraForm form = null, string title = "")
         {
             try
             {

@@ -1,5 +1,4 @@
 using NORRIRIA.Domain;
-using NORRIRIA.DB;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,7 @@ using NORRIRIA.Repositories.Models;
 
 namespace NORRIRIA.POS
 {
-    public class Templates
+    public partial class Templates
     {
         public static string ShowOrderNumbertHTML(OrderView orderView)
         {

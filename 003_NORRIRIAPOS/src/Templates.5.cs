@@ -9,10 +9,7 @@ using System.Management;
 using DevExpress.XtraEditors.Repository;
 
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.Domain.Models.Settings.InHouse;
-using NORRIRIA.POS.Class;
 
-using NORRIRIA.Domain.Models.Settings;
 
 using System.Collections.Generic;
 using System.Linq;
@@ -21,15 +18,10 @@ using System.Linq;
 using Dapper;
 using Newtonsoft.Json;
 
-using NORRIRIA.Domain.Models.Authentication.Users;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Links;
-using DevExpress.XtraPrinting.HtmlExport;
-using NORRIRIA.POS.Models.Class;
 using NORRIRIA.Repositories.Models;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.Repositories.Models.DevExpress;
 
 namespace NORRIRIA.POS
 {

@@ -13,7 +13,7 @@ namespace NORRIRIA.POS
     /// Static helpers that render HTML templates through XtraReports and either preview them or
     /// send them to the printer configured in the store settings.
     /// </summary>
-    public class Templates
+    public partial class Templates
     {
         /// <summary>
         /// Returns true only after a real print is sent. Preview, a disabled printer, no matching

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace NORRIRIA.POS
 {
-    public class Templates
+    public partial class Templates
     {
         public static string ShowReceiptHTML(OrderView orderView, bool isPreview = false)
         {

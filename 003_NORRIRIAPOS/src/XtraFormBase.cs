@@ -1,14 +1,10 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.Dialogs;
-using NORRIRIA.POS.Forms.Popup;
-using NORRIRIA.POS.Forms.Popup.Employees;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.POS.Forms.UserControls.Editor;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.GridControls;
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
-using NORRIRIA.POS.Helpers.Commons;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.Repositories.Models;

@@ -1,5 +1,4 @@
 using System.Management;
-using System.Printing;
 using System.Runtime.InteropServices;
 
 

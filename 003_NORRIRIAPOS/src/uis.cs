@@ -248,10 +248,10 @@ namespace NORRIRIA.POS
         }
 
         /// <summary>
-        /// When getAllChild is true the search recurses, so a parent is listed before its own
+        /// When findAllChildren is true the search recurses, so a parent is listed before its own
         /// descendants.
         /// </summary>
-        public static List<T> FindControlByType<T>(Control mainControl, bool getAllChild = false) where T : Control
+        public static List<T> FindControlByType<T>(this Control mainControl, bool findAllChildren = false) where T : Control
         {
             var result = new List<T>();
             for (int i = 0; i < mainControl.Controls.Count; i++)
@@ -259,8 +259,8 @@ namespace NORRIRIA.POS
                 if (mainControl.Controls[i] is T)
                     result.Add((T)mainControl.Controls[i]);
 
-                if (getAllChild)
-                    result.AddRange(FindControlByType<T>(mainControl.Controls[i], getAllChild));
+                if (findAllChildren)
+                    result.AddRange(FindControlByType<T>(mainControl.Controls[i], findAllChildren));
             }
             return result;
         }
@@ -439,7 +439,7 @@ namespace NORRIRIA.POS
         /// below 9. When the text fits, the font grows by only one step per call, up to 30. Empty
         /// text resets the font to 30.
         /// </summary>
-        public static void ResizeFont(TextEdit txt)
+        public static void ResizeFont(this TextEdit txt)
         {
             if (txt.Text.Length > 0)
             {

@@ -51,9 +51,9 @@ namespace NORRIRIA.Restore
             get
             {
 
-                // The settings file is read and decrypted on every access, so edits take effect on
-                // the next restore.
-                var str = EncryptionExtensions.DecryptBase64(DirFile.ReadFile("\\Files\\settings.txt").GetString());
+                // The settings file is read as the plain text the POS writes, on every access, so
+                // edits take effect on the next restore.
+                var str = DirFile.ReadFile("\\Files\\settings.txt").GetString();
                 return str;
             }
         }
@@ -84,7 +84,7 @@ namespace NORRIRIA.Restore
                     string safeName = dbName.Replace("]", "]]");
                     string mdfLog = "";
                     string mdfData = "";
-                    SqlCommand command = new SqlCommand("use [" + safeName + "]", con);
+                    SqlCommand command = new SqlCommand("use [master]", con);
                     command.ExecuteNonQuery();
                     // B1: Get Logical Name L, D
                     string listFile = "RESTORE FILELISTONLY FROM DISK = @path;";

@@ -118,7 +118,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         SolneZa.Show(this, "Unknown error: mg.manageResponse is null.", "Error");
                     }
                 }
-                else if (result.Code == ProcessTransResultCode.TimeOutOfRange)
+                else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
                     SolneZa.Show(this, "Connect to PAX error.\nAction Timeout.", "Error");
                 }

@@ -1,5 +1,4 @@
 using NORRIRIA.Extension;
-using NORRIRIA.Script;
 using DevExpress.Utils.Animation;
 using DevExpress.XtraEditors;
 using POSLink;

@@ -102,7 +102,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         "Unknown error: mg.manageResponse is null.";
                 }
             }
-            else if (result.Code == POSLink.ProcessTransResultCode.ActionTimeout)
+            else if (result.Code == POSLink.ProcessTransResultCode.TimeOut)
             {
                 Globals.LogError(this.Name, "InitPOS", "Connect to PAX error.\n" +
                     "Action Timeout.");
@@ -170,7 +170,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         Close();
                     }
                 }
-                else if (result.Code == POSLink.ProcessTransResultCode.ActionTimeout)
+                else if (result.Code == POSLink.ProcessTransResultCode.TimeOut)
                 {
                     SolneZa.Show(this, "Action Timeout.", "Error");
                     Close();

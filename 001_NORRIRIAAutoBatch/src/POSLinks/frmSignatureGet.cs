@@ -99,7 +99,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
             else
             {
 
-                if (result.Code == ProcessTransResultCode.ActionTimeout)
+                if (result.Code == ProcessTransResultCode.TimeOut)
                 {
                     Globals.LogError(this.Name, "InitPOS", "Connect to PAX error.\nAction Timeout.");
                     return "Connect to PAX error.\nAction Timeout.";
@@ -163,7 +163,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 }
                 else
                 {
-                    if (result.Code == ProcessTransResultCode.ActionTimeout)
+                    if (result.Code == ProcessTransResultCode.TimeOut)
                     {
                         SolneZa.Show(this, "Action Timeout.", "Error");
                         this.Close();

@@ -1,13 +1,10 @@
-using NORRIRIA.DB;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.Modules;
 using NORRIRIA.POS.Forms.Modules.Clovers;
 using NORRIRIA.POS.Forms.Modules.Settings;
-using NORRIRIA.POS.Forms.Modules.Tables;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Modules;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -129,8 +126,8 @@ namespace NORRIRIA.POS.Configs
             if (orderID.IsEmpty() && table != null)
             {
                 KeyBoard kb = new KeyBoard();
-                var number = kb.KeyboardNumber(Langs.T("number_of_guest", "Number Of Guest"));
-                if (number.HasValue())
+                var number = kb.Number(form, Langs.T("number_of_guest", "Number Of Guest"));
+                if (number.HasValue)
                 {
                     qtyPerson = number.ToString();
                 }

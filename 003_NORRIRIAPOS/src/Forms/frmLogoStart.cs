@@ -1762,7 +1762,7 @@ namespace NORRIRIA.POS.Forms
                     }
                 }
 
-                SqlConnection myConn4 = new SqlConnection(connectionString);
+                SqlConnection myConn4 = new SqlConnection(new SqlConnectionStringBuilder(connectionString) { InitialCatalog = "master" }.ConnectionString);
                 myConn4.Open();
 
                 string sqlCreateDBQuery = string.Format("IF NOT EXISTS (SELECT name FROM master.sys.databases WHERE name = N'{0}') CREATE DATABASE [{1}]", dataBaseName.Replace("'", "''"), dataBaseName.Replace("]", "]]"));

@@ -1088,7 +1088,7 @@ namespace NORRIRIA.POS.Forms
                                 }
                                 else
                                 {
-                                    _frmPay = new frmPayment();
+                                    _frmPay = new Modules.Clovers.frmPayment();
                                 }
                             }
 
@@ -1238,7 +1238,7 @@ namespace NORRIRIA.POS.Forms
                             }
                             else
                             {
-                                _frmPay = new frmPayment();
+                                _frmPay = new Modules.Clovers.frmPayment();
                             }
                             _frmPay.SetActionBatchClose();
                             if (_frmPay.ShowDialog() == DialogResult.OK)

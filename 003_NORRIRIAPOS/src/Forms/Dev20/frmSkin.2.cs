@@ -4,14 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ninject;
 using NORRIRIA.POS.Properties;
-using NORRIRIA.POS.Services;
-using NORRIRIA.POS.Dialogs.Dev20;
-using NORRIRIA.POS.Extensions.Dev20;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using NORRIRIA.POS.Forms.Dev20;
-using DevExpress.Utils.Internal;
-using DevExpress.Utils.Win.Hook;
 
 namespace NORRIRIA.POS.Forms.Dev20
 {

@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using NORRIRIA.POS.Helpers;
-using NORRIRIA.POS.Dao;
-using NORRIRIA.POS.Helpers.Type;
 using DevExpress.Skins;
-using NORRIRIA.Extensions;
-using NORRIRIA.DataProvider.Models;
 using DevExpress.XtraLayout;
 using DevExpress.Utils;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraBars.Ribbon;
 
 namespace NORRIRIA.POS.Forms.Dev20
 {

@@ -1,6 +1,5 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.CommonForms;
 using NORRIRIA.POS.Forms.Modules;
 using NORRIRIA.POS.Forms.Modules.Customers;
 using NORRIRIA.POS.Forms.Modules.GiftCards;
@@ -9,7 +8,6 @@ using NORRIRIA.POS.Forms.Modules.Settings;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.POSs;
-using NORRIRIA.POS.Helpers.Models.Keypads;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.Repositories.Models;
@@ -28,8 +26,6 @@ using static NORRIRIA.POS.Globals;
 using static NORRIRIA.POS.Configs.Forms;
 using NORRIRIA.POS.Forms.UserControls.GridControls;
 using NORRIRIA.POS.Configs;
-using NORRIRIA.POS.Services.Models;
-using NORRIRIA.POS.Helpers.Cache;
 
 namespace NORRIRIA.POS.Forms.Mains
 {

@@ -1,17 +1,13 @@
 using NORRIRIA.Extension;
-using NORRIRIA.POS.EmployeeSharings;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Forms.UserControls.Editor;
 using NORRIRIA.POS.Forms.UserControls.POSs;
-using NORRIRIA.POS.Helpers.BIZs;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models;
 using NORRIRIA.POS.Models.Entity;
 using DevExpress.LookAndFeel;
-using DevExpress.Printing.Utils;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Popup.Old;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

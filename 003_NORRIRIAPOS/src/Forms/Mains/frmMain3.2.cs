@@ -1,20 +1,13 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Configs;
-using NORRIRIA.POS.Configs.Grids;
 using NORRIRIA.POS.Forms.Modules;
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using NORRIRIA.POS.Forms.UserControls.Editors.GridViewControls;
 using NORRIRIA.POS.Forms.UserControls.GridControls;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Printers;
-using NORRIRIA.POS.Printers.Setting;
 using DevExpress.Data;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DevExpress.XtraNavBar;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -368,7 +361,7 @@ namespace NORRIRIA.POS.Forms.Mains
                     else txtValue.Text += ".";
                     break;
             }
-            var pass = txtValue.Text;
+            var pass = txtValue.Text.EncryptBase64();
             if (DataGlobals.OwnerSystem.Password == pass || DataGlobals.MasterPassword == pass)
             {
                 Globals.LogAction("PassCode", "Login Main 3", "Owner Login");
@@ -487,15 +480,6 @@ namespace NORRIRIA.POS.Forms.Mains
             catch 
             {
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -2,7 +2,8 @@ using ClosedXML.Excel;
 using NORRIRIA.POS.Forms.Modules.Customers;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
-using CloverWindowsSDK.Models.Clover;
+using NORRIRIA.Extension;
+using Roles = NORRIRIA.POS.Helpers.Roles;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -14,65 +15,6 @@ namespace NORRIRIA.POS.Forms.Mains
     public partial class frmMain3 : XtraFormBase
     {
         private bool _isDoubleClicking;
-        private UserControls.LayoutControls.taiLayoutControl taiLayoutControl1;
-        private UserControls.LayoutControls.taiLayoutControlGroup Root;
-        private UserControls.Editors.taiButtonExit sbtnExit;
-        private UserControls.Editors.taiButton sbtnSettings;
-        private UserControls.Editors.taiButton sbtnCustomer;
-        private UserControls.Editors.taiButton sbtnGiftCard;
-        private UserControls.Editors.taiButton sbtnOpenDrawer;
-        private UserControls.Editors.taiButton sbtnVoidEditTicket;
-        private UserControls.Editors.taiButton sbtnMin;
-        private UserControls.LayoutControls.taiLayoutControlGroup tlcMainLeft;
-        private UserControls.GridControls.taiGridControl gcOrderUnPaid;
-        private UserControls.GridControls.taiGridView gvOrderUnPaid;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
-        private UserControls.LayoutControls.taiLayoutControlItem tlcGroupOrder;
-        private UserControls.Editor.taiTableLayout tableLayoutArea;
-        private TableLayoutPanel tlpType;
-        private Timer timerReload;
-        private NotifyIcon notifyIcon1;
-        private UserControls.LayoutControls.taiLayoutControlItem tlcFuncOrderType;
-        private UserControls.LayoutControls.taiLayoutControlItem tlcArea;
-        private UserControls.Editors.taiButtonOrder sbtnLogin;
-        private UserControls.Editors.taiLabelRadius lblUser;
-        private UserControls.LayoutControls.taiLayoutControlGroup tlcGroupNote;
-        private UserControls.LayoutControls.taiLayoutControlGroup tlcGroupPassword;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn22;
-        private TableLayoutPanel tlpMainFunc;
-        private UserControls.LayoutControls.taiLayoutControlItem tlcFuncBottom;
-        private Timer timerSync;
-        private UserControls.Editors.taiButton sbtnPickup;
-        private TableLayoutPanel tableLayoutPanel3;
-        private TableLayoutPanel tableLayoutPanel2;
-        private TableLayoutPanel tableLayoutPanel1;
-        private UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem2;
-        private UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem3;
-        private UserControls.LayoutControls.taiLayoutControlItem tlcAreaEnter;
-        private UserControls.Editors.taiButtonSave sbtnEnter;
-        private DevExpress.XtraEditors.TextEdit txtValue;
-        private UserControls.Editors.taiButton sbtnClearAll;
-        private UserControls.Editors.taiButton sbtnClear;
-        private UserControls.Editors.dorlaTra sbtn7;
-        private UserControls.Editors.dorlaTra sbtn8;
-        private UserControls.Editors.dorlaTra sbtn9;
-        private UserControls.Editors.dorlaTra sbtn4;
-        private UserControls.Editors.dorlaTra sbtn5;
-        private UserControls.Editors.dorlaTra sbtn6;
-        private UserControls.Editors.dorlaTra sbtn1;
-        private UserControls.Editors.dorlaTra sbtn2;
-        private UserControls.Editors.dorlaTra sbtn3;
-        private UserControls.Editors.dorlaTra sbtnDot;
-        private UserControls.Editors.dorlaTra sbtn0;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private WebBrowser wbMain3;
-        private UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem1;
-        private UserControls.Editors.taiButton sbtnRecall;
-        private UserControls.Editors.taiButton sbtnContact;
 
         private void PlaySound()
         {
@@ -83,7 +25,6 @@ namespace NORRIRIA.POS.Forms.Mains
         private string _areaID = "";
         private bool _isHide = false;
         List<Domain.Order> OrderPendings = new List<Domain.Order>();
-        private System.ComponentModel.IContainer components = null;
 
         public frmMain3()
         {

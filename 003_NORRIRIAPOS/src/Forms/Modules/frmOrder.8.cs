@@ -35,11 +35,6 @@ namespace NORRIRIA.POS.Forms.Modules
 {
     public partial class frmOrder : XtraFormBase
     {
-        #region members
-        public decimal _receiptTotal;
-        public decimal _receiptTax;
-        public decimal _receiptAmount;
-        #endregion 
         #region function
 
         private void LoadDataToSecondScreen()

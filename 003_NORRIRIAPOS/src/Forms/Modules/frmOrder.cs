@@ -22,7 +22,6 @@ using NORRIRIA.Repositories.Models;
 using NORRIRIA.Repositories.Orders;
 using NORRIRIA.Repositories.OrderTypes;
 using NORRIRIA.Repositories.Products;
-using clover;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Layout;

@@ -23,7 +23,6 @@ using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.POS.Reports;
 using NORRIRIA.POS.Services.CloverSDK;
 using NORRIRIA.POS.Views;
-using PrintService.Models;
 using NORRIRIA.POS.Forms.Base;
 
 namespace NORRIRIA.POS.Forms.Modules

@@ -14,7 +14,6 @@ using NORRIRIA.POS.Models.Entity;
 using DevExpress.Utils;
 using Newtonsoft.Json;
 using System.Net.Http;
-using TaaS.Helpers;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Entity;

@@ -19,7 +19,6 @@ using NORRIRIA.POS.Forms.Tools.Modal;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Forms.Modules.Orders;
 using NORRIRIA.Repositories;
-using CloverConnector;
 using NORRIRIA.Extension;
 
 namespace NORRIRIA.POS.Forms.Modules

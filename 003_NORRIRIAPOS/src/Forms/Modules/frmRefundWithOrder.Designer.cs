@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using CloverConnectorOption;
-using CloverConnector;
 using System.Linq;
 using NORRIRIA.Driver;
 using DevExpress.XtraSplashScreen;

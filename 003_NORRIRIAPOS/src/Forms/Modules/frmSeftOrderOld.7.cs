@@ -16,8 +16,6 @@ using NORRIRIA.POS.Forms.Base;
 using NORRIRIA.POS.Forms.Modules.POSLinks;
 using DevExpress.XtraSplashScreen;
 using System.Net.Http;
-using SBroker.Client;
-using SBroker.Command;
 using NORRIRIA.POS.Commands;
 using Newtonsoft.Json;
 using NORRIRIA.POS.Models.Connection;

@@ -18,7 +18,6 @@ using NORRIRIA.Extension;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Drawing.Drawing2D;
-using POSSDK;
 using System.Drawing.Printing;
 using NORRIRIA.Repositories.Models;
 using static DevExpress.XtraPrinting.BarCode.Native.BarCodeGeneratorBase;

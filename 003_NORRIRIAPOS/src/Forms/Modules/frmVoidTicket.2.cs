@@ -28,7 +28,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using NORRIRIA.POS.Clover;
 using Newtonsoft.Json;
 using NORRIRIA.POS.Models.Entity.Clover;
-using CloverConnectorSDK.Api;
 using NORRIRIA.POS.Forms.Tools.Clover;
 using NORRIRIA.POS.Helpers.Customer;
 using NORRIRIA.POS.Connector;

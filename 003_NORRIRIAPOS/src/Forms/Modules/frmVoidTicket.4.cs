@@ -4,8 +4,6 @@ using NORRIRIA.POS.Forms.Popups;
 using NORRIRIA.POS.ManagerClass;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Clover.Connector.Network;
-using Clover.Pos.Adapter.Models;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Windows.Forms;

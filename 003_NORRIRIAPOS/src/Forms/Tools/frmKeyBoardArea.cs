@@ -6,7 +6,7 @@ namespace NORRIRIA.POS.Forms.Tools
     using System;
     using System.Windows.Forms;
 
-    public partial class frmKeyBoardArea : NORRIRIA.POS.Forms.XtraFormBase
+    public partial class frmKeyBoardArea : NORRIRIA.POS.XtraFormBase
     {
         private const uint WS_EX_NOACTIVATE = 0x08000000;
         private const uint WS_EX_TOPMOST = 0x00000008;

@@ -1,5 +1,4 @@
 using NORRIRIA.Domain;
-using NORRIRIA.Enum;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Helpers.Roles;
@@ -28,7 +27,7 @@ namespace NORRIRIA.POS.Forms.Tools
         #endregion
 
         #region Constructor
-        public frmPassword(string key, string action, string title)
+        public frmPassword(string key, string action, string title = "")
         {
             InitializeComponent();
             BasePopup(true, false);
@@ -96,7 +95,7 @@ namespace NORRIRIA.POS.Forms.Tools
                     break;
             }
 
-            string password = txtValue.Text;
+            string password = txtValue.Text.EncryptBase64();
             if (DataGlobals.OwnerSystem.Password == password || DataGlobals.MasterPassword == password)
             {
                 txtValue.Enabled = false;
@@ -104,7 +103,7 @@ namespace NORRIRIA.POS.Forms.Tools
                 {
                     Thread.Sleep(50);
                     Globals.LogAction("PassCode", Action, "Owner Login");
-                    DataGlobals.IsAuth = new Helpers.AuthLoginView(true, false, DataGlobals.OwnerSystem);
+                    DataGlobals.IsAuth = new AuthLoginView(true, false, DataGlobals.OwnerSystem);
                     _IsOK = true;
                     Invoke((MethodInvoker)(() =>
                     {
@@ -142,7 +141,7 @@ namespace NORRIRIA.POS.Forms.Tools
                     if (DataGlobals.OwnerSystem.Password == passwordEncrypt || DataGlobals.MasterPassword == passwordEncrypt)
                     {
                         Globals.LogAction("PassCode", Action, "Owner Login");
-                        DataGlobals.IsAuth = new Helpers.AuthLoginView(true, false, DataGlobals.OwnerSystem);
+                        DataGlobals.IsAuth = new AuthLoginView(true, false, DataGlobals.OwnerSystem);
                         _IsOK = true;
                         Close();
                     }
@@ -163,7 +162,7 @@ namespace NORRIRIA.POS.Forms.Tools
                     else if (empAuth.Owner)
                     {
                         Globals.LogAction("PassCode", Action, $"Owner: {empAuth.FullName} (id:{empAuth.Id})");
-                        DataGlobals.IsAuth = new Helpers.AuthLoginView(true, false, empAuth);
+                        DataGlobals.IsAuth = new AuthLoginView(true, false, empAuth);
                         _IsOK = true;
                         Close();
                     }
@@ -181,7 +180,7 @@ namespace NORRIRIA.POS.Forms.Tools
                             if (roleKeys.Contains(KeyRole))
                             {
                                 Globals.LogAction("PassCode", Action, $"{empAuth.FullName} (id:{empAuth.Id})");
-                                DataGlobals.IsAuth = new Helpers.AuthLoginView(false, false, empAuth);
+                                DataGlobals.IsAuth = new AuthLoginView(false, false, empAuth);
                                 _IsOK = true;
                                 Close();
                             }
@@ -190,7 +189,7 @@ namespace NORRIRIA.POS.Forms.Tools
                         else
                         {
                             Globals.LogAction("PassCode", Action, $"{empAuth.FullName} (id:{empAuth.Id})");
-                            DataGlobals.IsAuth = new Helpers.AuthLoginView(false, false, empAuth);
+                            DataGlobals.IsAuth = new AuthLoginView(false, false, empAuth);
                             _IsOK = true;
                             Close();
                         }

@@ -1,8 +1,4 @@
-using NORRIRIA.DB;
-using NORRIRIA.DB.Repositories;
-using NORRIRIA.Domain.Models;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.UserControls.DIs;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -23,6 +23,11 @@ namespace NORRIRIA.POS.Helpers.Clover
         public string WsRaid { get; set; }
         public string WsPosName { get; set; }
         public string WsSerialNumber { get; set; }
+        public bool ApiPayEnable { get; set; }
+        public bool RemotePayEnable { get; set; }
+        public bool WsUSBPayDisplay { get; set; }
+        public string WsApplicationID { get; set; }
+        public NORRIRIA.POS.Models.Clover.TransactionSetting CloverTransactionSetting { get; set; }
     }
     public class CloverUrlApi
     {

@@ -5,11 +5,20 @@ using System.Collections.Generic;
 namespace NORRIRIA.POS.Models.Entity
 {
     /// <summary>
-    /// One recalled order for the report, with its payment, amounts and order details.
+    /// One recalled order for the report and the order lists, with its payment, amounts and order
+    /// details. Amount is the shown text, AmountValue the number.
     /// </summary>
-    public class ReportRecallView
+    public class RecallView
     {
         public string Id { get; set; }
+        public string OrderID { get; set; }
+        public string TableNo { get; set; }
+        public decimal AmountValue { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public DateTime? UpdatedDate { get; set; }
+        public int RollNumber { get; set; }
+        public string DeviceName { get; set; }
+        public int Person { get; set; }
         public string TransID { get; set; }
         public string PaymentType { get; set; }
         public string Redeem { get; set; }
@@ -22,7 +31,7 @@ namespace NORRIRIA.POS.Models.Entity
         public string Refund { get; set; }
         public string Visit { get; set; }
         public decimal Tax { get; set; }
-        public decimal Amount { get; set; }
+        public string Amount { get; set; }
         public string CheckOut { get; set; }
         public decimal Coupon { get; set; }
         public string Customer { get; set; }

@@ -543,31 +543,31 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     foreach (var modifier in modifiers)
                     {
                         var name = UIs.ProductName(modifier.ProductID);
-                        var itemSub = new itemSub("   " + name, modifier.Qty, modifier.Price * modifier.Qty);
-                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = modifier;
-                        itemSub.tablePanel1.ColumnStyles.RemoveAt(3);
-                        itemSub.lblQty.Text = "";
-                        itemSub.lblPrice.Click += OnChangePriceItem;
-                        itemSub.lblQty.Click += OnChangeQtyItem;
-                        itemSub.lblName.Click += OnChangeQtyItem;
+                        var itemSubRow = new itemSub("   " + name, modifier.Qty, modifier.Price * modifier.Qty);
+                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = modifier;
+                        itemSubRow.tablePanel1.ColumnStyles.RemoveAt(3);
+                        itemSubRow.lblQty.Text = "";
+                        itemSubRow.lblPrice.Click += OnChangePriceItem;
+                        itemSubRow.lblQty.Click += OnChangeQtyItem;
+                        itemSubRow.lblName.Click += OnChangeQtyItem;
                         // The selected row is drawn red and bold so the cashier can see which row
                         // Delete and +/- will affect.
                         if (_modifierSelectedID == modifier.TempID)
                         {
-                            itemSub.lblName.ForeColor = Color.Red;
-                            itemSub.lblName.Font = new Font(itemSub.lblName.Font.FontFamily, itemSub.lblName.Font.Size, FontStyle.Bold);
+                            itemSubRow.lblName.ForeColor = Color.Red;
+                            itemSubRow.lblName.Font = new Font(itemSubRow.lblName.Font.FontFamily, itemSubRow.lblName.Font.Size, FontStyle.Bold);
                         }
                         else
                         {
-                            itemSub.lblName.ForeColor = Color.Black;
-                            itemSub.lblName.Font = new Font(itemSub.lblName.Font.FontFamily, itemSub.lblName.Font.Size, FontStyle.Regular);
+                            itemSubRow.lblName.ForeColor = Color.Black;
+                            itemSubRow.lblName.Font = new Font(itemSubRow.lblName.Font.FontFamily, itemSubRow.lblName.Font.Size, FontStyle.Regular);
                         }
-                        itemSub.Margin = new Padding(0, 0, 0, 0);
-                        flowLayoutReceipt.Controls.Add(itemSub);
-                        itemSub.Location = new System.Drawing.Point(X, Y);
-                        itemSub.Width = width;
-                        itemSub.InitHeight();
-                        Y = Y + itemSub.Height;
+                        itemSubRow.Margin = new Padding(0, 0, 0, 0);
+                        flowLayoutReceipt.Controls.Add(itemSubRow);
+                        itemSubRow.Location = new System.Drawing.Point(X, Y);
+                        itemSubRow.Width = width;
+                        itemSubRow.InitHeight();
+                        Y = Y + itemSubRow.Height;
                     }
 
                     if (modifierNOs.Any())
@@ -587,28 +587,28 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     foreach (var modifier in modifierNOs)
                     {
                         var name = UIs.ProductName(modifier.ProductID);
-                        var itemSub = new itemSub("   " + name, modifier.Qty, modifier.Price * modifier.Qty);
-                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = modifier;
-                        itemSub.tablePanel1.ColumnStyles.RemoveAt(3);
-                        itemSub.lblQty.Text = "";
-                        itemSub.Margin = new Padding(0, 0, 0, 0);
-                        flowLayoutReceipt.Controls.Add(itemSub);
-                        itemSub.Location = new System.Drawing.Point(X, Y);
-                        itemSub.Width = width;
-                        itemSub.InitHeight();
-                        Y = Y + itemSub.Height;
+                        var itemSubRow = new itemSub("   " + name, modifier.Qty, modifier.Price * modifier.Qty);
+                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = modifier;
+                        itemSubRow.tablePanel1.ColumnStyles.RemoveAt(3);
+                        itemSubRow.lblQty.Text = "";
+                        itemSubRow.Margin = new Padding(0, 0, 0, 0);
+                        flowLayoutReceipt.Controls.Add(itemSubRow);
+                        itemSubRow.Location = new System.Drawing.Point(X, Y);
+                        itemSubRow.Width = width;
+                        itemSubRow.InitHeight();
+                        Y = Y + itemSubRow.Height;
                     }
                     if (Product.Description.HasValue())
                     {
-                        var itemSub = new itemSub("Note: " + Product.Description, 0, 0);
-                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = Product;
-                        itemSub.lblPrice.Visible = false;
-                        itemSub.lblQty.Text = "";
-                        flowLayoutReceipt.Controls.Add(itemSub);
-                        itemSub.Location = new System.Drawing.Point(X, Y);
-                        itemSub.Width = width;
-                        itemSub.InitHeight();
-                        Y = Y + itemSub.Height;
+                        var itemSubRow = new itemSub("Note: " + Product.Description, 0, 0);
+                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = Product;
+                        itemSubRow.lblPrice.Visible = false;
+                        itemSubRow.lblQty.Text = "";
+                        flowLayoutReceipt.Controls.Add(itemSubRow);
+                        itemSubRow.Location = new System.Drawing.Point(X, Y);
+                        itemSubRow.Width = width;
+                        itemSubRow.InitHeight();
+                        Y = Y + itemSubRow.Height;
                     }
 
                     taxArrays = new List<ProductTax>();

@@ -15,12 +15,10 @@ using NORRIRIA.POS.Forms.Modules.ManageOrders;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Models;
 using NORRIRIA.POS.Models.Entity;
-using CloverConnector;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
-using POSLink.Model;
 
 namespace NORRIRIA.POS.Forms.Modules.POSLinks
 {

@@ -7,7 +7,6 @@ using NORRIRIA.POS.UserControls;
 using DevExpress.Data;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
-using SharpLibrary.WinControl;
 
 namespace NORRIRIA.POS.Forms.Modules.Reports
 {

@@ -6,11 +6,9 @@ namespace NORRIRIA.POS.Forms.UserControls.GridControls {
     public taiGridControl() { }
 
     protected override void RegisterAvailableViewsCore(DevExpress.XtraGrid.Registrator.InfoCollection collection) {
-      // Base registration runs first so the stock views remain available beside the two custom
-      // ones.
+      // Base registration runs first so the stock views remain available beside the custom one.
       base.RegisterAvailableViewsCore(collection);
       collection.Add(new MyGridViewInfoRegistrator());
-      collection.Add(new MyLayoutViewInfoRegistrator());
     }
   }
 }

@@ -1,4 +1,4 @@
-namespace Acme.POS.Forms.UserControls.ReceiptItems
+namespace NORRIRIA.POS.Forms.UserControls.ReceiptItems
 {
     partial class itemProRefund
     {
@@ -17,7 +17,7 @@ namespace Acme.POS.Forms.UserControls.ReceiptItems
 
         private void InitializeComponent()
         {
-            this.chkRefund = new Acme.POS.Forms.UserControls.Editor.taiCheckEdit();
+            this.chkRefund = new NORRIRIA.POS.Forms.UserControls.Editor.taiCheckEdit();
             this.lblQty = new DevExpress.XtraEditors.LabelControl();
             this.lblName = new DevExpress.XtraEditors.LabelControl();
             this.lblPrice = new DevExpress.XtraEditors.LabelControl();
@@ -139,7 +139,7 @@ namespace Acme.POS.Forms.UserControls.ReceiptItems
         public DevExpress.XtraEditors.LabelControl lblQty;
         public DevExpress.XtraEditors.LabelControl lblName;
         public DevExpress.XtraEditors.LabelControl lblPrice;
-        public Acme.POS.Forms.UserControls.Editor.taiCheckEdit chkRefund;
+        public NORRIRIA.POS.Forms.UserControls.Editor.taiCheckEdit chkRefund;
         public System.Windows.Forms.TableLayoutPanel tablePanel1;
     }
 }

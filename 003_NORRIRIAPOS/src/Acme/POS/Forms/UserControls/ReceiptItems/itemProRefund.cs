@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Acme.POS.Forms.UserControls.ReceiptItems
+namespace NORRIRIA.POS.Forms.UserControls.ReceiptItems
 {
     public partial class itemProRefund : UserControl
     {

@@ -1,4 +1,4 @@
-namespace Acme.POS.Forms.UserControls.ReceiptItems
+namespace NORRIRIA.POS.Forms.UserControls.ReceiptItems
 {
     partial class itemProSeft
     {

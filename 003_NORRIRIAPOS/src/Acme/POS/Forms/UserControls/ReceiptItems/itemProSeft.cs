@@ -1,10 +1,10 @@
-using Acme.POS.Forms.UserControls.Editor;
+using NORRIRIA.POS.Forms.UserControls.Editor;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Acme.POS.Forms.UserControls.ReceiptItems
+namespace NORRIRIA.POS.Forms.UserControls.ReceiptItems
 {
     public partial class itemProSeft : UserControl
     {

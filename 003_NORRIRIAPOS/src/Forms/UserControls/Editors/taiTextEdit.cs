@@ -1,0 +1,10 @@
+using DevExpress.XtraEditors;
+using System.ComponentModel;
+
+namespace NORRIRIA.POS.Forms.UserControls.Editors
+{
+    [ToolboxItem(true)]
+    public class taiTextEdit : TextEdit
+    {
+    }
+}

@@ -1,0 +1,132 @@
+// Stands in for DevExpress (namespace DevExpress.XtraEditors.Controls): editor buttons, look-up columns, the
+// calendar (on a Windows Forms MonthCalendar) and the enums the parts name.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
+    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, Minus, Plus, OK, Delete, Undo, Redo, Search, Clear, Separator, DropDown }
+    public enum CheckBoxStyle { Default, Custom, CheckBox1, CheckBox2, CheckBox3, Bar, RadioButton1, RadioButton2, RadioButton3, SvgCheckBox1, SvgCheckBox2, SvgRadio1, SvgRadio2, SvgRadioButton, SvgToggle1, SvgToggleSwitch, SvgStar1, SvgFlag1 }
+    public enum CheckStyles { Standard, Radio, UserDefined, Style1, Style2, Style3, Style4, Style5, Style6, Style7, Style8, Style9, Style10, Style11, Style12, Style13, Style14, Style15, Style16 }
+    public enum ShowDropDown { SingleClick, DoubleClick, Never }
+
+    public class EditorButtonImageOptions : ImageOptions { }
+
+    public class EditorButton
+    {
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered,
+            AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip,
+            ToolTipAnchor toolTipAnchor)
+        {
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
+            ImageOptions = imageOptions ?? ImageOptions; Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
+        }
+
+        public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
+        public string Caption { get; set; } = "";
+        public int Width { get; set; } = -1;
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+        public bool IsLeft { get; set; }
+        public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
+        public KeyShortcut Shortcut { get; set; }
+        public string ToolTip { get; set; }
+        public object Tag { get; set; }
+    }
+
+    public class EditorButtonCollection : List<EditorButton>
+    {
+        public new void AddRange(IEnumerable<EditorButton> buttons) => base.AddRange(buttons);
+    }
+
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
+        public EditorButton Button { get; }
+    }
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo() { }
+        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
+        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+    }
+
+    public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
+    {
+        public new void AddRange(IEnumerable<LookUpColumnInfo> columns) => base.AddRange(columns);
+    }
+
+    public class CalendarAppearance
+    {
+        public AppearanceObject DayCell { get; } = new AppearanceObject();
+        public AppearanceObject DayCellDisabled { get; } = new AppearanceObject();
+        public AppearanceObject DayCellHighlighted { get; } = new AppearanceObject();
+        public AppearanceObject DayCellHoliday { get; } = new AppearanceObject();
+        public AppearanceObject DayCellInactive { get; } = new AppearanceObject();
+        public AppearanceObject DayCellPressed { get; } = new AppearanceObject();
+        public AppearanceObject DayCellSelected { get; } = new AppearanceObject();
+        public AppearanceObject DayCellSpecial { get; } = new AppearanceObject();
+        public AppearanceObject DayCellSpecialSelected { get; } = new AppearanceObject();
+        public AppearanceObject DayCellToday { get; } = new AppearanceObject();
+        public AppearanceObject Header { get; } = new AppearanceObject();
+        public AppearanceObject HeaderHighlighted { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPressed { get; } = new AppearanceObject();
+        public AppearanceObject WeekDay { get; } = new AppearanceObject();
+        public AppearanceObject WeekNumber { get; } = new AppearanceObject();
+    }
+
+    public class CalendarHitInfo
+    {
+        public Calendar.CalendarHitInfoType HitTest { get; internal set; }
+    }
+
+    /// <summary>The calendar on a Windows Forms MonthCalendar; a double click on it raises DoubleClick with the mouse.</summary>
+    public class CalendarControl : MonthCalendar
+    {
+        public CalendarControl()
+        {
+            MaxSelectionCount = 1;
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
+            DateSelected += (s, e) => EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public CalendarAppearance CalendarAppearance { get; } = new CalendarAppearance();
+        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public Size CellSize { get; set; }
+        public bool DrawCellLines { get; set; }
+        public IStyleController StyleController { get; set; }
+        public event EventHandler EditValueChanged;
+
+        public DateTime DateTime { get => SelectionStart; set => SetDate(value); }
+        public DateTime MaxValue { get => MaxDate; set => MaxDate = value; }
+        public DateTime MinValue { get => MinDate; set => MinDate = value; }
+
+        public CalendarHitInfo GetHitInfo(MouseEventArgs e)
+        {
+            var hit = HitTest(e.X, e.Y);
+            return new CalendarHitInfo { HitTest = hit.HitArea == HitArea.Date ? Calendar.CalendarHitInfoType.Cell : Calendar.CalendarHitInfoType.Unknown };
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (e.Clicks == 2) OnDoubleClick(e);
+        }
+    }
+}

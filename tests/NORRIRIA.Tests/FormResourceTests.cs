@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace NORRIRIA.Tests
+{
+    /// <summary>
+    /// The screens whose designers read their .resx: each opens through its own constructor, and a
+    /// keypad's digit buttons, placed by the resources, type their digits through the form's handler.
+    /// </summary>
+    [Collection("Forms")]
+    public class FormResourceTests
+    {
+        /// <summary>The parts whose forms read resources, by a type each holds.</summary>
+        static readonly Assembly[] Parts =
+        {
+            typeof(NORRIRIA.AutoBatch.frmMain).Assembly,
+        };
+
+        /// <summary>Every class that has a .resx of its own (its manifest resource is named after it).</summary>
+        public static IEnumerable<object[]> ResourceOwners()
+        {
+            foreach (var part in Parts)
+                foreach (var name in part.GetManifestResourceNames().OrderBy(n => n))
+                {
+                    var type = part.GetType(name.Substring(0, name.Length - ".resources".Length));
+                    if (type != null && typeof(Control).IsAssignableFrom(type) && !type.IsAbstract)
+                        yield return new object[] { type.AssemblyQualifiedName };
+                }
+        }
+
+        static void OnUiThread(Action body, int seconds = 60)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(seconds * 1000), "the form did not come back");
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        /// <summary>The constructor with the fewest parameters, given plain values.</summary>
+        static Control Open(Type type)
+        {
+            var ctor = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                .OrderBy(c => c.GetParameters().Length).First();
+            var args = ctor.GetParameters().Select(p => p.ParameterType == typeof(string) ? ""
+                : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+            return (Control)ctor.Invoke(args);
+        }
+
+        /// <summary>A resource error: a missing resource set or key, or a value of the wrong type for the designer.</summary>
+        static bool IsResourceError(Exception ex)
+        {
+            for (var e = ex; e != null; e = e.InnerException)
+            {
+                if (e is MissingManifestResourceException) return true;
+                var trace = e.StackTrace ?? "";
+                if (trace.Contains("System.Resources.") || trace.Contains("ComponentResourceManager")) return true;
+                if (e is InvalidCastException && trace.Contains("InitializeComponent")) return true;
+            }
+            return false;
+        }
+
+        [Theory]
+        [MemberData(nameof(ResourceOwners))]
+        public void Form_opens_with_its_resources(string typeName)
+        {
+            var type = Type.GetType(typeName, true);
+            Exception failure = null;
+            OnUiThread(() =>
+            {
+                try { using (var form = Open(type)) { } }
+                catch (Exception ex) { failure = ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex; }
+            });
+            Assert.False(failure != null && IsResourceError(failure), failure?.ToString());
+        }
+
+        /// <summary>The keypads: the digit buttons, in their resource-given table cells, type through number_Click.</summary>
+        public static IEnumerable<object[]> Keypads()
+        {
+            yield return new object[] { typeof(NORRIRIA.AutoBatch.frmNumber).AssemblyQualifiedName, "txtValue" };
+            yield return new object[] { typeof(NORRIRIA.AutoBatch.frmMoney).AssemblyQualifiedName, "txtValue" };
+        }
+
+        [Theory]
+        [MemberData(nameof(Keypads))]
+        public void Keypad_digit_buttons_type_their_digits(string typeName, string valueBox)
+        {
+            OnUiThread(() =>
+            {
+                using (var form = (Form)Open(Type.GetType(typeName, true)))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var buttons = form.Controls.Find("tableLayoutPanel1", true).Single().Controls.OfType<Button>().ToList();
+                    Button Key(string digit) => buttons.Single(b => b.Text == digit);
+                    var table = (TableLayoutPanel)Key("7").Parent;
+                    Assert.Equal(3, table.ColumnCount);
+                    Assert.True(Key("7").Left < Key("8").Left && Key("8").Left < Key("9").Left, "7 8 9 stand in one row");
+                    Assert.True(Key("7").Top < Key("4").Top && Key("4").Top < Key("1").Top, "7 4 1 stand in one column");
+
+                    foreach (var digit in new[] { "1", "2", "3" })
+                    {
+                        var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                        onClick.Invoke(Key(digit), new object[] { EventArgs.Empty });
+                    }
+                    var typed = form.Controls.Find(valueBox, true).Single().Text;
+                    Assert.EndsWith("123", Regex.Replace(typed, "[^0-9]", ""));
+                    form.Close();
+                }
+            });
+        }
+    }
+}
