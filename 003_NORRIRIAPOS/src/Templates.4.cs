@@ -15,7 +15,7 @@ namespace NORRIRIA.POS
         /// print and "error" after an exception. Every detail written to the slip is added to
         /// updates, parents before their extras.
         /// </summary>
-        public static string ShowCookHTML(PrinterView printer, OrderView orderView, List<OrderDetail> orderDetails, out List<OrderDetail> updates, bool printAll)
+        public static string ShowCookHTML(PrinterView printer, OrderView orderView, List<OrderDetail> orderDetails, out List<OrderDetail> updates, bool printAll = false)
         {
             const int fontSize = 10;
             const int width = 260;
@@ -180,7 +180,7 @@ namespace NORRIRIA.POS
         /// grouped onto one line per language. Return values and updates follow the same rules as
         /// the cook ticket.
         /// </summary>
-        public static string ShowCheckHTML(PrinterView printer, OrderView orderView, List<OrderDetail> orderDetails, out List<OrderDetail> updates, bool printAll)
+        public static string ShowCheckHTML(PrinterView printer, OrderView orderView, List<OrderDetail> orderDetails, out List<OrderDetail> updates, bool printAll = false)
         {
             const int width = 260;
 

@@ -239,12 +239,12 @@ namespace NORRIRIA.POS
             return null;
         }
 
-        public static Control GetRootForm(this Control control)
+        public static XtraForm GetRootForm(this Control control)
         {
             if (control.Parent != null)
                 return control.Parent.GetRootForm();
             else
-                return control;
+                return control as XtraForm;
         }
 
         /// <summary>
@@ -501,8 +501,11 @@ namespace NORRIRIA.POS
                     content = "<span style=\"display:inline-block;background:#fff;padding:15px;border-radius:5px;border:1px solid #ccc;\">" + bg.Content.GetString().Replace("\n", "<br>") + "</span>";
                 }
                 // The style block is written after the content, inside body. The X-UA-Compatible
-                // meta switches the embedded browser to its newest engine.
-                wb.Document.Write("<html><meta http-equiv=\"X-UA-Compatible\" content=\"IE=edge\" /> <body>" + content + styleBg + "</body></html>");
+                // meta switches the embedded browser to its newest engine. A browser with no
+                // document yet (as ClearBG leaves it) takes the page as its DocumentText.
+                var html = "<html><meta http-equiv=\"X-UA-Compatible\" content=\"IE=edge\" /> <body>" + content + styleBg + "</body></html>";
+                if (wb.Document != null) wb.Document.Write(html);
+                else wb.DocumentText = html;
             }
             catch (Exception ex)
             {

@@ -20,6 +20,7 @@ namespace NORRIRIA.PrintClient
             this.notyStorePrint = new System.Windows.Forms.NotifyIcon(this.components);
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemShow = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemExit = new System.Windows.Forms.ToolStripMenuItem();
             this.timerDB = new System.Windows.Forms.Timer(this.components);
             this.sbtnHide = new DevExpress.XtraEditors.SimpleButton();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
@@ -66,7 +67,8 @@ namespace NORRIRIA.PrintClient
             // contextMenuStrip1
             // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItemShow});
+            this.toolStripMenuItemShow,
+            this.toolStripMenuItemExit});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new System.Drawing.Size(117, 26);
             this.contextMenuStrip1.Text = "NORRIRIA.PrintClient";
@@ -77,6 +79,13 @@ namespace NORRIRIA.PrintClient
             this.toolStripMenuItemShow.Size = new System.Drawing.Size(180, 22);
             this.toolStripMenuItemShow.Text = "Setting";
             this.toolStripMenuItemShow.Click += new System.EventHandler(this.toolStripMenuItemShow_Click);
+            // 
+            // toolStripMenuItemExit
+            // 
+            this.toolStripMenuItemExit.Name = "toolStripMenuItemExit";
+            this.toolStripMenuItemExit.Size = new System.Drawing.Size(180, 22);
+            this.toolStripMenuItemExit.Text = "Exit";
+            this.toolStripMenuItemExit.Click += new System.EventHandler(this.toolStripMenuItemExit_Click);
             // 
             // timerDB
             // 
@@ -351,6 +360,7 @@ namespace NORRIRIA.PrintClient
         private System.Windows.Forms.NotifyIcon notyStorePrint;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemShow;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExit;
         private System.Windows.Forms.Timer timerDB;
         private DevExpress.XtraEditors.SimpleButton sbtnHide;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;

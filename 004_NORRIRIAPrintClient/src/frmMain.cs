@@ -118,7 +118,8 @@ namespace NORRIRIA.PrintClient
             {
                 if (mySocket != null)
                 {
-                    if (mySocket.IsBound)
+                    // An accepted socket is connected; Mono reports IsBound false for it.
+                    if (mySocket.Connected)
                     {
                         // Receive the data sent by the client.
                         int iReceiveBytes = mySocket.Receive(buffer);
@@ -441,7 +442,8 @@ namespace NORRIRIA.PrintClient
             catch
             {
             }
-            Microsoft.Win32.Registry.CurrentUser.OpenSubKey(SET_KEY_REGISTRY, true).SetValue("NORRIRIA.PrintClient.exe", Application.ExecutablePath.ToString());
+            // CreateSubKey opens the Run key, or makes it on a profile that has none yet.
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(SET_KEY_REGISTRY).SetValue("NORRIRIA.PrintClient.exe", Application.ExecutablePath.ToString());
             this.Hide();
             timerDB.Start();
             LoadPrinter();

@@ -13,9 +13,9 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum DefaultBoolean { True, False, Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum Locations { Default, Left, Top, Right }
     public enum ToolTipAnchor { Default, Object, Cursor }
-    public enum SvgImageColorizationMode { Default, Full, None, CommonPalette }
+    public enum SvgImageColorizationMode { Default, Full, None }
 
     public class AppearanceOptions
     {

@@ -11,37 +11,27 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, Minus, Plus, OK, Delete, Undo, Redo, Search, Clear, Separator, DropDown }
-    public enum CheckBoxStyle { Default, Custom, CheckBox1, CheckBox2, CheckBox3, Bar, RadioButton1, RadioButton2, RadioButton3, SvgCheckBox1, SvgCheckBox2, SvgRadio1, SvgRadio2, SvgRadioButton, SvgToggle1, SvgToggleSwitch, SvgStar1, SvgFlag1 }
-    public enum CheckStyles { Standard, Radio, UserDefined, Style1, Style2, Style3, Style4, Style5, Style6, Style7, Style8, Style9, Style10, Style11, Style12, Style13, Style14, Style15, Style16 }
-    public enum ShowDropDown { SingleClick, DoubleClick, Never }
+    public enum ButtonPredefines { Glyph, Combo }
+    public enum CheckBoxStyle { Default, CheckBox3, Bar, RadioButton3, SvgCheckBox1, SvgCheckBox2, SvgRadio1, SvgRadio2, SvgRadioButton, SvgToggle1, SvgToggleSwitch, SvgStar1, SvgFlag1 }
+    public enum CheckStyles { Standard, Style15 }
+    public enum ShowDropDown { SingleClick, Never }
 
     public class EditorButtonImageOptions : ImageOptions { }
 
     public class EditorButton
     {
-        public EditorButton() { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind) { }
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered,
             AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip,
             ToolTipAnchor toolTipAnchor)
         {
-            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
-            ImageOptions = imageOptions ?? ImageOptions; Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
+            Caption = caption;
         }
 
-        public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
+        /// <summary>The text a grid shows on this button.</summary>
         public string Caption { get; set; } = "";
-        public int Width { get; set; } = -1;
-        public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
-        public bool IsLeft { get; set; }
-        public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
-        public KeyShortcut Shortcut { get; set; }
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
     }
 
     public class EditorButtonCollection : List<EditorButton>

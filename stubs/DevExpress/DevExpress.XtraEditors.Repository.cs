@@ -20,7 +20,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public RepositoryItem()
         {
-            foreach (var a in new[] { Appearance, AppearanceDisabled, AppearanceReadOnly, AppearanceFocused })
+            foreach (var a in new[] { Appearance, AppearanceDisabled, AppearanceReadOnly })
                 a.Changed += (s, e) => OnChanged();
         }
 
@@ -28,7 +28,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public bool ReadOnly { get => _readOnly; set { _readOnly = value; OnChanged(); } }
         public bool AutoHeight { get => _autoHeight; set { _autoHeight = value; OnChanged(); } }
         public BorderStyles BorderStyle { get => _border; set { _border = value; OnChanged(); } }
@@ -192,12 +191,7 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseCheckedChanged(object editor) => CheckedChanged?.Invoke(editor, EventArgs.Empty);
     }
 
-    public class RepositoryItemProgressBar : RepositoryItem
-    {
-        public int Step { get; set; } = 10;
-        public int Minimum { get; set; }
-        public int Maximum { get; set; } = 100;
-    }
+    public class RepositoryItemProgressBar : RepositoryItem { }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem { }
 }

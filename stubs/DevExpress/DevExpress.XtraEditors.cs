@@ -16,9 +16,9 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageAlignToText { None, LeftCenter, RightCenter, TopCenter }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum FormBorderEffect { Default, None, Shadow, Glow }
+    public enum FormBorderEffect { Default, None, Shadow }
 
     /// <summary>What editors name as their StyleController (the layout controls).</summary>
     public interface IStyleController { }
@@ -39,6 +39,9 @@ namespace DevExpress.XtraEditors
         public new AutoScaleMode AutoScaleMode { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormBorderEffect FormBorderEffect { get; set; }
+
+        /// <summary>Kept only: Windows Forms shows or hides the close box with the whole ControlBox.</summary>
+        public bool CloseBox { get; set; } = true;
     }
 
     public class FormIconOptions
@@ -73,7 +76,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public ButtonImageOptions ImageOptions { get; } = new ButtonImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public BorderStyles ButtonStyle { get; set; } = BorderStyles.Default;
@@ -135,7 +137,13 @@ namespace DevExpress.XtraEditors
         protected override void ApplyAppearance()
         {
             base.ApplyAppearance();
-            if (!_checked) return;
+            if (!_checked)
+            {
+                if (Appearance.UsedBackColor.IsEmpty) { BackColor = Color.Empty; UseVisualStyleBackColor = true; }
+                if (Appearance.UsedForeColor.IsEmpty) ForeColor = Color.Empty;
+                if (Appearance.UsedFont == null) Font = null;
+                return;
+            }
             AppearancePressed.ApplyTo(this);
             if (AppearancePressed.UsedBackColor.IsEmpty) { UseVisualStyleBackColor = false; BackColor = SystemColors.ControlDark; }
         }
@@ -221,6 +229,7 @@ namespace DevExpress.XtraEditors
                 TextAlign = p.Appearance.TextOptions.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center
                     : p.Appearance.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
             ReadOnly = p.ReadOnly;
+            AutoSize = p.AutoHeight;
             if (p.MaxLength > 0) MaxLength = p.MaxLength;
             PasswordChar = p.PasswordChar;
             UseSystemPasswordChar = p.UseSystemPasswordChar;
@@ -341,14 +350,12 @@ namespace DevExpress.XtraEditors
             get => _editValue;
             set
             {
+                bool changed = !Equals(_editValue, value);
                 _editValue = value;
                 SelectedIndex = _rows.FindIndex(r => Equals(Properties.ValueOf(r)?.ToString(), value?.ToString()));
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                if (changed) EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-
-        /// <summary>The data row of the current value.</summary>
-        public object GetSelectedDataRow() => SelectedIndex >= 0 ? _rows[SelectedIndex] : null;
 
         void Reload()
         {
@@ -399,11 +406,12 @@ namespace DevExpress.XtraEditors
 
         public void SetEditValue(object value)
         {
+            bool changed = !Equals(_editValue?.ToString(), value?.ToString());
             _editValue = value;
             var names = (value?.ToString() ?? "").Split(',').Select(x => x.Trim()).ToList();
             foreach (var i in Items) i.Checked = names.Contains(i.Value?.ToString());
             ShowText();
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            if (changed) EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         void Reload()

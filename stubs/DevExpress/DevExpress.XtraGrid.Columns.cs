@@ -84,7 +84,7 @@ namespace DevExpress.XtraGrid.Columns
         readonly ColumnView _view;
         internal GridColumnCollection(ColumnView view) { _view = view; }
 
-        public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
+        public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
 
         public new void Add(GridColumn column) { base.Add(column); column.View = _view; _view.ColumnsChanged(); }
         public new void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) Add(c); }

@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Columns;
 namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ScrollVisibility { Auto, Never, Always }
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+    public enum ShowButtonModeEnum { Default, ShowAlways }
 
     public class CellValueChangedEventArgs : EventArgs
     {

@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GridBestFitMode { Default, Fast, Full }
+    public enum GridBestFitMode { Default, Full }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 
     public class RowClickEventArgs : MouseEventArgs
@@ -275,7 +275,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void SyncSelection()
         {
             var g = GridControl;
-            if (g == null || g.RowCount != _rows.Count) return;
+            if (g == null || g.RowCount < _rows.Count) return;
             _syncing = true;
             var sel = new HashSet<int>(GetSelectedRows());
             for (int i = 0; i < g.RowCount; i++)
@@ -292,7 +292,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var g = GridControl;
             if (_syncing || g == null) return;
             int r = g.CurrentCellAddress.Y;
-            if (r < 0 || r == _focused) { SyncSelection(); return; }
+            if (!Valid(r) || r == _focused) { SyncSelection(); return; }
             _focused = r;
             if (OptionsSelection.MultiSelect && !CheckBoxSelect && (Control.ModifierKeys & Keys.Control) == 0)
             {
@@ -305,6 +305,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void CellMouseDown(DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex >= _rows.Count) { SyncSelection(); return; }
             if (e.Button != MouseButtons.Left) { SyncSelection(); return; }
             var column = ColumnAt(e.ColumnIndex);
             if (e.RowIndex < 0)
@@ -334,7 +335,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void CellMouseClick(DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex < 0) return;
+            if (!Valid(e.RowIndex)) return;
             var m = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, 0);
             var column = ColumnAt(e.ColumnIndex);
             if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(m, e.RowIndex, column));
@@ -344,7 +345,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void CellContentClick(DataGridViewCellEventArgs e)
         {
             var column = ColumnAt(e.ColumnIndex);
-            if (e.RowIndex >= 0 && column?.ColumnEdit is RepositoryItemButtonEdit be)
+            if (Valid(e.RowIndex) && column?.ColumnEdit is RepositoryItemButtonEdit be)
                 be.RaiseButtonClick(this, be.Buttons.FirstOrDefault());
         }
 
@@ -356,10 +357,34 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- cells ------------------------------------------------------------------------------------------
 
+        bool HasFooter => OptionsView.ShowFooter && Columns.Any(c => c.Visible && c.Summary.Count > 0);
+
+        /// <summary>The footer text of a column: each summary item computed over the rows.</summary>
+        string FooterText(GridColumn column)
+        {
+            var parts = new List<string>();
+            foreach (var s in column.Summary)
+            {
+                var values = _rows.Select(r => Field(r, string.IsNullOrEmpty(s.FieldName) ? column.FieldName : s.FieldName)).Where(v => v != null).ToList();
+                object result;
+                switch (s.SummaryType)
+                {
+                    case SummaryItemType.Count: result = _rows.Count; break;
+                    case SummaryItemType.Sum: result = values.Sum(v => Convert.ToDecimal(v)); break;
+                    case SummaryItemType.Min: result = values.Count == 0 ? null : values.Min(); break;
+                    case SummaryItemType.Max: result = values.Count == 0 ? null : values.Max(); break;
+                    default: continue;
+                }
+                parts.Add(string.Format(string.IsNullOrEmpty(s.DisplayFormat) ? "{0}" : s.DisplayFormat, result));
+            }
+            return string.Join(" ", parts);
+        }
+
         internal void CellValueNeeded(DataGridViewCellValueEventArgs e)
         {
             var column = ColumnAt(e.ColumnIndex);
-            if (column == _selector) e.Value = _selected.Contains(e.RowIndex);
+            if (e.RowIndex >= _rows.Count) e.Value = column == null || column == _selector || column.ColumnEdit != null ? null : FooterText(column);
+            else if (column == _selector) e.Value = _selected.Contains(e.RowIndex);
             else if (column?.ColumnEdit is RepositoryItemButtonEdit be) e.Value = be.Buttons.Select(b => b.Caption).FirstOrDefault(c => !string.IsNullOrEmpty(c)) ?? "...";
             else if (column != null) e.Value = GetRowCellValue(e.RowIndex, column);
         }
@@ -381,6 +406,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void CellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             var column = ColumnAt(e.ColumnIndex);
+            if (e.RowIndex >= _rows.Count)
+            {
+                e.CellStyle.Font = new Font(e.CellStyle.Font ?? GridControl.Font, FontStyle.Bold);
+                e.CellStyle.BackColor = e.CellStyle.SelectionBackColor = SystemColors.Control;
+                e.CellStyle.ForeColor = e.CellStyle.SelectionForeColor = SystemColors.ControlText;
+                return;
+            }
             if (column != null && column != _selector && e.Value != null && !(e.Value is bool) && column.DisplayFormat.FormatType != FormatType.None)
             {
                 e.Value = column.DisplayFormat.Format(e.Value);
@@ -441,7 +473,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.Columns.Add(col);
             }
             ApplyStyles();
-            if (g.ColumnCount > 0) g.RowCount = _rows.Count;
+            if (g.ColumnCount > 0) g.RowCount = _rows.Count + (HasFooter ? 1 : 0);
+            if (g.RowCount > _rows.Count) g.Rows[_rows.Count].ReadOnly = true;
             g.ResumeLayout();
             if (Valid(_focused)) Focus(_focused); else SyncSelection();
             g.Invalidate();

@@ -1,8 +1,8 @@
 // Stands in for DevExpress (namespace DevExpress.XtraLayout.Utils).
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
-    public enum LayoutMode { Regular, Flow, Table }
+    public enum LayoutVisibility { Always, Never, OnlyInCustomization }
+    public enum LayoutMode { Regular, Table }
 
     public struct Padding
     {

@@ -15,8 +15,8 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
-    public enum TextAlignModeItem { UseParentOptions, AlignInGroups, AlignInGroupsAndTabs, AlignInLayoutControl, AutoSize, CustomSize }
+    public enum SizeConstraintsType { Default, Custom }
+    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
     public enum MoveFocusDirection { AcrossThenDown, DownThenAcross }
 
     public class ItemCustomDrawEventArgs : EventArgs { }
@@ -119,7 +119,7 @@ namespace DevExpress.XtraLayout
         public bool Enabled { get => _enabled; set { _enabled = value; Changed(); } }
 
         internal LayoutControl Owner => OwnerControl ?? Parent?.Owner;
-        internal bool Shown => Visibility == LayoutVisibility.Always || Visibility == LayoutVisibility.OnlyInRuntime;
+        internal bool Shown => Visibility == LayoutVisibility.Always;
 
         protected void Changed() => Owner?.ItemsChanged();
         internal void RaiseCustomDraw() => CustomDraw?.Invoke(this, new ItemCustomDrawEventArgs());
@@ -185,7 +185,6 @@ namespace DevExpress.XtraLayout
 
         public LayoutGroupItemCollection TabPages { get; }
         public LayoutGroup SelectedTabPage { get => _selected ?? TabPages.OfType<LayoutGroup>().FirstOrDefault(p => p.Shown); set { _selected = value; Changed(); } }
-        public int SelectedTabPageIndex { get => TabPages.IndexOf(SelectedTabPage); set => SelectedTabPage = TabPages[value] as LayoutGroup; }
 
         internal override IEnumerable<BaseLayoutItem> Children => Items.Concat(TabPages);
     }
@@ -347,7 +346,6 @@ namespace DevExpress.XtraLayout
             switch (item.TextLocation)
             {
                 case Locations.Top: r = new Rectangle(c.Left, c.Top - h - d, Math.Max(c.Width, w), h); break;
-                case Locations.Bottom: r = new Rectangle(c.Left, c.Bottom + d, Math.Max(c.Width, w), h); break;
                 case Locations.Right: r = new Rectangle(c.Right + d, c.Top, w, c.Height); break;
                 default: r = new Rectangle(c.Left - w - d, c.Top, w, c.Height); break;
             }

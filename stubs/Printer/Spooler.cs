@@ -30,7 +30,7 @@ namespace Printer
         public static string PrintText(string printerName, string documentName, string text)
         {
             var path = NewJobPath(printerName, documentName, ".txt");
-            File.WriteAllText(path, text ?? "", Encoding.UTF8);
+            File.WriteAllText(path, text ?? "", new UTF8Encoding(false));
             return path;
         }
 

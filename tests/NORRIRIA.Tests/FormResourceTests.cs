@@ -21,18 +21,36 @@ namespace NORRIRIA.Tests
         static readonly Assembly[] Parts =
         {
             typeof(NORRIRIA.AutoBatch.frmMain).Assembly,
+            typeof(NORRIRIA.PrintClient.frmMain).Assembly,
         };
 
-        /// <summary>Every class that has a .resx of its own (its manifest resource is named after it).</summary>
+        /// <summary>Every control class whose code builds a ComponentResourceManager (its designer reads resources).</summary>
         public static IEnumerable<object[]> ResourceOwners()
         {
             foreach (var part in Parts)
-                foreach (var name in part.GetManifestResourceNames().OrderBy(n => n))
-                {
-                    var type = part.GetType(name.Substring(0, name.Length - ".resources".Length));
-                    if (type != null && typeof(Control).IsAssignableFrom(type) && !type.IsAbstract)
+                foreach (var type in part.GetTypes().Where(t => typeof(Control).IsAssignableFrom(t) && !t.IsAbstract).OrderBy(t => t.FullName))
+                    if (BuildsResourceManager(type))
                         yield return new object[] { type.AssemblyQualifiedName };
+        }
+
+        static bool BuildsResourceManager(Type type)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            foreach (var method in type.GetMethods(all))
+            {
+                var il = method.GetMethodBody()?.GetILAsByteArray();
+                for (var i = 0; il != null && i + 4 < il.Length; i++)
+                {
+                    if (il[i] != 0x73) continue; // newobj
+                    try
+                    {
+                        var ctor = type.Module.ResolveMethod(BitConverter.ToInt32(il, i + 1));
+                        if (ctor.DeclaringType == typeof(System.ComponentModel.ComponentResourceManager)) return true;
+                    }
+                    catch (ArgumentException) { }
                 }
+            }
+            return false;
         }
 
         static void OnUiThread(Action body, int seconds = 60)

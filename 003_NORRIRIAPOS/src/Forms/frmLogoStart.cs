@@ -1614,8 +1614,8 @@ namespace NORRIRIA.POS.Forms
 	                                        WHERE [Id] = @ProductID
 
                                         END; ";
-                    sqlQuery += "  INSERT INTO [_Migration] ([Key] ,[Date]) VALUES ('Store_Product_Inventory' , GETDATE() );";
                     ExecuteSQL(sqlQuery, myConn3);
+                    ExecuteSQL("  INSERT INTO [_Migration] ([Key] ,[Date]) VALUES ('Store_Product_Inventory' , GETDATE() );", myConn3);
                 }
 
                 bool checkUpdateVietNamesLanguage = true;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmAddEditCashExpense : NORRIRIA.POS.Forms.Core.XtraFormBase
+    public partial class frmAddEditCashExpense : XtraFormBase
     {
         private string _currentID = "";
         /// <summary>

@@ -4,11 +4,8 @@ using NORRIRIA.Extension;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils.Drawing;
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
 using NORRIRIA.POS.Models;
-using NORRIRIA.POS.Forms.UserControls.Controls;
-using NORRIRIA.POS.Repositories;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 namespace NORRIRIA.POS.Forms.Modules
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using NORRIRIA.DB;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Sv.Helpers;
 using NORRIRIA.Repositories;
 
 #endregion

@@ -14,8 +14,6 @@ using NORRIRIA.Repositories;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Helpers;
-using NORRIRIA.POS.Forms.Properties;
-using System.Printing;
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Forms.UserControls.Editor;
@@ -458,7 +456,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         // tableID is null-guarded and its quotes are doubled before it is placed
                         // in the SQL literal.
-                        var orders = this._Di._orderRepository.GetList(" WHERE [Complete] = 0 AND [Receive] = 0 AND [tableID]  = '" + (tableID ?? "").Replace("'", "''") + "' ",
+                        var orders = _Di._orderRepository.GetList(" WHERE [Complete] = 0 AND [Receive] = 0 AND [tableID]  = '" + (tableID ?? "").Replace("'", "''") + "' ",
                              " ORDER BY [PayDate] ASC ");
                         frmChooseOrder frm = new frmChooseOrder(table.Name);
                         frm.Table = table;
@@ -505,7 +503,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                     // Open orders are re-read after the order form returns, so the rebuilt buttons
                     // show any ticket just added or closed.
-                    this._orderPendings = this._Di._orderRepository.GetList(" WHERE [Complete] = 0 AND [Receive] = 0 ",
+                    this._orderPendings = _Di._orderRepository.GetList(" WHERE [Complete] = 0 AND [Receive] = 0 ",
                          " ORDER BY [PayDate] ASC ").ToList();
                     Thread t = new Thread(() =>
                     {

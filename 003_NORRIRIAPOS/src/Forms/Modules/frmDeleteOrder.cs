@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using NORRIRIA.POS.Forms.UserControls.GridControls;
 using NORRIRIA.Domain;
-using static NORRIRIA.POS.Helpers.MELLEVANUtil;
 using DevExpress.XtraGrid.Views.Grid;
 using NORRIRIA.Repositories.Models;
 using NORRIRIA.Extension;

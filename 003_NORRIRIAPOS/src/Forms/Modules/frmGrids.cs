@@ -10,7 +10,7 @@ using NORRIRIA.Repositories;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmGrids : Forms.XtraFormBase
+    public partial class frmGrids : XtraFormBase
     {
         private List<Config> _configAll;
         private List<Config> _updateList;

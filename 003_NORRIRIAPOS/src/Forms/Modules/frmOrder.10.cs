@@ -1,13 +1,7 @@
 using NORRIRIA.DB;
-using NORRIRIA.Domain.Enums;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.BDirectOrders;
-using NORRIRIA.POS.Forms.Common;
-using NORRIRIA.POS.Forms.Employees;
-using NORRIRIA.POS.Repositories;
 using NORRIRIA.Repositories.Models;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System;
@@ -17,9 +11,6 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using NORRIRIA.Domain;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using NORRIRIA.POS.Forms.Reports.R80.GiftCard;
-using NORRIRIA.POS.Forms.Reports.R80.Order;
-using NORRIRIA.POS.Forms.Reports.R80.Voucher;
 using NORRIRIA.POS.Properties;
 using DevExpress.XtraGrid.Views.Grid;
 

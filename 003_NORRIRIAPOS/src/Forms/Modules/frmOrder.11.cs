@@ -2,7 +2,6 @@ using DevExpress.XtraSplashScreen;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Configs;
-using NORRIRIA.POS.Forms.Controls;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models;
@@ -14,8 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using static NORRIRIA.POS.Configs.Globals;
-using static NORRIRIA.POS.Configs.DataGlobals;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
@@ -175,7 +172,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     return false;
                                 }
                             }
-                        else if (StoreSetting.POSLinkEnable)
+                        else if (DataGlobals.StoreSetting.POSLinkEnable)
                         {
                             // POSLink runs a RETURN for the full credit refund. Only a result code
                             // of "000000" counts as success; any other code is shown and aborts

@@ -1,25 +1,17 @@
 using NORRIRIA.Domain;
-using NORRIRIA.Domain.Helpers;
-using NORRIRIA.Domain.Models.Enums;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.Modules.Main;
 using NORRIRIA.POS.Helpers;
-using NORRIRIA.POS.Helpers.Helper;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Printer;
 using NORRIRIA.Repositories.Models;
 
 using DevExpress.Utils;
-using DevExpress.Utils.Win.Hook;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 using MessagingToolkit.QRCode.Codec;
 
@@ -103,7 +95,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
                         // The clone is changed, not the stored line, so setting one printer name
                         // does not change the list the other printers read.
-                        var orderDetailPendingPrint2 = orderDetailPendingPrint.Clone();
+                        var orderDetailPendingPrint2 = orderDetailPendingPrint.Clone<OrderDetail>();
                         orderDetailPendingPrint2.PrinterName = printerName;
                         orderDetailPendingPrint2s.Add(orderDetailPendingPrint2);
                     }
@@ -189,7 +181,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var printerNameChks = orderDetailPendingPrintChk.PrinterCheckList.SplitSafe(",").ToList();
                     foreach (var printerNameChk in printerNameChks)
                     {
-                        var orderDetailPendingPrintChk2 = orderDetailPendingPrintChk.Clone();
+                        var orderDetailPendingPrintChk2 = orderDetailPendingPrintChk.Clone<OrderDetail>();
                         orderDetailPendingPrintChk2.PrinterCheckList = printerNameChk;
                         orderDetailPendingPrintChk2s.Add(orderDetailPendingPrintChk2);
                     }
@@ -261,7 +253,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                     foreach (var printerName in printerNames)
                     {
-                        var orderDetailPendingPrint3 = orderDetailPendingPrintCancel.Clone();
+                        var orderDetailPendingPrint3 = orderDetailPendingPrintCancel.Clone<OrderDetail>();
                         orderDetailPendingPrint3.PrinterName = printerName;
                         orderDetailPendingPrintCancel2s.Add(orderDetailPendingPrint3);
                     }
@@ -323,7 +315,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var printerNameChks = orderDetailPendingPrintOwner.PrinterOwner.SplitSafe(",").ToList();
                     foreach (var printerNameChk in printerNameChks)
                     {
-                        var orderDetailPendingPrintOwner2 = orderDetailPendingPrintOwner.Clone();
+                        var orderDetailPendingPrintOwner2 = orderDetailPendingPrintOwner.Clone<OrderDetail>();
                         orderDetailPendingPrintOwner2.PrinterOwner = printerNameChk;
                         orderDetailPendingPrintOwner2s.Add(orderDetailPendingPrintOwner2);
                     }
@@ -395,7 +387,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         int countNoh = ++countNoFoter;
                         foreach (string printerName in printerNames)
                         {
-                            var orderDetailPendingPrint2 = orderDetailPendingPrintc.Clone();
+                            var orderDetailPendingPrint2 = orderDetailPendingPrintc.Clone<OrderDetail>();
                             // Each clone stands for one unit, so the inner loop below runs once
                             // for it.
                             orderDetailPendingPrint2.Qualtity = 1;
@@ -895,7 +887,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         int countNoh = ++countNoFoter;
                         foreach (string printerName in printerNames)
                         {
-                            var orderDetailPendingPrint2 = orderDetailPendingPrint.Clone();
+                            var orderDetailPendingPrint2 = orderDetailPendingPrint.Clone<OrderDetail>();
                             orderDetailPendingPrint2.Qualtity = 1;
                             orderDetailPendingPrint2.PrinterLabel = printerName;
                             orderDetailPendingPrint2.No = countNoh;
@@ -968,7 +960,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         int countNoh = ++countNoFoter;
                         foreach (string printerName in printerNames)
                         {
-                            var orderDetailPendingPrint2 = orderDetailPendingPrint.Clone();
+                            var orderDetailPendingPrint2 = orderDetailPendingPrint.Clone<OrderDetail>();
                             orderDetailPendingPrint2.Qualtity = 1;
                             orderDetailPendingPrint2.PrinterLabel = printerName;
                             orderDetailPendingPrint2.No = countNoh;

@@ -9,11 +9,8 @@ using NORRIRIA.Domain;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Forms.Modules.Orders;
 using System.Windows.Forms;
-using NORRIRIA.POS.Forms.Translations;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Forms.Modules.Report;
 using DevExpress.XtraReports.UI;
-using NORRIRIA.POS.Forms.Host;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
@@ -50,7 +47,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // on both A and B.
                 foreach (string printer in printers)
                 {
-                    var newDetail = orderDetailPendingPrint.Clone();
+                    var newDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                     newDetail.PrinterName = printer;
                     orderDetailPendingPrints.Add(newDetail);
                 }
@@ -108,7 +105,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             // The order is saved as a refund before the dialog closes with OK, so the caller sees
             // the saved state.
-            SaveOrder(refund: true);
+            SaveOrder(true);
 
             DialogResult = DialogResult.OK;
             Close();

@@ -4,33 +4,22 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using NORRIRIA.Data.Core;
 using NORRIRIA.DB;
-using NORRIRIA.DB.InfrastructureBase;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.Modules.Customers;
-using NORRIRIA.POS.Forms.Modules.OrderItemHistories;
 using NORRIRIA.POS.Forms.Modules.Orders;
-using NORRIRIA.POS.Forms.Modules.Payments;
 using NORRIRIA.POS.Forms.UserControls.Editor;
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using NORRIRIA.POS.Forms.UserControls.POS;
 using NORRIRIA.POS.Forms.UserControls.POSs;
 using NORRIRIA.POS.Models;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Models.Repositories;
 using NORRIRIA.Repositories;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Filtering.Templates;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraLayout;
-using Langs = NORRIRIA.Domain.Langs;
 using Point = System.Drawing.Point;
-using ShapeType = NORRIRIA.POS.Models.ShapeType;
 
 namespace NORRIRIA.POS.Forms.Modules
 {

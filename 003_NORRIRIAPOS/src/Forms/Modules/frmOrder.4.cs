@@ -1,23 +1,12 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Configs.UserControls;
-using NORRIRIA.POS.Forms.Devices.QRScaner;
-using NORRIRIA.POS.Forms.Modules.BillPays.QRCode;
-using NORRIRIA.POS.Forms.Modules.Client.Clover;
-using NORRIRIA.POS.Forms.Modules.Common;
 using NORRIRIA.POS.Forms.Modules.Customers;
-using NORRIRIA.POS.Forms.Modules.ModifierClass;
 using NORRIRIA.POS.Forms.Modules.Modifiers;
-using NORRIRIA.POS.Forms.Modules.Printer;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Helpers.Roles;
-using NORRIRIA.POS.Lib.KDSComponents;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Repositories;
-using NORRIRIA.POS.Repositories.Sql.Printer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
@@ -25,7 +14,6 @@ using System;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using static NORRIRIA.POS.Type.AppType;
 
 namespace NORRIRIA.POS.Forms.Modules {
 	public partial class frmOrder : XtraFormBase {
@@ -129,7 +117,7 @@ namespace NORRIRIA.POS.Forms.Modules {
 					sbtnClearCus.Visible = true;
 				} else {
 					sbtnClearCus.Visible = false;
-					SolneZa.Show("customer_not_found".T("Customer not found!"), this);
+					SolneZa.Show(Langs.T("customer_not_found", "Customer not found!"), this);
 				}
 				// Passing loadOrder as false skips the Calculator call.
 				if (loadOrder) {
@@ -155,7 +143,7 @@ namespace NORRIRIA.POS.Forms.Modules {
 
 					if (!addcustomer._IsOK) return;
 					if (addcustomer._IdCurrent.IsID()) {
-						this.sbtnAddCustomer.Text = "btn.edit.customer".T("Edit\nCustomer");
+						this.sbtnAddCustomer.Text = Langs.T("btn.edit.customer", "Edit\nCustomer");
 						// The customer is reloaded only when the dialog returns a different id
 						// from the one already attached.
 						if (_customer == null || (_customer != null && !_customer.Id.Equals(addcustomer._IdCurrent))) {

@@ -5,17 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NORRIRIA.Domain;
-using NORRIRIA.Domain.DataAccess.DbInfo;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Extension;
-using NORRIRIA.POS.Forms.Base;
-using NORRIRIA.POS.Forms.Reports;
 using NORRIRIA.POS.Forms.UserControls.ReceiptItems;
-using NORRIRIA.POS.Models.Class;
 using NORRIRIA.POS.Models.Entity;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using Globals = NORRIRIA.POS.Extension.Globals;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
@@ -363,27 +356,27 @@ namespace NORRIRIA.POS.Forms.Modules
                     #region Items
                     y += 7;
                     // The price shown is the line total. For example, Qty 2 at 3.50 shows 7.00.
-                    var itemProRow = new itemPro(itemName, item.Qty, item.Price * item.Qty);
+                    var itemPro = new itemPro(itemName, item.Qty, item.Price * item.Qty);
                     // Only top-level lines get a remove button. The line object is put in each
                     // label's Tag, and the click handlers rely on it.
-                    itemProRow.sbtnRemove.Visible = item.ParentID.IsEmpty();
-                    itemProRow.sbtnRemove.Tag = itemProRow.lblName.Tag = itemProRow.lblPrice.Tag = itemProRow.lblQty.Tag = item;
-                    itemProRow.sbtnRemove.Click += OnDeletedItem;
+                    itemPro.sbtnRemove.Visible = item.ParentID.IsEmpty();
+                    itemPro.sbtnRemove.Tag = itemPro.lblName.Tag = itemPro.lblPrice.Tag = itemPro.lblQty.Tag = item;
+                    itemPro.sbtnRemove.Click += OnDeletedItem;
                     if (item.UsingRWPoint == false)
                     {
                         // Quantity cannot be changed once a line has been printed, or while it
                         // uses a quantity reward or points. Price edits are blocked only for point
                         // lines.
-                        if (!item.PrintCookStatus && item.UsingRWQty == false && item.UsingRWPoint == false) itemProRow.lblQty.Click += OnChangeQtyItem;
-                        itemProRow.lblPrice.Click += OnChangePriceItem;
+                        if (!item.PrintCookStatus && item.UsingRWQty == false && item.UsingRWPoint == false) itemPro.lblQty.Click += OnChangeQtyItem;
+                        itemPro.lblPrice.Click += OnChangePriceItem;
                     }
-                    itemProRow.lblName.Click += OnSelectedItem;
-                    itemProRow.Margin = new Padding(0);
-                    flowLayoutReceipt.Controls.Add(itemProRow);
-                    itemProRow.Location = new Point(x, y);
-                    itemProRow.Width = width;
-                    itemProRow.InitHeight(false);
-                    y += itemProRow.Height;
+                    itemPro.lblName.Click += OnSelectedItem;
+                    itemPro.Margin = new Padding(0);
+                    flowLayoutReceipt.Controls.Add(itemPro);
+                    itemPro.Location = new Point(x, y);
+                    itemPro.Width = width;
+                    itemPro.InitHeight(false);
+                    y += itemPro.Height;
                     if (itemName2.HasValue())
                     {
                         var itemName2x = new itemSub(itemName2);
@@ -552,24 +545,24 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
 
                     y += 7;
-                    var itemProRow = new itemPro(itemName, item.Qty, item.Price * item.Qty);
-                    itemProRow.sbtnRemove.Visible = item.ParentID.IsEmpty();
-                    itemProRow.sbtnRemove.Tag = itemProRow.lblName.Tag = itemProRow.lblPrice.Tag = itemProRow.lblQty.Tag = item;
-                    itemProRow.sbtnRemove.Click += OnDeletedItem;
-                    itemProRow.lblName.Click += OnSelectedItem;
+                    var itemPro = new itemPro(itemName, item.Qty, item.Price * item.Qty);
+                    itemPro.sbtnRemove.Visible = item.ParentID.IsEmpty();
+                    itemPro.sbtnRemove.Tag = itemPro.lblName.Tag = itemPro.lblPrice.Tag = itemPro.lblQty.Tag = item;
+                    itemPro.sbtnRemove.Click += OnDeletedItem;
+                    itemPro.lblName.Click += OnSelectedItem;
                     if (item.UsingRWPoint == false)
                     {
-                        itemProRow.lblPrice.Click += OnChangePriceItem;
+                        itemPro.lblPrice.Click += OnChangePriceItem;
                         // Unlike the first group, here OnSelectedItem is attached before the edit
                         // handlers. Each label still gets the same handlers.
-                        if (!item.PrintCookStatus && item.UsingRWQty == false) itemProRow.lblQty.Click += OnChangeQtyItem;
+                        if (!item.PrintCookStatus && item.UsingRWQty == false) itemPro.lblQty.Click += OnChangeQtyItem;
                     }
-                    itemProRow.Margin = new Padding(0);
-                    flowLayoutReceipt.Controls.Add(itemProRow);
-                    itemProRow.Location = new Point(x, y);
-                    itemProRow.Width = width;
-                    itemProRow.InitHeight(false);
-                    y += itemProRow.Height;
+                    itemPro.Margin = new Padding(0);
+                    flowLayoutReceipt.Controls.Add(itemPro);
+                    itemPro.Location = new Point(x, y);
+                    itemPro.Width = width;
+                    itemPro.InitHeight(false);
+                    y += itemPro.Height;
                     if (itemName2.HasValue())
                     {
                         var itemName2x = new itemSub(itemName2);
@@ -730,18 +723,18 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
 
                     #region Sub
-                    var itemSubRow = new itemMoney(Langs.T("lbl.order.sub", "Sub:"), 0);
+                    var itemSub = new itemMoney(Langs.T("lbl.order.sub", "Sub:"), 0);
                     // Subtotal is the receipt total minus tips, so tips are shown only as their
                     // own rows below tax. For example, a total of 25.00 with a 3.00 tip gives a
                     // subtotal of 22.00.
-                    itemSubRow.lblPrice.Text = $"{(_receiptTotal - totalTip):C}";
-                    itemSubRow.lblPrice.Appearance.Font = new Font("Tahoma", 13, FontStyle.Bold);
-                    itemSubRow.Margin = new Padding(0);
-                    flowLayoutReceipt.Controls.Add(itemSubRow);
-                    itemSubRow.Location = new Point(x, y);
-                    itemSubRow.Width = width;
-                    itemSubRow.InitHeight(true);
-                    y += itemSubRow.Height;
+                    itemSub.lblPrice.Text = $"{(_receiptTotal - totalTip):C}";
+                    itemSub.lblPrice.Appearance.Font = new Font("Tahoma", 13, FontStyle.Bold);
+                    itemSub.Margin = new Padding(0);
+                    flowLayoutReceipt.Controls.Add(itemSub);
+                    itemSub.Location = new Point(x, y);
+                    itemSub.Width = width;
+                    itemSub.InitHeight(true);
+                    y += itemSub.Height;
                     #endregion Sub
                     #region Tax
                     var itemTax = new itemMoney(Langs.T("lbl.order.tax", "Tax:"), 0);

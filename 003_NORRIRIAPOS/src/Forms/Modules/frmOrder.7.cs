@@ -2,18 +2,9 @@
 
 using ClosedXML.Excel;
 using NORRIRIA.Domain;
-using NORRIRIA.Domain.Protoway;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.Admin;
-using NORRIRIA.POS.Forms.Modules.PermissionPanel;
 using NORRIRIA.POS.Models;
-using NORRIRIA.POS.Models.CardTerminal.CloverMelbetro;
-using NORRIRIA.POS.Models.CardTerminal.MiaMelbetro;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.PosLinkPayment;
-using NORRIRIA.POS.Printing;
-using NORRIRIA.POS.Protoway;
-using NORRIRIA.Repositories.Main;
 using DevExpress.Utils;
 using DevExpress.Utils.Layout;
 using DevExpress.Utils.Svg;

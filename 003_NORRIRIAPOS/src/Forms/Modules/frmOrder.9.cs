@@ -251,7 +251,7 @@ namespace NORRIRIA.POS.Forms.Modules {
         /// still hold.
         /// </summary>
         private void CombineTicket(System.Collections.Generic.List<string> ticketIds) {
-            var items = this._Di._orderDetailRepository.GetList($" WHERE [OrderID] IN ({ticketIds.JoinSafeSQL()}) ", "  ").ToList();
+            var items = _Di._orderDetailRepository.GetList($" WHERE [OrderID] IN ({ticketIds.JoinSafeSQL()}) ", "  ").ToList();
             foreach (var item in items) {
                 this._productPending.Add(new NORRIRIA.POS.Models.Entity.ProductOrder() {
                     TempID = item.Id,
@@ -275,7 +275,7 @@ namespace NORRIRIA.POS.Forms.Modules {
                     TotalPrice = item.TotalPrice,
                     Amount = item.Amount,
                     EmployeeID = item.EmployeeID,
-                    EmployeeName = item.EmployeeID.DisplayName(),
+                    EmployeeName = Common.DisplayName(item.EmployeeID),
                     IsCombine = true,
                     ParentID = item.ParentID,
                     IsModifier = item.IsModifier,
@@ -342,7 +342,7 @@ namespace NORRIRIA.POS.Forms.Modules {
         public void DeleteTicket(string orderID) {
             if (this._orderNew.Id.IsID()) {
                 // Get Order Model
-                var orderM = this._Di._orderRepository.GetOrder(orderID);
+                var orderM = _Di._orderRepository.GetOrder(orderID);
                 if (orderM == null) return;
 
                 // Get Role of Manager
@@ -363,24 +363,24 @@ namespace NORRIRIA.POS.Forms.Modules {
                 this.PrinterCancel(items, orderM.Order);
 
                 // Remove Gift Card
-                var cardHistories = this._Di._giftCardHistoryRepository.GetList($" WHERE [OrderID] = '{orderM.Order.Id?.Replace("'", "''")}' ", "").ToList();
+                var cardHistories = _Di._giftCardHistoryRepository.GetList($" WHERE [OrderID] = '{orderM.Order.Id?.Replace("'", "''")}' ", "").ToList();
                 // Gift-card history rows are detached from the order rather than deleted, and the
                 // same list is reused below to credit the spent amount back to each card.
                 foreach (var cardHistory in cardHistories) {
                     cardHistory.OrderID = null;
-                    this._Di._giftCardHistoryRepository.Update(cardHistory);
+                    _Di._giftCardHistoryRepository.Update(cardHistory);
                 }
 
                 // Remove Refund
                 foreach (var refund in orderM.Refunds) {
-                    this._Di._refundPaymentRepository.RemoveByKey("RefundID", refund.Id);
-                    this._Di._refundDetailRepository.RemoveByKey("RefundID", refund.Id);
-                    this._Di._refundRepository.RemoveByID(refund.Id);
+                    _Di._refundPaymentRepository.RemoveByKey("RefundID", refund.Id);
+                    _Di._refundDetailRepository.RemoveByKey("RefundID", refund.Id);
+                    _Di._refundRepository.RemoveByID(refund.Id);
                 }
 
                 // DiscountPatron
                 if (orderM.Order.CustomerID.HasValue()) {
-                    var customer = this._Di._customerRepository.FindById(orderM.Order.CustomerID);
+                    var customer = _Di._customerRepository.FindById(orderM.Order.CustomerID);
                     var discountPatron = 0m;
                     // Total Discount
                     var refunds = orderM.OrderDetails.Where(i => i.Type.Equals("R")).ToList();
@@ -401,32 +401,32 @@ namespace NORRIRIA.POS.Forms.Modules {
                     if (customer.DiscountPatron < decimal.Zero) {
                         customer.DiscountPatron = decimal.Zero;
                     }
-                    this._Di._customerRepository.Update(customer);
+                    _Di._customerRepository.Update(customer);
                 }
                 // Remove Reward
-                this._Di._customerRewardRepository.RemoveReward(orderM.Order.Id);
+                _Di._customerRewardRepository.RemoveReward(orderM.Order.Id);
 
                 // Remove Payment
                 if (orderM.OrderPayments.Any()) {
-                    this._Di._orderPaymentRepository.RemoveByKey("OrderID", orderM.Order.Id);
+                    _Di._orderPaymentRepository.RemoveByKey("OrderID", orderM.Order.Id);
                 }
 
                 // Remove Combine
                 if (orderM.OrderCombines.Any()) {
                     // Payments are removed again here for combined tickets; removing by OrderID
                     // twice is harmless when the first pass already cleared them.
-                    this._Di._orderPaymentRepository.RemoveByKey("OrderID", orderM.Order.Id);
-                    this._Di._orderCombineRepository.RemoveByKey("OrderID", orderM.Order.Id);
+                    _Di._orderPaymentRepository.RemoveByKey("OrderID", orderM.Order.Id);
+                    _Di._orderCombineRepository.RemoveByKey("OrderID", orderM.Order.Id);
                 }
 
                 // Remove History
                 if (orderM.OrderHistories.Any()) {
-                    this._Di._orderHistoryRepository.RemoveByKey("OrderID", orderM.Order.Id);
+                    _Di._orderHistoryRepository.RemoveByKey("OrderID", orderM.Order.Id);
                 }
 
                 // Remove Item
                 if (items.Any()) {
-                    this._Di._orderDetailRepository.RemoveByKey("OrderID", orderM.Order.Id);
+                    _Di._orderDetailRepository.RemoveByKey("OrderID", orderM.Order.Id);
                 }
 
                 // Back Gift Card
@@ -439,13 +439,13 @@ namespace NORRIRIA.POS.Forms.Modules {
                         // History rows without a GiftID, or whose card no longer exists, are
                         // skipped and get no credit.
                         if (model.GiftID.HasValue()) {
-                            var card = this._Di._giftCardRepository.FindById(model.GiftID);
+                            var card = _Di._giftCardRepository.FindById(model.GiftID);
                             if (card != null) {
                                 card.Used -= model.Spent;
                                 card.UpdatedDate = DateTime.Now;
-                                this._Di._giftCardRepository.Update(card);
+                                _Di._giftCardRepository.Update(card);
 
-                                this._Di._giftCardHistoryRepository.Insert(new GiftCardHistory() {
+                                _Di._giftCardHistoryRepository.Insert(new GiftCardHistory() {
                                     GiftID = model.GiftID,
                                     OrderID = null,
                                     Spent = 0,
@@ -460,7 +460,7 @@ namespace NORRIRIA.POS.Forms.Modules {
                 }
 
                 // Remove Order
-                this._Di._orderRepository.RemoveByID(orderM.Order.Id);
+                _Di._orderRepository.RemoveByID(orderM.Order.Id);
 
                 // Archiving runs after the live rows are gone and its failures are only logged, so
                 // a failed archive never stops the deletion or the inventory refresh.
@@ -468,13 +468,13 @@ namespace NORRIRIA.POS.Forms.Modules {
                     var dataDeleteDetailName = orderM.OrderDetailNames.Select(i => i.MapDelete()).ToList();
                     var dataDeleteDetail = orderM.OrderDetails.Select(i => i.MapDelete()).ToList();
                     var dataDeletePayment = orderM.OrderPayments.Select(i => i.MapDelete()).ToList();
-                    this._Di._orderDeleteDetailRepository.Inserts(dataDeleteDetail);
-                    this._Di._orderDeleteDetailNameRepository.Inserts(dataDeleteDetailName);
-                    this._Di._orderDeletePaymentRepository.Inserts(dataDeletePayment);
+                    _Di._orderDeleteDetailRepository.Inserts(dataDeleteDetail);
+                    _Di._orderDeleteDetailNameRepository.Inserts(dataDeleteDetailName);
+                    _Di._orderDeletePaymentRepository.Inserts(dataDeletePayment);
                     // An earlier archive record for the same OrderID is reused and only its note,
                     // date and employee are overwritten, so deleting the same order twice keeps
                     // one record.
-                    var orderDelete = this._Di._orderDeleteRepository.FindByKey("OrderID", orderM.Order.Id);
+                    var orderDelete = _Di._orderDeleteRepository.FindByKey("OrderID", orderM.Order.Id);
                     if (orderDelete == null) {
                         orderDelete = orderM.Order.MapDelete();
                         orderDelete.OrderID = orderM.Order.Id;
@@ -482,13 +482,13 @@ namespace NORRIRIA.POS.Forms.Modules {
                         orderDelete.DeleteNote = deleteNode;
                         orderDelete.DeletedDate = DateTime.Now;
                         orderDelete.EmployeeDeleteID = this.IsAuth.EmployeeID;
-                        this._Di._orderDeleteRepository.Insert(orderDelete);
+                        _Di._orderDeleteRepository.Insert(orderDelete);
                     }
                     else {
                         orderDelete.DeleteNote = deleteNode;
                         orderDelete.DeletedDate = DateTime.Now;
                         orderDelete.EmployeeDeleteID = this.IsAuth.EmployeeID;
-                        this._Di._orderDeleteRepository.Update(orderDelete);
+                        _Di._orderDeleteRepository.Update(orderDelete);
                     }
                 }
                 catch (Exception ex) {

@@ -1,9 +1,5 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.Extension.All.Helpers.Print;
-using NORRIRIA.Extension.Library;
-using NORRIRIA.POS.Forms.Controls;
-using NORRIRIA.POS.Forms.Translations;
 using NORRIRIA.Repositories.Models;
 using DevExpress.XtraEditors;
 using System;

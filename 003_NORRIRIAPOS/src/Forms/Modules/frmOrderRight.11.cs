@@ -1463,10 +1463,10 @@ namespace NORRIRIA.POS.Forms.Modules
                 List<OrderDetailName> newOrderDetailNames = new List<OrderDetailName>();
                 // Translated product names are stored only where they differ from the name on a
                 // saved line. The set for this order is replaced on every save.
-                List<ZPair<string, string>> productPairs = insertOrderDetails.Select(i => new ZPair<string, string>(i.ProductID, i.ProductName)).Union(updateOrderDetails.Select(i => new ZPair<string, string>(i.ProductID, i.ProductName))).ToList();
+                List<KeyValuePair<string, string>> productPairs = insertOrderDetails.Select(i => new KeyValuePair<string, string>(i.ProductID, i.ProductName)).Union(updateOrderDetails.Select(i => new KeyValuePair<string, string>(i.ProductID, i.ProductName))).ToList();
                 List<string> productID = insertOrderDetails.Select(i => i.ProductID).Union(updateOrderDetails.Select(i => i.ProductID)).ToList();
                 newOrderDetailNames = DataGlobals.ProductNames.Where(i => productID.Contains(i.ProductID))
-                    .Where(i => productPairs.Contains(new ZPair<string, string>(i.ProductID, i.Name)) == false)
+                    .Where(i => productPairs.Contains(new KeyValuePair<string, string>(i.ProductID, i.Name)) == false)
                     .Select(i => new OrderDetailName
                     {
                         Id = CommonHelper.GenId(),

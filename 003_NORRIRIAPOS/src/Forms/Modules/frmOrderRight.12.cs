@@ -1,22 +1,8 @@
-using NORRIRIA.AuthAccount;
 using NORRIRIA.Domain;
-using NORRIRIA.POS.Common.Interface;
-using NORRIRIA.POS.Common.Repositories;
-using NORRIRIA.POS.Forms.Menu;
-using NORRIRIA.POS.Forms.Order;
-using NORRIRIA.POS.Forms.Print;
-using NORRIRIA.POS.Forms.Print.Model;
-using NORRIRIA.POS.Forms.Print.Receipt;
-using NORRIRIA.POS.Forms.Print.Report;
-using NORRIRIA.POS.Forms.Report;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
-using NORRIRIA.POS.Helpers.Views;
-using NORRIRIA.POS.Result.Extensions;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraTab;
 using System;
 using System.Collections.Generic;
@@ -34,7 +20,7 @@ namespace NORRIRIA.POS.Forms.Modules
         /// prompt runs only for roles in RolesRequiredPassCode, and only when nobody is logged in
         /// or the logged-in employee lacks the role.
         /// </summary>
-        private bool CheckRoleCheckOut(Roles.PermisionView role)
+        private bool CheckRoleCheckOut(PermisionView role)
         {
             if (DataGlobals.RolesRequiredPassCode.Contains(role.Value))
             {

@@ -3,27 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using NORRIRIA.Domain;
-using NORRIRIA.Database.Interfaces;
-using NORRIRIA.Database.Repositories.Provider;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Controllers;
 using NORRIRIA.POS.Forms.Modules.Customers;
 using NORRIRIA.POS.Forms.Modules.GiftCards;
 using NORRIRIA.POS.Forms.Modules.Orders;
 using NORRIRIA.POS.Forms.Modules.POSLinks;
-using NORRIRIA.POS.Forms.Modules.Printers;
-using NORRIRIA.POS.Forms.Modules.Tables;
-using NORRIRIA.POS.Forms.Modules.UserControls;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Reports;
-using NORRIRIA.POS.Services.CloverSDK;
-using NORRIRIA.POS.Views;
-using NORRIRIA.POS.Forms.Base;
 
 namespace NORRIRIA.POS.Forms.Modules
 {

@@ -1,21 +1,11 @@
-using NORRIRIA.Repositories.Services;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.Alerts;
-using NORRIRIA.POS.Forms.Customers;
-using NORRIRIA.POS.Forms.Home;
-using NORRIRIA.POS.Forms.Modules.OpenOrder;
 using NORRIRIA.POS.Forms.Modules.Orders;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
-using NORRIRIA.Printers.Setting;
-using NORRIRIA.Printers.Setting.Abstract;
 using NORRIRIA.Domain;
-using NORRIRIA.Domain.Printer;
-using NORRIRIA.DB.Helpers;
 using Dapper;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
@@ -26,7 +16,6 @@ using System.Windows.Forms;
 using SimpleBroker;
 using NORRIRIA.Repositories;
 using NORRIRIA.Repositories.Models;
-using NORRIRIA.POS.Forms.Print;
 
 namespace NORRIRIA.POS.Forms.Modules
 {

@@ -6,12 +6,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.Repositories.ViewModels;
 using NORRIRIA.Repositories.Models;
+using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.Domain.Enums;
-using NORRIRIA.Repositories.Views;
-using NORRIRIA.Repositories.Reports;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
@@ -24,7 +21,7 @@ namespace NORRIRIA.POS.Forms.Modules
         /// Errors from every printer are collected and shown together in one message at the end, so
         /// one failed printer does not stop the others.
         /// </summary>
-        private void Printer(OrderView orderTurn, string printType, bool openDrawer)
+        private void Printer(OrderView orderTurn, string printType, bool openDrawer = false)
         {
             // A null orderTurn means the caller has no loaded view, so the order is reloaded by
             // _orderID. The reloaded view is also kept in _orderPrint.
@@ -952,7 +949,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         else
                         {
-                            if (!Roles.CheckRoles.RoleName(this, Roles.CheckRoles.OpenCash)) 
+                            if (!CheckRoles.RoleName(this, CheckRoles.OpenCash)) 
                                 return;
                             RawPrinterHelper.OpenCashDrawer1(DataGlobals.StoreSetting.PrinterReceipt);
                         }

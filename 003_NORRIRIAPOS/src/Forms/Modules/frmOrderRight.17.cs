@@ -2,47 +2,27 @@ using System;
 using NORRIRIA.Domain;
 using NORRIRIA.Repositories.Models;
 using NORRIRIA.POS.Forms;
-using NORRIRIA.POS.Forms.Modules.Cards;
 using NORRIRIA.POS.Forms.Modules.Orders;
 using NORRIRIA.POS.Forms.Tools;
-using NORRIRIA.POS.Forms.Tools.Common;
 using NORRIRIA.POS.Helpers;
-using NORRIRIA.POS.Forms.Modules.Extra;
-using NORRIRIA.POS.Helpers.Printers;
-using NORRIRIA.POS.Helpers.Printers.Templates;
 using NORRIRIA.POS.Helpers.Roles;
-using NORRIRIA.POS.Helpers.Shifts;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Payments;
-using DevExpress.Printing.Core;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
-using NORRIRIA.POS.Forms.Modules.Users;
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using NORRIRIA.POS.Forms.UserControls.DataGrids;
-using NORRIRIA.POS.Forms.UserControls.PosButtons;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Helpers.Notifications;
-using NORRIRIA.POS.Forms.Modules.Tables;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using NORRIRIA.POS.Forms.Tools.Printers;
 using Newtonsoft.Json;
 using DevExpress.XtraSplashScreen;
 using POSLink;
-using NORRIRIA.POS.Forms.Modules.Orders.Tables;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using NORRIRIA.POS.Forms.Modules.Customers;
-using NORRIRIA.POS.Helpers.ModulePOS;
 using SimpleBroker;
-using NORRIRIA.POS.Forms.Modules.UCOrders;
-using static DevExpress.Charts.Model.ChartElementNames;
-using DevExpress.XtraReports.Design.Commands;
-using NORRIRIA.Data;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
@@ -317,7 +297,7 @@ namespace NORRIRIA.POS.Forms.Modules
         /// </summary>
         private void sbtnSplitOrder_Click(object sender, EventArgs e)
         {
-            SaveOrder(complete: _orderEdit?.Complete == true);
+            SaveOrder(_orderEdit?.Complete == true);
             _orderEdit = _orderNew;
             // The button Tag "cancel" means this order is a split child. Cancelling merges it back
             // into the order named by SplitBillID.
@@ -418,7 +398,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
                         // Declining saves the order, keeping the complete flag only if the edit
                         // order was already complete, and closes the form.
-                        SaveOrder(complete: _orderEdit?.Complete == true);
+                        SaveOrder(_orderEdit?.Complete == true);
                         DialogResult = DialogResult.OK;
                         Close();
                     }

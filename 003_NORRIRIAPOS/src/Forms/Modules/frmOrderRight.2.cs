@@ -1,13 +1,10 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using NORRIRIA.POS.Forms.UserControls.Memos;
 using NORRIRIA.POS.Forms.UserControls.POSs;
-using NORRIRIA.POS.Forms.UserControls.POSs.Dialogs;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Printing;
 using NORRIRIA.Repositories;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
@@ -19,7 +16,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Printing;
 using System.Threading;
 using System.Windows.Forms;
 

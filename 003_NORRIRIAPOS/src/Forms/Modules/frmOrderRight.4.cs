@@ -1,25 +1,13 @@
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using NORRIRIA.POS.Forms.UserControls.Products;
-using NORRIRIA.Words;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Configs;
-using NORRIRIA.POS.Configs.Cache;
-using NORRIRIA.POS.Enums.Order;
 using NORRIRIA.POS.Forms.Modules.Customers;
 using NORRIRIA.POS.Forms.Modules.Modifiers;
-using NORRIRIA.POS.Forms.Modules.OptionalSales;
-using NORRIRIA.POS.Forms.Modules.Orders.ShowMore;
-using NORRIRIA.POS.Forms.SystemMessages;
-using NORRIRIA.POS.Forms.Views;
 using NORRIRIA.POS.Helpers;
-using NORRIRIA.POS.Helpers.Messages;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Models.Objects;
-using NORRIRIA.POS.Services;
 using NORRIRIA.Repositories;
-using DevExpress.XtraEditors.TextEditController;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -36,12 +24,12 @@ namespace NORRIRIA.POS.Forms.Modules
                 // not pending lines are saved.
                 if (this._orderID.IsID())
                 {
-                    Order order = this._Di._orderRepository.FindById(this._orderID);
+                    Order order = _Di._orderRepository.FindById(this._orderID);
                     if (order.IsOpen) {
                         order.IsOpen = false;
                         order.OpenedDate = null;
                         order.UpdatedDate = DateTime.Now;
-                        this._Di._orderRepository.Update(order, "", "");
+                        _Di._orderRepository.Update(order, "", "");
                     }
                 }
                 if (this._productPending.Any<ProductOrder>())
@@ -100,7 +88,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             if (cusID.IsID())
             {
-                this._customer = this._Di._customerRepository.FindById(cusID);
+                this._customer = _Di._customerRepository.FindById(cusID);
                 if (this._customer != null)
                 {
                     // Single quotes are doubled because the ids are placed inside quoted literals
@@ -110,11 +98,11 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
                         // When an order is already loaded, rewards tied to that order are left
                         // out, so the customer's rewards are those from other orders.
-                        this._cusRewards = this._Di._customerRewardRepository.GetList(" WHERE [CustomerID] = '" + customerId + "' AND [OrderID] != '" + this._orderID.Replace("'", "''") + "' ").ToList<CustomerReward>();
+                        this._cusRewards = _Di._customerRewardRepository.GetList(" WHERE [CustomerID] = '" + customerId + "' AND [OrderID] != '" + this._orderID.Replace("'", "''") + "' ").ToList<CustomerReward>();
                     }
                     else
                     {
-                        this._cusRewards = this._Di._customerRewardRepository.GetList(" WHERE [CustomerID] = '" + customerId + "' ").ToList<CustomerReward>();
+                        this._cusRewards = _Di._customerRewardRepository.GetList(" WHERE [CustomerID] = '" + customerId + "' ").ToList<CustomerReward>();
                     }
                     this.LoadDataToSecondScreen();
                     decimal discountPatron = this._customer.DiscountPatron;

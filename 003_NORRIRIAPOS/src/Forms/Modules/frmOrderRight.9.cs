@@ -7,26 +7,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using NORRIRIA.POS.Forms.Modules.Cashiers;
-using NORRIRIA.POS.Forms.Modules.Menus;
 using NORRIRIA.POS.Helpers;
-using NORRIRIA.POS.Helpers.Employees;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
 using Newtonsoft.Json;
 using NORRIRIA.Repositories;
 using NORRIRIA.Repositories.Models;
 using NORRIRIA.POS.Forms.Modules.Orders;
-using NORRIRIA.POS.Forms.UserControls.Commons;
-using NORRIRIA.POS.Forms.UserControls.Controls;
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using NORRIRIA.POS.Models.PatronDto;
-using NORRIRIA.Extension.Helpers;
-using NORRIRIA.POS.Helpers.Payment;
-using NORRIRIA.POS.Helpers.Quametix923;
-using NORRIRIA.POS.Reports.Receipts;
-using NORRIRIA.POS.Repositories;
-using DevExpress.Pdf.Native;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
@@ -293,7 +281,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnCombine_Click(object sender, EventArgs e)
         {
-            if (!CheckRoleCheckOut(Roles.CheckRoles.CombineTicket)) return;
+            if (!CheckRoleCheckOut(CheckRoles.CombineTicket)) return;
 
             // ids is the same list object as _ticketCombineIds, so adding the current order here
             // also changes the field.
@@ -423,7 +411,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 OrderView orderView = _Di._orderRepository.GetOrder(orderID);
                 if (orderView == null) return;
-                if(!Roles.CheckRoles.RoleName(this,Roles.CheckRoles.DeleteTicket))
+                if(!CheckRoles.RoleName(this,CheckRoles.DeleteTicket))
                     return;
                
                 if (!SolneZa.YesNo(string.Format(Langs.T("ticket_delete","Do you want delete Ticket - number ID #{0}?"), orderView.Order.TransID), this)) return;

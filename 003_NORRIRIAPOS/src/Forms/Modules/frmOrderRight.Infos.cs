@@ -1,7 +1,5 @@
-using NORRIRIA.DB.Repositories;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.Datasource;
 using NORRIRIA.POS.Forms.UserControls.ReceiptItems;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Models.Entity;
@@ -50,24 +48,24 @@ namespace NORRIRIA.POS.Forms.Modules
                     if (_orderNew.DeviceName.HasValue()) {
                         orderTypeName += " - " + _orderNew.DeviceName;
                     }
-                    var itemLineRow = new itemLine();
-                    itemLineRow.lblText.TextT = "";
-                    itemLineRow.lblText.Text = orderTypeName;
-                    flowLayoutReceipt.Controls.Add(itemLineRow);
-                    itemLineRow.Location = new Point(x, y);
-                    itemLineRow.InitHeight();
-                    itemLineRow.Width = wid;
-                    y += itemLineRow.Height;
+                    var itemLine = new itemLine();
+                    itemLine.lblText.TextT = "";
+                    itemLine.lblText.Text = orderTypeName;
+                    flowLayoutReceipt.Controls.Add(itemLine);
+                    itemLine.Location = new Point(x, y);
+                    itemLine.InitHeight();
+                    itemLine.Width = wid;
+                    y += itemLine.Height;
                 } else {
                     if (orderType != null) {
-                        var itemLineRow = new itemLine();
-                        itemLineRow.lblText.TextT = "";
-                        itemLineRow.lblText.Text = orderType.Name;
-                        flowLayoutReceipt.Controls.Add(itemLineRow);
-                        itemLineRow.Location = new Point(x, y);
-                        itemLineRow.InitHeight();
-                        itemLineRow.Width = wid;
-                        y += itemLineRow.Height;
+                        var itemLine = new itemLine();
+                        itemLine.lblText.TextT = "";
+                        itemLine.lblText.Text = orderType.Name;
+                        flowLayoutReceipt.Controls.Add(itemLine);
+                        itemLine.Location = new Point(x, y);
+                        itemLine.InitHeight();
+                        itemLine.Width = wid;
+                        y += itemLine.Height;
                     }
                 }
 
@@ -276,19 +274,19 @@ namespace NORRIRIA.POS.Forms.Modules
                 if (modiItem.Any()) {
                     // The header row reuses the item row control with fixed captions and a hidden
                     // remove button.
-                    var itemProRow = new itemPro("Item Name", 0, 0);
-                    itemProRow.sbtnRemove.Visible = false;
-                    itemProRow.lblQty.Text = "Qty"; 
-                    itemProRow.lblPrice.Text = "";
-                    itemProRow.lblName.Text = "";
-                    itemProRow.lblQty.Appearance.TextOptions.HAlignment = itemProRow.lblPrice.Appearance.TextOptions.HAlignment = itemProRow.lblName.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-                    itemProRow.lblQty.Padding = itemProRow.lblPrice.Padding = itemProRow.lblName.Padding = itemProRow.lblQty.Padding = new Padding(1, 0, 1, 0);
-                    itemProRow.Margin = new Padding(0, 0, 0, 0);
-                    flowLayoutReceipt.Controls.Add(itemProRow);
-                    itemProRow.Location = new Point(x, y);
-                    itemProRow.Width = wid;
-                    itemProRow.InitHeight(false);
-                    y += itemProRow.Height;
+                    var itemPro = new itemPro("Item Name", 0, 0);
+                    itemPro.sbtnRemove.Visible = false;
+                    itemPro.lblQty.Text = "Qty"; 
+                    itemPro.lblPrice.Text = "";
+                    itemPro.lblName.Text = "";
+                    itemPro.lblQty.Appearance.TextOptions.HAlignment = itemPro.lblPrice.Appearance.TextOptions.HAlignment = itemPro.lblName.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                    itemPro.lblQty.Padding = itemPro.lblPrice.Padding = itemPro.lblName.Padding = itemPro.lblQty.Padding = new Padding(1, 0, 1, 0);
+                    itemPro.Margin = new Padding(0, 0, 0, 0);
+                    flowLayoutReceipt.Controls.Add(itemPro);
+                    itemPro.Location = new Point(x, y);
+                    itemPro.Width = wid;
+                    itemPro.InitHeight(false);
+                    y += itemPro.Height;
                 }
 
                 //Items
@@ -344,95 +342,95 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     // A 7-pixel gap separates each item block from the one above.
                     y += 7;
-                    var itemProRow = new itemPro(strName, item.Qty, item.Price * item.Qty);
+                    var itemPro = new itemPro(strName, item.Qty, item.Price * item.Qty);
                     // Only top-level rows, those with an empty ParentID, get a remove button.
-                    itemProRow.sbtnRemove.Visible = item.ParentID.IsEmpty();
+                    itemPro.sbtnRemove.Visible = item.ParentID.IsEmpty();
                     // The row object is stored in every label's Tag so the click handlers can find
                     // which pending row was touched.
-                    itemProRow.lblQty.Tag = itemProRow.lblPrice.Tag = itemProRow.lblName.Tag = itemProRow.sbtnRemove.Tag = item;
-                    itemProRow.sbtnRemove.Click += OnDeletedItem;
+                    itemPro.lblQty.Tag = itemPro.lblPrice.Tag = itemPro.lblName.Tag = itemPro.sbtnRemove.Tag = item;
+                    itemPro.sbtnRemove.Click += OnDeletedItem;
                     // Rows paid with reward points get no quantity or price editing. Quantity is
                     // also locked once the row was printed to the kitchen or uses a reward
                     // quantity.
                     if (!item.UsingRWPoint) {
                         if (!item.PrintCookStatus && !item.UsingRWQty && !item.UsingRWPoint) {
-                            itemProRow.lblQty.Click += OnChangeQtyItem;
+                            itemPro.lblQty.Click += OnChangeQtyItem;
                         }
-                        itemProRow.lblPrice.Click += OnChangePriceItem;
+                        itemPro.lblPrice.Click += OnChangePriceItem;
                     }
-                    itemProRow.lblName.Click += OnSelectedItem;
-                    itemProRow.Margin = new Padding(0, 0, 0, 0);
-                    flowLayoutReceipt.Controls.Add(itemProRow);
-                    itemProRow.Location = new Point(x, y);
-                    itemProRow.Width = wid;
-                    itemProRow.InitHeight(false);
-                    y += itemProRow.Height;
+                    itemPro.lblName.Click += OnSelectedItem;
+                    itemPro.Margin = new Padding(0, 0, 0, 0);
+                    flowLayoutReceipt.Controls.Add(itemPro);
+                    itemPro.Location = new Point(x, y);
+                    itemPro.Width = wid;
+                    itemPro.InitHeight(false);
+                    y += itemPro.Height;
 
                     if (strDisCount.HasValue()) {
-                        var itemSubRow = new itemSub(strDisCount, 0, 0);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblName.Click += OnSelectedItem;
-                        itemSubRow.lblPrice.Visible = false;
-                        itemSubRow.lblQty.Text = "";
+                        var itemSub = new itemSub(strDisCount, 0, 0);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblName.Click += OnSelectedItem;
+                        itemSub.lblPrice.Visible = false;
+                        itemSub.lblQty.Text = "";
                         if (item.DiscountPercent > 0) {
-                            itemSubRow.lblName.ForeColor = Color.Red;
+                            itemSub.lblName.ForeColor = Color.Red;
                         }
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
 
                     if (item.Description.HasValue() && item.Type == "P") {
-                        var itemSubRow = new itemSub(item.Description, 0, 0);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblName.Click += OnSelectedItem;
-                        itemSubRow.lblPrice.Visible = false;
-                        itemSubRow.lblQty.Text = "- ";
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(item.Description, 0, 0);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblName.Click += OnSelectedItem;
+                        itemSub.lblPrice.Visible = false;
+                        itemSub.lblQty.Text = "- ";
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
 
                     if (item.UsingRWQty) {
                         // The reward line shows the current store settings for Buy/Get free, not
                         // values stored on the row.
-                        var itemSubRow = new itemSub(string.Format("Buy {0} Get {1} Free", DataGlobals.StoreSetting.RewardBuyQty, DataGlobals.StoreSetting.RewardGetQtyFree), 0, 0);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblPrice.Visible = false;
-                        itemSubRow.lblQty.Text = "- ";
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(string.Format("Buy {0} Get {1} Free", DataGlobals.StoreSetting.RewardBuyQty, DataGlobals.StoreSetting.RewardGetQtyFree), 0, 0);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblPrice.Visible = false;
+                        itemSub.lblQty.Text = "- ";
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
                     if (item.UsingRWPoint && item.RWPointValue > 0) {
-                        var itemSubRow = new itemSub(string.Format(" Used {0:0} point", item.RWPointValue), 0, 0);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblPrice.Visible = false;
-                        itemSubRow.lblQty.Text = "- ";
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(string.Format(" Used {0:0} point", item.RWPointValue), 0, 0);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblPrice.Visible = false;
+                        itemSub.lblQty.Text = "- ";
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
 
                     // The "ADD:" header appears only when both added and "NO" modifiers exist. The
                     // "NO:" header below appears whenever any "NO" modifier exists.
                     if (modi2.Any() && modi1.Any()) {
                         var strMo1 = "ADD:";
-                        var itemSubRow = new itemSub(strMo1, 0, 0);
-                        itemSubRow.lblPrice.Visible = itemSubRow.lblQty.Visible = false;
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(strMo1, 0, 0);
+                        itemSub.lblPrice.Visible = itemSub.lblQty.Visible = false;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
 
                     foreach (var itemMo in modi1) {
@@ -446,41 +444,41 @@ namespace NORRIRIA.POS.Forms.Modules
                         // Modifier price is scaled by both its own quantity and the parent's
                         // quantity. Example: a 0.50 modifier with qty 1 on a parent with qty 3
                         // shows 1.50.
-                        var itemSubRow = new itemSub("    " + strName1, itemMo.Qty, itemMo.Price * itemMo.Qty * item.Qty);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblName.Click += OnSelectedItem;
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub("    " + strName1, itemMo.Qty, itemMo.Price * itemMo.Qty * item.Qty);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblName.Click += OnSelectedItem;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
                     if (modi2.Any()) {
                         var strMo1 = "NO:";
-                        var itemSubRow = new itemSub(strMo1, 0, 0);
-                        itemSubRow.lblPrice.Visible = itemSubRow.lblQty.Visible = false;
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(strMo1, 0, 0);
+                        itemSub.lblPrice.Visible = itemSub.lblQty.Visible = false;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
                     foreach (var itemMo in modi2) {
                         var strName1 = "";
                         if (itemMo.ProductID.HasValue()) {
                             strName1 = UIs.ProductName(itemMo.ProductID, _orderPrint);
                         }
-                        var itemSubRow = new itemSub("    " + strName1, itemMo.Qty, itemMo.Price * itemMo.Qty * item.Qty);
+                        var itemSub = new itemSub("    " + strName1, itemMo.Qty, itemMo.Price * itemMo.Qty * item.Qty);
                         // "NO" modifiers show only their name; the quantity and price labels are
                         // hidden.
-                        itemSubRow.lblPrice.Visible = itemSubRow.lblQty.Visible = false;
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblName.Click += OnSelectedItem;
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        itemSub.lblPrice.Visible = itemSub.lblQty.Visible = false;
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblName.Click += OnSelectedItem;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
                 }
                 // A green separator row is drawn between the new items and the older ones. It
@@ -520,91 +518,91 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
 
                     y += 7;
-                    var itemProRow = new itemPro(strName, item.Qty, item.Price * item.Qty);
-                    itemProRow.sbtnRemove.Visible = item.ParentID.IsEmpty();
-                    itemProRow.lblQty.Tag = itemProRow.lblPrice.Tag = itemProRow.lblName.Tag = itemProRow.sbtnRemove.Tag = item;
-                    itemProRow.sbtnRemove.Click += OnDeletedItem;
-                    itemProRow.lblName.Click += OnSelectedItem;
+                    var itemPro = new itemPro(strName, item.Qty, item.Price * item.Qty);
+                    itemPro.sbtnRemove.Visible = item.ParentID.IsEmpty();
+                    itemPro.lblQty.Tag = itemPro.lblPrice.Tag = itemPro.lblName.Tag = itemPro.sbtnRemove.Tag = item;
+                    itemPro.sbtnRemove.Click += OnDeletedItem;
+                    itemPro.lblName.Click += OnSelectedItem;
                     
                     // Same editing rules as the new items: no price or quantity change for
                     // reward-point rows, and no quantity change once printed or using a reward
                     // quantity.
                     if (!item.UsingRWPoint) {
-                        itemProRow.lblPrice.Click += OnChangePriceItem;
+                        itemPro.lblPrice.Click += OnChangePriceItem;
                         if (!item.PrintCookStatus && !item.UsingRWQty) {
-                            itemProRow.lblQty.Click += OnChangeQtyItem;
+                            itemPro.lblQty.Click += OnChangeQtyItem;
                         }
                     }
-                    itemProRow.Margin = new Padding(0, 0, 0, 0);
-                    flowLayoutReceipt.Controls.Add(itemProRow);
-                    itemProRow.Location = new Point(x, y);
-                    itemProRow.Width = wid;
-                    itemProRow.InitHeight(false);
-                    y += itemProRow.Height;
+                    itemPro.Margin = new Padding(0, 0, 0, 0);
+                    flowLayoutReceipt.Controls.Add(itemPro);
+                    itemPro.Location = new Point(x, y);
+                    itemPro.Width = wid;
+                    itemPro.InitHeight(false);
+                    y += itemPro.Height;
 
                     if (strDisCount.HasValue()) {
-                        var itemSubRow = new itemSub(strDisCount, 0, 0);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblName.Click += OnSelectedItem;
-                        itemSubRow.lblPrice.Visible = false;
-                        itemSubRow.lblQty.Text = "";
+                        var itemSub = new itemSub(strDisCount, 0, 0);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblName.Click += OnSelectedItem;
+                        itemSub.lblPrice.Visible = false;
+                        itemSub.lblQty.Text = "";
                         if (item.DiscountPercent > 0) {
-                            itemSubRow.lblName.ForeColor = Color.Red;
+                            itemSub.lblName.ForeColor = Color.Red;
                         }
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
 
                     if (item.Description.HasValue() && item.Type == "P") {
-                        var itemSubRow = new itemSub(item.Description, 0, 0);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblName.Click += OnSelectedItem;
-                        itemSubRow.lblPrice.Visible = false;
-                        itemSubRow.lblQty.Text = "- ";
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(item.Description, 0, 0);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblName.Click += OnSelectedItem;
+                        itemSub.lblPrice.Visible = false;
+                        itemSub.lblQty.Text = "- ";
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
 
                     if (item.UsingRWQty) {
-                        var itemSubRow = new itemSub(string.Format("Buy {0} Get {1} Free", DataGlobals.StoreSetting.RewardBuyQty, DataGlobals.StoreSetting.RewardGetQtyFree), 0, 0);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblPrice.Visible = false;
-                        itemSubRow.lblQty.Text = "- ";
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(string.Format("Buy {0} Get {1} Free", DataGlobals.StoreSetting.RewardBuyQty, DataGlobals.StoreSetting.RewardGetQtyFree), 0, 0);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblPrice.Visible = false;
+                        itemSub.lblQty.Text = "- ";
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
                     if (item.UsingRWPoint && item.RWPointValue > 0) {
-                        var itemSubRow = new itemSub(string.Format(" Used {0} point", item.RWPointValue), 0, 0);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblPrice.Visible = false;
-                        itemSubRow.lblQty.Text = "- ";
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(string.Format(" Used {0} point", item.RWPointValue), 0, 0);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblPrice.Visible = false;
+                        itemSub.lblQty.Text = "- ";
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
 
                     // Same header rule: "ADD:" only when both kinds exist, "NO:" whenever any "NO"
                     // modifier exists.
                     if (modi2.Any() && modi1.Any()) {
                         var strMo1 = "ADD:";
-                        var itemSubRow = new itemSub(strMo1, 0, 0);
-                        itemSubRow.lblPrice.Visible = itemSubRow.lblQty.Visible = false;
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(strMo1, 0, 0);
+                        itemSub.lblPrice.Visible = itemSub.lblQty.Visible = false;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
 
                     foreach (var itemMo in modi1) {
@@ -615,41 +613,41 @@ namespace NORRIRIA.POS.Forms.Modules
                         if (itemMo.UsingRWPoint && itemMo.RWPointValue > 0) {
                             strName1 += string.Format(" (Used {0:0} point)", itemMo.RWPointValue);
                         }
-                        var itemSubRow = new itemSub("    " + strName1, itemMo.Qty, itemMo.Price * itemMo.Qty * item.Qty);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblName.Click += OnSelectedItem;
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub("    " + strName1, itemMo.Qty, itemMo.Price * itemMo.Qty * item.Qty);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblName.Click += OnSelectedItem;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
                     if (modi2.Any()) {
                         var strMo1 = "NO:";
-                        var itemSubRow = new itemSub(strMo1, 0, 0);
-                        itemSubRow.lblPrice.Visible = itemSubRow.lblQty.Visible = false;
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        var itemSub = new itemSub(strMo1, 0, 0);
+                        itemSub.lblPrice.Visible = itemSub.lblQty.Visible = false;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
                     foreach (var itemMo in modi2) {
                         var strName1 = "";
                         if (itemMo.ProductID.HasValue()) {
                             strName1 = UIs.ProductName(itemMo.ProductID, _orderPrint);
                         }
-                        var itemSubRow = new itemSub("    " + strName1, itemMo.Qty, itemMo.Price * itemMo.Qty * item.Qty);
+                        var itemSub = new itemSub("    " + strName1, itemMo.Qty, itemMo.Price * itemMo.Qty * item.Qty);
                         // "NO" modifiers show only their name; the quantity and price labels are
                         // hidden.
-                        itemSubRow.lblPrice.Visible = itemSubRow.lblQty.Visible = false;
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = item;
-                        itemSubRow.lblName.Click += OnSelectedItem;
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new Point(x, y);
-                        itemSubRow.Width = wid;
-                        itemSubRow.InitHeight();
-                        y += itemSubRow.Height;
+                        itemSub.lblPrice.Visible = itemSub.lblQty.Visible = false;
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = item;
+                        itemSub.lblName.Click += OnSelectedItem;
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new Point(x, y);
+                        itemSub.Width = wid;
+                        itemSub.InitHeight();
+                        y += itemSub.Height;
                     }
                 }
 
@@ -660,34 +658,34 @@ namespace NORRIRIA.POS.Forms.Modules
                     // then listed on its own line.
                     decimal _totalTip = tip.Sum(i => i.TotalPrice);
                     foreach (var item in fee) {
-                        var itemProRow = new itemPro(item.Name, item.Qty, item.Price * item.Qty);
-                        itemProRow.sbtnRemove.Visible = item.ParentID.IsEmpty();
+                        var itemPro = new itemPro(item.Name, item.Qty, item.Price * item.Qty);
+                        itemPro.sbtnRemove.Visible = item.ParentID.IsEmpty();
                         // Fee rows show "*" instead of a quantity, and tapping the price opens the
                         // discount editor.
-                        itemProRow.lblQty.Text = "*";
-                        itemProRow.lblQty.Tag = itemProRow.lblPrice.Tag = itemProRow.lblName.Tag = itemProRow.sbtnRemove.Tag = item;
-                        itemProRow.lblPrice.Click += sbtnDiscount_Click;
-                        itemProRow.sbtnRemove.Click += OnDeletedItem;
-                        itemProRow.Margin = new Padding(0, 0, 0, 0);
-                        itemProRow.lblQty.Appearance.ForeColor = itemProRow.lblName.Appearance.ForeColor = itemProRow.lblPrice.Appearance.ForeColor = Color.DarkRed;
-                        itemProRow.lblQty.Appearance.Font = itemProRow.lblName.Appearance.Font = itemProRow.lblPrice.Appearance.Font = new Font("Tahoma", 13, FontStyle.Bold);
-                        flowLayoutReceipt.Controls.Add(itemProRow);
-                        itemProRow.Location = new Point(x, y);
-                        itemProRow.Width = wid;
-                        itemProRow.InitHeight(false);
-                        y += itemProRow.Height;
+                        itemPro.lblQty.Text = "*";
+                        itemPro.lblQty.Tag = itemPro.lblPrice.Tag = itemPro.lblName.Tag = itemPro.sbtnRemove.Tag = item;
+                        itemPro.lblPrice.Click += sbtnDiscount_Click;
+                        itemPro.sbtnRemove.Click += OnDeletedItem;
+                        itemPro.Margin = new Padding(0, 0, 0, 0);
+                        itemPro.lblQty.Appearance.ForeColor = itemPro.lblName.Appearance.ForeColor = itemPro.lblPrice.Appearance.ForeColor = Color.DarkRed;
+                        itemPro.lblQty.Appearance.Font = itemPro.lblName.Appearance.Font = itemPro.lblPrice.Appearance.Font = new Font("Tahoma", 13, FontStyle.Bold);
+                        flowLayoutReceipt.Controls.Add(itemPro);
+                        itemPro.Location = new Point(x, y);
+                        itemPro.Width = wid;
+                        itemPro.InitHeight(false);
+                        y += itemPro.Height;
                     }
 
                     if (RewardUsedMoneyQty > 0) {
-                        var itemMoneyRow = new itemMoney(Langs.T("lbl.order.redeempoint", "Redeem Point:"), 0);
-                        itemMoneyRow.lblPrice.Text = string.Format("{0:0}", RewardUsedMoneyQty);
-                        itemMoneyRow.lblPrice.Appearance.Font = new Font("Tahoma", 13, FontStyle.Bold);
-                        itemMoneyRow.Margin = new Padding(0, 0, 0, 0);
-                        flowLayoutReceipt.Controls.Add(itemMoneyRow);
-                        itemMoneyRow.Location = new Point(x, y);
-                        itemMoneyRow.Width = wid;
-                        itemMoneyRow.InitHeight(true);
-                        y += itemMoneyRow.Height;
+                        var itemMoney = new itemMoney(Langs.T("lbl.order.redeempoint", "Redeem Point:"), 0);
+                        itemMoney.lblPrice.Text = string.Format("{0:0}", RewardUsedMoneyQty);
+                        itemMoney.lblPrice.Appearance.Font = new Font("Tahoma", 13, FontStyle.Bold);
+                        itemMoney.Margin = new Padding(0, 0, 0, 0);
+                        flowLayoutReceipt.Controls.Add(itemMoney);
+                        itemMoney.Location = new Point(x, y);
+                        itemMoney.Width = wid;
+                        itemMoney.InitHeight(true);
+                        y += itemMoney.Height;
                     }
                     
                     var itemSub1 = new itemMoney(Langs.T("lbl.order.sub", "Sub:"), 0);

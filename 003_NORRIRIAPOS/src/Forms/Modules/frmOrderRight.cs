@@ -3,29 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.TextEditController;
-using NORRIRIA.POS.Descriptions;
-using NORRIRIA.POS.Forms.Views;
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using NORRIRIA.POS.Forms.Modules.Receipts;
-using NORRIRIA.POS.CPOS.UserControls;
 using NORRIRIA.POS.Models.Entity;
-using DevExpress.Utils.Menu;
 using NORRIRIA.Domain;
-using NORRIRIA.POS.Models.DataTable.Orders;
-using NORRIRIA.POS.Programboard;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.Repositories.Models;
-using NORRIRIA.Repositories.Controllers;
-using NORRIRIA.POS.Repositories.UnitOfWork;
 using NORRIRIA.POS.Forms.Modules.Customers;
 using System.Media;
 using NORRIRIA.POS.Forms.Modules.Settings;
-using NORRIRIA.POS.Forms.Modules.Authencation;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.UserControls.Pagination;
-using NORRIRIA.POS.Repositories.Controllers;
-using NORRIRIA.Extension.Printer;
 using NORRIRIA.POS.Forms.Modules.Products;
 
 
@@ -356,7 +342,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
             // LoadCustomer runs here, while _customer still holds the previous order's value;
             // _customer and _cusRewards are set to null only further down.
-            LoadCustomer();
+            LoadCustomer("", true);
 
             _productPending = new List<ProductOrder>();
             _productHistory = new List<OrderHistory>();

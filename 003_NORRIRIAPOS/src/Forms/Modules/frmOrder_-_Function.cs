@@ -5,18 +5,8 @@ using System.Linq;
 using NORRIRIA.POS.Models;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.Domain;
-using NORRIRIA.DB.Repo;
-using NORRIRIA.POS.Forms.Dialog;
 using DevExpress.XtraGrid.Views.Grid;
-using NORRIRIA.Repositories.Masters;
-using NORRIRIA.POS.Popup;
-using NORRIRIA.POS.Forms.Others;
-using NORRIRIA.POS.Forms.Orders;
-using NORRIRIA.POS.Base;
-using NORRIRIA.Repositories.ValueObjects;
-using NORRIRIA.POS.Forms.PopupForm;
 using DevExpress.XtraReports.UI;
-using NORRIRIA.Common;
 using DevExpress.XtraEditors.Controls;
 
 namespace NORRIRIA.POS.Forms.Modules

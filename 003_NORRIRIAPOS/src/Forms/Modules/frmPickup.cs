@@ -1,6 +1,5 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.Print;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Forms.UserControls.Editor;
 using NORRIRIA.POS.Forms.UserControls.Editors;

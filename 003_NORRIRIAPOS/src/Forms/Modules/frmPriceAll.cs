@@ -5,7 +5,6 @@ using NORRIRIA.POS.Forms.UserControls.Editor;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using System.Windows.Forms;
 using System.Drawing;
-using NORRIRIA.POS.Controls;
 
 namespace NORRIRIA.POS.Forms.Modules
 {

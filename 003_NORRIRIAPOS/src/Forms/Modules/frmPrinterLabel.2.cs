@@ -1,5 +1,4 @@
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;

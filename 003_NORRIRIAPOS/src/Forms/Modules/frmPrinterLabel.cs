@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using NORRIRIA.POS.Models.Label;
 using NORRIRIA.Repositories.Models;

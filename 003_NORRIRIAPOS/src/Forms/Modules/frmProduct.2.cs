@@ -6,18 +6,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.Editor;
-using NORRIRIA.POS.Forms.UserControls.Generals;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.POS.Forms.UserControls.POSs;
-using NORRIRIA.POS.Forms.UserControls.Windows;
 using NORRIRIA.Domain;
 using NORRIRIA.Repositories;
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
 using NORRIRIA.Extension;
 using System.Drawing;
-using NORRIRIA.Ultility;
 using DevExpress.XtraEditors;
-using NORRIRIA.POS.Presenters.Modules;
 
 namespace NORRIRIA.POS.Forms.Modules
 {

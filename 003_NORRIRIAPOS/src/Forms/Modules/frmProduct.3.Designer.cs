@@ -1,4 +1,3 @@
-using NORRIRIA.POS.UserControls;
 namespace NORRIRIA.POS.Forms.Modules
 {
     partial class frmProduct

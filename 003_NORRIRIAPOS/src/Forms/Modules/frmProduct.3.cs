@@ -1,13 +1,9 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.UserControls.Buttons;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.POSs;
-using NORRIRIA.POS.Models.Constants;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.Printers;
 using NORRIRIA.Repositories;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Collections.Generic;

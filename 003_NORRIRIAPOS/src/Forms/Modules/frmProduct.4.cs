@@ -1,9 +1,5 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Common;
-using NORRIRIA.POS.Forms.Common;
-using NORRIRIA.POS.Forms.Modules.Mmodules;
-using NORRIRIA.POS.Forms.Modules.Materials;
 using NORRIRIA.POS.Forms.Modules.Products;
 using NORRIRIA.POS.Forms.UserControls.Editor;
 using NORRIRIA.POS.Forms.UserControls.Editors;

@@ -1,13 +1,10 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.Models.Fetchs;
-using NORRIRIA.Models.Views;
 using NORRIRIA.POS.Forms.Modules.Products;
 using NORRIRIA.POS.Forms.UserControls.Editor;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.POSs;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.Repositories.SqlServers;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -9,16 +9,13 @@ using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Models;
 using NORRIRIA.Repositories;
 using DevExpress.XtraEditors;
-using NORRIRIA.Bussiness.Schedule;
 using NORRIRIA.POS.Models.Entity;
 using DevExpress.Utils;
 using Newtonsoft.Json;
 using System.Net.Http;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Entity;
 using DevExpress.XtraReports.UI;
-using NORRIRIA.POS.Reports;
 
 namespace NORRIRIA.POS.Forms.Modules
 {

@@ -1,4 +1,5 @@
 using NORRIRIA.Domain;
+using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.POS.Forms.UserControls.ReceiptItems;
 using NORRIRIA.POS.Models.Entity;

@@ -12,7 +12,6 @@ namespace NORRIRIA.POS.Forms.Modules
 {
     public partial class frmRefundWithOrder : XtraFormBase
     {
-        public List<POS.Models.Entity.ProductOrder> _productPending;
         /// <summary>
         /// Flips the refund state of the tip row and applies the same split and merge rules as a
         /// product line. The caller passes the tip row as service.

@@ -1,8 +1,6 @@
 using NORRIRIA.Domain;
-using NORRIRIA.POS.Auth;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
-using NORRIRIA.POS.Tais;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.Repositories;
 using NORRIRIA.Repositories.Models;
@@ -13,8 +11,6 @@ using System.Linq;
 using System.Windows;
 
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Reports;
-using NORRIRIA.POS.Forms.Guest;
 
 namespace NORRIRIA.POS.Forms.Modules
 {

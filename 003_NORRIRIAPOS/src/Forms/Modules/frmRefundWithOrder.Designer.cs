@@ -1,4 +1,3 @@
-using NORRIRIA.POS.Forms.Ucs;
 using NORRIRIA.POS.Models.Entity;
 using DevExpress.XtraEditors;
 using System;
@@ -7,9 +6,7 @@ using System.Windows.Forms;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using System.Linq;
-using NORRIRIA.Driver;
 using DevExpress.XtraSplashScreen;
-using NORRIRIA.POS.ButtomNav;
 
 namespace NORRIRIA.POS.Forms.Modules
 {

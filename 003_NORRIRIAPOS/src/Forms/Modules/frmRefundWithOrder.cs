@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.ExtenstionMethods;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;

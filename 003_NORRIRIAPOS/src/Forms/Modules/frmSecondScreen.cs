@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using NORRIRIA.Domain;
 using NORRIRIA.POS.Configs;
 using NORRIRIA.POS.Forms.UserControls;

@@ -6,17 +6,12 @@ using System.Data;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using NORRIRIA.DB.Repository;
 using NORRIRIA.DB;
 using NORRIRIA.Extension;
-using NORRIRIA.Domain.Models.Order;
 using NORRIRIA.Repositories.Models;
-using NORRIRIA.Domain.Models.Setting;
-using NORRIRIA.Domain.Models.Log;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using DevExpress.Utils.Extensions;
 using ReceiptItems = NORRIRIA.POS.Forms.UserControls.ReceiptItems;
 using Editor = NORRIRIA.POS.Forms.UserControls.Editor;
 

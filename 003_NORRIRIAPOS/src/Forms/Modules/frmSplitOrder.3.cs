@@ -1,11 +1,10 @@
-using NORRIRIA.POS.Services;
 using DevExpress.XtraEditors;
-using POS;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using NORRIRIA.POS.Models.Entity;
+using NORRIRIA.Extension;
 
 namespace NORRIRIA.POS.Forms.Modules
 {

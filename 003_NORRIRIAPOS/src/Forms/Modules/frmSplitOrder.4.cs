@@ -1,13 +1,9 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.Modules.BillLists;
 using NORRIRIA.POS.Forms.Modules.Orders;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Models;
-using NORRIRIA.POS.Models.CloverApi;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Models.Views;
-using NORRIRIA.POS.Models.XtraMessageBox;
 using NORRIRIA.Repositories;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
@@ -72,10 +68,10 @@ namespace NORRIRIA.POS.Forms.Modules
                 // The order header is saved before its detail rows are deleted and inserted again.
                 // There is no transaction around these calls, so if a later step fails, the header
                 // keeps its new totals while the detail rows may be incomplete.
-                this._Di._orderRepository.Update(this._orderEdit, "", "");
+                _Di._orderRepository.Update(this._orderEdit, "", "");
                 // Every existing detail row for this order is deleted. The order is then rebuilt
                 // only from the items that remain, and each row gets a fresh Id.
-                this._Di._orderDetailRepository.RemoveByKey("OrderID", this._orderEdit.Id.ToString());
+                _Di._orderDetailRepository.RemoveByKey("OrderID", this._orderEdit.Id.ToString());
                 int position = 0;
                 // Only top-level items, whose ParentID is "", are walked here. Their modifiers are
                 // attached under each one in the inner loop, which keeps each parent directly
@@ -222,7 +218,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                     }
                 }
-                this._Di._orderDetailRepository.Inserts(mainDetails);
+                _Di._orderDetailRepository.Inserts(mainDetails);
                 // Items flagged IsDelete are the ones moved off the current order. They are
                 // grouped by TicketNo, and each group becomes its own new order, sorted by that
                 // key.
@@ -289,7 +285,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     order.Total = splitTotal;
                     order.CreatedDate = new DateTime?(DateTime.Now);
                     order.UpdatedDate = new DateTime?(DateTime.Now);
-                    this._Di._orderRepository.Insert(order);
+                    _Di._orderRepository.Insert(order);
                     // The displayed name uses RollNumber in place of TicketNo when the store
                     // setting is on. The letter is then added, giving for example "07-C".
                     string ticketName = order.TicketNo.ToString("00");
@@ -437,13 +433,13 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                     }
                 }
-                this._Di._orderDetailRepository.Inserts(newOrderDetails);
+                _Di._orderDetailRepository.Inserts(newOrderDetails);
                 // Stock is recalculated both for today and for the original order's date, so that
                 // reports by day stay correct when the order was created on an earlier date.
-                this._Di._orderRepository.UpdateInventories(DateTime.Now);
+                _Di._orderRepository.UpdateInventories(DateTime.Now);
                 if (this._orderEdit.CreatedDate.HasValue)
                 {
-                    this._Di._orderRepository.UpdateInventories(this._orderEdit.CreatedDate.Value);
+                    _Di._orderRepository.UpdateInventories(this._orderEdit.CreatedDate.Value);
                 }
                 // The wait form is closed before the message box is shown, so the message box is
                 // not hidden behind it. The catch block also closes it on failure.

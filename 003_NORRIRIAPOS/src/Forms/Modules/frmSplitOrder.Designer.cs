@@ -3,11 +3,6 @@ namespace NORRIRIA.POS.Forms.Modules
     partial class frmSplitOrder
     {
         /// <summary>
-        /// Designer variable used to keep track of non-visual components.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
@@ -318,18 +313,5 @@ namespace NORRIRIA.POS.Forms.Modules
             this.ResumeLayout(false);
         }
 
-        private UserControls.LayoutControls.taiLayoutControl taiLayoutControl1;
-        private UserControls.LayoutControls.taiLayoutControlGroup Root;
-        private UserControls.Editors.taiButtonExit sbtnClose;
-        private UserControls.LayoutControls.taiLayoutControlGroup taiLayoutControlGroup1;
-        private UserControls.LayoutControls.taiLayoutControlGroup flcReceiptGroup;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private UserControls.LayoutControls.taiLayoutControlItem tlcFuncLeft;
-        private UserControls.TouchablePanel flowLayoutReceipt;
-        private UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem4;
-        private UserControls.Editors.taiButtonOrder sbtnDone;
-        private System.Windows.Forms.FlowLayoutPanel flpNewOrder;
-        private UserControls.Editors.taiButton sbtnNewOrder;
-        private UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem1;
     }
 }

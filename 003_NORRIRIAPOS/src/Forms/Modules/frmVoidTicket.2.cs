@@ -10,28 +10,18 @@ using NORRIRIA.Repositories;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.Domain;
 using DevExpress.XtraPrinting;
-using NORRIRIA.POS.Models.Entity.Twilio;
 using DevExpress.XtraReports;
 using System.Drawing;
 using System.Drawing.Printing;
-using NORRIRIA.POS.Helpers.Enums;
 using DevExpress.XtraReports.UI;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Forms.Tools;
 
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
 using NORRIRIA.POS.Forms.Modules.POSLinks;
-using NORRIRIA.POS.Forms.Modules.DialogManager;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using NORRIRIA.POS.Clover;
 using Newtonsoft.Json;
-using NORRIRIA.POS.Models.Entity.Clover;
-using NORRIRIA.POS.Forms.Tools.Clover;
-using NORRIRIA.POS.Helpers.Customer;
-using NORRIRIA.POS.Connector;
-using NORRIRIA.POS.Connector.Models;
 using Twilio.Exceptions;
 using NORRIRIA.Extension;
 

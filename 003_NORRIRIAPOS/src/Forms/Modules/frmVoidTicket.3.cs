@@ -9,26 +9,19 @@ using DevExpress.XtraEditors.Controls;
 using NORRIRIA.Repositories.Models;
 using NORRIRIA.Extension;
 using NORRIRIA.Domain;
-using NORRIRIA.Repositories.Reports;
 using NORRIRIA.POS.Forms.Modules.Clovers;
 using NORRIRIA.POS.Forms.Modules.POSLinks;
 using Newtonsoft.Json;
-using NORRIRIA.POS.Repositories.Models.Commissions;
-using NORRIRIA.Repositories.Models.Payments;
 using System.Drawing.Imaging;
-using NORRIRIA.POS.Repositories.Models;
 using DevExpress.XtraReports.UI;
-using NORRIRIA.POS.Forms.Reports;
 using NORRIRIA.POS.Forms.Modules.Orders;
 using DevExpress.XtraPrinting;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Helpers;
 using Newtonsoft.Json.Linq;
 using MessagingToolkit.QRCode.Codec;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using MessagingToolkit.QRCode;
-using DevExpress.XtraReports.UserDesigner;
 using POSLink;
 
 namespace NORRIRIA.POS.Forms.Modules

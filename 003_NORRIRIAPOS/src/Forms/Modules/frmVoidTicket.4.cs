@@ -1,10 +1,5 @@
-using NORRIRIA.Domain.Helpers;
-using NORRIRIA.Domain.Objects;
-using NORRIRIA.POS.Forms.Popups;
-using NORRIRIA.POS.ManagerClass;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Windows.Forms;
 

@@ -1,6 +1,5 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Devices.Entity;
 using NORRIRIA.POS.Forms.Modules.Orders;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
@@ -200,7 +199,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     string orderIdSql = " SELECT [Id] FROM [Orders] " + _whereDateRange + " ";
 
                     //Find all data - Begin
-                    _orderAll = this._Di._orderRepository.GetList(_whereDateRange, " ORDER BY CONVERT(DATE,[CreatedDate]) DESC, [TicketNo] DESC, [TicketKey] DESC ");
+                    _orderAll = _Di._orderRepository.GetList(_whereDateRange, " ORDER BY CONVERT(DATE,[CreatedDate]) DESC, [TicketNo] DESC, [TicketKey] DESC ");
 
                     var _orderDetailTSQL = @" SELECT d.[Id]
                                               ,d.[OrderID]
@@ -268,18 +267,18 @@ namespace NORRIRIA.POS.Forms.Modules
                                         ORDER BY [ProductName] DESC";
                     // TotalTax is forced to zero for orders flagged NoTax, while TaxKeep still
                     // holds the raw tax less the bill-level tax discount.
-                    _orderDetailAll = this._Di._orderDetailRepository.GetListTSQL(_orderDetailTSQL).ToList();
+                    _orderDetailAll = _Di._orderDetailRepository.GetListTSQL(_orderDetailTSQL).ToList();
 
 
-                    _orderPaymentAll = this._Di._orderPaymentRepository.GetList(" WHERE [OrderID] IN ( " + orderIdSql + " ) ", " ORDER BY [Id] ASC ");
+                    _orderPaymentAll = _Di._orderPaymentRepository.GetList(" WHERE [OrderID] IN ( " + orderIdSql + " ) ", " ORDER BY [Id] ASC ");
 
-                    _orderCombineAll = this._Di._orderCombineRepository.GetList(" WHERE [OrderID] IN ( " + orderIdSql + " ) ", " ORDER BY [Id] ASC ");
+                    _orderCombineAll = _Di._orderCombineRepository.GetList(" WHERE [OrderID] IN ( " + orderIdSql + " ) ", " ORDER BY [Id] ASC ");
 
-                    _refundAll = this._Di._refundRepository.GetList(" WHERE [OrderID] IN ( " + orderIdSql + " ) ", " ORDER BY [Id] ASC ");
+                    _refundAll = _Di._refundRepository.GetList(" WHERE [OrderID] IN ( " + orderIdSql + " ) ", " ORDER BY [Id] ASC ");
 
-                    _refundDetailAll = this._Di._refundDetailRepository.GetList(" WHERE [RefundID] IN ( SELECT [Id] FROM [Refunds] WHERE [OrderID] IN ( " + orderIdSql + " ) ) ", " ORDER BY [Id] ASC ");
+                    _refundDetailAll = _Di._refundDetailRepository.GetList(" WHERE [RefundID] IN ( SELECT [Id] FROM [Refunds] WHERE [OrderID] IN ( " + orderIdSql + " ) ) ", " ORDER BY [Id] ASC ");
 
-                    _refundPaymentAll = this._Di._refundPaymentRepository.GetList(" WHERE [RefundID] IN ( SELECT [Id] FROM [Refunds] WHERE [OrderID] IN ( " + orderIdSql + " ) ) ", " ORDER BY [Id] ASC ");
+                    _refundPaymentAll = _Di._refundPaymentRepository.GetList(" WHERE [RefundID] IN ( SELECT [Id] FROM [Refunds] WHERE [OrderID] IN ( " + orderIdSql + " ) ) ", " ORDER BY [Id] ASC ");
                     //Find all data - End
 
                     this.gvOrder.DataSource = null;
@@ -559,7 +558,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         foreach (var orderId in selectedIds)
                         {
-                            var order = this._Di._orderRepository.GetOrder(orderId);
+                            var order = _Di._orderRepository.GetOrder(orderId);
 
                             //Print when no error
                             var receiptHTML = Templates.ShowReceiptHTML(order, false);

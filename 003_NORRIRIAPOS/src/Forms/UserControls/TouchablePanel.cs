@@ -17,5 +17,10 @@ namespace NORRIRIA.POS.Forms.UserControls
         {
             DoubleBuffered = true;
         }
+
+        public TouchablePanel(IContainer container) : this()
+        {
+            container.Add(this);
+        }
     }
 }

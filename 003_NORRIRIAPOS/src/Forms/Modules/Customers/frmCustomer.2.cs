@@ -1,16 +1,14 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.Modules.Customers.Lookups;
 using NORRIRIA.POS.Helpers.Roles;
-using NORRIRIA.POS.Workers;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static NORRIRIA.POS.Global.Langs;
-using static NORRIRIA.POS.Global.Prefix;
+using static NORRIRIA.POS.Langs;
+using static NORRIRIA.POS.Prefix;
 
 namespace NORRIRIA.POS.Forms.Modules.Customers
 {
@@ -261,21 +259,21 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                 {
                     SolneZa.Show(T("please_enter_firstname", "Please enter first name!"), this);
                     txtFirstName.Focus();
-                    popupKBFull(txtFirstName);
+                    popupKBFull(txtFirstName, null);
                     return false;
                 }
                 if (DataGlobals.StoreSetting.LastNameRequired && txtLastName.Text.IsEmpty())
                 {
                     SolneZa.Show(T("please_enter_lastname", "Please enter last name!"), this);
                     txtFirstName.Focus();
-                    popupKBFull(txtFirstName);
+                    popupKBFull(txtFirstName, null);
                     return false;
                 }
                 if (txtCellPhone.Text.IsEmpty())
                 {
                     SolneZa.Show(T("please_enter_cellphone", "Please enter cell phone!"), this);
                     txtCellPhone.Focus();
-                    popupKBNumPad(txtCellPhone);
+                    popupKBNumPad(txtCellPhone, null);
                     return false;
                 }
 
@@ -308,7 +306,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                         else
                         {
                             txtCellPhone.Focus();
-                            popupKBNumPad(txtCellPhone);
+                            popupKBNumPad(txtCellPhone, null);
                             return false;
                         }
 
@@ -316,7 +314,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                     else
                     {
                         txtCellPhone.Focus();
-                        popupKBNumPad(txtCellPhone);
+                        popupKBNumPad(txtCellPhone, null);
                         return false;
                     }
                 }

@@ -1,7 +1,6 @@
 using NORRIRIA.DB;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Classes;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
 using DevExpress.Utils;
@@ -28,26 +27,20 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using NORRIRIA.POS.Forms.Modules.Expenses;
-using NORRIRIA.POS.Forms.Modules.Sales;
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Objects;
 using NORRIRIA.POS.Properties;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Globalization;
-using NORRIRIA.POS.Models.Response;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.Editor;
-using DevExpress.Data.Filtering;
 using NORRIRIA.POS.Forms.UserControls.GridControls;
 
 namespace NORRIRIA.POS.Forms.Modules.Customers
 {
     public partial class frmCustomer : XtraFormBase
     {
-        public bool _IsOK;
         private taiLayoutControl layoutControl1;
         private taiLayoutControlGroup layoutControlGroup1;
         private taiButtonExit sbtnExit;

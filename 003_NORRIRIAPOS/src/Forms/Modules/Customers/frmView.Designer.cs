@@ -1,5 +1,4 @@
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
-using NORRIRIA.POS.Forms.UserControls.LayoutControls.Constraints;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 
 namespace NORRIRIA.POS.Forms.Modules.Customers

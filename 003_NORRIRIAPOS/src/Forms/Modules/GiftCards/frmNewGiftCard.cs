@@ -6,7 +6,6 @@ using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.Repositories;
 using NORRIRIA.Extension;
-using NORRIRIA.Extension.CrossUtilities;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,6 +1,4 @@
 using NORRIRIA.Domain;
-using NORRIRIA.POS.Forms.Base.frmBase;
-using NORRIRIA.POS.Log;
 using NORRIRIA.Repositories;
 using System;
 using System.Collections.Generic;
@@ -12,7 +10,6 @@ using System.Drawing;
 using System.Resources;
 using NORRIRIA.Extension;
 using System.Data;
-using NORRIRIA.POS.Forms.Base.frmBase.Logic;
 
 namespace NORRIRIA.POS.Forms.Modules.GiftCards
 {

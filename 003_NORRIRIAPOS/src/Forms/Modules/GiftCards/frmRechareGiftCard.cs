@@ -1,9 +1,7 @@
 using NORRIRIA.Domain;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
-using NORRIRIA.POS.Models.Constants;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Models.Enums;
 using NORRIRIA.Repositories;
 using DevExpress.XtraEditors;
 using System;
@@ -26,7 +24,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
         public frmRechareGiftCard()
         {
             InitializeComponent();
-            this.BasePopup(isTop: true);
+            this.BasePopup(true);
             // The smaller size is used on screens 1100 pixels wide or less.
             this.Size = DataGlobals.ScreenWidth <= 1100 ? new System.Drawing.Size(408, 613) : new System.Drawing.Size(515, 721);
             this.AreaNumber(tlcAreaNumber);
@@ -501,10 +499,10 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
         private void btnHistory_Click(object sender, EventArgs e)
         {
-            frmCheckGift frmCheckGift = new frmCheckGift($"{txtBarcode.Text}");
-            frmCheckGift.TopMost = true;
-            frmCheckGift.showOnScreen(-1);
-            _ = frmCheckGift.ShowDialog(this);
+            frmCheckGift frm = new frmCheckGift($"{txtBarcode.Text}");
+            frm.TopMost = true;
+            frm.showOnScreen(-1);
+            _ = frm.ShowDialog(this);
         }
 
         private void txtBarcode_TextChanged(object sender, EventArgs e)

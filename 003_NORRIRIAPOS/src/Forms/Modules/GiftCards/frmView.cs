@@ -1,5 +1,5 @@
 using NORRIRIA.Repositories.Models;
-using DevExpress.XtraCharts;
+using NORRIRIA.Extension;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using NORRIRIA.POS.Forms.UserControls.Grids;
 using NORRIRIA.POS.Forms.UserControls.POSs;
 using NORRIRIA.POS.Models.Entity;
 

@@ -5,7 +5,6 @@ using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.GridControls;
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Models.ViewModels;
 using DevExpress.Utils.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

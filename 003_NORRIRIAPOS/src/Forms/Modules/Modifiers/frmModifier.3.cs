@@ -12,7 +12,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using NORRIRIA.Repositories.Implimentations;
 
 namespace NORRIRIA.POS.Forms.Modules.Modifiers
 {

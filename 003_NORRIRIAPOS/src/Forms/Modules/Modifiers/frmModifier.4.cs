@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using NORRIRIA.POS.Forms.UserControls.POSs;
-using NORRIRIA.POS.Forms.UserControls.ButtonLayouts;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using DevExpress.XtraTab;
 using NORRIRIA.Extension;

@@ -6,7 +6,6 @@ using NORRIRIA.POS.Forms.UserControls.Editor;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.POSs;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Models.Options;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using System;

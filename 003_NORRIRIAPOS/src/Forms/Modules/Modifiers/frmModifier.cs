@@ -10,8 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ItemCategory = NORRIRIA.POS.Forms.UserControls.POSs.ItemCategory;
 
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 using NORRIRIA.POS.Forms.Modules.Products;
 using DevExpress.XtraEditors.Repository;

@@ -1,11 +1,9 @@
 using System;
 using NORRIRIA.POS.Forms;
 using System.Windows.Forms;
-using NORRIRIA.POS.DataAccess;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors;
-using NORRIRIA.Domain.Helper;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using System.Drawing;
 

@@ -1,5 +1,4 @@
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.Modules.Login;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using System;
 using System.Drawing;

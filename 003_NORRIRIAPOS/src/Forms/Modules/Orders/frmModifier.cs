@@ -1,19 +1,6 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.HasuraGQL;
-using NORRIRIA.Models;
-using NORRIRIA.Pays;
 using NORRIRIA.POS.Configs;
-using NORRIRIA.POS.Configs.Utilities;
-using NORRIRIA.POS.Configs.Utilities.HasuraUtils;
-using NORRIRIA.POS.Configs.Utilities.HasuraUtils.Menus;
-using NORRIRIA.POS.Database;
-using NORRIRIA.POS.Forms.Dialogs.Clovers;
-using NORRIRIA.POS.Forms.Enum;
-using NORRIRIA.POS.Forms.Helpers;
-using NORRIRIA.POS.Forms.Modules.Paid;
-using NORRIRIA.POS.Forms.Modules.Tables;
-using NORRIRIA.POS.Forms.Modules.Trademarks;
 using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.POS.Forms.UserControls.Editor;
@@ -22,10 +9,8 @@ using NORRIRIA.POS.Forms.UserControls.LayoutControls;
 using NORRIRIA.POS.Forms.UserControls.POSs;
 using NORRIRIA.POS.Forms.UserControls.ReceiptItems;
 using NORRIRIA.POS.Helpers;
-using NORRIRIA.POS.Helpers.Printers;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Models.Enums;
 using NORRIRIA.Repositories;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -45,8 +30,6 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using static NORRIRIA.POS.Configs.Utilities.HasuraUtils.Menus.HasuraCategories;
-using static NORRIRIA.POS.Forms.UserControls.Editors.taiButtonOrderType;
 
 namespace NORRIRIA.POS.Forms.Modules.Orders
 {
@@ -74,7 +57,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         public frmModifier(string id, List<ProductOrder> products, string orderTypeID, bool loadFirst = false)
         {
             InitializeComponent();
-            BaseMax(maximize: false, showalways: false);
+            BaseMax(false, false);
             AreaOrderLeft(tlcReceipt);
             AreaOrderLeft(flcReceiptGroup);
             AreaFuncBottom(tlcFuncLeft, false);
@@ -543,31 +526,31 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     foreach (var modifier in modifiers)
                     {
                         var name = UIs.ProductName(modifier.ProductID);
-                        var itemSubRow = new itemSub("   " + name, modifier.Qty, modifier.Price * modifier.Qty);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = modifier;
-                        itemSubRow.tablePanel1.ColumnStyles.RemoveAt(3);
-                        itemSubRow.lblQty.Text = "";
-                        itemSubRow.lblPrice.Click += OnChangePriceItem;
-                        itemSubRow.lblQty.Click += OnChangeQtyItem;
-                        itemSubRow.lblName.Click += OnChangeQtyItem;
+                        var itemSub = new itemSub("   " + name, modifier.Qty, modifier.Price * modifier.Qty);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = modifier;
+                        itemSub.tablePanel1.ColumnStyles.RemoveAt(3);
+                        itemSub.lblQty.Text = "";
+                        itemSub.lblPrice.Click += OnChangePriceItem;
+                        itemSub.lblQty.Click += OnChangeQtyItem;
+                        itemSub.lblName.Click += OnChangeQtyItem;
                         // The selected row is drawn red and bold so the cashier can see which row
                         // Delete and +/- will affect.
                         if (_modifierSelectedID == modifier.TempID)
                         {
-                            itemSubRow.lblName.ForeColor = Color.Red;
-                            itemSubRow.lblName.Font = new Font(itemSubRow.lblName.Font.FontFamily, itemSubRow.lblName.Font.Size, FontStyle.Bold);
+                            itemSub.lblName.ForeColor = Color.Red;
+                            itemSub.lblName.Font = new Font(itemSub.lblName.Font.FontFamily, itemSub.lblName.Font.Size, FontStyle.Bold);
                         }
                         else
                         {
-                            itemSubRow.lblName.ForeColor = Color.Black;
-                            itemSubRow.lblName.Font = new Font(itemSubRow.lblName.Font.FontFamily, itemSubRow.lblName.Font.Size, FontStyle.Regular);
+                            itemSub.lblName.ForeColor = Color.Black;
+                            itemSub.lblName.Font = new Font(itemSub.lblName.Font.FontFamily, itemSub.lblName.Font.Size, FontStyle.Regular);
                         }
-                        itemSubRow.Margin = new Padding(0, 0, 0, 0);
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new System.Drawing.Point(X, Y);
-                        itemSubRow.Width = width;
-                        itemSubRow.InitHeight();
-                        Y = Y + itemSubRow.Height;
+                        itemSub.Margin = new Padding(0, 0, 0, 0);
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new System.Drawing.Point(X, Y);
+                        itemSub.Width = width;
+                        itemSub.InitHeight();
+                        Y = Y + itemSub.Height;
                     }
 
                     if (modifierNOs.Any())
@@ -587,28 +570,28 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     foreach (var modifier in modifierNOs)
                     {
                         var name = UIs.ProductName(modifier.ProductID);
-                        var itemSubRow = new itemSub("   " + name, modifier.Qty, modifier.Price * modifier.Qty);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = modifier;
-                        itemSubRow.tablePanel1.ColumnStyles.RemoveAt(3);
-                        itemSubRow.lblQty.Text = "";
-                        itemSubRow.Margin = new Padding(0, 0, 0, 0);
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new System.Drawing.Point(X, Y);
-                        itemSubRow.Width = width;
-                        itemSubRow.InitHeight();
-                        Y = Y + itemSubRow.Height;
+                        var itemSub = new itemSub("   " + name, modifier.Qty, modifier.Price * modifier.Qty);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = modifier;
+                        itemSub.tablePanel1.ColumnStyles.RemoveAt(3);
+                        itemSub.lblQty.Text = "";
+                        itemSub.Margin = new Padding(0, 0, 0, 0);
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new System.Drawing.Point(X, Y);
+                        itemSub.Width = width;
+                        itemSub.InitHeight();
+                        Y = Y + itemSub.Height;
                     }
                     if (Product.Description.HasValue())
                     {
-                        var itemSubRow = new itemSub("Note: " + Product.Description, 0, 0);
-                        itemSubRow.lblQty.Tag = itemSubRow.lblPrice.Tag = itemSubRow.lblName.Tag = Product;
-                        itemSubRow.lblPrice.Visible = false;
-                        itemSubRow.lblQty.Text = "";
-                        flowLayoutReceipt.Controls.Add(itemSubRow);
-                        itemSubRow.Location = new System.Drawing.Point(X, Y);
-                        itemSubRow.Width = width;
-                        itemSubRow.InitHeight();
-                        Y = Y + itemSubRow.Height;
+                        var itemSub = new itemSub("Note: " + Product.Description, 0, 0);
+                        itemSub.lblQty.Tag = itemSub.lblPrice.Tag = itemSub.lblName.Tag = Product;
+                        itemSub.lblPrice.Visible = false;
+                        itemSub.lblQty.Text = "";
+                        flowLayoutReceipt.Controls.Add(itemSub);
+                        itemSub.Location = new System.Drawing.Point(X, Y);
+                        itemSub.Width = width;
+                        itemSub.InitHeight();
+                        Y = Y + itemSub.Height;
                     }
 
                     taxArrays = new List<ProductTax>();

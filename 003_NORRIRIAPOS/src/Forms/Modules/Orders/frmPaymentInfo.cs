@@ -1,11 +1,9 @@
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Forms.UserControls.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using System;
 using System.Windows.Forms;
-using static NORRIRIA.POS.Forms.UserControls.Modules.SessionControl;
 
 namespace NORRIRIA.POS.Forms.Modules.Orders
 {

@@ -9,7 +9,7 @@ using System.Drawing;
 
 namespace NORRIRIA.POS.Forms.Modules.Orders
 {
-    public partial class frmPaymentOther : Forms.XtraFormBase
+    public partial class frmPaymentOther : XtraFormBase
     {
         public string TypeOther { get; set; }
         public decimal _Value = 0;

@@ -206,7 +206,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
                     foreach (var pn in temp)
                     {
-                        OrderDetail od = orderDetailPendingPrint.Clone();
+                        OrderDetail od = orderDetailPendingPrint.Clone<OrderDetail>();
                         od.PrinterName = pn;
                         allOrderDetailsPendingPrinter.Add(od);
                     }
@@ -295,7 +295,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     var temp = orderDetailPendingPrint.PrinterCheckList.SplitSafe(",").ToList();
                     foreach (var pn in temp)
                     {
-                        OrderDetail od = orderDetailPendingPrint.Clone();
+                        OrderDetail od = orderDetailPendingPrint.Clone<OrderDetail>();
                         od.PrinterCheckList = pn;
                         allCheckOrderDetailsPendingPrinter.Add(od);
                     }
@@ -384,7 +384,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                         var number = ++counterNumber;
                         foreach (var pn in temp)
                         {
-                            OrderDetail od = orderDetailPendingPrint.Clone();
+                            OrderDetail od = orderDetailPendingPrint.Clone<OrderDetail>();
                             od.Qualtity = decimal.One;
                             od.PrinterLabel = pn;
                             od.No = number;

@@ -3,23 +3,10 @@ using System.Windows.Forms;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraLayout.Customization;
 
-using NORRIRIA.DB.Query;
-using NORRIRIA.POS.Forms.Controllers;
-using NORRIRIA.POS.Forms.Models;
-using NORRIRIA.POS.Forms.UserControls.LayoutItems;
-using NORRIRIA.POS.Models.Orders;
-using NORRIRIA.Domain.Models.Stores;
-using NORRIRIA.POS.Models.Print;
-using NORRIRIA.POS.Models.Settings;
-using NORRIRIA.POS.Setting;
-using NORRIRIA.Repositories.Stores;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 
 namespace NORRIRIA.POS.Forms.Modules.Orders {

@@ -256,7 +256,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
         private void txtValue_EditValueChanged(object sender, EventArgs e)
         {
-            NORRIRIA.POS.Forms.UIs.ResizeFont(sender as TextEdit);
+            UIs.ResizeFont(sender as TextEdit);
         }
     }
 }

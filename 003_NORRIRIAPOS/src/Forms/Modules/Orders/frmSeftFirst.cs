@@ -12,12 +12,8 @@ using System.Threading;
 using System.Windows.Forms;
 using NORRIRIA.Extension;
 using NORRIRIA.Domain;
-using NORRIRIA.POS.Forms.Library;
-using NORRIRIA.POS.Forms.Repositories;
 using NORRIRIA.POS.Forms.Tools;
-using NORRIRIA.POS.Forms.UserControls.Color;
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
-using NORRIRIA.POS.Forms.UserControls.Navs;
 
 #endregion
 

@@ -1,6 +1,5 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Caching;
 using NORRIRIA.POS.Forms.Tools;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

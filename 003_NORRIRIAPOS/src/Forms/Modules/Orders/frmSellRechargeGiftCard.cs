@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace NORRIRIA.POS.Forms.Modules.Orders
 {
-    public partial class frmSellRechargeGiftCard : NORRIRIA.POS.Forms.UserControls.Containers.XtraFormBase
+    public partial class frmSellRechargeGiftCard : XtraFormBase
     {
         public ProductOrder _productOrder;
         public Domain.Customer _customer;

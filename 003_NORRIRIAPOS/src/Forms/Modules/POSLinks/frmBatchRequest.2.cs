@@ -4,11 +4,7 @@ using System.Windows.Forms;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Configs;
-using NORRIRIA.POS.Forms.Modules.Printer;
-using NORRIRIA.Domain.Models.Printer;
-using NORRIRIA.POS.Services;
 using NORRIRIA.Repositories;
-using NORRIRIA.POS.Forms.Modules.Paxs;
 using NORRIRIA.POS.Forms.Modules.Clovers;
 using Newtonsoft.Json;
 

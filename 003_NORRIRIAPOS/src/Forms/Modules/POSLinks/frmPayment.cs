@@ -8,18 +8,11 @@ using NORRIRIA.Extension;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using NORRIRIA.POS.Forms.Reports;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
-using DevExpress.Utils.Win;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Skins;
-using NORRIRIA.DB.Concrete;
-using NORRIRIA.Repositories.Concrete;
-using NORRIRIA.Domain.Model;
-using NORRIRIA.Domain.Share.POS;
 
 namespace NORRIRIA.POS.Forms.Modules.POSLinks
 {

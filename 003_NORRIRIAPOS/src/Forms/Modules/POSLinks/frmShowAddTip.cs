@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using NORRIRIA.Repositories.CardApi;
-using NORRIRIA.Domain.Models;
 using POSLink;
 using DevExpress.XtraPrinting;
 using Dapper;
@@ -125,7 +123,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         return "Connect to PAX error.\nUnknown error: mg.manageResponse is null.";
                     }
                 }
-                else if (result.Code == ProcessTransResultCode.Timeout)
+                else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
                     Globals.LogError(this.Name, "InitPOS", "Connect to PAX error.\nAction Timeout.");
                     return "Connect to PAX error.\nAction Timeout.";
@@ -202,7 +200,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                        
                     }
                 }
-                else if (result.Code == ProcessTransResultCode.Timeout)
+                else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
                     this.Invoke(new MethodInvoker(
                         () =>

@@ -118,7 +118,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     }
                 }
                 else
-                    if (result.Code == ProcessTransResultCode.Timeout)
+                    if (result.Code == ProcessTransResultCode.TimeOut)
                     {
                         Globals.LogError(this.Name, "InitPOS", "Connect to PAX error.\nAction Timeout.");
                         return "Connect to PAX error.\nAction Timeout.";
@@ -194,7 +194,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         }));
                 }
                 else
-                    if (result.Code == ProcessTransResultCode.Timeout)
+                    if (result.Code == ProcessTransResultCode.TimeOut)
                     Invoke(new MethodInvoker(() =>
                     {
                         Msg.Show("Action Timeout.", this);

@@ -1,7 +1,4 @@
-using NORRIRIA.Domain.Models.POSLinks;
-using NORRIRIA.Repositories.POSLinks;
 using DevExpress.Utils.Animation;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraWaitForm;
@@ -138,7 +135,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         return "Connect to PAX error.\nUnknown error: mg.manageResponse is null.";
                     }
                 }
-                else if (result.Code == ProcessTransResultCode.ActionTimeout)
+                else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
                     Globals.LogError("frmSignatureDo", "InitPOS", "Connect to PAX error.\nAction Timeout.");
                     return "Connect to PAX error.\nAction Timeout.";
@@ -215,7 +212,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         }));
                     }
                 }
-                else if (result.Code == ProcessTransResultCode.ActionTimeout)
+                else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
                     Invoke(new MethodInvoker(delegate ()
                     {

@@ -1,9 +1,7 @@
-using NORRIRIA.Domain.AppSettings;
 using System;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using NORRIRIA.POS.Globals;
 using NORRIRIA.Extension;
 using NORRIRIA.Repositories;
 

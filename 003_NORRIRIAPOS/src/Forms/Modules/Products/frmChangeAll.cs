@@ -163,7 +163,6 @@ namespace NORRIRIA.POS.Forms.Modules.Products
         private CheckedComboBoxEdit gluOwner;
         private CheckedComboBoxEdit gluLabel;
 
-        public string CategoryID { get; set; }
         public string CategoryName { get; set; }
 
         private IContainer components = null;

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static NORRIRIA.POS.PortMapping.PortMapping;
 
 namespace NORRIRIA.POS.Forms.Modules.Products
 {

@@ -1,6 +1,4 @@
 using NORRIRIA.Domain;
-using NORRIRIA.POS.Forms.ModalForms;
-using NORRIRIA.POS.Forms.Modules.Messages.Dialog;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.GridControls;
 using System;

@@ -1,11 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NORRIRIA.POS.Forms.Modules.Generic;
 using NORRIRIA.POS.Properties;
-using NORRIRIA.POS.UserControls;
 using DevExpress.Data;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 
 namespace NORRIRIA.POS.Forms.Modules.Reports

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using NORRIRIA.Domain;
-using NORRIRIA.Repositories.Settings;
-using NORRIRIA.POS.Forms.HelpersForm;
 using NORRIRIA.POS.Helpers.Roles;
 using static NORRIRIA.POS.DataGlobals;
 using NORRIRIA.Extension;

@@ -9,28 +9,9 @@ using System.Data.SqlClient;
 using DevExpress.XtraPrinting;
 using System.Net.NetworkInformation;
 using Ninject;
-using NORRIRIA.POS.Forms.Modules.Settings.Rename;
 using NORRIRIA.Repositories;
-using NORRIRIA.Repositories.Interface;
-using NORRIRIA.Domain.Models.Orders;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
-using DevExpress.XtraBars.Docking2010;
 using MessagingToolkit.QRCode.Codec;
-using NORRIRIA.POS.Resources.Properties;
-using NORRIRIA.POS.Forms.Modules.Cashiers;
-using NORRIRIA.POS.Forms.Modules.Employee;
-using NORRIRIA.Domain.Repositories.Orders;
 using NORRIRIA.Domain;
-using NORRIRIA.POS.Revo.Windows.Revo;
-using NORRIRIA.Printing;
-using NORRIRIA.Repositories.SelfOrders;
-using NORRIRIA.Extension.Extensions;
-using NORRIRIA.Domain.Repositories.SelfOrders;
-using NORRIRIA.Domain.Repositories.Hardware;
-using NORRIRIA.Repositories.Hardware;
-using NORRIRIA.Repositories.Employees;
-using NORRIRIA.Domain.Repositories.Employees;
-using NORRIRIA.Domain.Models.Employees;
 
 
 

@@ -1,18 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using NORRIRIA.POS.Classes;
-using NORRIRIA.Domain.Models.NORRIRIACore;
 using System.Collections.Generic;
-using NORRIRIA.Repositories.SystemCore;
 using NORRIRIA.POS.Forms.Modules.Settings;
-using NORRIRIA.POS.LogicClasses;
 using DevExpress.XtraEditors.Controls;
-using NORRIRIA.Repositories.NORRIRIACore;
-using NORRIRIA.POS.Forms.Modules.Start;
-using NORRIRIA.NORRIRIATwilio;
-using NORRIRIA.Extension.SystemExtension;
-using NORRIRIA.Domain.ViewModels.WebApps;
 using DevExpress.XtraEditors.Repository;
 
 namespace NORRIRIA.POS.Forms.Modules.Settings

@@ -1,8 +1,6 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Models;
-using NORRIRIA.POS.Report;
-using NORRIRIA.POS.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,13 +1,12 @@
 using System;
 using System.Windows.Forms;
-using NORRIRIA.Domain.Models.Settings;
 using NORRIRIA.POS.Forms.Dev20;
 using NORRIRIA.POS.Forms.Modules.POSLinks;
 using DevExpress.XtraEditors;
 
 namespace NORRIRIA.POS.Forms.Modules.Settings
 {
-    public partial class mdiSetting : UserControls.LayoutControls.XtraFormBase
+    public partial class mdiSetting : XtraFormBase
     {
         public mdiSetting()
         {

@@ -1,15 +1,9 @@
-using NORRIRIA.API.Domain.Mini;
-using NORRIRIA.API.Domain.Mini.ToGo;
-using NORRIRIA.API.Domain.QuickBooks;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Services;
-using NORRIRIA.Repositories.Dapper.Repositories;
-using NORRIRIA.Repositories.Dapper.UnitOfWork;
 using ClosedXML.Excel;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
@@ -27,7 +21,7 @@ using System.Windows.Forms;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         private void sbtnRedeem_Click(object sender, EventArgs e)
         {

@@ -6,35 +6,26 @@ using System.Windows.Forms;
 using System.Data;
 using NORRIRIA.Domain;
 using NORRIRIA.POS.Models.Entity;
-using DevExpress.Data.Filtering;
 using NORRIRIA.Repositories;
 using NORRIRIA.POS.Forms.Modules.Orders;
-using NORRIRIA.Domain.Request;
 using NORRIRIA.POS.Helpers;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.DB;
-using NORRIRIA.DB.Interface;
 using NORRIRIA.Extension;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using NORRIRIA.Repositories.Models;
-using static DevExpress.XtraPrinting.BarCode.Native.BarCodeGeneratorBase;
 using NORRIRIA.POS.Forms.Modules.GiftCards;
-using DevExpress.XtraPrinting.BarCode;
 using System.Data.SqlClient;
-using NORRIRIA.POS.Forms.Modules.Tables;
 using NORRIRIA.POS.Forms.Modules.POSLinks;
 using POSLink;
-using DevExpress.XtraEditors.Controls.Internal;
-using NORRIRIA.Domain.Views.Helpers;
-using DevExpress.XtraEditors.Model;
 using NORRIRIA.POS.Forms.Tools;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         private void PrintReceipt(object sender, PrintPageEventArgs e)
         {
@@ -149,7 +140,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 var lstTips = _productPending.Where(i => i.Type.Equals("T")).ToList();
                 decimal total_Tip = lstTips.Any() ? lstTips.Sum(i => i.Amount) : 0;
 
-                var frm = new frmPayment();
+                var frm = new frmPayment(OrderNo);
                 frm.TopMost = true;
                 frm.TotalPay = totalPay;
                 frm.TipPay = 0;

@@ -1,11 +1,11 @@
 namespace NORRIRIA.POS.Forms.Modules
 {
-    partial class frmSeftOrderOld
+    partial class frmSeftOrder
     {
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager config = new System.ComponentModel.ComponentResourceManager(typeof(frmSeftOrderOld));
+            System.ComponentModel.ComponentResourceManager config = new System.ComponentModel.ComponentResourceManager(typeof(frmSeftOrder));
             this.taiLayoutControl1 = new NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControl();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.sbtnPayCredit = new NORRIRIA.POS.Forms.UserControls.Editors.taiButtonOrder();
@@ -914,16 +914,16 @@ namespace NORRIRIA.POS.Forms.Modules
             this.emptySpaceItem4.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.emptySpaceItem4.TextSize = new System.Drawing.Size(0, 0);
             // 
-            // frmSeftOrderOld
+            // frmSeftOrder
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1014, 735);
             this.Controls.Add(this.taiLayoutControl1);
-            this.Name = "frmSeftOrderOld";
+            this.Name = "frmSeftOrder";
             this.Text = "Products";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSeftOrderOld_FormClosing);
-            this.Load += new System.EventHandler(this.frmSeftOrderOld_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSeftOrder_FormClosing);
+            this.Load += new System.EventHandler(this.frmSeftOrder_Load);
             ((System.ComponentModel.ISupportInitialize)(this.taiLayoutControl1)).EndInit();
             this.taiLayoutControl1.ResumeLayout(false);
             this.tableLayoutPanel3.ResumeLayout(false);
@@ -952,58 +952,5 @@ namespace NORRIRIA.POS.Forms.Modules
             ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem4)).EndInit();
             this.ResumeLayout(false);
         }
-
-        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControl taiLayoutControl1;
-
-        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlGroup Root;
-
-        private UserControls.Editor.taiTableLayout tableLayoutCategory;
-
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        
-        private UserControls.Editors.taiButton sbtnClearAll;
-
-        private NORRIRIA.POS.Forms.UserControls.TouchablePanel flowLayoutReceipt;
-
-        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem tlcFuncLeft;
-
-        private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem4;
-        private DevExpress.XtraEditors.LabelControl lblSubTotal;
-        private DevExpress.XtraEditors.LabelControl lblTax;
-        private DevExpress.XtraEditors.LabelControl lblTotal;
-        private DevExpress.XtraEditors.LabelControl lblCredit;
-        private DevExpress.XtraEditors.LabelControl lblCash;
-        private DevExpress.XtraEditors.LabelControl lblGift;
-        private DevExpress.XtraEditors.LabelControl lblCheck;
-        private DevExpress.XtraEditors.LabelControl lblPaid;
-        private DevExpress.XtraEditors.LabelControl lblChange;
-        private DevExpress.XtraEditors.LabelControl lblPaidComplete;
-
-        private UserControls.LayoutControls.taiLayoutControlItem tlcCategory;
-        private UserControls.LayoutControls.taiLayoutControlItem tlcItem;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private UserControls.Editors.taiButtonOrder sbtnPayCredit;
-        private UserControls.Editors.taiButtonOrder sbtnPayGift;
-        private UserControls.Editors.taiButtonOrder sbtnRedeem;
-        private UserControls.Editors.taiButtonOrder sbtnPayCash;
-        private UserControls.Editors.taiButtonOrder sbtnSearch;
-        private UserControls.LayoutControls.taiLayoutControlItem tlcFuncLeftPay;
-        private UserControls.Editor.taiTableLayout tableLayoutService;
-        private UserControls.LayoutControls.taiLayoutControlGroup taiLayoutControlGroup1;
-        private UserControls.LayoutControls.taiLayoutControlGroup flcReceiptGroup;
-        private UserControls.LayoutControls.taiLayoutControlGroup taiLayoutControlGroup2;
-        private UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem9;
-        private UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem11;
-        private UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem14;
-        private UserControls.LayoutControls.taiLayoutControlItem taiLayoutControlItem6;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
-        private UserControls.LayoutControls.taiLayoutControlGroup layoutControlGroupPayment;
-        private UserControls.LayoutControls.taiLayoutControlItem layoutControlCash;
-        private UserControls.LayoutControls.taiLayoutControlItem layoutControlCredit;
-        private UserControls.LayoutControls.taiLayoutControlItem layoutControlGift;
-        private UserControls.LayoutControls.taiLayoutControlItem layoutControlOther;
-        private UserControls.LayoutControls.taiLayoutControlItem layoutControlPaid;
-        private UserControls.LayoutControls.taiLayoutControlItem layoutControlChange;
-        private UserControls.LayoutControls.taiLayoutControlItem layoutControlPaidComplete;
     }
 }

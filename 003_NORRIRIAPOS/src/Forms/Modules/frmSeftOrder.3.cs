@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         public void SelectSaleItem(string id)
         {
@@ -415,7 +415,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
         }
 
-        private void frmSeftOrderOld_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSeftOrder_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The second screen is cleared when this form closes.
             if (Configs.Forms._frmSecondScreen != null)

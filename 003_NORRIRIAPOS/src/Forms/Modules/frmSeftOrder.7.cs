@@ -12,20 +12,14 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using POSLink;
-using NORRIRIA.POS.Forms.Base;
 using NORRIRIA.POS.Forms.Modules.POSLinks;
 using DevExpress.XtraSplashScreen;
 using System.Net.Http;
-using NORRIRIA.POS.Commands;
 using Newtonsoft.Json;
-using NORRIRIA.POS.Models.Connection;
-using System.Printing;
-using NORRIRIA.POS.Libs;
-using NORRIRIA.POS.Helper;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         /// <summary>
         /// Saves the self-service order and returns true only when it was stored. With
@@ -94,12 +88,12 @@ namespace NORRIRIA.POS.Forms.Modules
                         // kiểm tra enable POSlink
                         if (DataGlobals.StoreSetting.POSLinkEnable)
                         {
-                            frmPayment frmPayment = new frmPayment();
+                            frmPayment frmPayment = new frmPayment(OrderNo);
                             // The terminal runs a RETURN for the whole _moneyRefundCredit at once,
                             // even when it spans several card payments.
                             frmPayment.TransferType = "RETURN";
                             frmPayment.TotalPay = _moneyRefundCredit;
-                            this.baseUtil.showOnScreen(frmPayment);
+                            baseUtil.showOnScreen(frmPayment);
                             frmPayment.ShowDialog();
                             // A null response means the payment dialog closed without a result,
                             // and the save is cancelled.

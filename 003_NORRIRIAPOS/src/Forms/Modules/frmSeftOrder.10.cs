@@ -2,10 +2,7 @@ using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.Modules;
 using NORRIRIA.POS.Helpers;
-using NORRIRIA.POS.Helpers.DialogService;
 using NORRIRIA.POS.Helpers.Roles;
-using NORRIRIA.POS.Helpers.SendMessage;
-using NORRIRIA.POS.History;
 using NORRIRIA.POS.Models;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.POS.Models.Label;
@@ -19,7 +16,7 @@ using System.Linq;
 using System.Windows.Forms;
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         /// <summary>
         /// Prints the slips picked by printType for the current order, then may open the cash

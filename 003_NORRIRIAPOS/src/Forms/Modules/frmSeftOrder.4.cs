@@ -14,14 +14,13 @@ using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Forms.UserControls.ReceiptItems;
 using NORRIRIA.POS.Models.Entity;
 using DevExpress.XtraEditors;
-using NORRIRIA.POS.Models.Methods;
 
 #endregion
 
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         /// <summary>
         /// Loads a customer by id, sets reward points, applies a VIP or membership discount, and

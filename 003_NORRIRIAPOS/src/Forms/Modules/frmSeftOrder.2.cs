@@ -17,7 +17,7 @@ using NORRIRIA.POS.Models.Entity;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-  public partial class frmSeftOrderOld : XtraFormBase
+  public partial class frmSeftOrder : XtraFormBase
   {
     #region Method
 

@@ -1,22 +1,18 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Models.Business;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.UserControls.Modules;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout.Utils;
-using NORRIRIA.POS.Models.Enums;
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         private void Calculator()
         {

@@ -1,7 +1,6 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Configs;
-using NORRIRIA.POS.Forms.Model;
 using NORRIRIA.POS.Forms.Modules.Orders;
 using NORRIRIA.POS.Forms.Modules.Reports;
 using NORRIRIA.POS.Forms.Tools;
@@ -10,14 +9,12 @@ using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraScheduler;
 using SimpleBroker;
 using POSLink;
 using System;
@@ -26,13 +23,11 @@ using System.IO.Ports;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Runtime;
-using DevExpress.XtraScheduler.Drawing;
 using System.Windows.Forms;
-using NORRIRIA.POS.Forms.Base;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         private void LoadDataToSecondScreen()
         {

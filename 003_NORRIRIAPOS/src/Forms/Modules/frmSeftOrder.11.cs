@@ -17,7 +17,7 @@ using DevExpress.XtraEditors;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         private void PrinterCancel(List<OrderDetail> detailCancels, Order order)
         {

@@ -1,16 +1,11 @@
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
-using NORRIRIA.POS.Caches;
-using NORRIRIA.POS.Forms.Devices.PAX;
 using NORRIRIA.POS.Forms.Modules.Orders;
-using NORRIRIA.POS.Forms.Reports;
 using NORRIRIA.POS.Forms.UserControls.LayoutControls;
 using NORRIRIA.POS.Helpers;
-using NORRIRIA.POS.Helpers.Orders;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.POS.Properties;
-using NORRIRIA.Repositories.DTO;
 using NORRIRIA.Repositories.Models;
 using DevExpress.XtraLayout.Utils;
 using System;
@@ -21,7 +16,7 @@ using static NORRIRIA.POS.Forms.Modules.Orders.frmSeftFirst;
 
 namespace NORRIRIA.POS.Forms.Modules
 {
-    public partial class frmSeftOrderOld : XtraFormBase
+    public partial class frmSeftOrder : XtraFormBase
     {
         private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControl taiLayoutControl1;
         private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlGroup Root;
@@ -131,7 +126,7 @@ namespace NORRIRIA.POS.Forms.Modules
         /// InitializeComponent must run before Responsive, because Responsive sizes the controls it
         /// creates. The ids are only stored here. The Load handler uses them.
         /// </summary>
-        public frmSeftOrderOld(string orderID = "", string typeID = "", string reOrderID = "")
+        public frmSeftOrder(string orderID = "", string typeID = "", string reOrderID = "")
         {
             InitializeComponent();
             BaseMax(false, false); 
@@ -154,7 +149,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         /// <summary>
         /// InitTableCell runs before base.OnLoad. base.OnLoad raises the Load event, so the grids
-        /// are already shaped when frmSeftOrderOld_Load fills them.
+        /// are already shaped when frmSeftOrder_Load fills them.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -262,7 +257,7 @@ namespace NORRIRIA.POS.Forms.Modules
             return true;
         }
 
-        private void frmSeftOrderOld_Load(object sender, EventArgs e)
+        private void frmSeftOrder_Load(object sender, EventArgs e)
         {
             // The new order is stamped with the opening employee and device before Reset runs.
             // Reset does not rebuild this object.
