@@ -17,21 +17,10 @@ namespace NORRIRIA.Extension
             return Convert.ToBase64String(Encoding.UTF8.GetBytes(value));
         }
 
-        /// <summary>
-        /// Text that is not Base64 (for example a connection string kept in plain text) comes back
-        /// unchanged.
-        /// </summary>
         public static string DecryptBase64(this string value)
         {
             if (value.IsEmpty()) return "";
-            try
-            {
-                return Encoding.UTF8.GetString(Convert.FromBase64String(value));
-            }
-            catch (FormatException)
-            {
-                return value;
-            }
+            return Encoding.UTF8.GetString(Convert.FromBase64String(value));
         }
 
         /// <summary>

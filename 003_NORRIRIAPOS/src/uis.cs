@@ -19,7 +19,7 @@ using System.Text;
 
 namespace NORRIRIA.POS
 {
-    public static class UIs
+    public static partial class UIs
     {
         /// <summary>
         /// Maps whatever raised the event to its owning taiButtonItem. A check box is a direct

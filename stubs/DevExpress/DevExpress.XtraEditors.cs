@@ -37,6 +37,16 @@ namespace DevExpress.XtraEditors
         /// <summary>Kept but not applied: the designer's pixel places are used as they are, since the fonts
         /// that Mono substitutes would otherwise rescale the form and its children by different factors.</summary>
         public new AutoScaleMode AutoScaleMode { get; set; }
+
+        /// <summary>Keeps the designer's client size when the window is made, as Windows Forms on .NET does (Mono
+        /// keeps the outer size, so its title bar would cut the designer's bottom row off).</summary>
+        protected override void CreateHandle()
+        {
+            var client = ClientSize;
+            base.CreateHandle();
+            if (WindowState == FormWindowState.Normal && ClientSize != client) ClientSize = client;
+        }
+
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormBorderEffect FormBorderEffect { get; set; }
 

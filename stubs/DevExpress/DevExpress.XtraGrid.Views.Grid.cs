@@ -96,7 +96,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : ColumnView
     {
-        public const string SelectorFieldName = "DX$CheckboxSelectorColumn";
+        const string SelectorFieldName = "DX$CheckboxSelectorColumn";
         const int InvalidRowHandle = int.MinValue;
 
         List<object> _rows = new List<object>();
@@ -155,15 +155,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRowCellValue(int rowHandle, string fieldName) => Valid(rowHandle) ? Field(_rows[rowHandle], fieldName) : null;
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(_focused, fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(_focused, column);
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             var v = GetRowCellValue(rowHandle, column);
             return column == null ? "" : column.DisplayFormat.Format(v);
         }
-
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName });
 
         static object Field(object row, string fieldName)
         {
@@ -425,6 +422,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!a.UsedBackColor.IsEmpty) e.CellStyle.BackColor = a.UsedBackColor;
             if (!a.UsedForeColor.IsEmpty) e.CellStyle.ForeColor = a.UsedForeColor;
             if (a.UsedFont != null) e.CellStyle.Font = a.UsedFont;
+        }
+
+        /// <summary>The footer row shows only text: its check box and button cells are left blank.</summary>
+        internal void CellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < _rows.Count || e.ColumnIndex < 0 || GridControl.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn) return;
+            e.PaintBackground(e.ClipBounds, false);
+            e.Handled = true;
         }
 
         // ---- columns and looks ------------------------------------------------------------------------------

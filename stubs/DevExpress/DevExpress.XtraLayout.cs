@@ -26,8 +26,7 @@ namespace DevExpress.XtraLayout
     /// <summary>Makes the items, groups and tabbed groups of a layout; subclasses make their own kinds.</summary>
     public class LayoutControlImplementor
     {
-        public LayoutControlImplementor(ILayoutControlOwner owner) { Owner = owner; }
-        public ILayoutControlOwner Owner { get; }
+        public LayoutControlImplementor(ILayoutControlOwner owner) { }
         public virtual BaseLayoutItem CreateLayoutItem(LayoutGroup parent) => new LayoutControlItem(parent as LayoutControlGroup);
         public virtual LayoutGroup CreateLayoutGroup(LayoutGroup parent) => new LayoutControlGroup(parent);
         public virtual TabbedGroup CreateTabbedGroup(LayoutGroup parent) => new TabbedControlGroup(parent);
@@ -93,7 +92,7 @@ namespace DevExpress.XtraLayout
         public event EventHandler<ItemCustomDrawEventArgs> CustomDraw;
 
         public string Name { get; set; }
-        public LayoutGroup Parent { get; internal set; }
+        internal LayoutGroup Parent { get; set; }
         public virtual string TypeName => GetType().Name;
         public Point Location { get; set; }
         public Size Size { get; set; }
@@ -166,8 +165,6 @@ namespace DevExpress.XtraLayout
 
         public void BeginUpdate() { }
         public void EndUpdate() => Changed();
-
-        internal virtual IEnumerable<BaseLayoutItem> Children => Items;
     }
 
     public class LayoutControlGroup : LayoutGroup
@@ -185,8 +182,6 @@ namespace DevExpress.XtraLayout
 
         public LayoutGroupItemCollection TabPages { get; }
         public LayoutGroup SelectedTabPage { get => _selected ?? TabPages.OfType<LayoutGroup>().FirstOrDefault(p => p.Shown); set { _selected = value; Changed(); } }
-
-        internal override IEnumerable<BaseLayoutItem> Children => Items.Concat(TabPages);
     }
 
     public class TabbedControlGroup : TabbedGroup

@@ -41,6 +41,7 @@ namespace DevExpress.XtraReports.UI
             if (DataSource is IEnumerable rows && !(DataSource is string))
                 foreach (var row in rows)
                 {
+                    if (row is string || row is IFormattable) { sb.AppendLine(PlainText(row.ToString())); continue; }
                     foreach (PropertyDescriptor pd in TypeDescriptor.GetProperties(row))
                     {
                         var v = pd.GetValue(row);
@@ -74,13 +75,22 @@ namespace DevExpress.XtraReports.UI
 
         public void Print(string printerName) => Printer.Spooler.PrintText(printerName, _report.Name, _report.DocumentText());
 
+        /// <summary>Asks for the printer (the installed ones are listed, any name may be typed) and prints to it.</summary>
         public bool? PrintDialog()
         {
-            using (var dlg = new System.Windows.Forms.PrintDialog { PrinterSettings = new PrinterSettings(), UseEXDialog = true })
+            using (var f = new Form { Text = "Print", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen, ClientSize = new Size(360, 90), MinimizeBox = false, MaximizeBox = false })
             {
-                if (dlg.ShowDialog() != DialogResult.OK) return false;
-                var name = dlg.PrinterSettings.PrinterName;
-                Print(string.IsNullOrEmpty(name) ? "Default" : name);
+                var printers = new ComboBox { Location = new Point(10, 12), Width = 340 };
+                foreach (string p in PrinterSettings.InstalledPrinters) printers.Items.Add(p);
+                var name = new PrinterSettings().PrinterName;
+                printers.Text = string.IsNullOrEmpty(name) ? "Default" : name;
+                var ok = new Button { Text = "Print", DialogResult = DialogResult.OK, Location = new Point(190, 50), Width = 75 };
+                var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(275, 50), Width = 75 };
+                f.Controls.AddRange(new Control[] { printers, ok, cancel });
+                f.AcceptButton = ok;
+                f.CancelButton = cancel;
+                if (f.ShowDialog() != DialogResult.OK || string.IsNullOrWhiteSpace(printers.Text)) return false;
+                Print(printers.Text.Trim());
                 return true;
             }
         }

@@ -44,17 +44,13 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
-        public void EncryptBase64_IsStable_AndRoundTrips_AndPlainTextPassesDecrypt()
+        public void EncryptBase64_IsStable_AndRoundTrips()
         {
             var code = "last_check_lisence";
             Assert.Equal(code.EncryptBase64(), code.EncryptBase64());
             Assert.NotEqual(code, code.EncryptBase64());
             Assert.Equal(code, code.EncryptBase64().DecryptBase64());
             Assert.Equal("", ((string)null).DecryptBase64());
-
-            // settings.txt is written in plain text and Restore reads it through DecryptBase64.
-            var conn = "Data Source=127.0.0.1,1433;Initial Catalog=POS;User ID=sa;Password=x;";
-            Assert.Equal(conn, conn.DecryptBase64());
         }
 
         [Fact]

@@ -260,7 +260,7 @@ namespace NORRIRIA.POS.Forms.Dev20
             // second time.
             _updateList = new List<Domain.Config>();
             _insertList = new List<Domain.Config>();
-            EditKey("SkinName", cboSkin.SelectedText);
+            EditKey("SkinName", cboSkin.Text);
             EditKey("ButtonBorderRadius", txtBorderRadius.Text);
 
             EditKey("BackGroundMain", colorBackground.Text);
@@ -450,7 +450,7 @@ namespace NORRIRIA.POS.Forms.Dev20
             // This switches the application-wide default look and feel at once, as a preview.
             // Picking a skin and then closing without applying leaves the skin active for this
             // session, but it is not stored.
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = cboSkin.SelectedText;
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = cboSkin.Text;
         }
     }
 }

@@ -40,7 +40,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
             if (_currentID.HasValue())
             {
-                config = this._Di._configRepository.FindById(Id: this._currentID);
+                config = _Di._configRepository.FindById(Id: this._currentID);
                 if (config != null)
                 {
                     // PageSize holds the discount kind, "money" or "percent", and Type holds the
@@ -70,7 +70,7 @@ namespace NORRIRIA.POS.Forms.Modules
             Config config = new Config();
             if (_currentID.HasValue())
             {
-                config = this._Di._configRepository.FindById(Id: this._currentID);
+                config = _Di._configRepository.FindById(Id: this._currentID);
             }
 
             config.Key = Prefix.DiscountPercent;
@@ -78,7 +78,7 @@ namespace NORRIRIA.POS.Forms.Modules
             config.Description = "";
             config.PageSize = this.radMoney.Checked ? "money" : "percent";
             // The amount is stored with two decimals, so a money value of 12.5 becomes "12.50".
-            config.Type = $"{(this.radMoney.Checked ? this.txtValue.Text.ToPrice() : this.txtValue.Text.ToPercent()):0.00}";
+            config.Type = $"{(this.radMoney.Checked ? Common.ToPrice(this.txtValue.Text) : Common.ToPercent(this.txtValue.Text)):0.00}";
 
             // An Id is present only when an existing entry was loaded, so its presence chooses
             // update over insert.
@@ -86,14 +86,14 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 //Update
                 config.UpdatedDate = DateTime.Now;
-                this._Di._configRepository.Update(config);
+                _Di._configRepository.Update(config);
             }
             else
             {
                 //Insert
                 config.Id = CommonHelper.GenId();
                 config.CreatedDate = DateTime.Now;
-                this._Di._configRepository.Insert(config);
+                _Di._configRepository.Insert(config);
             }
 
             this.DialogResult = DialogResult.OK;
@@ -104,7 +104,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             if (SolneZa.YesNo(Langs.T("default_delete_confirm", "Do you want delete?"), this))
             {
-                this._Di._configRepository.RemoveByID(_currentID);
+                _Di._configRepository.RemoveByID(_currentID);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
@@ -136,7 +136,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
             if (this.radMoney.Checked)
             {
-                decimal? value = feed.Money(this, Langs.T("enter_price", "Please enter tax"), decimalValue: 0, limitPass: true);
+                decimal? value = feed.Money(this, Langs.T("enter_price", "Please enter tax"), 0);
                 // A null result leaves the current text unchanged.
                 if (value != null)
                 {

@@ -31,8 +31,8 @@ namespace NORRIRIA.POS.Forms.Modules
 			var time = DateTime.Now;
 			foreach (var o in Orders)
 			{
-				var g = o.CreatedDate.Value.DateDiff(time, DateInterval.Minute);
-				// Rounds the minutes open up to whole hours: 0 gives 0, 60 gives 1, 61 gives 2.
+				var g = o.CreatedDate.Value.DateDiff(time, DateInterval.Second);
+				// Rounds the seconds open up to whole minutes: 0 gives 0, 60 gives 1, 61 gives 2.
 				var tgian = g / 60 + (g % 60 == 0 ? 0 : 1);
 				var num = o.TicketNo.ToString("00");
 				if (DataGlobals.StoreSetting.RollNumberEnable) num = o.RollNumber.ToString("00");

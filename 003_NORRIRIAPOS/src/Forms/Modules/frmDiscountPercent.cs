@@ -1,4 +1,5 @@
 using NORRIRIA.Domain;
+using NORRIRIA.Extension;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Linq;

@@ -196,7 +196,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 frmOverlay.showOnScreen();
                 frmOverlay.Show(this);
 
-                var frm = new frmOrderType();
+                var frm = new Orders.frmOrderType();
                 frm.showOnScreen();
                 if (frm.ShowDialog(frmOverlay) == DialogResult.OK)
                 {

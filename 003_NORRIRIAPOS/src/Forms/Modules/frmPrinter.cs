@@ -172,8 +172,7 @@ namespace NORRIRIA.POS.Forms.Modules
             EditKeyByDevice("PrinterReceipt", luePrinterReceipt.EditValue.GetString());
             EditKeyByDevice("PrinterLabel", luePrinterLabel.EditValue.GetString());
             EditKeyByDevice("DrawCashEnable", chkDrawerEnable.Checked ? "1" : "0");
-            // SelectedText is read for the drawer code, matching how the code was set at load.
-            EditKeyByDevice("DrawCashCode", cboDrawerCode.SelectedText);
+            EditKeyByDevice("DrawCashCode", cboDrawerCode.Text);
 
             // Updates are written before inserts. The caches are then rebuilt so the rest of the
             // app sees the new printers and settings before the form closes.

@@ -75,7 +75,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     // skipped rather than added.
                     int col = (group.Order - 1 - (page - 1) * _pageSizeCat) % DataGlobals.StoreSetting.Grid_Category_Column;
                     int row = (group.Order - 1 - (page - 1) * _pageSizeCat) / DataGlobals.StoreSetting.Grid_Category_Column;
-                    if (col < this.DataGlobals.StoreSetting.Grid_Category_Column && row < DataGlobals.StoreSetting.Grid_Category_Row)
+                    if (col < DataGlobals.StoreSetting.Grid_Category_Column && row < DataGlobals.StoreSetting.Grid_Category_Row)
                     {
                         this.tableLayoutCategory.Controls.Add(
                             controlItem,
@@ -146,7 +146,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 SuspendUpdate.SuspendTN(this);
                 if (!string.IsNullOrEmpty(_productID))
                 {
-                    ItemProduct oldProduct = this.UIs.FindControl<ItemProduct>(this, Prefix.ButtonItemName + _productID);
+                    ItemProduct oldProduct = UIs.FindControl<ItemProduct>(this, Prefix.ButtonItemName + _productID);
                     if (oldProduct != null)
                     {
                         oldProduct.btnItem.BorderColor = oldProduct.btnItem.BackColor;
@@ -253,7 +253,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void OnSelectedCategory(object sender, EventArgs e)
         {
-            var item = this.UIs.GetButton(sender);
+            var item = UIs.GetButton(sender);
             var group = (ProductGroup)item.Parent.Tag;
             // Reselecting the same category does nothing unless a product is open, in which case
             // the click returns to the category.
@@ -280,12 +280,12 @@ namespace NORRIRIA.POS.Forms.Modules
                 this._categoryID = CommonHelper.GenIdTemp();
                 ToggleCatProduct();
                 var kb = new KeyBoard(null);
-                var text = kb.KeyboardText(this, this.txtCategory);
+                var text = kb.KeyboardText(this, this.txtCategory, "");
                 if (text.HasValue())
                 {
                     // Absolute one-based order from the page and the clicked cell: page 2, page
                     // size 12, 4 columns, row 1, column 2 gives 12 + 4 + 2 + 1 = 19.
-                    var order = (_pageCatCurrent -1) * _pageSizeCat + (rowIndex * this.DataGlobals.StoreSetting.Grid_Category_Column + colIndex + 1);
+                    var order = (_pageCatCurrent -1) * _pageSizeCat + (rowIndex * DataGlobals.StoreSetting.Grid_Category_Column + colIndex + 1);
                     var group = new ProductGroup()
                     {
                         Id = _categoryID,
@@ -401,14 +401,14 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 if (SolneZa.YesNo(Langs.T("product_remove", "Bạn muốn xoá sản phẩm này?"), this))
                 {
-                    var dataItems = this.DataGlobals.ProductItemControls.Where(i => i.Id.Equals(_productID)).Take(1).SingleOrDefault();
+                    var dataItems = DataGlobals.ProductItemControls.Where(i => i.Id.Equals(_productID)).Take(1).SingleOrDefault();
                     if (dataItems != null)
                     {
-                        this.DataGlobals.ProductItemControls.Remove(dataItems);
+                        DataGlobals.ProductItemControls.Remove(dataItems);
                     }
                     if (_productID.IsID())
                     {
-                        this._Di._productRepository.RemoveByID(_productID);
+                        _Di._productRepository.RemoveByID(_productID);
                     }
                     dataItems = this._productPending.Where(i => i.Item.Id.Equals(_productID)).Take(1).SingleOrDefault();
                     _productID = "";
@@ -435,29 +435,29 @@ namespace NORRIRIA.POS.Forms.Modules
                             var groupObj = DataGlobals.ProductGroups.Where(i => i.Id.Equals(_categoryID)).Take(1).SingleOrDefault();
                             if (groupObj == null)
                             {
-                                groupObj = this._Di._productGroupRepository.FindById(_categoryID);
+                                groupObj = _Di._productGroupRepository.FindById(_categoryID);
                             }
                             if (group != null)
                             {
                                 // Single quotes are doubled before the id is placed inside the
                                 // quoted SQL literal.
-                                var products = this._Di._productRepository.GetList(" WHERE [ProductGroupID] = '" + this._categoryID.Replace("'", "''") + "' ").ToList();
+                                var products = _Di._productRepository.GetList(" WHERE [ProductGroupID] = '" + this._categoryID.Replace("'", "''") + "' ").ToList();
                                 if (products.Any() == true)
                                 {
                                     if (SolneZa.YesNo(Langs.T("category_remove_has_product", "Nhóm sản phẩm đã tổn tại sản phẩm, bạn có muốn xóa tất cả các sản phẩm?"), this))
                                     {
                                         // Products are removed in storage first, then the cached
                                         // copies, then the group itself.
-                                        this._Di._productRepository.RemoveByKey("ProductGroupID", group.Id);
+                                        _Di._productRepository.RemoveByKey("ProductGroupID", group.Id);
 
                                         var productIDs = products.Select(i => i.Id).ToList();
-                                        products = this.DataGlobals.ProductItems.Where(i => productIDs.Contains(i.Id)).ToList();
+                                        products = DataGlobals.ProductItems.Where(i => productIDs.Contains(i.Id)).ToList();
                                         foreach (var item in products)
                                         {
-                                            this.DataGlobals.ProductItems.Remove(item);
+                                            DataGlobals.ProductItems.Remove(item);
                                         }
-                                        this.DataGlobals.ProductGroups.Remove(groupObj);
-                                        this._Di._productGroupRepository.RemoveByID(group.Id);
+                                        DataGlobals.ProductGroups.Remove(groupObj);
+                                        _Di._productGroupRepository.RemoveByID(group.Id);
 
                                     }
                                     else
@@ -469,8 +469,8 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    this.DataGlobals.ProductGroups.Remove(groupObj);
-                                    this._Di._productGroupRepository.RemoveByID(group.Id);
+                                    DataGlobals.ProductGroups.Remove(groupObj);
+                                    _Di._productGroupRepository.RemoveByID(group.Id);
                                 }
                             }
                         }

@@ -115,7 +115,7 @@ namespace NORRIRIA.POS.Forms.Modules
 					item2.Button.btnItem.Appearance.BackColor = UIs.GetColor(item2.Item.BackgroundColor, "");
 					item2.Button.btnItem.Appearance.BackColor2 = UIs.GetColor(item2.Item.Background2Color,"");
 					item2.Button.btnItem.ForeColor = UIs.GetColor(item2.Item.ForeColor, "fore");
-					item2.Button.ChangeName(item2.Item, item2.Item.Price, item2.Item.Order, set:true);
+					item2.Button.ChangeName(item2.Item, item2.Item.Price, item2.Item.Order, isEdit:true);
 					item2.Button.SetMove(pb_MouseMove);
 					item2.Button.SetEvent(OnSelectedSaleItem);
 					// Items whose stored cell lies outside the current grid size are counted but
@@ -452,7 +452,7 @@ namespace NORRIRIA.POS.Forms.Modules
 					});
 				}
 
-				ItemProduct control = new ItemProduct(product, product.Order);
+				ItemProduct control = new ItemProduct(product, product.Order, true);
 				control.Name = Prefix.ButtonItemName + control.Id;
 				control.btnItem.Appearance.BackColor = UIs.GetColor(product.BackgroundColor, "");
 				control.btnItem.Appearance.BackColor2 = UIs.GetColor(product.Background2Color, "");

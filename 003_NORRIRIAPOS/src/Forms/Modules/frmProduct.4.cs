@@ -74,11 +74,11 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void txtKeyBoard_Click(object sender, EventArgs e)
         {
-            if (sender is valmetorTextEdit)
+            if (sender is taiTextEdit)
             {
-                valmetorTextEdit txt = (valmetorTextEdit)sender;
+                taiTextEdit txt = (taiTextEdit)sender;
                 KeyBoard kb = new KeyBoard(e);
-                kb.KeyboardText(this, txt);
+                kb.KeyboardText(this, txt, txt.Text);
                 if (((Control)txt).Text.HasValue())
                 {
                     var productIDs = _productPending.Select(i => i.Item.Id).ToList();

@@ -68,7 +68,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // example, a line with "Bar,Kitchen" becomes two clones, one in the
                             // Bar group and one in the Kitchen group. Because the clones carry the
                             // single name, the original line's PrinterName is left unchanged.
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.PrinterName = prin;
                             listOrderDetailPendingPrint.Add(cloneOrderDetail);
                         }
@@ -154,7 +154,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var arrPrinters = orderDetailPendingPrint.PrinterCheckList.SplitSafe(",").ToList();
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.PrinterCheckList = prin;
                             listOrderDetailPendingPrint.Add(cloneOrderDetail);
                         }
@@ -227,7 +227,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.PrinterName = prin;
                             listOrderDetailPendingPrint.Add(cloneOrderDetail);
                         }
@@ -292,7 +292,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var arrPrinters = orderDetailPendingPrint.PrinterOwner.SplitSafe(",").ToList();
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.PrinterOwner = prin;
                             listOrderDetailPendingPrint.Add(cloneOrderDetail);
                         }
@@ -366,7 +366,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             var nNo = ++nnn;
                             foreach (var prin in arrPrinters)
                             {
-                                var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                                var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                                 // Each clone stands for a single unit, so the inner loop below
                                 // renders exactly one label per clone.
                                 cloneOrderDetail.Qualtity = 1;
@@ -466,7 +466,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.PrinterName = prin;
                             listOrderDetailPendingPrint.Add(cloneOrderDetail);
                         }
@@ -526,7 +526,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var arrPrinters = orderDetailPendingPrint.PrinterCheckList.SplitSafe(",").ToList();
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.PrinterCheckList = prin;
                             listOrderDetailPendingPrint.Add(cloneOrderDetail);
                         }
@@ -588,7 +588,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var arrPrinters = orderDetailPendingPrint.PrinterOwner.SplitSafe(",").ToList();
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.PrinterOwner = prin;
                             listOrderDetailPendingPrint.Add(cloneOrderDetail);
                         }
@@ -653,7 +653,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.PrinterName = prin;
                             listOrderDetailPendingPrint.Add(cloneOrderDetail);
                         }
@@ -715,7 +715,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var arrPrinters = orderDetailPendingPrint.PrinterCheckList.SplitSafe(",").ToList();
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.PrinterCheckList = prin;
                             listOrderDetailPendingPrint.Add(cloneOrderDetail);
                         }
@@ -785,7 +785,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     foreach (var prin in arrPrinters)
                     {
-                        var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                        var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                         cloneOrderDetail.PrinterName = prin;
                         listOrderDetailPendingPrint.Add(cloneOrderDetail);
                     }
@@ -856,7 +856,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var nNo = ++nnn;
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.Qualtity = 1;
                             cloneOrderDetail.PrinterLabel = prin;
                             cloneOrderDetail.No = nNo;
@@ -916,7 +916,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var nNo = ++nnn;
                         foreach (var prin in arrPrinters)
                         {
-                            var cloneOrderDetail = orderDetailPendingPrint.Clone();
+                            var cloneOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             cloneOrderDetail.Qualtity = 1;
                             cloneOrderDetail.PrinterLabel = prin;
                             cloneOrderDetail.No = nNo;

@@ -274,10 +274,9 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 foreach (var oDetail in ordersPrint)
                                 {
-                                    var labelMain = UIs.DeserializeLabelMain(cf2.Description, this);
-                                    var html = Templates.ShowDetailLabelHTML(printerLabelView, order, oDetail);
-                                    Templates.PrintLabel(html, ref messageResult);
-                                    // The label flag is set however PrintLabel fared. A failed
+                                    var html = Templates.ShowDetailLabelHTML(printerLabelView, order, oDetail, oDetail.No, ordersPrint.Count);
+                                    Templates.PrintLabels(printerLabelView, new List<string> { html }, ref messageResult);
+                                    // The label flag is set however PrintLabels fared. A failed
                                     // label is not retried automatically; use "labelall" to
                                     // reprint.
                                     oDetail.PrintLabelStatus = true;
@@ -638,9 +637,8 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 foreach (var oDetail in ordersPrint)
                                 {
-                                    var labelMain = UIs.DeserializeLabelMain(cf2.Description, this);
-                                    var html = Templates.ShowDetailLabelHTML(printerLabelView, order, oDetail);
-                                    Templates.PrintLabel(html, ref messageResult);
+                                    var html = Templates.ShowDetailLabelHTML(printerLabelView, order, oDetail, oDetail.No, ordersPrint.Count);
+                                    Templates.PrintLabels(printerLabelView, new List<string> { html }, ref messageResult);
                                     oDetail.PrintLabelStatus = true;
                                 }
                                 _Di._orderDetailRepository.Updates(ordersPrint);
@@ -676,9 +674,8 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 foreach (var oDetail in ordersPrint)
                                 {
-                                    var labelMain = UIs.DeserializeLabelMain(cf2.Description, this);
-                                    var html = Templates.ShowDetailLabelHTML(printerLabelView, order, oDetail);
-                                    Templates.PrintLabel(html, ref messageResult);
+                                    var html = Templates.ShowDetailLabelHTML(printerLabelView, order, oDetail, oDetail.No, ordersPrint.Count);
+                                    Templates.PrintLabels(printerLabelView, new List<string> { html }, ref messageResult);
                                     oDetail.PrintLabelStatus = true;
                                 }
                                 _Di._orderDetailRepository.Updates(ordersPrint);

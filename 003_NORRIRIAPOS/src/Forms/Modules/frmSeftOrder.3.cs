@@ -266,7 +266,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var modifiers = DataGlobals.Modifiers.Where(i => i.Selected && i.ProductID.Equals(product.Id)).Select(i => i.GroupID).ToList();
                     if (modifiers.Any())
                     {
-                        var frmModifier = new Orders.frmSeftModifier(newProduct.TempID, _productPending, _orderTypeID);
+                        var frmModifier = new Orders.frmModifier(newProduct.TempID, _productPending, _orderTypeID, true);
                         baseUtil.showOnScreen(frmModifier, -1);
                         if (frmModifier.ShowDialog(this) == DialogResult.Cancel)
                         {

@@ -34,7 +34,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // Order info is published only when the second screen is enabled and its form exists.
             if (DataGlobals.StoreSetting.SecondScreenEnable && Configs.Forms._frmSecondScreen != null)
             {
-                frmSecondScreen.OrderInfo orderInfo = new frmSecondScreen.OrderInfo
+                OrderInfo orderInfo = new OrderInfo
                 {
                     Customer = _customer == null ? "" : _customer.FullName,
                     RollNumber = RollNo,
@@ -281,7 +281,7 @@ namespace NORRIRIA.POS.Forms.Modules
             var service = (ProductOrder)btn.Tag;
             if (service.Type == "P")
             {
-                frmSeftModifier f = new frmSeftModifier(service.TempID, _productPending, _orderTypeID);
+                Orders.frmModifier f = new Orders.frmModifier(service.TempID, _productPending, _orderTypeID);
                 baseUtil.showOnScreen(f);
                 if (f.ShowDialog(this) == DialogResult.OK)
                 {

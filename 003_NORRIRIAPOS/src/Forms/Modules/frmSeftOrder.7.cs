@@ -38,13 +38,13 @@ namespace NORRIRIA.POS.Forms.Modules
                 // order with an empty name is stopped here.
                 if (_customer is null && CustomerName.IsEmpty())
                 {
-                    SolneZa.Show(Langs.T(keyString: "order.please_enter_order_name", defaultString: "Please enter customer name!"), this);
+                    SolneZa.Show(Langs.T("order.please_enter_order_name", "Please enter customer name!"), this);
                     sbtnCustomerName_Click(null, null);
                     KeyBoard kb = new KeyBoard();
 
                     // The typed name replaces CustomerName only when non-empty; cancelling or
                     // leaving it blank aborts the save before anything is written.
-                    string name = kb.KeyboardText(this, text: CustomerName.GetString(), title: "Customer Name");
+                    string name = kb.KeyboardText(this, null, CustomerName.GetString(), "Customer Name");
                     if (name.HasValue())
                     {
                         CustomerName = name;
@@ -425,13 +425,13 @@ namespace NORRIRIA.POS.Forms.Modules
                             decimal qty = i.Sum(item => item.Qty);
                             if (qty > p.Qualtity)
                             {
-                                text += string.Format(Langs.T(keyString: "product_qty_out_stock", defaultString: "Product '{0}': {1} items in stock."), p.Name, p.Qualtity) + "\n";
+                                text += string.Format(Langs.T("product_qty_out_stock", "Product '{0}': {1} items in stock."), p.Name, p.Qualtity) + "\n";
                             }
                         }
                         if (!text.IsEmpty())
                         {
                             SplashScreenManager.CloseForm();
-                            if (!SolneZa.YesNo(text + Langs.T(keyString: "product_continue_sell", defaultString: "Continue to sell"), this))
+                            if (!SolneZa.YesNo(text + Langs.T("product_continue_sell", "Continue to sell"), this))
                             {
                                 return false;
                             }
@@ -473,7 +473,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             SplashScreenManager.CloseForm();
 
-                            SolneZa.Show(string.Format(Langs.T(keyString: "redeem_amount_less_than", defaultString: "Redeem amount must be less than {0:#,##0.00}"), customer.DiscountPatron), this);
+                            SolneZa.Show(string.Format(Langs.T("redeem_amount_less_than", "Redeem amount must be less than {0:#,##0.00}"), customer.DiscountPatron), this);
                             return false;
                         }
                     }
@@ -1144,7 +1144,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         // Points are computed when money rewards are fully set up, or when the
                         // visit rule applies. The order row is updated only inside this block.
-                        if (DataGlobals.StoreSetting.RewardMoney > 0 && DataGlobals.StoreSetting.RewardPoint > 0 && DataGlobals.StoreSetting.RewardEnable || (DataGlobals.StoreSetting.VisitEnable && money >= DataGlobals.StoreSetting.VisitMinAmount))
+                        if (DataGlobals.StoreSetting.RewardMoney > 0 && DataGlobals.StoreSetting.RewardPoint > 0 && DataGlobals.StoreSetting.RewardEnable || (DataGlobals.StoreSetting.RewardGetFreeEnable && money >= DataGlobals.StoreSetting.VisitMinAmount))
                         {
                             if (DataGlobals.StoreSetting.RewardEnable && DataGlobals.StoreSetting.RewardPoint > 0)
                             {
@@ -1181,7 +1181,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 
                             }
 
-                            if (DataGlobals.StoreSetting.VisitEnable && money >= DataGlobals.StoreSetting.VisitMinAmount && DataGlobals.StoreSetting.VisitPoint > 0)
+                            if (DataGlobals.StoreSetting.RewardGetFreeEnable && money >= DataGlobals.StoreSetting.VisitMinAmount && DataGlobals.StoreSetting.RewardGetQtyFree > 0)
                             {
                                 order.HasVisitCount = true;
                                 // Visit points are given once every VisitCount counted visits.
@@ -1191,11 +1191,11 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // 7. The new order is only flagged here and is saved after this
                                 // query, so it is not counted yet.
                                 decimal visitRemain = _Di._orderRepository.GetList(" WHERE [CustomerID] IN ( " + new List<string> { customer.Id }.JoinSafeSQL() + " ) AND [HasVisitCount] = 1 ").Count() - customer.Discount;
-                                if (visitRemain >= DataGlobals.StoreSetting.VisitCount)
+                                if (visitRemain >= DataGlobals.StoreSetting.RewardBuyQty)
                                 {
-                                    order.VisitPoint = DataGlobals.StoreSetting.VisitPoint;
-                                    customer.Discount += DataGlobals.StoreSetting.VisitCount;
-                                    customer.DiscountPatron += DataGlobals.StoreSetting.VisitPoint; ;
+                                    order.VisitPoint = DataGlobals.StoreSetting.RewardGetQtyFree;
+                                    customer.Discount += DataGlobals.StoreSetting.RewardBuyQty;
+                                    customer.DiscountPatron += DataGlobals.StoreSetting.RewardGetQtyFree; ;
                                 }
                             }
 

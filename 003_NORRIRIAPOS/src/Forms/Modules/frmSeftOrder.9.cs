@@ -45,8 +45,8 @@ namespace NORRIRIA.POS.Forms.Modules
                 var f = new Orders.frmRedeemDiscount()
                 {
                     _Customer = _customer,
-                    _UsedDiscount = (rewardDicItem != null),
-                    _UsedReward = (rewardItem != null)
+                    _UsedRWQty = (rewardDicItem != null),
+                    _UsedRWPoint = (rewardItem != null)
                 };
                 f.showOnScreen();
                 f.ShowDialog(frmCore);
@@ -56,7 +56,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
 
                     // chuan bi du lieu
-                    if (f._UsedReward)
+                    if (f._UsedRWPoint)
                     {
                         // Subtotal of top-level lines only (ParentID ""), leaving out both reward
                         // lines so an existing reward does not shrink the base it is capped
@@ -156,7 +156,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         });
                     }
 
-                    if (f._UsedDiscount)
+                    if (f._UsedRWQty)
                     {
                         // Unlike the reward base, this subtotal still includes any reward line, so
                         // the percentage discount is taken after the reward: 100 with a 10 reward

@@ -126,15 +126,19 @@ namespace NORRIRIA.POS.Forms.Modules
         /// InitializeComponent must run before Responsive, because Responsive sizes the controls it
         /// creates. The ids are only stored here. The Load handler uses them.
         /// </summary>
-        public frmSeftOrder(string orderID = "", string typeID = "", string reOrderID = "")
+        public frmSeftOrder(string orderID = "", bool isPhone = false, string value = "")
         {
             InitializeComponent();
             BaseMax(false, false); 
             Responsive();
             _orderID = orderID;
-            _reOrderID = reOrderID;
-            _orderTypeID = typeID;
+            _isPhone = isPhone;
+            _value = value;
         }
+
+        // The guest's name or phone number, asked for by frmSeftFirst before it opens this form.
+        private bool _isPhone;
+        private string _value;
 
         private void Responsive()
         {
@@ -162,13 +166,11 @@ namespace NORRIRIA.POS.Forms.Modules
             base.OnLoad(e);
         }
 
-        private AuthLoginView IsAuth { get { return NORRIRIA.POS.Helpers.DataGlobals.IsAuth; } }
+        private AuthLoginView IsAuth { get { return DataGlobals.IsAuth; } }
 
         /// <summary>
         /// Clears every payment list, total, customer and selection for a fresh ticket, and then
-        /// asks the guest for a name or phone number. It returns false only when that prompt is
-        /// aborted. In that case this form has already been closed and the caller must not load
-        /// further.
+        /// sets the guest's name or customer from the value frmSeftFirst passed in.
         /// </summary>
         private bool Reset(string orderID = "", string reOrderID = "")
         {
@@ -231,28 +233,15 @@ namespace NORRIRIA.POS.Forms.Modules
             EmployeeID = DataGlobals.IsAuth.EmployeeID;
             SuspendUpdate.ResumeTN(this);
             DisableFunction();
-            frmSeftFirst frm = new frmSeftFirst();
-            baseUtil.showOnScreen(frm);
-            DialogResult buttonClick = frm.ShowDialog(this);
-            if (buttonClick == DialogResult.OK)
+            // A phone entry is looked up as a customer. Any other entry is only stored as the
+            // display name.
+            if (_isPhone)
             {
-                // A phone entry is looked up as a customer. Any other entry is only stored as the
-                // display name.
-                if (frm.IsPhone)
-                {
-                    LoadCustomer(frm.Value, true);
-                }
-                else
-                {
-                    CustomerName = frm.Value;
-                }
-                frm.Close();
+                LoadCustomer(_value, true);
             }
-            else if (buttonClick == DialogResult.Abort)
+            else
             {
-                frm.Close();
-                Close();
-                return false;
+                CustomerName = _value;
             }
             return true;
         }
@@ -264,11 +253,9 @@ namespace NORRIRIA.POS.Forms.Modules
             _orderNew = new NORRIRIA.Domain.Order
             {
                 EmployeeOpenID = IsAuth.EmployeeID,
-                DeviceID = NORRIRIA.POS.Helpers.Globals.DeviceID,
+                DeviceID = Globals.DeviceID,
                 DeviceName = DataGlobals.StoreSetting.DeviceName,
             };
-            // The order is loaded only if the guest completed or skipped the first prompt without
-            // aborting.
             if (Reset(_orderID, _reOrderID))
             {
                 LoadFirst();
@@ -454,7 +441,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         // listed in RolesRequiredPassCode.
                         if (_orderID.IsID())
                         {
-                            if (NORRIRIA.POS.Helpers.DataGlobals.RolesRequiredPassCode.Contains(CheckRoles.EditTicket.Value))
+                            if (DataGlobals.RolesRequiredPassCode.Contains(CheckRoles.EditTicket.Value))
                             {
                                 if (!CheckRoles.RoleName(this, CheckRoles.EditTicket))
                                 {
@@ -469,7 +456,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         else
                         {
-                            if (NORRIRIA.POS.Helpers.DataGlobals.RolesRequiredPassCode.Contains(CheckRoles.OpenTicket.Value))
+                            if (DataGlobals.RolesRequiredPassCode.Contains(CheckRoles.OpenTicket.Value))
                             {
                                 if (!CheckRoles.RoleName(this, CheckRoles.OpenTicket))
                                 {
@@ -489,7 +476,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             List<ProductOrder> emptyTech = _productPending.Where(i => i.EmployeeID.Equals(0)).ToList();
                             if (emptyTech.Count > 0)
                             {
-                                if (NORRIRIA.POS.Helpers.DataGlobals.RolesRequiredPassCode.Contains(CheckRoles.OpenTicket.Value))
+                                if (DataGlobals.RolesRequiredPassCode.Contains(CheckRoles.OpenTicket.Value))
                                 {
                                     //bug#5977 - và nếu thay đổi thì thay emp hiện tại cho các item được thêm mới
                                     NORRIRIA.Domain.Employee emp = IsAuth.EmployeeLogin;
@@ -499,7 +486,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                         foreach (var item in emptyTech)
                                         {
                                             item.EmployeeID = emp.Id;
-                                            item.EmployeeName = emp.DisplayName(true);
+                                            item.EmployeeName = Common.DisplayName(emp, true);
                                         }
                                     }
                                     else
@@ -520,7 +507,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                         foreach (var item in emptyTech)
                                         {
                                             item.EmployeeID = emp.Id;
-                                            item.EmployeeName = emp.DisplayName(true);
+                                            item.EmployeeName = Common.DisplayName(emp, true);
                                         }
                                     }
                                     else

@@ -84,7 +84,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         // and "3". The copies are what get grouped below.
                         foreach (var cate in cateIds)
                         {
-                            var newOrderDetail = orderDetailPendingPrint.Clone();
+                            var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             newOrderDetail.PrinterName = cate;
                             orderDetails.Add(newOrderDetail);
                         }
@@ -176,7 +176,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         foreach (var cate in cateIds)
                         {
-                            var newOrderDetail = orderDetailPendingPrint.Clone();
+                            var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             newOrderDetail.PrinterCheckList = cate;
                             orderDetails.Add(newOrderDetail);
                         }
@@ -265,7 +265,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                             foreach (var cate in cateIds)
                             {
-                                var newOrderDetail = orderDetailPendingPrint.Clone();
+                                var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                                 newOrderDetail.PrinterName = cate;
                                 orderDetails.Add(newOrderDetail);
                             }
@@ -344,7 +344,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                             foreach (var cate in cateIds)
                             {
-                                var newOrderDetail = orderDetailPendingPrint.Clone();
+                                var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                                 newOrderDetail.PrinterOwner = cate;
                                 orderDetails.Add(newOrderDetail);
                             }
@@ -432,7 +432,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             var count_divbyqty = ++count;
                             foreach (var label in labels)
                             {
-                                var orderDetail = i.Clone();
+                                var orderDetail = i.Clone<OrderDetail>();
 
                                 orderDetail.Qualtity = 1;
                                 orderDetail.PrinterLabel = label;
@@ -558,7 +558,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         foreach (var cate in cateIds)
                         {
-                            var newOrderDetail = orderDetailPendingPrint.Clone();
+                            var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             newOrderDetail.PrinterName = cate;
                             orderDetails.Add(newOrderDetail);
                         }
@@ -629,7 +629,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         foreach (var cate in cateIds)
                         {
-                            var newOrderDetail = orderDetailPendingPrint.Clone();
+                            var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             newOrderDetail.PrinterCheckList = cate;
                             orderDetails.Add(newOrderDetail);
                         }
@@ -697,7 +697,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         foreach (var cate in cateIds)
                         {
-                            var newOrderDetail = orderDetailPendingPrint.Clone();
+                            var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             newOrderDetail.PrinterOwner = cate;
                             orderDetails.Add(newOrderDetail);
                         }
@@ -773,7 +773,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         foreach (var cate in cateIds)
                         {
-                            var newOrderDetail = orderDetailPendingPrint.Clone();
+                            var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             newOrderDetail.PrinterName = cate;
                             orderDetails.Add(newOrderDetail);
                         }
@@ -848,7 +848,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         foreach (var cate in cateIds)
                         {
-                            var newOrderDetail = orderDetailPendingPrint.Clone();
+                            var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             newOrderDetail.PrinterCheckList = cate;
                             orderDetails.Add(newOrderDetail);
                         }
@@ -934,7 +934,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         foreach (var cate in cateIds)
                         {
-                            var newOrderDetail = orderDetailPendingPrint.Clone();
+                            var newOrderDetail = orderDetailPendingPrint.Clone<OrderDetail>();
                             newOrderDetail.PrinterName = cate;
                             orderDetails.Add(newOrderDetail);
                         }
@@ -1021,7 +1021,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 var count_divbyqty = ++count;
                                 foreach (var label in labels)
                                 {
-                                    var orderDetail = i.Clone();
+                                    var orderDetail = i.Clone<OrderDetail>();
 
                                     orderDetail.Qualtity = 1;
                                     orderDetail.PrinterLabel = label;
@@ -1107,7 +1107,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 var count_divbyqty = ++count;
                                 foreach (var label in labels)
                                 {
-                                    var orderDetail = i.Clone();
+                                    var orderDetail = i.Clone<OrderDetail>();
 
                                     orderDetail.Qualtity = 1;
                                     orderDetail.PrinterLabel = label;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using System.Drawing;
 using NORRIRIA.Domain;
 using NORRIRIA.POS.Forms.UserControls.Editor;

@@ -7,14 +7,11 @@ using System.Linq;
 using System.Windows.Forms;
 using NORRIRIA.Extension;
 using DevExpress.XtraEditors;
-using NORRIRIA.POS.ExtentionMethods;
 using System.Drawing.Imaging;
 using DevExpress.Utils;
 using NORRIRIA.POS.Models.Label;
 using DevExpress.XtraLayout;
 using NORRIRIA.POS.Forms.UserControls.POSs;
-using DevExpress.Utils.Extensions;
-using NORRIRIA.Extension.Model;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.Domain;
 using NORRIRIA.Repositories;
@@ -372,7 +369,7 @@ namespace NORRIRIA.POS.Forms.Modules
             _tableAll = _Di._tableRepository.GetList("", " ORDER BY [Order] ").ToList();
             _areaPending = new List<Area>();
             _tablePending = new List<Table>();
-            LoadGroups(isShowAll: false, isChangeTab:false);
+            LoadGroups(false, false);
             // Handlers are added with +=, never replaced. Calling this again would subscribe every
             // control twice.
             SetEventChange();

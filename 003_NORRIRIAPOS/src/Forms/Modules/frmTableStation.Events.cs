@@ -434,12 +434,12 @@ namespace NORRIRIA.POS.Forms.Modules
                         if (out_value.HasValue())
                         {
                             if (this.LoginForm(CheckRoles.EditTicket) == false) return;
-                            Configs.Forms.OpenOrder(this, out_value, "", "", null, null, isCheckTableUse: true);
+                            Configs.Forms.OpenOrder(this, out_value, "", "", null, null);
                         }
                         else
                         {
                             if (this.LoginForm(CheckRoles.AddTicket) == false) return;
-                            Configs.Forms.OpenOrder(this, "", "", "", table, null, isCheckTableUse: true);
+                            Configs.Forms.OpenOrder(this, "", "", "", table, null);
                         }
                     }
                 }
@@ -452,7 +452,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         SolneZa.Show(Langs.T("table_not_exist", "Not found table"), this);
                         return;
                     }
-                    Configs.Forms.OpenOrder(this, "", "", "", table, null, isCheckTableUse: true);
+                    Configs.Forms.OpenOrder(this, "", "", "", table, null);
                 }
                 // Pending orders are refetched and tables redrawn whenever an id was given, even
                 // if the dialog was cancelled or login failed after it.

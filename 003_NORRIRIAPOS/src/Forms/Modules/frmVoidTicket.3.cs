@@ -126,7 +126,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             else
                             {
-                                frmView = new frmPayment();
+                                frmView = new Clovers.frmPayment();
                             }
                         }
                         frmView.SetActionRefund(payment.TransID, payment.ExternalID, payment.OrderID, payment.EmployeeID, payment.AmountPay, payment.TipPay, payment.CashBack);

@@ -23,7 +23,7 @@ namespace NORRIRIA.POS.Forms.Modules.Labels
         public frmLabelDesign()
         {
             InitializeComponent();
-            this.BaseMax(isMax: false);
+            this.BaseMax(false);
         }
 
         private void frmMain_Load(object sender, EventArgs e)

@@ -67,7 +67,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                     {
                         // Parsed again for every product, but the text is the same each time, so
                         // every product gets one identical cost.
-                        var value = NORRIRIA.Extension.Common.ToPrice(txtPC.Text);
+                        var value = NORRIRIA.POS.Common.ToPrice(txtPC.Text);
                         i.Cost = value;
                     }
                     if (chkTax.Checked)

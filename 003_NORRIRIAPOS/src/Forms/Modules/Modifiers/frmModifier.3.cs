@@ -36,7 +36,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                 ToggleCatProduct(true);
 
                 KeyBoard kb = new KeyBoard();
-                string name = kb.KeyboardText(this, txtCategory);
+                string name = kb.KeyboardText(this, txtCategory, "");
                 if (name.HasValue())
                 {
                     // Order is 1-based across all pages. With page 2, 20 cells per page and 4
@@ -587,7 +587,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                 ToggleCatProduct(false);
 
                 KeyBoard kb = new KeyBoard();
-                string productName = kb.KeyboardText(this, txtItemName);
+                string productName = kb.KeyboardText(this, txtItemName, "");
                 if (productName.HasValue())
                 {
                     // This uses the same 1-based order formula as groups, with item page size and

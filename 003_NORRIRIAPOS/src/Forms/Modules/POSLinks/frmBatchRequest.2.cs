@@ -55,7 +55,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         }
                         else
                         {
-                            frmBatchReq = new frmPayment();
+                            frmBatchReq = new Clovers.frmPayment();
                         }
                     }
 

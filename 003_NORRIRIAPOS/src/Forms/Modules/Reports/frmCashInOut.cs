@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using NORRIRIA.Domain;
 using NORRIRIA.Repositories;
-using NORRIRIA.POS.Extensions;
 using NORRIRIA.POS.Models.Entity;
 using NORRIRIA.Extension;
 using System.Linq;

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using NORRIRIA.DB.Repositories;
-using NORRIRIA.POS.Forms.Modules.Cashier;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;

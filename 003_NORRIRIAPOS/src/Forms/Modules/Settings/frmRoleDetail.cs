@@ -24,8 +24,8 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             InitializeComponent();
 
             
-           BaseMax(isMax:true,isHasPaths: false);
-            AreaFuncBottom(isDisabledAll: false, dockFuncBottom: tlcFuncBottom);
+           BaseMax(true, false);
+            AreaFuncBottom(tlcFuncBottom, false);
 
             // A null id is turned into a string here, so _currentID is never null afterwards.
             _currentID = id.GetString();

@@ -44,7 +44,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             chkSecondScreen.Checked = DataGlobals.StoreSetting.SecondScreenEnable;
 
             // owner
-            txtPassOwner.Text = DataGlobals.OwnerSystem.Password;
+            txtPassOwner.Text = DataGlobals.OwnerSystem.Password.DecryptBase64();
             txtNameOwner.Text = DataGlobals.OwnerSystem.FullName;
 
             chkKeepLogin.Checked = DataGlobals.StoreSetting.KeepLogin;
@@ -247,7 +247,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             EditKeyByDevice("KeyBoard", kb);
 
 
-            EditKeyByDevice("LicenseKey", txtLicense.Text);
+            EditKeyByDevice("LicenseKey", txtLicense.Text.EncryptBase64());
             EditKeyByDevice("AutoStart", chkAutoStart.Checked ? "1" : "0");
 
             // main screen
@@ -386,7 +386,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
         {
             string lic_key = txtLicense.Text;
 
-            if (DataGlobals.StoreSetting.LicenseKey == lic_key)
+            if (DataGlobals.StoreSetting.LicenseKey.DecryptBase64() == lic_key)
             { }
             else
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.Dev20;
 using NORRIRIA.POS.Forms.Modules.POSLinks;
 using DevExpress.XtraEditors;
@@ -121,7 +122,9 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
         {
             // Dialog pages open modally, owned by this form, and leave the current embedded page
             // open.
-            new Modules.Settings.frmPrinter().showOnScreen().ShowDialog(this);
+            var frm = new frmPrinter();
+            frm.showOnScreen();
+            frm.ShowDialog(this);
         }
 
         private void btnOrderType_Click(object sender, EventArgs e)
@@ -162,7 +165,9 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
 
         private void sbtnDiscount_Click(object sender, EventArgs e)
         {
-            new Modules.Products.frmPromotions().showOnScreen().ShowDialog(this);
+            var frm = new Modules.Products.frmPromotions();
+            frm.showOnScreen();
+            frm.ShowDialog(this);
         }
 
         private void sbtnRole_Click(object sender, EventArgs e)
@@ -189,12 +194,16 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
 
         private void sbtnPosLink_Click(object sender, EventArgs e)
         {
-            new frmCommSetting().showOnScreen().ShowDialog(this);
+            var frm = new frmCommSetting();
+            frm.showOnScreen();
+            frm.ShowDialog(this);
         }
 
         private void sbtnSkins_Click(object sender, EventArgs e)
         {
-            new frmSkin().showOnScreen().ShowDialog(this);
+            var frm = new frmSkin();
+            frm.showOnScreen();
+            frm.ShowDialog(this);
         }
 
         private void sbtnReward_Click(object sender, EventArgs e)
@@ -208,7 +217,9 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
 
         private void sbtnDeleteTemplate_Click(object sender, EventArgs e)
         {
-            new frmNoteDelete().showOnScreen().ShowDialog(this);
+            var frm = new frmNoteDelete();
+            frm.showOnScreen();
+            frm.ShowDialog(this);
         }
     }
 }

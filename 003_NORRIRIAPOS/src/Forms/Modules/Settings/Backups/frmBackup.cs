@@ -1,6 +1,5 @@
-using NORRIRIA.POS.Forms.Modules.Settings.Database;
+using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.UserControls.Editors;
-using NORRIRIA.POS.Forms.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;

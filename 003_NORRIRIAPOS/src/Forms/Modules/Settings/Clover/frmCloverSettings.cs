@@ -12,7 +12,6 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
 {
     using System;
     using System.Windows.Forms;
-    using NORRIRIA.POS.Services;
 
     public partial class frmCloverSettings : XtraFormBase
     {

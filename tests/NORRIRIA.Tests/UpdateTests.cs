@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using NORRIRIA.Extension;
+using NORRIRIA.Update;
+using Xunit;
+
+namespace NORRIRIA.Tests
+{
+    /// <summary>
+    /// 007 Update's job through frmUpdate as it starts, against the update server stand-in (stubs/UpdateServer)
+    /// serving version 1.0.1 with one changed file, UpdateProbe.txt.
+    /// </summary>
+    [Collection("SmallApps")]
+    public class UpdateTests : IClassFixture<UpdateTests.Server>
+    {
+        public class Server : IDisposable
+        {
+            public readonly string Url, Versions = Path.Combine(Path.GetTempPath(), "updates-" + Guid.NewGuid().ToString("N"));
+
+            public Server()
+            {
+                Directory.CreateDirectory(Path.Combine(Versions, "1.0.0"));
+                Directory.CreateDirectory(Path.Combine(Versions, "1.0.1"));
+                File.WriteAllText(Path.Combine(Versions, "1.0.1", "UpdateProbe.txt"), "new");
+                var free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                var port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                var start = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(SmallAppsUi.RepoRoot(), "stubs", "UpdateServer", "start.sh")}\" {port} \"{Versions}\"") { UseShellExecute = false });
+                start.WaitForExit();
+                Assert.Equal(0, start.ExitCode);
+                Url = $"http://127.0.0.1:{port}/";
+            }
+
+            public void Dispose()
+            {
+                try { Process.GetProcessById(int.Parse(File.ReadAllText(Path.Combine(Versions, "server.pid")).Trim())).Kill(); } catch { }
+                Directory.Delete(Versions, true);
+            }
+        }
+
+        readonly Server _server;
+        string Recorded;
+        public UpdateTests(Server server) { _server = server; }
+
+        static string Root(string path) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path);
+
+        /// <summary>
+        /// Runs NORRIRIA.Update on a station at version, with Files\dbconfig.dat pointing at the stand-in, until
+        /// it ends or shows until.
+        /// </summary>
+        List<string> Run(string version, string until)
+        {
+            var config = Root(Path.Combine("Files", "dbconfig.dat"));
+            var old = File.Exists(config) ? File.ReadAllBytes(config) : null;
+            File.Delete(config);
+            FileSerializer.Serialize(@"Files\dbconfig.dat", new DBConfig { Version = version, UrlAPI = _server.Url });
+            File.WriteAllText(Root("UpdateProbe.txt"), "old");
+            try
+            {
+                // The program runs from its own Main, so that it is the entry assembly it names itself by.
+                return SmallAppsUi.OnUiThread(() => AppDomain.CurrentDomain.ExecuteAssembly(typeof(frmUpdate).Assembly.Location), onForm: form =>
+                {
+                    if (form is frmUpdate && form.Controls.Find("lblMessage", true)[0].Text == until && Application.OpenForms.Count == 1) form.Close();
+                });
+            }
+            finally
+            {
+                Recorded = FileSerializer.Deserialize(@"Files\dbconfig.dat").Version;
+                if (old == null) File.Delete(config); else File.WriteAllBytes(config, old);
+            }
+        }
+
+        [Fact]
+        public void Update_ReplacesChangedFile_KeepsOldInRollBack_RecordsVersion_AndStartsThePos()
+        {
+            List<string> messages = null;
+            try
+            {
+                var posStarted = SmallAppsUi.WithPosStandIn(() => messages = Run("1.0.0", "Update Complete!"));
+                Assert.Equal(new[] { "Update Complete!" }, messages);
+                Assert.Equal("new", File.ReadAllText(Root("UpdateProbe.txt")));
+                Assert.Equal("old", File.ReadAllText(Root(Path.Combine("RollBack", "1.0.0", "UpdateProbe.txt"))));
+                Assert.Equal("1.0.1", Recorded);
+                Assert.True(posStarted);
+            }
+            finally
+            {
+                File.Delete(Root("UpdateProbe.txt"));
+                if (Directory.Exists(Root("RollBack"))) Directory.Delete(Root("RollBack"), true);
+            }
+        }
+
+        [Fact]
+        public void Update_WhenCurrent_SaysThereIsNoUpdate()
+        {
+            try
+            {
+                var messages = Run("1.0.1", "No update data");
+                Assert.Equal(new[] { "No update data" }, messages);
+                Assert.Equal("old", File.ReadAllText(Root("UpdateProbe.txt")));
+                Assert.Equal("1.0.1", Recorded);
+            }
+            finally
+            {
+                File.Delete(Root("UpdateProbe.txt"));
+            }
+        }
+    }
+}
