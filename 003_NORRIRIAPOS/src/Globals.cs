@@ -98,7 +98,7 @@ namespace NORRIRIA.POS
         /// </summary>
         public static string StartupPath = Application.StartupPath;
         public static string AppAutoBatch = "\\NORRIRIA.AutoBatch.exe";
-        public static string AppRestartName = "\\NORRIRIA.ReStart.exe";
+        public static string AppRestartName = "\\NORRIRIA.POS.exe";
         public static string AppConfigDB = "\\NORRIRIA.ConfigDB.exe";
         public static string AppUpdate = "\\NORRIRIA.Update.exe";
         public static string AppRestore = "\\NORRIRIA.Restore.exe";        
@@ -270,15 +270,16 @@ namespace NORRIRIA.POS
             }            
         }
         /// <summary>
-        /// The helper is launched first and the exit follows without a prompt. The app exits even
-        /// when the launch fails, with the failure only logged.
+        /// A new POS is launched first (no NORRIRIA.ReStart.exe ships: the program itself is started
+        /// again) and the exit follows without a prompt. The app exits even when the launch fails,
+        /// with the failure only logged.
         /// </summary>
         public static void ReStart()
         {
             try
             {
                 System.Diagnostics.Process process = new System.Diagnostics.Process();
-                process.StartInfo = new System.Diagnostics.ProcessStartInfo(StartupPath + AppRestartName);
+                process.StartInfo = new System.Diagnostics.ProcessStartInfo(AppRestartName.GetRootPath());
                 process.Start();
             }
             catch (Exception ex)

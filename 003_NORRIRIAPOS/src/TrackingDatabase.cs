@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using NORRIRIA.DB.Commands; 
 namespace NORRIRIA.POS
 {
     /// <summary>

@@ -1,6 +1,7 @@
 // Stands in for DevExpress (namespace DevExpress.XtraEditors.Controls): editor buttons, look-up columns, the
 // calendar (on a Windows Forms MonthCalendar) and the enums the parts name.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -45,6 +46,16 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton Button { get; }
     }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    /// <summary>The items of a ComboBoxEdit: the list its drop-down shows.</summary>
+    public class ComboBoxItemCollection
+    {
+        readonly ComboBox _owner;
+        internal ComboBoxItemCollection(ComboBox owner) { _owner = owner; }
+        public int Add(object item) => _owner.Items.Add(item);
+        public void AddRange(ICollection items) { foreach (var i in items) _owner.Items.Add(i); }
+        public void Clear() => _owner.Items.Clear();
+    }
 
     public class LookUpColumnInfo
     {

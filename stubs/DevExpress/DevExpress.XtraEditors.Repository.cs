@@ -82,7 +82,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         internal System.Windows.Forms.ComboBox Owner;
-        public System.Windows.Forms.ComboBox.ObjectCollection Items => Owner.Items;
+        public ComboBoxItemCollection Items => new ComboBoxItemCollection(Owner);
         public AppearanceObject AppearanceItemSelected { get; } = new AppearanceObject();
         public int DropDownRows { get; set; } = 7;
         public int DropDownItemHeight { get; set; }

@@ -44,7 +44,7 @@ namespace DevExpress.XtraEditors
         {
             var client = ClientSize;
             base.CreateHandle();
-            if (WindowState == FormWindowState.Normal && ClientSize != client) ClientSize = client;
+            if (WindowState == FormWindowState.Normal && ClientSize != client) Size += client - ClientSize;
         }
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -52,6 +52,9 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Kept only: Windows Forms shows or hides the close box with the whole ControlBox.</summary>
         public bool CloseBox { get; set; } = true;
+
+        public Image BackgroundImageStore { get => BackgroundImage; set => BackgroundImage = value; }
+        public ImageLayout BackgroundImageLayoutStore { get => BackgroundImageLayout; set => BackgroundImageLayout = value; }
     }
 
     public class FormIconOptions
@@ -194,9 +197,12 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         public new BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>Text editor on a TextBox. EditValue is the text, or the object last set while the text still shows it.</summary>
@@ -227,6 +233,16 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Raises Validating and, unless a handler cancels, Validated; true when the value passed.</summary>
+        public bool DoValidate()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            if (e.Cancel) return false;
+            OnValidated(EventArgs.Empty);
+            return true;
         }
 
         void ApplyProperties()

@@ -505,9 +505,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!Appearance.SelectedRow.UsedForeColor.IsEmpty) row.SelectionForeColor = Appearance.SelectedRow.UsedForeColor;
             Appearance.HeaderPanel.ApplyTo(g.ColumnHeadersDefaultCellStyle);
             g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.UsedFont ?? g.Font;
-            if (_rowHeight > 0) g.RowTemplate.Height = _rowHeight;
+            // No RowHeight of its own: the row is as high as its font needs.
+            int height = _rowHeight > 0 ? _rowHeight : row.Font.Height + 9;
+            g.RowTemplate.Height = height;
             if (_panelHeight > 0) g.ColumnHeadersHeight = _panelHeight;
-            if (_rowHeight > 0) foreach (DataGridViewRow r in g.Rows) if (r.Index >= 0 && r.Height != _rowHeight) r.Height = _rowHeight;
+            foreach (DataGridViewRow r in g.Rows) if (r.Index >= 0 && r.Height != height) r.Height = height;
         }
 
         /// <summary>Writes the visible columns (captions, then each row's shown text) to an Excel workbook.</summary>

@@ -58,7 +58,8 @@ namespace NORRIRIA.Tests
         {
             OnStation(station =>
             {
-                // Minutes open are rounded up: 29 min 30 s reads 30 min.
+                // Roll numbers are on (an unset flag is on); minutes open are rounded up: 29 min
+                // 30 s reads 30 min.
                 Assert.Equal("OK|order-2|#07, 30 min\n$12.50 - 2 Persons;#08-A, 1 min\n$3.00;New Order", station.ChooseOrder(1));
                 // The last button starts a new ticket on the table: an empty id.
                 Assert.StartsWith("OK||", station.ChooseOrder(2));
@@ -130,8 +131,8 @@ namespace NORRIRIA.Tests
                 var table = new Table { Id = "table-5", Name = "Table 5", Path = "100,100" };
                 var orders = new List<Order>
                 {
-                    new Order { Id = "order-1", TicketNo = 7, Total = 12.5m, Persons = 2, CreatedDate = DateTime.Now.AddMinutes(-29).AddSeconds(-30) },
-                    new Order { Id = "order-2", TicketNo = 8, TicketKey = "A", Total = 3m, CreatedDate = DateTime.Now.AddSeconds(-10) },
+                    new Order { Id = "order-1", TicketNo = 107, RollNumber = 7, Total = 12.5m, Persons = 2, CreatedDate = DateTime.Now.AddMinutes(-29).AddSeconds(-30) },
+                    new Order { Id = "order-2", TicketNo = 108, RollNumber = 8, TicketKey = "A", Total = 3m, CreatedDate = DateTime.Now.AddSeconds(-10) },
                 };
                 var frm = new frmChooseOrder(table.Name) { Table = table, Orders = orders };
                 frm.Show();

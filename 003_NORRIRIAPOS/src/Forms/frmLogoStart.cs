@@ -66,7 +66,7 @@ namespace NORRIRIA.POS.Forms
                                 if (Globals.AppConfigDB.FileExists())
                                 {
                                     Process proc = new Process();
-                                    proc.StartInfo = new ProcessStartInfo(Globals.StartupPath + Globals.AppConfigDB);
+                                    proc.StartInfo = new ProcessStartInfo(Globals.AppConfigDB.GetRootPath());
                                     proc.Start();
                                 }
                             }).Start();
@@ -85,7 +85,7 @@ namespace NORRIRIA.POS.Forms
                             if (Globals.AppConfigDB.FileExists())
                             {
                                 Process proc = new Process();
-                                proc.StartInfo = new ProcessStartInfo(Globals.StartupPath + Globals.AppConfigDB);
+                                proc.StartInfo = new ProcessStartInfo(Globals.AppConfigDB.GetRootPath());
                                 proc.Start();
                             }
                         }).Start();

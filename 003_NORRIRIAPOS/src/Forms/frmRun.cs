@@ -104,7 +104,7 @@ namespace NORRIRIA.POS.Forms
                         {
                             if (DirFile.FileExists(Globals.AppConfigDB))
                             {
-                                var p = new Process { StartInfo = new ProcessStartInfo(Globals.StartupPath + Globals.AppConfigDB) };
+                                var p = new Process { StartInfo = new ProcessStartInfo(Globals.AppConfigDB.GetRootPath()) };
                                 p.Start();
                             }
                         }).Start();
@@ -916,7 +916,7 @@ namespace NORRIRIA.POS.Forms
                                             {
                                                 if (DirFile.FileExists(Globals.AppConfigDB))
                                                 {
-                                                    var p = new Process { StartInfo = new ProcessStartInfo(Globals.StartupPath + Globals.AppUpdate) };
+                                                    var p = new Process { StartInfo = new ProcessStartInfo(Globals.AppUpdate.GetRootPath()) };
                                                     p.Start();
                                                 }
                                             }).Start();

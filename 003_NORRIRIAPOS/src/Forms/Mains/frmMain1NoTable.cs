@@ -1,6 +1,5 @@
 using NORRIRIA.Domain;
 using NORRIRIA.POS.Configs;
-using NORRIRIA.POS.Configs.Resource.Langs;
 using NORRIRIA.POS.Forms.Modules;
 using NORRIRIA.POS.Forms.Modules.Customers;
 using NORRIRIA.POS.Forms.Modules.GiftCards;
@@ -15,10 +14,8 @@ using NORRIRIA.Repositories;
 using NORRIRIA.Repositories.Models;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Drawing;

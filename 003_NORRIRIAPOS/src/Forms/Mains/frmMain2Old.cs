@@ -9,13 +9,8 @@ using NORRIRIA.POS.Forms.Tools;
 using NORRIRIA.POS.Forms.UserControls;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using NORRIRIA.POS.Forms.UserControls.POSs;
-using NORRIRIA.POS.Forms.UserControls.SaleItems;
-using NORRIRIA.POS.Helpers.Literals;
 using NORRIRIA.POS.Helpers.Roles;
 using NORRIRIA.POS.Models.Entity;
-using NORRIRIA.POS.Models.Literals;
-using NORRIRIA.POS.Modules.AutoRefreshData;
-using NORRIRIA.POS.Modules.Prints;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,11 +21,7 @@ namespace NORRIRIA.POS.Forms.Mains
 {
     using System.Threading;
     using System.Windows.Forms;
-    using NORRIRIA.Domain.Enum;
     using NORRIRIA.Extension;
-    using NORRIRIA.POS.Forms.Modules.GeneralSetting;
-    using NORRIRIA.POS.Modules.Prints.Droppers;
-    using NORRIRIA.POS.Printers.Forms;
     using NORRIRIA.Repositories.Models;
 
     public partial class frmMain2Old : XtraFormBase

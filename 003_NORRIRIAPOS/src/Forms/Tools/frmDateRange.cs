@@ -1,4 +1,5 @@
 using System;
+using NORRIRIA.Extension;
 using NORRIRIA.POS;
 using NORRIRIA.POS.Forms;
 
@@ -6,7 +7,7 @@ namespace NORRIRIA.POS.Forms.Tools
 {
     /// <summary>
     /// Picks a custom date range (the "Date range" choice of the time-range boxes). Callers read
-    /// _IsOK, then _dateFrom and _dateTo (dates only; callers add the end of the day themselves).
+    /// _IsOK, then _dateFrom (start of its day) and _dateTo (end of its day).
     /// </summary>
     public partial class frmDateRange : XtraFormBase
     {
@@ -35,7 +36,7 @@ namespace NORRIRIA.POS.Forms.Tools
         private void btnOK_Click(object sender, EventArgs e)
         {
             _dateFrom = cldDateFrom.SelectionStart.Date;
-            _dateTo = cldDateTo.SelectionStart.Date;
+            _dateTo = cldDateTo.SelectionStart.Date.ToEndOfTheDay();
             _IsOK = true;
             this.Close();
         }

@@ -13,6 +13,8 @@ namespace NORRIRIA.POS.Models.Entity
         public int Position { get; set; }
         public string ProductID { get; set; }
         public string ParentID { get; set; }
+        public string OrgID { get; set; }
+        public decimal Turn { get; set; }
         public string Name { get; set; }
         public string Description { get; set; }
         public string Type { get; set; }

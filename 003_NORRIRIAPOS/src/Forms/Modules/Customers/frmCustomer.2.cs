@@ -265,8 +265,8 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                 if (DataGlobals.StoreSetting.LastNameRequired && txtLastName.Text.IsEmpty())
                 {
                     SolneZa.Show(T("please_enter_lastname", "Please enter last name!"), this);
-                    txtFirstName.Focus();
-                    popupKBFull(txtFirstName, null);
+                    txtLastName.Focus();
+                    popupKBFull(txtLastName, null);
                     return false;
                 }
                 if (txtCellPhone.Text.IsEmpty())

@@ -86,6 +86,9 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                         Type = Prefix.Product,
                         CreatedDate = DateTime.Now,
                     };
+                    // The menu editor shows a category on the page its PageIndex names.
+                    int catPerPage = DataGlobals.StoreSetting.Grid_Category_Column * DataGlobals.StoreSetting.Grid_Category_Row;
+                    group.PageIndex = group.Order / catPerPage + (group.Order % catPerPage > 0 ? 1 : 0);
 
                     productGroupsInsert.Add(group);
                 }

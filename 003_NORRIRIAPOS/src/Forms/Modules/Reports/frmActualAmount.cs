@@ -16,7 +16,7 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
         private decimal _creditPayment = 0;
         private decimal _checkPayment = 0;
 
-        public DateTime _datetime;
+        public DateTime _datetime = DateTime.Now;
 
         #endregion Define
 

@@ -116,7 +116,9 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
             // lblToday
             // 
             this.lblToday.Appearance.Font = new System.Drawing.Font("Tahoma", 14F, System.Drawing.FontStyle.Bold);
+            this.lblToday.Appearance.ForeColor = System.Drawing.Color.Black;
             this.lblToday.Appearance.Options.UseFont = true;
+            this.lblToday.Appearance.Options.UseForeColor = true;
             this.lblToday.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblToday.Name = "lblToday";
             // 
@@ -131,18 +133,25 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
             // gvReport
             // 
             this.gvReport.Appearance.HeaderPanel.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.gvReport.Appearance.HeaderPanel.ForeColor = System.Drawing.Color.Black;
             this.gvReport.Appearance.HeaderPanel.Options.UseFont = true;
+            this.gvReport.Appearance.HeaderPanel.Options.UseForeColor = true;
             this.gvReport.Appearance.Row.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.gvReport.Appearance.Row.ForeColor = System.Drawing.Color.Black;
             this.gvReport.Appearance.Row.Options.UseFont = true;
+            this.gvReport.Appearance.Row.Options.UseForeColor = true;
             this.gvReport.GridControl = this.gcReport;
             this.gvReport.Name = "gvReport";
             this.gvReport.OptionsBehavior.Editable = false;
             this.gvReport.OptionsView.ShowGroupPanel = false;
+            this.gvReport.RowHeight = 40;
             // 
             // lblTotal
             // 
             this.lblTotal.Appearance.Font = new System.Drawing.Font("Tahoma", 14F, System.Drawing.FontStyle.Bold);
+            this.lblTotal.Appearance.ForeColor = System.Drawing.Color.Black;
             this.lblTotal.Appearance.Options.UseFont = true;
+            this.lblTotal.Appearance.Options.UseForeColor = true;
             this.lblTotal.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblTotal.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.lblTotal.Name = "lblTotal";

@@ -30,9 +30,13 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
             // gvPayment
             // 
             this.gvPayment.Appearance.HeaderPanel.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.gvPayment.Appearance.HeaderPanel.ForeColor = System.Drawing.Color.Black;
             this.gvPayment.Appearance.HeaderPanel.Options.UseFont = true;
+            this.gvPayment.Appearance.HeaderPanel.Options.UseForeColor = true;
             this.gvPayment.Appearance.Row.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.gvPayment.Appearance.Row.ForeColor = System.Drawing.Color.Black;
             this.gvPayment.Appearance.Row.Options.UseFont = true;
+            this.gvPayment.Appearance.Row.Options.UseForeColor = true;
             this.gvPayment.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colArgument,
             this.colValue});
@@ -41,6 +45,7 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
             this.gvPayment.OptionsBehavior.Editable = false;
             this.gvPayment.OptionsView.ShowFooter = true;
             this.gvPayment.OptionsView.ShowGroupPanel = false;
+            this.gvPayment.RowHeight = 40;
             // 
             // colArgument
             // 

@@ -129,7 +129,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
 
                     // Commas and semicolons both separate recipients. Only the first address gets
                     // the test message.
-                    var sendTos = txtEmailTo.GetString().Replace(",", ";").SplitSafe(";").Select(i=> i.Trim()).ToList();
+                    var sendTos = txtEmailTo.Text.GetString().Replace(",", ";").SplitSafe(";").Select(i=> i.Trim()).ToList();
                     if (sendTos.Any())
                     {
                         await smtpClient.TestEmail(txtEmail.Text,

@@ -88,7 +88,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             if (DirFile.FileExists(Globals.AppConfigDB))
             { 
                 Process p = new Process();
-                p.StartInfo = new ProcessStartInfo(Globals.StartupPath + Globals.AppUpdate);
+                p.StartInfo = new ProcessStartInfo(Globals.AppUpdate.GetRootPath());
                 p.Start();
             }
         }

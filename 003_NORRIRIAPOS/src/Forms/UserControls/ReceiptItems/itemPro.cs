@@ -87,8 +87,8 @@ namespace NORRIRIA.POS.Forms.UserControls.ReceiptItems
             {
                 label.Appearance.ForeColor = Color.Black;
                 label.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-                label.AutoSizeMode = LabelAutoSizeMode.Vertical;
-                label.Dock = DockStyle.Top;
+                label.AutoSizeMode = LabelAutoSizeMode.None;
+                label.Dock = DockStyle.Fill;
                 label.Margin = new Padding(0, 4, 0, 0);
             }
             this.lblQty.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;

@@ -77,8 +77,8 @@ namespace NORRIRIA.POS.Forms.UserControls.ReceiptItems
             foreach (var label in new[] { lblQty, lblName, lblPrice })
             {
                 label.Appearance.ForeColor = Color.Black;
-                label.AutoSizeMode = LabelAutoSizeMode.Vertical;
-                label.Dock = DockStyle.Top;
+                label.AutoSizeMode = LabelAutoSizeMode.None;
+                label.Dock = DockStyle.Fill;
                 label.Margin = new Padding(0, 2, 0, 0);
             }
             this.lblQty.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;

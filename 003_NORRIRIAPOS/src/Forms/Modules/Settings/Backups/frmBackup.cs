@@ -259,7 +259,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Backups
                     if (DirFile.FileExists(Globals.AppConfigDB))
                     {
                         Process proc = new Process();
-                        proc.StartInfo = new ProcessStartInfo(Globals.StartupPath + Globals.AppRestore);
+                        proc.StartInfo = new ProcessStartInfo(Globals.AppRestore.GetRootPath());
                         proc.Start();
                     }
                 });
