@@ -23,5 +23,6 @@ answers() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 answers 14330 || bash "$root/stubs/SqlServer/start.sh" 14330 "$root/data"
 if [ "$1" = update ]; then mkdir -p "$root/updates"; answers 11580 || bash "$root/stubs/UpdateServer/start.sh" 11580 "$root/updates"; fi
 cd "$root/run"
+mkdir -p "$HOME/Desktop"   # Mono's file dialogs open there
 export MONO_IOMAP=all LANG=${LANG:-en_US.UTF-8} NORRIRIA_PRINTER_DIR=${NORRIRIA_PRINTER_DIR:-$root/run/Printed}
 if [ -n "${DISPLAY:-}" ]; then exec mono "$exe"; else exec xvfb-run -a -s "-screen 0 1400x900x24" mono "$exe"; fi

@@ -9,4 +9,6 @@ sqldata=$(mktemp -d)
 bash stubs/SqlServer/start.sh "$NORRIRIA_SQL_PORT" "$sqldata"
 trap 'kill "$(cat "$sqldata/server.pid")" 2>/dev/null || true; rm -rf "$sqldata"' EXIT
 export MONO_IOMAP=all
+# Mono's file dialogs open on the desktop folder, which a new machine may not have.
+mkdir -p "$HOME/Desktop"
 xvfb-run -a dotnet test tests/NORRIRIA.Tests/NORRIRIA.Tests.csproj --no-build -nologo

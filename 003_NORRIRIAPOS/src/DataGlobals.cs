@@ -1,3 +1,4 @@
+using Dapper;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS.Forms.UserControls.POSs;
@@ -632,7 +633,8 @@ namespace NORRIRIA.POS
         /// </summary>
         public static int NextRollNumber()
         {
-            var last = _Di._orderRepository.GetList($" WHERE [CreatedDate] >= '{DateTime.Today.ToDateSQL()}' ", " ORDER BY [CreatedDate] DESC ").Take(1).SingleOrDefault();
+            var last = _Di._connectionFactory.GetConnection.Query<Order>(" SELECT TOP 1 * FROM [Orders] WHERE [CreatedDate] >= @From ORDER BY [CreatedDate] DESC ",
+                new { From = DateTime.Today }).SingleOrDefault();
             var next = (last == null ? 0 : last.RollNumber) + 1;
             if (StoreSetting.RollNumberMax > 0 && next > StoreSetting.RollNumberMax)
             {

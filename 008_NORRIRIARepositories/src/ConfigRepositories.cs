@@ -6,6 +6,14 @@ using NORRIRIA.Extension;
 
 namespace NORRIRIA.Repositories
 {
+    public interface IConfigRepository : IBaseRepository<Config>
+    {
+        string GetContent(string key, List<Config> configs);
+        string GetContent(string key);
+        string GetContent(string key, string deviceID);
+        Config EditKey(string key, string value);
+        Config EditKey(string key, string value, string deviceID);
+    }
     public class ConfigRepository : BaseRepository<NORRIRIA.Domain.Config>, IConfigRepository
     {
         #region Constructor

@@ -2,10 +2,9 @@
 // com.clover.remotepay.sdk (card types, tip and signature settings, the sale, refund, tip-adjust
 // and close-out responses 003's Clover payment forms hand back) and a CloverConnector that works
 // as the terminal would: a sale approves the amount asked for with a new payment id, a refund
-// pays back a known payment, a tip adjust changes the tip of an open payment, close-out reports
-// and clears what was taken since the last close-out, and pairing gives a pairing code and an
-// auth token. The terminal's memory is a small file in CloverTerminal\ next to the program, one
-// per endpoint. No network traffic is made.
+// pays back a known payment, close-out reports and clears what was taken since the last
+// close-out, and pairing gives a pairing code and an auth token. The terminal's memory is a small
+// file in CloverTerminal\ next to the program, one per endpoint. No network traffic is made.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -166,13 +165,6 @@ namespace com.clover.remotepay.sdk
         public bool FullRefund { get; set; }
     }
 
-    public class TipAdjustAuthRequest
-    {
-        public string PaymentId { get; set; }
-        public string OrderId { get; set; }
-        public long TipAmount { get; set; }
-    }
-
     /// <summary>
     /// One Clover terminal, known by its endpoint (the ws: address, or "USB"). Every call blocks
     /// until the terminal answers.
@@ -265,21 +257,6 @@ namespace com.clover.remotepay.sdk
                     OrderId = payment.OrderId,
                     Refund = new Refund { id = refund.Id, amount = amount, createdTime = now, externalReferenceId = payment.Id, employee = new Reference { id = "DFLTEMPLOYEE" }, device = new Reference { id = DeviceId } }
                 };
-            });
-        }
-
-        /// <summary>
-        /// Only a payment of the open batch can have its tip changed.
-        /// </summary>
-        public TipAdjustAuthResponse TipAdjustAuth(TipAdjustAuthRequest request)
-        {
-            return Locked(state =>
-            {
-                var payment = state.Open.FirstOrDefault(t => t.Id == request.PaymentId && t.RefundOf == null);
-                if (payment == null || request.TipAmount < 0)
-                    return new TipAdjustAuthResponse { Success = false, Reason = "FAIL", Message = payment == null ? "Payment not open." : "Tip required.", PaymentId = request.PaymentId };
-                payment.Tip = request.TipAmount;
-                return new TipAdjustAuthResponse { Success = true, Reason = "SUCCESS", Message = "Tip adjusted", PaymentId = payment.Id, TipAmount = payment.Tip };
             });
         }
 

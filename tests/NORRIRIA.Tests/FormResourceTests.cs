@@ -22,6 +22,7 @@ namespace NORRIRIA.Tests
         {
             typeof(NORRIRIA.AutoBatch.frmMain).Assembly,
             typeof(NORRIRIA.PrintClient.frmMain).Assembly,
+            typeof(NORRIRIA.POS.XtraFormBase).Assembly,
         };
 
         /// <summary>Every control class whose code builds a ComponentResourceManager (its designer reads resources).</summary>
@@ -53,7 +54,7 @@ namespace NORRIRIA.Tests
             return false;
         }
 
-        static void OnUiThread(Action body, int seconds = 60)
+        internal static void OnUiThread(Action body, int seconds = 60)
         {
             Exception error = null;
             var thread = new Thread(() =>
@@ -109,35 +110,57 @@ namespace NORRIRIA.Tests
         {
             yield return new object[] { typeof(NORRIRIA.AutoBatch.frmNumber).AssemblyQualifiedName, "txtValue" };
             yield return new object[] { typeof(NORRIRIA.AutoBatch.frmMoney).AssemblyQualifiedName, "txtValue" };
+            foreach (var keypad in new[] { typeof(NORRIRIA.POS.Forms.Tools.frmNumber), typeof(NORRIRIA.POS.Forms.Tools.frmNumber1), typeof(NORRIRIA.POS.Forms.Tools.frmNumber2),
+                typeof(NORRIRIA.POS.Forms.Tools.frmMoney), typeof(NORRIRIA.POS.Forms.Tools.frmMoneyCredit), typeof(NORRIRIA.POS.Forms.Tools.frmPassword) })
+                yield return new object[] { keypad.AssemblyQualifiedName, "txtValue" };
+            yield return new object[] { typeof(NORRIRIA.POS.Forms.Tools.frmPercent).AssemblyQualifiedName, "txtPercent" };
         }
 
         [Theory]
         [MemberData(nameof(Keypads))]
         public void Keypad_digit_buttons_type_their_digits(string typeName, string valueBox)
         {
-            OnUiThread(() =>
-            {
-                using (var form = (Form)Open(Type.GetType(typeName, true)))
-                {
-                    form.Show();
-                    Application.DoEvents();
-                    var buttons = form.Controls.Find("tableLayoutPanel1", true).Single().Controls.OfType<Button>().ToList();
-                    Button Key(string digit) => buttons.Single(b => b.Text == digit);
-                    var table = (TableLayoutPanel)Key("7").Parent;
-                    Assert.Equal(3, table.ColumnCount);
-                    Assert.True(Key("7").Left < Key("8").Left && Key("8").Left < Key("9").Left, "7 8 9 stand in one row");
-                    Assert.True(Key("7").Top < Key("4").Top && Key("4").Top < Key("1").Top, "7 4 1 stand in one column");
+            // The POS opens its keypads once started (their Load reads the store settings and preset amounts).
+            if (Type.GetType(typeName, true).Assembly == typeof(NORRIRIA.POS.XtraFormBase).Assembly)
+                PosReportTests.OnStation<PosKeypadStation>(station => Assert.Equal("", station.TypeDigits(typeName, valueBox)));
+            else
+                OnUiThread(() => TypeDigits(typeName, valueBox));
+        }
 
-                    foreach (var digit in new[] { "1", "2", "3" })
-                    {
-                        var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-                        onClick.Invoke(Key(digit), new object[] { EventArgs.Empty });
-                    }
-                    var typed = form.Controls.Find(valueBox, true).Single().Text;
-                    Assert.EndsWith("123", Regex.Replace(typed, "[^0-9]", ""));
-                    form.Close();
+        internal static void TypeDigits(string typeName, string valueBox)
+        {
+            using (var form = (Form)Open(Type.GetType(typeName, true)))
+            {
+                form.Show();
+                Application.DoEvents();
+                var buttons = form.Controls.Find("tableLayoutPanel1", true).Single().Controls.OfType<Button>().ToList();
+                Button Key(string digit) => buttons.Single(b => b.Text == digit);
+                var table = (TableLayoutPanel)Key("7").Parent;
+                Assert.Equal(3, table.ColumnCount);
+                Assert.True(Key("7").Left < Key("8").Left && Key("8").Left < Key("9").Left, "7 8 9 stand in one row");
+                Assert.True(Key("7").Top < Key("4").Top && Key("4").Top < Key("1").Top, "7 4 1 stand in one column");
+
+                foreach (var digit in new[] { "1", "2", "3" })
+                {
+                    var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    onClick.Invoke(Key(digit), new object[] { EventArgs.Empty });
                 }
-            });
+                var typed = form.Controls.Find(valueBox, true).Single().Text;
+                Assert.EndsWith("123", Regex.Replace(typed, "[^0-9]", ""));
+                form.Close();
+            }
+        }
+    }
+
+    /// <summary>A started POS station (PosStation) that types on a keypad; the failure, if any, comes back as text.</summary>
+    public class PosKeypadStation : PosStation
+    {
+        public string TypeDigits(string typeName, string valueBox)
+        {
+            // With this store setting on, the credit keypad first asks for the card's last 4 digits in a keypad of its own.
+            NORRIRIA.POS.DataGlobals.StoreSetting.PaymentCreditLast4CC = false;
+            try { FormResourceTests.OnUiThread(() => FormResourceTests.TypeDigits(typeName, valueBox)); return ""; }
+            catch (Exception ex) { return ex.ToString(); }
         }
     }
 }

@@ -1,4 +1,5 @@
 using ClosedXML.Excel;
+using Dapper;
 using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using System;
@@ -100,13 +101,15 @@ namespace NORRIRIA.POS.Schedules
 
         private static List<Order> TodayOrders()
         {
-            return _Di._orderRepository.GetList($" WHERE [Complete] = 1 AND [CreatedDate] >= '{DateTime.Today.ToDateSQL()}' AND [CreatedDate] <= '{DateTime.Today.ToEndOfTheDay().ToDateSQL(true)}' ").ToList();
+            return _Di._connectionFactory.GetConnection.Query<Order>(" SELECT * FROM [Orders] WHERE [Complete] = 1 AND [CreatedDate] >= @From AND [CreatedDate] < @To ",
+                new { From = DateTime.Today, To = DateTime.Today.AddDays(1) }).ToList();
         }
 
         private static List<OrderPayment> TodayPayments(List<Order> orders)
         {
             if (!orders.Any()) return new List<OrderPayment>();
-            return _Di._orderPaymentRepository.GetList(" WHERE [OrderID] IN ( " + orders.Select(i => i.Id).JoinSafeSQL() + " ) ").ToList();
+            return _Di._connectionFactory.GetConnection.Query<OrderPayment>(" SELECT * FROM [OrderPayments] WHERE [OrderID] IN @Ids ",
+                new { Ids = orders.Select(i => i.Id).ToList() }).ToList();
         }
 
         private static string Row(string name, string value)

@@ -253,7 +253,10 @@ namespace NORRIRIA.POS.Forms.Modules
 				}
 				else if (frmPaymentOther.TypeOther == EnumOtherPayment.GiftCert)
 				{
+					// The gift card handler recalculates and checks the payment itself; a second
+					// CheckPay would save a paid order again.
 					sbtnPayGift_Click(sender, e);
+					return;
 				}
 				else if (frmPaymentOther.TypeOther == EnumOtherPayment.Combine)
 				{

@@ -246,7 +246,10 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else if (frm.TypeOther == EnumOtherPayment.GiftCert)
                 {
+                    // The gift card handler recalculates and checks the payment itself; a second
+                    // CheckPay would save a paid order again.
                     sbtnPayGift_Click(sender, e);
+                    return;
                 }
                 else if(frm.TypeOther == EnumOtherPayment.Combine)
                 {
@@ -255,7 +258,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     Calculator();
                     return;
                 }
-                // Coupon, gift certificate and direct payments all end here with a recalculation
+                // Coupon and direct payments end here with a recalculation
                 // and a payment check.
                 Calculator();
                 CheckPay(true);

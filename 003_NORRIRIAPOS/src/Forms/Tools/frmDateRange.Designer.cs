@@ -57,7 +57,7 @@ namespace NORRIRIA.POS.Forms.Tools
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 65F));
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(560, 320);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(600, 440);
             this.tableLayoutPanel1.TabIndex = 0;
             // 
             // lblDateFrom
@@ -104,7 +104,7 @@ namespace NORRIRIA.POS.Forms.Tools
             // 
             // frmDateRange
             // 
-            this.ClientSize = new System.Drawing.Size(560, 320);
+            this.ClientSize = new System.Drawing.Size(600, 440);
             this.ControlBox = false;
             this.Controls.Add(this.tableLayoutPanel1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;

@@ -71,7 +71,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
                 TotalSpent = card.Used,
                 TotalAdded = histories.Sum(i => i.Added),
                 SoldDate = string.Format("{0:g}", card.CreatedDate),
-                SoldBy = DataGlobals.GetEmployeeName(card.EmployeeID),
+                SoldBy = Common.DisplayName(card.EmployeeID),
                 LastUsed = string.Format("{0:g}", card.LastUsed),
                 Histories = histories.Select(i => new GiftCodeHistory()
                 {
@@ -80,7 +80,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
                     Amount = i.Added - i.Spent,
                     Spent = i.Spent,
                     Added = i.Added,
-                    Employee = DataGlobals.GetEmployeeName(i.EmployeeID),
+                    Employee = Common.DisplayName(i.EmployeeID),
                     OrderID = i.OrderID,
                     Customer = i.Customer
                 }).ToList()

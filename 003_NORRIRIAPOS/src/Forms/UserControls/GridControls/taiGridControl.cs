@@ -6,9 +6,11 @@ namespace NORRIRIA.POS.Forms.UserControls.GridControls {
     public taiGridControl() { }
 
     protected override void RegisterAvailableViewsCore(DevExpress.XtraGrid.Registrator.InfoCollection collection) {
-      // Base registration runs first so the stock views remain available beside the custom one.
+      // Base registration runs first so the stock views remain available beside the two custom
+      // ones.
       base.RegisterAvailableViewsCore(collection);
       collection.Add(new MyGridViewInfoRegistrator());
+      collection.Add(new MyLayoutViewInfoRegistrator());
     }
   }
 }

@@ -35,4 +35,9 @@ namespace NORRIRIA.POS.Forms.UserControls.GridControls
             return new taiGridView(grid);
         }
     }
+
+    public class MyLayoutViewInfoRegistrator
+    {
+        public string ViewName => "LayoutView";
+    }
 }
