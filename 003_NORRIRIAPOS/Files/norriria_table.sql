@@ -294,6 +294,7 @@ CREATE TABLE [dbo].[PaymentMethods](
 	[Name] [nvarchar](255) NULL,
 	[Description] [nvarchar](max) NULL,
 	[Enable] [bit] NOT NULL,
+	[Order] [int] NULL,
 	[CreatedDate] [datetime] NULL,
 	[CreatedByID] [nvarchar](128) NULL,
 	[UpdatedDate] [datetime] NULL,

@@ -53,7 +53,8 @@ namespace DevExpress.XtraEditors.Controls
         readonly ComboBox _owner;
         internal ComboBoxItemCollection(ComboBox owner) { _owner = owner; }
         public int Add(object item) => _owner.Items.Add(item);
-        public void AddRange(ICollection items) { foreach (var i in items) _owner.Items.Add(i); }
+        /// <summary>Adds the items; a null item (a designer resource string that is absent) adds nothing.</summary>
+        public void AddRange(ICollection items) { foreach (var i in items) if (i != null) _owner.Items.Add(i); }
         public void Clear() => _owner.Items.Clear();
     }
 

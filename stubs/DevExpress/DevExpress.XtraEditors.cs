@@ -165,6 +165,7 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         LabelAutoSizeMode _mode;
+        bool _fitting;
 
         public LabelControl()
         {
@@ -191,9 +192,11 @@ namespace DevExpress.XtraEditors
         /// <summary>Vertical auto-size: the width stays, the height follows the wrapped text.</summary>
         void FitHeight()
         {
-            if (_mode != LabelAutoSizeMode.Vertical || Width <= 0) return;
+            if (_mode != LabelAutoSizeMode.Vertical || Width <= 0 || _fitting) return;
             int h = TextRenderer.MeasureText(Text ?? "", Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
-            if (h != Height) Height = h;
+            _fitting = true;
+            try { if (h != Height) Height = h; }
+            finally { _fitting = false; }
         }
     }
 

@@ -364,13 +364,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var values = _rows.Select(r => Field(r, string.IsNullOrEmpty(s.FieldName) ? column.FieldName : s.FieldName)).Where(v => v != null).ToList();
                 object result;
-                switch (s.SummaryType)
+                try
                 {
-                    case SummaryItemType.Count: result = _rows.Count; break;
-                    case SummaryItemType.Sum: result = values.Sum(v => Convert.ToDecimal(v)); break;
-                    case SummaryItemType.Min: result = values.Count == 0 ? null : values.Min(); break;
-                    case SummaryItemType.Max: result = values.Count == 0 ? null : values.Max(); break;
-                    default: continue;
+                    switch (s.SummaryType)
+                    {
+                        case SummaryItemType.Count: result = _rows.Count; break;
+                        case SummaryItemType.Sum: result = values.Sum(v => Convert.ToDecimal(v)); break;
+                        case SummaryItemType.Min: result = values.Count == 0 ? null : values.Min(); break;
+                        case SummaryItemType.Max: result = values.Count == 0 ? null : values.Max(); break;
+                        default: continue;
+                    }
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException)
+                {
+                    continue; // values it cannot add or compare (text such as "$15.50"): the item shows empty
                 }
                 parts.Add(string.Format(string.IsNullOrEmpty(s.DisplayFormat) ? "{0}" : s.DisplayFormat, result));
             }

@@ -139,6 +139,7 @@ namespace NORRIRIA.POS.Forms.Modules
         // The guest's name or phone number, asked for by frmSeftFirst before it opens this form.
         private bool _isPhone;
         private string _value;
+        private bool _guestSeated;
 
         private void Responsive()
         {
@@ -170,7 +171,9 @@ namespace NORRIRIA.POS.Forms.Modules
 
         /// <summary>
         /// Clears every payment list, total, customer and selection for a fresh ticket, and then
-        /// sets the guest's name or customer from the value frmSeftFirst passed in.
+        /// sets the guest's name or customer from the value frmSeftFirst passed in. A later reset
+        /// is for the next guest, whom frmSeftFirst asks: it closes this form and returns false,
+        /// and the caller must not load further.
         /// </summary>
         private bool Reset(string orderID = "", string reOrderID = "")
         {
@@ -233,6 +236,12 @@ namespace NORRIRIA.POS.Forms.Modules
             EmployeeID = DataGlobals.IsAuth.EmployeeID;
             SuspendUpdate.ResumeTN(this);
             DisableFunction();
+            if (_guestSeated)
+            {
+                Close();
+                return false;
+            }
+            _guestSeated = true;
             // A phone entry is looked up as a customer. Any other entry is only stored as the
             // display name.
             if (_isPhone)

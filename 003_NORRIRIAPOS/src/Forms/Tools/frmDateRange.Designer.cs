@@ -78,11 +78,13 @@ namespace NORRIRIA.POS.Forms.Tools
             // 
             // cldDateFrom
             // 
+            this.cldDateFrom.ForeColor = System.Drawing.Color.Black;
             this.cldDateFrom.Name = "cldDateFrom";
             this.cldDateFrom.TabIndex = 1;
             // 
             // cldDateTo
             // 
+            this.cldDateTo.ForeColor = System.Drawing.Color.Black;
             this.cldDateTo.Name = "cldDateTo";
             this.cldDateTo.TabIndex = 2;
             // 

@@ -1,0 +1,429 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Dapper;
+using NORRIRIA.Domain;
+using NORRIRIA.Extension;
+using NORRIRIA.POS;
+using NORRIRIA.POS.Forms.Modules;
+using NORRIRIA.POS.Models.Entity;
+using Xunit;
+
+namespace NORRIRIA.Tests
+{
+    /// <summary>
+    /// 003 POS order screen (frmOrder, frmOrderRight) through its own handlers on a started
+    /// station (see PosStartTests, PosTicketTests): a menu of Burger 10.00 (modifier Cheese 1.00)
+    /// and Coffee 3.50, both taxed 8%, a kitchen and a receipt printer (the printer stand-in),
+    /// the PAX terminal stand-in and a gift card 777888 worth 50.00.
+    /// </summary>
+    [Collection("PosStart")]
+    public class PosOrderTests
+    {
+        static void OnStation(Action<PosOrderStation> body)
+        {
+            var bin = AppDomain.CurrentDomain.BaseDirectory;
+            var folder = Path.Combine(Path.GetTempPath(), "pos-order-" + Guid.NewGuid().ToString("N"));
+            foreach (var file in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
+            {
+                var target = Path.Combine(folder, file.Substring(bin.Length).TrimStart(Path.DirectorySeparatorChar));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            var settings = File.ReadAllText(Path.Combine(bin, "Files", "settings.txt"));
+            settings = Regex.Replace(settings, "Initial Catalog=[^;]*", "Initial Catalog=POS_" + Guid.NewGuid().ToString("N").Substring(0, 12));
+            var port = Environment.GetEnvironmentVariable("NORRIRIA_SQL_PORT");
+            if (!string.IsNullOrEmpty(port)) settings = Regex.Replace(settings, @"Data Source=127\.0\.0\.1,\d+", "Data Source=127.0.0.1," + port);
+            File.WriteAllText(Path.Combine(folder, "Files", "settings.txt"), settings);
+
+            var domain = AppDomain.CreateDomain("pos-" + Path.GetFileName(folder), null, new AppDomainSetup { ApplicationBase = folder + Path.DirectorySeparatorChar });
+            try
+            {
+                var station = (PosOrderStation)domain.CreateInstanceAndUnwrap(typeof(PosOrderStation).Assembly.FullName, typeof(PosOrderStation).FullName);
+                station.Start();
+                station.Prepare(Path.Combine(folder, "Printed"));
+                station.AddMenu();
+                body(station);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void Shift_OpenedWithACountedAmount_LetsOrdersOpen()
+        {
+            OnStation(station =>
+            {
+                Assert.False(station.ShiftOpen());
+
+                // One 100 and two 20 notes.
+                Assert.Equal("140.00|100=1|20=2", station.OpenShift(("txt100", "1"), ("txt20", "2")));
+                Assert.True(station.ShiftOpen());
+            });
+        }
+
+        [Fact]
+        public void Order_TwoProductsOneWithModifier_SentToKitchen_ThenPaidCashWithChange()
+        {
+            OnStation(station =>
+            {
+                // Burger 10 + Cheese 1 + Coffee 3.50 = 14.50; tax 8% = 1.16.
+                var id = station.NewOrderSentToKitchen(false);
+                Assert.Equal("14.50|1.16|15.66", station.Totals(id));
+                var kitchen = Assert.Single(station.Printed());
+                Assert.Contains("Burger", kitchen);
+                Assert.Contains("Cheese", kitchen);
+                Assert.Contains("Coffee", kitchen);
+
+                station.PayCash(id, 20m);
+                Assert.Equal("True|cash:15.66:4.34", station.Payments(id));
+                var receipt = station.Printed().Last(p => p.Contains("TOTAL"));
+                Assert.Contains("15.66", receipt);
+                Assert.Contains("Change\t4.34", receipt);
+            });
+        }
+
+        [Fact]
+        public void Totals_PercentDiscountOnTheOrder_AndPercentTipOnTheSubtotal()
+        {
+            OnStation(station =>
+            {
+                // 10% off 14.50 is 1.45: 13.05 taxed 8% (1.04) is 14.09.
+                Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercent(10m));
+                // A 15% tip of the food (14.50) is 2.18, outside the tax: 14.50 + 1.16 + 2.18.
+                Assert.Equal("2.18|17.84", station.WithTipPercent(15m));
+            });
+        }
+
+        [Fact]
+        public void PayCard_OnThePAXTerminal_ForTheTotalWithTheTipChosenThere()
+        {
+            OnStation(station =>
+            {
+                // Coffee 3.50 + tax 0.28 = 3.78; the terminal's first tip button (15%) adds 0.53.
+                var id = station.PayCoffeeByCardOnTheRightLayout();
+                Assert.Equal("True|credit:4.31:0.00", station.Payments(id));
+                Assert.Contains("Tips %15", station.Printed().Last());
+            });
+        }
+
+        [Fact]
+        public void PayGiftCard_ReducesItsBalanceOnce_AndAnUnknownCardIsRefused()
+        {
+            OnStation(station =>
+            {
+                var result = station.PayCoffeeByGiftCard("123", "777888");
+                Assert.Contains("Sorry, CAN NOT find the Gift Card!", result.Messages);
+                Assert.Equal("True|giftcard:3.78:0.00", station.Payments(result.OrderID));
+                Assert.Equal(3.78m, station.GiftCardUsed("777888"));
+            });
+        }
+
+        [Fact]
+        public void SecondScreen_ReceivesTheLinesOfTheOrder()
+        {
+            OnStation(station =>
+            {
+                Assert.Equal(new[] { "Burger", "Cheese", "Coffee" }, station.SecondScreenLines());
+            });
+        }
+    }
+
+    /// <summary>
+    /// A started station with the menu of PosOrderTests; each method works one screen the way the
+    /// cashier does, answering the dialogs that come up.
+    /// </summary>
+    public class PosOrderStation : PosTicketStation
+    {
+        string _typeID, _burger, _cheese, _coffee;
+
+        public class Result : MarshalByRefObject
+        {
+            public string OrderID;
+            public List<string> Messages;
+        }
+
+        public void AddMenu()
+        {
+            var tax = new Config { Id = CommonHelper.GenId(), Key = Prefix.Tax, Content = "Tax 8%", PageSize = "percent", Type = "8.00", CreatedDate = DateTime.Now };
+            var kitchen = new Config { Id = CommonHelper.GenId(), Key = Prefix.Printer, Content = "Kitchen", Description = "Kitchen-Printer", CreatedDate = DateTime.Now };
+            _Di._configRepository.Insert(tax);
+            _Di._configRepository.Insert(kitchen);
+            var food = new ProductGroup { Id = CommonHelper.GenId(), Name = "Food", Type = Prefix.Product, Status = true, Order = 1, ParentID = "", PrinterName = kitchen.Id, CreatedDate = DateTime.Now };
+            var extras = new ProductGroup { Id = CommonHelper.GenId(), Name = "Extras", Type = Prefix.Modifier, Status = true, Order = 1, ParentID = "", PrinterName = Prefix.StatusNone, CreatedDate = DateTime.Now };
+            _Di._productGroupRepository.Insert(food);
+            _Di._productGroupRepository.Insert(extras);
+            var language = DataGlobals.Languages.First().Id;
+            Func<ProductGroup, string, decimal, int, string> product = (group, name, price, order) =>
+            {
+                var item = new Product
+                {
+                    Id = CommonHelper.GenId(), Code = name, Name = name, NameOther = "", Type = group.Type, ProductGroupID = group.Id, ParentID = "",
+                    Order = order, Status = true, Qty = 100, Qualtity = 100, Price = price, TaxArray = group == food ? tax.Id : "",
+                    PrinterName = Prefix.StatusNone, PrinterCheckList = Prefix.StatusNone, PrinterOwner = Prefix.StatusNone, PrinterLabel = Prefix.StatusNone,
+                    Description = "", CreatedDate = DateTime.Now
+                };
+                _Di._productRepository.Insert(item);
+                _Di._productNameRepository.Insert(new ProductName { Id = CommonHelper.GenId(), LanguageId = language, ProductID = item.Id, Name = name, CreatedDate = DateTime.Now });
+                _Di._productOrderGroupRepository.Insert(new ProductOrderGroup { Id = CommonHelper.GenId(), ProductGroupID = group.Id, ProductID = item.Id, PageIndex = 1, Order = order, CreatedDate = DateTime.Now });
+                return item.Id;
+            };
+            _burger = product(food, "Burger", 10m, 1);
+            _coffee = product(food, "Coffee", 3.5m, 2);
+            _cheese = product(extras, "Cheese", 1m, 1);
+            _Di._modifierRepository.Insert(new Modifier { Id = CommonHelper.GenId(), GroupID = extras.Id, ProductID = _burger, Name = extras.Name, Selected = true, CreatedDate = DateTime.Now });
+            _Di._giftCardRepository.Insert(new GiftCard { Id = CommonHelper.GenId(), Code = "777888".EncryptBase64(), Amount = 50m, Used = 0m, LastUsed = DateTime.Now, CreatedDate = DateTime.Now });
+
+            DataGlobals.InitPrinters();
+            DataGlobals.InitProductModifier();
+            DataGlobals.InitProduct();
+            DataGlobals.InitModifier();
+            DataGlobals.InitProductControl();
+            DataGlobals.InitModifierControl();
+            DataGlobals.InitProductTax();
+            _typeID = DataGlobals.OrderTypes.First().Id;
+            DataGlobals.StoreSetting.OrderNameRequired = false;
+        }
+
+        public bool ShiftOpen()
+        {
+            return POS.Configs.Forms.HasCashIn();
+        }
+
+        /// <summary>Cash In count: the counts typed into the named boxes, then Done.</summary>
+        public string OpenShift(params (string box, string count)[] counts)
+        {
+            Ui(() =>
+            {
+                var frm = new POS.Forms.Modules.Reports.frmMoneyCountCashier { ReportCash = new ReportSumaryReal(), CashIn = true };
+                frm.Show();
+                foreach (var count in counts) Field<TextBox>(frm, count.box).Text = count.count;
+                Call<object>(frm, "sbtnSave_Click", frm, EventArgs.Empty);
+            });
+            var shift = _Di._reportSumaryRealRepository.GetList(" WHERE [CashOutDate] IS NULL ").Single();
+            return $"{shift.CashIn:0.00}|100={shift.CashIn100:0}|20={shift.CashIn20:0}";
+        }
+
+        /// <summary>
+        /// A new Dine In ticket: Burger with Cheese picked in the modifier popup, Coffee, then
+        /// Save &amp; Print; returns the saved ticket's id.
+        /// </summary>
+        public string NewOrderSentToKitchen(bool right)
+        {
+            Ui(() =>
+            {
+                var frm = OpenOrderScreen(right, "");
+                AnswerCheese();
+                Call<object>(frm, "SelectSaleItem", _burger);
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Call<object>(frm, "sbtnSavePrint_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+            return LastOrderID();
+        }
+
+        /// <summary>
+        /// The modifier popup opens its first group a moment after it shows; then Cheese, Done.
+        /// </summary>
+        void AnswerCheese()
+        {
+            Answer<POS.Forms.Modules.Orders.frmModifier>(f =>
+            {
+                var category = f.GetType().GetProperty("Category", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                Pump(() => category.GetValue(f) != null);
+                f.SelectSaleItem(_cheese);
+                Call<object>(f, "sbtnSave_Click", f, EventArgs.Empty);
+            });
+        }
+
+        Form OpenOrderScreen(bool right, string orderID)
+        {
+            Form frm = right ? (Form)new frmOrderRight(orderID, _typeID, "") : new frmOrder(orderID, _typeID, "");
+            frm.Show();
+            // The first category is opened a moment after the screen shows; items take their
+            // kitchen printer from it.
+            Pump(() => Field<string>(frm, "_categoryID").HasValue());
+            return frm;
+        }
+
+        string LastOrderID()
+        {
+            return _Di._orderRepository.GetList("", " ORDER BY [CreatedDate] DESC ").First().Id;
+        }
+
+        public string Totals(string orderID)
+        {
+            var order = _Di._orderRepository.FindById(orderID);
+            return $"{order.Total - order.Tax:0.00}|{order.Tax:0.00}|{order.Total:0.00}";
+        }
+
+        /// <summary>Reopens the ticket, Pay Cash, types the money handed over, Enter.</summary>
+        public void PayCash(string orderID, decimal money)
+        {
+            Ui(() =>
+            {
+                var frm = OpenOrderScreen(false, orderID);
+                Answer<POS.Forms.Tools.frmMoney>(f =>
+                {
+                    Field<TextBox>(f, "txtValue").Text = $"{money:0.00}";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnPayCash_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>Complete flag, then each payment as type:value:change.</summary>
+        public string Payments(string orderID)
+        {
+            var order = _Di._orderRepository.FindById(orderID);
+            var payments = _Di._orderPaymentRepository.GetList($" WHERE [OrderID] = '{orderID}' ");
+            return order.Complete + "|" + string.Join(",", payments.Select(p => $"{p.Type}:{p.Value:0.00}:{p.Change:0.00}"));
+        }
+
+        /// <summary>
+        /// Burger with Cheese and Coffee, then Discount: percent, the value, Enter; the screen's
+        /// sub, tax and amount.
+        /// </summary>
+        public string WithDiscountPercent(decimal percent)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                Answer<POS.Forms.Modules.Orders.frmDiscount>(f =>
+                {
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
+                    Field<TextBox>(f, "txtValue").Text = $"{percent:0.00}";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
+                result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>The same order, then Tips: percent, the value, Enter; the tip line and the amount.</summary>
+        public string WithTipPercent(decimal percent)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                Answer<POS.Forms.Modules.Orders.frmAddTip>(f =>
+                {
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
+                    Field<TextBox>(f, "txtValue").Text = $"{percent:0.00}";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnTip_Click", frm, EventArgs.Empty);
+                var tip = Field<List<ProductOrder>>(frm, "_productPending").Single(i => i.Type == "T");
+                result = $"{tip.TotalPrice:0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        Form FilledOrder()
+        {
+            var frm = OpenOrderScreen(false, "");
+            AnswerCheese();
+            Call<object>(frm, "SelectSaleItem", _burger);
+            Call<object>(frm, "SelectSaleItem", _coffee);
+            return frm;
+        }
+
+        /// <summary>
+        /// Receipt on the right (frmOrderRight): Coffee, Credit, the amount due with the card's
+        /// last four digits, the first tip button on the PAX terminal, sale on the terminal.
+        /// </summary>
+        public string PayCoffeeByCardOnTheRightLayout()
+        {
+            var setting = DataGlobals.StoreSetting;
+            setting.POSLinkEnable = true;
+            setting.POSLinkCommType = "TCP";
+            setting.POSLinkDestIP = "127.0.0.1";
+            setting.POSLinkDestPort = "10009";
+            setting.POSLinkTimeOut = "60";
+            setting.POSLinkRequestSignature = false;
+            Ui(() =>
+            {
+                var frm = OpenOrderScreen(true, "");
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                // The card's last four digits are asked first; the exact amount is pressed after.
+                Answer("frmNumber1", f =>
+                {
+                    Field<TextBox>(f, "txtValue").Text = "1234";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                    Answer<POS.Forms.Tools.frmMoneyCredit>(credit => Call<object>(credit, "sbtnExtract_Click", credit, EventArgs.Empty));
+                });
+                Answer("TerminalScreen", f => ((Button)f.Controls.Find("btn1", true)[0]).PerformClick());
+                Call<object>(frm, "sbtnPayCredit_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+            return LastOrderID();
+        }
+
+        /// <summary>
+        /// Coffee, Other, Gift Cert.: each code typed and entered in turn, OK once a card is found.
+        /// </summary>
+        public Result PayCoffeeByGiftCard(params string[] codes)
+        {
+            Ui(() =>
+            {
+                var frm = OpenOrderScreen(false, "");
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Answer<POS.Forms.Modules.Orders.frmPaymentOther>(f => Call<object>(f, "sbtnPayGift_Click", f, EventArgs.Empty));
+                Answer<POS.Forms.Modules.GiftCards.frmPayGiftCard>(f =>
+                {
+                    foreach (var code in codes)
+                    {
+                        Field<TextBox>(f, "txtBarcode").Text = code;
+                        Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                    }
+                    Call<object>(f, "btnOK_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnPayOther_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+            return new Result { OrderID = LastOrderID(), Messages = Messages };
+        }
+
+        public decimal GiftCardUsed(string code)
+        {
+            return _Di._giftCardRepository.FindByKey("Code", code.EncryptBase64()).Used;
+        }
+
+        /// <summary>
+        /// With the customer display on: the lines it holds after Burger with Cheese and Coffee
+        /// are taken.
+        /// </summary>
+        public string[] SecondScreenLines()
+        {
+            var lines = new string[0];
+            DataGlobals.StoreSetting.SecondScreenEnable = true;
+            Ui(() =>
+            {
+                var second = new frmSecondScreen();
+                POS.Configs.Forms._frmSecondScreen = second;
+                second.Show();
+                Pump(() => second.Visible);
+                var frm = FilledOrder();
+                Pump(() => Field<List<ProductOrder>>(second, "_productPending")?.Count == 3);
+                lines = Field<List<ProductOrder>>(second, "_productPending").OrderBy(i => i.Position).Select(i => i.Name).ToArray();
+                frm.Dispose();
+                second.Close();
+            });
+            return lines;
+        }
+    }
+}

@@ -1,0 +1,714 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using Dapper;
+using NORRIRIA.Domain;
+using NORRIRIA.Extension;
+using NORRIRIA.POS;
+using NORRIRIA.POS.Forms.Messages;
+using NORRIRIA.POS.Forms.Modules;
+using Xunit;
+
+namespace NORRIRIA.Tests
+{
+    /// <summary>
+    /// 003 POS jobs behind the main screen (tickets, refunds, deletes, splits, tables, customers,
+    /// gift cards, self-order) run through the forms' own handlers on a started station (see
+    /// PosStartTests): each test gets a database of its own and a printer folder of its own.
+    /// </summary>
+    [Collection("PosStart")]
+    public class PosTicketTests
+    {
+        static void OnStation(Action<PosTicketStation> body)
+        {
+            var bin = AppDomain.CurrentDomain.BaseDirectory;
+            var folder = Path.Combine(Path.GetTempPath(), "pos-ticket-" + Guid.NewGuid().ToString("N"));
+            foreach (var file in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
+            {
+                var target = Path.Combine(folder, file.Substring(bin.Length).TrimStart(Path.DirectorySeparatorChar));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            var settings = File.ReadAllText(Path.Combine(bin, "Files", "settings.txt"));
+            settings = Regex.Replace(settings, "Initial Catalog=[^;]*", "Initial Catalog=POS_" + Guid.NewGuid().ToString("N").Substring(0, 12));
+            var port = Environment.GetEnvironmentVariable("NORRIRIA_SQL_PORT");
+            if (!string.IsNullOrEmpty(port)) settings = Regex.Replace(settings, @"Data Source=127\.0\.0\.1,\d+", "Data Source=127.0.0.1," + port);
+            File.WriteAllText(Path.Combine(folder, "Files", "settings.txt"), settings);
+
+            var domain = AppDomain.CreateDomain("pos-" + Path.GetFileName(folder), null, new AppDomainSetup { ApplicationBase = folder + Path.DirectorySeparatorChar });
+            try
+            {
+                var station = (PosTicketStation)domain.CreateInstanceAndUnwrap(typeof(PosTicketStation).Assembly.FullName, typeof(PosTicketStation).FullName);
+                station.Start();
+                station.Prepare(Path.Combine(folder, "Printed"));
+                body(station);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void Transaction_PaidTicketFoundByDate_AndReprinted()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 7, "Pho=12.50", "Tea=3.00");
+                station.AddPaidTicket(DateTime.Today.AddDays(-3), 5, "Rice=9.00");
+
+                Assert.Contains("#07", station.TicketsOfToday());
+                Assert.Equal(new[] { "#05" }, station.TicketsOn(DateTime.Today.AddDays(-3)));
+
+                station.Reprint(id);
+                var receipt = Assert.Single(station.Printed());
+                Assert.Contains("Pho", receipt);
+                Assert.Contains("15.50", receipt);
+            });
+        }
+
+        [Fact]
+        public void Refund_OneLineOfAPaidTicket_WritesRefundRows_AndTheReceiptShowsIt()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 8, "Pho=12.50", "Tea=3.00");
+
+                station.RefundLines(id, "Tea");
+
+                Assert.Equal("Tea|1|refund;cash|3.00", station.RefundRows(id));
+                station.Reprint(id);
+                var receipt = Assert.Single(station.Printed());
+                Assert.Contains("REFUND #1\t3.00", receipt);
+                Assert.Contains("Cash Refund\t3.00", receipt);
+            });
+        }
+
+        [Fact]
+        public void Delete_TicketWithAReason_LeavesTheTickets_AndShowsInTheDeletedList()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 9, "Pho=12.50");
+                station.AddPaidTicket(DateTime.Now, 10, "Tea=3.00");
+                station.AddDeleteReason("Customer left");
+
+                station.DeleteTicket(id, "Customer left");
+
+                Assert.Equal(new[] { "#10" }, station.TicketsOfToday());
+                Assert.Equal(new[] { "#09|12.50|C|Customer left" }, station.DeletedTickets());
+            });
+        }
+
+        [Fact]
+        public void Delete_ReasonDialogClosed_KeepsTheTicket()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 9, "Pho=12.50");
+
+                station.DeleteTicket(id, null);
+
+                Assert.Equal(new[] { "#09" }, station.TicketsOfToday());
+                Assert.Empty(station.DeletedTickets());
+            });
+        }
+
+        [Fact]
+        public void Split_OneLineOfAnOpenTicket_MovesToANewTicket()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddTicket(DateTime.Now, 11, false, "Pho=12.50", "Tea=3.00");
+
+                station.SplitLine(id, "Tea");
+
+                Assert.Equal(new[] { "False|12.50|Pho", "False|3.00|Tea" }, station.OpenTickets());
+            });
+        }
+
+        [Fact]
+        public void Customer_Added_FoundByPhone_AndGivenRewardPoints()
+        {
+            OnStation(station =>
+            {
+                Assert.Equal("Anna Lee|(555) 123-4567|25", station.AddCustomerFindAndReward("Anna", "Lee", "(555) 123-4567", "5551234567", 25));
+                Assert.Contains("Add new customer successfull!", station.Messages);
+                Assert.Equal("Anna Lee|point|25", station.CustomerRewards());
+            });
+        }
+
+        [Fact]
+        public void GiftCard_Sold_BalanceChecked_AndAWrongNumberRefused()
+        {
+            OnStation(station =>
+            {
+                Assert.Equal("Gift|GiftCard#600100|50.00", station.SellGiftCard("600100", "50"));
+
+                station.AddGiftCard("600100", 50, 12.50m);
+                Assert.Equal("600100|37.50|50.00|12.50|Spent 12.50,Added 50.00", station.CheckGiftCard("600100"));
+                Assert.Empty(station.Messages);
+
+                Assert.Equal("", station.CheckGiftCard("600199"));
+                Assert.Equal(new[] { "Sorry, CAN NOT find the Gift Card!" }, station.Messages);
+            });
+        }
+
+        [Fact]
+        public void SelfOrder_GuestNamesTheOrder_PicksAnItem_AndTheKioskOrderIsSaved()
+        {
+            OnStation(station =>
+            {
+                var product = station.AddProduct("Noodles", "Pho", 12.50m);
+
+                station.KioskOrder("Kim", product);
+
+                Assert.Equal(new[] { "False|12.50|Pho" }, station.OpenTickets());
+                Assert.Equal("Kim|True", station.LastOrderGuest());
+                Assert.Contains("Pho", Assert.Single(station.Printed()));
+            });
+        }
+
+        [Fact]
+        public void Zone_TableWithAnOpenTicket_OpensThatTicketOnTheOrderScreen()
+        {
+            OnStation(station =>
+            {
+                var table = station.AddTable("Patio", "P1");
+                station.AddTable("Patio", "P2");
+                var id = station.AddTicket(DateTime.Now, 12, false, "Pho=12.50");
+                station.SeatTicket(id, table);
+
+                Assert.Matches(@"^P1 T#12, \d+ min, Owner , #1\|P2;" + id + "$", station.OpenTableOrder("Patio", "P1"));
+            });
+        }
+    }
+
+    /// <summary>
+    /// A started station with a few products, a receipt printer (the printer stand-in writes to
+    /// Printed\) and the owner logged in. The forms run on a UI thread of their own; dialogs that
+    /// come up are answered by Answer, message boxes are read and closed with OK (Yes).
+    /// </summary>
+    public class PosTicketStation : PosStation
+    {
+        readonly List<KeyValuePair<Func<Form, bool>, Action<Form>>> _answers = new List<KeyValuePair<Func<Form, bool>, Action<Form>>>();
+        public List<string> Messages = new List<string>();
+        string _printed;
+
+        protected static T Call<T>(object target, string name, params object[] args)
+        {
+            var method = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
+            return (T)method.Invoke(target, args);
+        }
+
+        protected static T Field<T>(object target, string name)
+        {
+            var type = target.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>Answers the next dialog of type T that comes up.</summary>
+        protected void Answer<T>(Action<T> answer) where T : Form
+        {
+            _answers.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T, f => answer((T)f)));
+        }
+
+        /// <summary>Answers the next dialog whose class name starts with name.</summary>
+        protected void Answer(string name, Action<Form> answer)
+        {
+            _answers.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f.GetType().Name.StartsWith(name), answer));
+        }
+
+        protected void Ui(Action body)
+        {
+            Exception error = null;
+            var waiting = "";
+            var thread = new Thread(() =>
+            {
+                var closer = new System.Windows.Forms.Timer { Interval = 100 };
+                closer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        var answer = _answers.FirstOrDefault(a => a.Key(form));
+                        if (answer.Key != null)
+                        {
+                            _answers.Remove(answer);
+                            // Run after this tick, so that dialogs the answer opens are answered too.
+                            form.BeginInvoke(answer.Value, form);
+                        }
+                        else if (form is frmOK || form is frmYesNo)
+                        {
+                            Messages.Add(form.Controls.Find("lblContent", true)[0].Text);
+                            form.DialogResult = DialogResult.OK;
+                        }
+                        else
+                        {
+                            waiting = form.GetType().Name + " " + form.Text;
+                        }
+                    }
+                };
+                closer.Start();
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+                closer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(60000))
+            {
+                thread.Abort();
+                throw new TimeoutException("No answer for the dialog " + waiting + " after: " + string.Join(" / ", Messages));
+            }
+            if (error != null) throw new Exception(error.ToString());
+        }
+
+        protected static SqlConnection Db()
+        {
+            return new SqlConnection(Globals.GetConnectionString);
+        }
+
+        public void Prepare(string printed)
+        {
+            _printed = printed;
+            Environment.SetEnvironmentVariable("NORRIRIA_PRINTER_DIR", printed);
+            var receipt = new Config { Id = CommonHelper.GenId(), Key = Prefix.Printer, Content = "Receipt", Description = "Receipt-Printer", CreatedDate = DateTime.Now };
+            _Di._configRepository.Insert(receipt);
+            DataGlobals.InitPrinters();
+            DataGlobals.StoreSetting.PrinterReceipt = receipt.Id;
+            Passcode("systemlogin", "1234");
+        }
+
+        /// <summary>The text of every print job so far, oldest first.</summary>
+        public string[] Printed()
+        {
+            return Directory.Exists(_printed) ? Directory.GetFiles(_printed).OrderBy(f => f).Select(File.ReadAllText).ToArray() : new string[0];
+        }
+
+        /// <summary>A ticket paid in cash at the given time, one line per item; returns its id.</summary>
+        public string AddPaidTicket(DateTime at, int ticketNo, params string[] items)
+        {
+            return AddTicket(at, ticketNo, true, items);
+        }
+
+        /// <summary>An open (unpaid) ticket, one line per "name=price" item; returns its id.</summary>
+        public string AddTicket(DateTime at, int ticketNo, bool paid, params string[] items)
+        {
+            var order = new Order
+            {
+                Id = CommonHelper.GenId(), TicketNo = ticketNo, TransID = ticketNo, RollNumber = ticketNo, Persons = 1,
+                Complete = paid, CheckOutDate = paid ? at : (DateTime?)null, PayDate = at, CreatedDate = at,
+                EmployeeOpenID = DataGlobals.OwnerSystem.Id, EmployeeCloseID = DataGlobals.OwnerSystem.Id,
+                TypeName = "Dine In", DeviceID = Globals.DeviceID
+            };
+            var no = 0;
+            var details = items.Select(i => i.Split('=')).Select(p => new OrderDetail
+            {
+                Id = CommonHelper.GenId(), OrderID = order.Id, ProductID = CommonHelper.GenId(), ProductName = p[0], Type = "P", ParentID = "",
+                OrgPrice = p[1].ToDecimal(), Price = p[1].ToDecimal(), Qualtity = 1, TotalPrice = p[1].ToDecimal(), Amount = p[1].ToDecimal(),
+                No = ++no, Turn = 1, EmployeeID = DataGlobals.OwnerSystem.Id, CreatedDate = at, PrintStatus = true
+            }).ToList();
+            order.Total = details.Sum(i => i.Amount);
+            _Di._orderRepository.Insert(order);
+            _Di._orderDetailRepository.Inserts(details);
+            if (paid) _Di._orderPaymentRepository.Insert(new OrderPayment
+            {
+                Id = CommonHelper.GenId(), OrderID = order.Id, Type = EnumPayment.Cash, Name = "Cash", Value = order.Total,
+                AmountPay = order.Total, Complete = true, EmployeeID = DataGlobals.OwnerSystem.Id, CreatedDate = at
+            });
+            return order.Id;
+        }
+
+        /// <summary>Transaction screen as it opens (today): the tickets it lists.</summary>
+        public string[] TicketsOfToday()
+        {
+            var tickets = new string[0];
+            Ui(() =>
+            {
+                var frm = new frmVoidTicket();
+                Call<object>(frm, "LoadList", 0);
+                tickets = Field<List<POS.Models.Entity.RecallView>>(frm, "_dataSource").Select(i => i.Ticket).ToArray();
+                frm.Dispose();
+            });
+            return tickets;
+        }
+
+        /// <summary>
+        /// Transaction screen: Date Range, the day picked as From and To (frmDateRange), OK; the
+        /// tickets it lists.
+        /// </summary>
+        public string[] TicketsOn(DateTime day)
+        {
+            var tickets = new string[0];
+            Ui(() =>
+            {
+                var frm = new frmVoidTicket();
+                frm.Show();
+                Answer<POS.Forms.Tools.frmDateRange>(f =>
+                {
+                    Field<DevExpress.XtraEditors.Controls.CalendarControl>(f, "cldDateFrom").DateTime = day;
+                    Field<DevExpress.XtraEditors.Controls.CalendarControl>(f, "cldDateTo").DateTime = day;
+                    Call<object>(f, "btnOK_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnDateRange_Click", frm, EventArgs.Empty);
+                tickets = Field<List<POS.Models.Entity.RecallView>>(frm, "_dataSource").Select(i => i.Ticket).ToArray();
+                frm.Dispose();
+            });
+            return tickets;
+        }
+
+        /// <summary>
+        /// Refund screen of a ticket: ticks the named lines and presses Refund.
+        /// </summary>
+        public void RefundLines(string orderID, params string[] names)
+        {
+            Ui(() =>
+            {
+                var frm = new frmRefundWithOrder(orderID);
+                frm.Show();
+                Pump(() => Field<List<POS.Models.Entity.ProductOrder>>(frm, "_productPending").Any());
+                foreach (var box in All(frm).OfType<POS.Forms.UserControls.Editor.taiCheckEdit>()
+                                            .Where(c => c.Tag is POS.Models.Entity.ProductOrder p && names.Contains(p.Name)).ToList())
+                {
+                    box.Checked = true;
+                }
+                Call<object>(frm, "sbtnRefundMoney_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>Refund details (name|qty|status) and payments (type|value) of a ticket.</summary>
+        public string RefundRows(string orderID)
+        {
+            using (var db = Db())
+            {
+                var details = db.Query<RefundDetail>("SELECT d.* FROM [RefundDetails] d JOIN [Refunds] r ON r.[Id] = d.[RefundID] WHERE r.[OrderID] = @orderID", new { orderID });
+                var payments = db.Query<RefundPayment>("SELECT p.* FROM [RefundPayments] p JOIN [Refunds] r ON r.[Id] = p.[RefundID] WHERE r.[OrderID] = @orderID", new { orderID });
+                return string.Join(",", details.Select(d => $"{d.ProductName}|{d.Qualtity:0.##}|{d.Status}")) + ";"
+                     + string.Join(",", payments.Select(p => $"{p.Type}|{p.Value:0.00}"));
+            }
+        }
+
+        /// <summary>Runs the UI thread's messages until the condition holds (forms that load late).</summary>
+        protected static void Pump(Func<bool> until)
+        {
+            for (var i = 0; i < 100 && !until(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        protected static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (var d in All(c)) yield return d;
+            }
+        }
+
+        /// <summary>
+        /// Split screen of a ticket: New Order, tick the line, tap the new receipt, Done.
+        /// </summary>
+        public void SplitLine(string orderID, string name)
+        {
+            Ui(() =>
+            {
+                var frm = new frmSplitOrder(orderID);
+                frm.Show();
+                Pump(() => Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails").Any());
+                var lines = Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails");
+                Call<object>(frm, "sbtnNewOrder_Click", frm, EventArgs.Empty);
+                var receipt = Field<FlowLayoutPanel>(frm, "flpNewOrder").Controls[0];
+                frm._selectedIDs.Add(lines.First(i => i.Name == name).TempID);
+                Call<object>(frm, "flNewReceipt_Click", receipt, EventArgs.Empty);
+                Call<object>(frm, "sbtnDone_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>Every ticket with its lines: complete|total|names.</summary>
+        public string[] OpenTickets()
+        {
+            using (var db = Db())
+            {
+                return db.Query<Order>("SELECT * FROM [Orders]").Select(o => string.Join("|", o.Complete, o.Total.ToString("0.00"),
+                    string.Join(",", db.Query<string>("SELECT [ProductName] FROM [OrderDetails] WHERE [OrderID] = @Id", new { o.Id }))))
+                    .OrderBy(i => i).ToArray();
+            }
+        }
+
+        /// <summary>A table in the named zone (made when missing); returns the table's id.</summary>
+        public string AddTable(string zone, string name)
+        {
+            var area = _Di._areaRepository.FindByKey("Name", zone);
+            if (area == null)
+            {
+                area = new Area { Id = CommonHelper.GenId(), Name = zone, Order = 1, CreatedDate = DateTime.Now };
+                _Di._areaRepository.Insert(area);
+            }
+            var order = _Di._tableRepository.GetList("").Count() + 1;
+            var table = new Table { Id = CommonHelper.GenId(), AreaID = area.Id, Name = name, Order = order, ColIndex = 120 * order, RowIndex = 10, CreatedDate = DateTime.Now };
+            _Di._tableRepository.Insert(table);
+            DataGlobals.InitAreas();
+            DataGlobals.InitTables();
+            return table.Id;
+        }
+
+        public void SeatTicket(string orderID, string tableID)
+        {
+            var order = _Di._orderRepository.FindById(orderID);
+            order.TableID = tableID;
+            order.TableNo = _Di._tableRepository.FindById(tableID).Name;
+            _Di._orderRepository.Update(order);
+        }
+
+        /// <summary>
+        /// The zone's screen (frmChooseTable): its tables' captions, then a tap on the table and
+        /// on its ticket; returns the captions and the ticket the order screen opened.
+        /// </summary>
+        public string OpenTableOrder(string zone, string tableName)
+        {
+            var result = "";
+            _Di._reportSumaryRealRepository.Insert(new ReportSumaryReal { Id = CommonHelper.GenId(), CashIn = 100, CashInDate = DateTime.Now, CreatedDate = DateTime.Now });
+            Ui(() =>
+            {
+                var frm = new frmChooseTable(_Di._areaRepository.FindByKey("Name", zone).Id);
+                frm.Show();
+                var panel = Field<Control>(frm, "panelTable");
+                Pump(() => panel.Controls.Count > 0);
+                var buttons = panel.Controls.Cast<Control>().OrderBy(c => c.Text).ToList();
+                result = string.Join("|", buttons.Select(b => b.Text.Replace("\n", " ").Trim()));
+                Answer<frmChooseOrder>(f => All(f).OfType<Button>().First(b => b.Text.StartsWith("#")).PerformClick());
+                Answer("frmOrder", f =>
+                {
+                    result += ";" + Field<string>(f, "_orderID");
+                    f.Close();
+                });
+                ((Button)buttons.First(b => b.Text.StartsWith(tableName))).PerformClick();
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>
+        /// Customer screen: a new phone typed in the search box, Yes to "add new customer", the
+        /// first-name keyboard that follows, a tap on Last Name and its keyboard, OK; then the phone typed again, the
+        /// customer picked from the list and Add Point with the points typed in. Returns the
+        /// listed name|phone and the points shown.
+        /// </summary>
+        public string AddCustomerFindAndReward(string first, string last, string cell, string search, int points)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = new POS.Forms.Modules.Customers.frmCustomer();
+                frm.Show();
+                foreach (var text in new[] { first, last })
+                {
+                    Answer<POS.Forms.Tools.frmKeyBoard>(f =>
+                    {
+                        Field<Control>(f, "txtTextReturn").Text = text;
+                        Call<object>(f, "sbtnClose_Click", f, EventArgs.Empty);
+                    });
+                }
+                var box = Field<Control>(frm, "txtCustomerName");
+                box.Text = search;
+                Call<object>(frm, "txtCustomerName_KeyUp", box, new KeyEventArgs(Keys.D7));
+                Pump(() => Field<Control>(frm, "txtFirstName").Text == first);
+                Call<object>(frm, "popupKBFull", Field<Control>(frm, "txtLastName"), new EventArgs());
+                Pump(() => Field<Control>(frm, "txtLastName").Text == last);
+                Call<object>(frm, "sbtnOK_Click", frm, EventArgs.Empty);
+
+                Call<object>(frm, "sbtnClearAll_Click", frm, EventArgs.Empty);
+                box.Text = search;
+                Call<object>(frm, "txtCustomerName_KeyUp", box, new KeyEventArgs(Keys.D7));
+                var grid = Field<DevExpress.XtraGrid.GridControl>(frm, "gvCustomer");
+                Pump(() => grid.DataSource is List<POS.Models.Entity.CustomerGridView> l && l.Count == 1);
+                var row = ((List<POS.Models.Entity.CustomerGridView>)grid.DataSource).Single();
+                result = row.FullName + "|" + row.Phone;
+
+                Call<object>(frm, "LoadCustomer", row.Id);
+                Answer<POS.Forms.Tools.frmNumber>(f =>
+                {
+                    Field<Control>(f, "txtValue").Text = points.ToString();
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnAddPoint_Click", frm, EventArgs.Empty);
+                result += "|" + Field<Control>(frm, "txtTotalPoint").Text;
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>Each reward row: customer|type|points.</summary>
+        public string CustomerRewards()
+        {
+            using (var db = Db())
+            {
+                return string.Join(",", db.Query<string>("SELECT c.[FullName] + '|' + r.[Type] + '|' + CAST(CAST(r.[Point] AS INT) AS NVARCHAR(10)) FROM [CustomerRewards] r JOIN [Customers] c ON c.[Id] = r.[CustomerID]"));
+            }
+        }
+
+        /// <summary>
+        /// Sell/Recharge Gift Card, Sell: the new card's number, Enter, the amount, OK; returns the
+        /// order line it hands back (type|name|amount).
+        /// </summary>
+        public string SellGiftCard(string code, string amount)
+        {
+            var line = "";
+            Ui(() =>
+            {
+                var frm = new POS.Forms.Modules.Orders.frmSellRechargeGiftCard();
+                Answer<POS.Forms.Modules.GiftCards.frmNewGiftCard>(f =>
+                {
+                    Field<Control>(f, "txtBarcode").Text = code;
+                    Call<object>(f, "sbtnOK_Click", f, EventArgs.Empty);
+                    Field<Control>(f, "txtMoney").Text = amount;
+                    Call<object>(f, "sbtnOK_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnSellGiftCard_Click", frm, EventArgs.Empty);
+                var p = frm._productOrder;
+                line = p == null ? "" : $"{p.Type}|{p.Name}|{p.Amount:0.00}";
+                frm.Dispose();
+            });
+            return line;
+        }
+
+        /// <summary>A card as a paid order leaves it: sold for amount, then used for used.</summary>
+        public void AddGiftCard(string code, decimal amount, decimal used)
+        {
+            var card = new GiftCard { Id = CommonHelper.GenId(), Code = code.EncryptBase64(), Amount = amount, Used = used, EmployeeID = DataGlobals.OwnerSystem.Id, LastUsed = DateTime.Now, CreatedDate = DateTime.Now.AddDays(-1) };
+            _Di._giftCardRepository.Insert(card);
+            _Di._giftCardHistoryRepository.Insert(new GiftCardHistory { Id = CommonHelper.GenId(), GiftID = card.Id, Added = amount, EmployeeID = card.EmployeeID, LastUsed = DateTime.Now, CreatedDate = DateTime.Now.AddDays(-1) });
+            _Di._giftCardHistoryRepository.Insert(new GiftCardHistory { Id = CommonHelper.GenId(), GiftID = card.Id, Spent = used, EmployeeID = card.EmployeeID, LastUsed = DateTime.Now, CreatedDate = DateTime.Now });
+        }
+
+        /// <summary>
+        /// GiftCard button (frmCheckGift): the number typed in and Check; returns
+        /// code|balance|amount|spent|history, or "" when no card was shown.
+        /// </summary>
+        public string CheckGiftCard(string code)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = new POS.Forms.Modules.GiftCards.frmCheckGift();
+                Field<Control>(frm, "txtBarcode").Text = code;
+                Call<object>(frm, "sbtnEnter_Click", frm, EventArgs.Empty);
+                var g = frm._giftCode;
+                if (g != null)
+                {
+                    result = $"{g.Code}|{g.Balance:0.00}|{g.Amount:0.00}|{g.TotalSpent:0.00}|" + string.Join(",", g.Histories.Select(h => $"{h.Description} {(h.Added > 0 ? h.Added : h.Spent):0.00}"));
+                }
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>A product of a new category; returns the product's id.</summary>
+        public string AddProduct(string category, string name, decimal price)
+        {
+            var group = new ProductGroup { Id = CommonHelper.GenId(), Name = category, Type = "product", Order = 1, Status = true, CreatedDate = DateTime.Now };
+            _Di._productGroupRepository.Insert(group);
+            var product = new Product { Id = CommonHelper.GenId(), Name = name, ProductGroupID = group.Id, Type = "product", Price = price, Order = 1, Status = true, SeftOrder = true, CreatedDate = DateTime.Now };
+            _Di._productRepository.Insert(product);
+            DataGlobals.InitProduct();
+            return product.Id;
+        }
+
+        /// <summary>
+        /// Self-order start screen (frmSeftFirst): Order, the guest's name on the keyboard; on the
+        /// self-order screen the item, Pay, and "receipt" on the print question.
+        /// </summary>
+        public void KioskOrder(string guest, string productID)
+        {
+            // The store asks guests for a name (Store Setting, "no name required" off).
+            DataGlobals.StoreSetting.NoNameRequired = false;
+            Ui(() =>
+            {
+                var first = new POS.Forms.Modules.Orders.frmSeftFirst();
+                Answer<POS.Forms.Tools.frmKeyBoard>(f =>
+                {
+                    Field<Control>(f, "txtTextReturn").Text = guest;
+                    Call<object>(f, "sbtnClose_Click", f, EventArgs.Empty);
+                });
+                Answer<frmSeftOrder>(f =>
+                {
+                    Pump(() => Field<Control>(f, "tableLayoutCategory").Controls.Count > 0);
+                    f.SelectSaleItem(productID);
+                    Answer<POS.Forms.Modules.Orders.frmPrintBillReceipt>(p => Call<object>(p, "sbtnCustomer_Click", p, EventArgs.Empty));
+                    Call<object>(f, "sbtnPayCash_Click", f, EventArgs.Empty);
+                    f.Close();
+                });
+                Call<object>(first, "sbtnOrderName_Click", first, new EventArgs());
+                first.Dispose();
+            });
+        }
+
+        /// <summary>The last order's guest name and self-order flag.</summary>
+        public string LastOrderGuest()
+        {
+            var order = _Di._orderRepository.GetList("", " ORDER BY [CreatedDate] DESC ").First();
+            return order.CustomerName + "|" + order.SeftOrder;
+        }
+
+        public void AddDeleteReason(string reason)
+        {
+            _Di._configRepository.Insert(new Config { Id = CommonHelper.GenId(), Key = Prefix.NoteDelete, Content = reason, CreatedDate = DateTime.Now });
+        }
+
+        /// <summary>
+        /// Transaction screen (today): Delete on the ticket's row, Yes, then the reason's button
+        /// (or Close when reason is null).
+        /// </summary>
+        public void DeleteTicket(string orderID, string reason)
+        {
+            Ui(() =>
+            {
+                var frm = new frmVoidTicket();
+                Call<object>(frm, "LoadList", 0);
+                // No reason: the dialog's Close.
+                Answer<frmOrderNoteDelete>(f => All(f).OfType<Button>().First(b => reason == null ? b.Name == "sbtnClose" : b.Text == reason).PerformClick());
+                frm.DeleteTicket(orderID);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>Deleted tickets of today (frmDeleteOrder): ticket|amount|payments|reason.</summary>
+        public string[] DeletedTickets()
+        {
+            var rows = new string[0];
+            Ui(() =>
+            {
+                var frm = new frmDeleteOrder();
+                Call<object>(frm, "LoadTicket");
+                var list = (List<POS.Models.Entity.RecallView>)Field<DevExpress.XtraGrid.GridControl>(frm, "gvOrder").DataSource;
+                rows = list.Select(i => string.Join("|", i.Ticket, i.Amount, i.PaymentType, _Di._orderDeleteRepository.FindById(i.Id).DeleteNote)).ToArray();
+                frm.Dispose();
+            });
+            return rows;
+        }
+
+        public void Reprint(string orderID)
+        {
+            Ui(() =>
+            {
+                var frm = new POS.Forms.Modules.Orders.frmPrintBill { OrderID = orderID };
+                Call<object>(frm, "frmPrintBill_Load", frm, EventArgs.Empty);
+                Call<object>(frm, "sbtnPrintBill_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+    }
+}
