@@ -109,6 +109,8 @@ namespace NORRIRIA.Stubs.SqlServer
         static void Functions(SqliteConnection c)
         {
             c.CreateFunction("mssql_convert", (string type, object v) => Convert(type, v), isDeterministic: true);
+            c.CreateFunction("mssql_datetext", (object v, object other) => v is string s && TdsValues.IsStoredDateTime(other) && TdsValues.IsDateText(s)
+                ? TdsValues.ToDateTime(s).ToString(TdsValues.DateTimeFormat) : v, isDeterministic: true);
             c.CreateFunction("mssql_format", (object v, string format) => Format(v, format, "en-US"), isDeterministic: true);
             c.CreateFunction("mssql_format", (object v, string format, string culture) => Format(v, format, culture), isDeterministic: true);
             c.CreateFunction("mssql_quotename", (string s) => s == null ? null : "[" + s.Replace("]", "]]") + "]", isDeterministic: true);

@@ -256,7 +256,8 @@ namespace NORRIRIA.Stubs.SqlServer
 
         TSql.Context Context(Scope scope) => new TSql.Context
         {
-            IsTextVariable = v => scope.Vars.TryGetValue(v, out var x) && (x.Type != null ? SqlType.FromDeclared(x.Type)?.Kind == SqlKind.NVarChar : x.Value is string)
+            IsTextVariable = v => scope.Vars.TryGetValue(v, out var x) && (x.Type != null ? SqlType.FromDeclared(x.Type)?.Kind == SqlKind.NVarChar : x.Value is string),
+            IsDateVariable = v => scope.Vars.TryGetValue(v, out var x) && x.Value is string s && TdsValues.IsDateText(s)
         };
 
         SqliteCommand Command(List<Tok> toks, Scope scope, out TSql.Context ctx, string prefix = "")

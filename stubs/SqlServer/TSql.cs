@@ -297,6 +297,7 @@ namespace NORRIRIA.Stubs.SqlServer
             public HashSet<string> SysViews = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public string SysDatabase;
             public Func<string, bool> IsTextVariable = v => false;
+            public Func<string, bool> IsDateVariable = v => false;
         }
 
         // Rewrites a T-SQL query/expression into SQLite text.
@@ -415,6 +416,8 @@ namespace NORRIRIA.Stubs.SqlServer
                 }
             }
 
+            DateOperands(items, ctx);
+
             // string concatenation: '+' next to a text operand becomes '||' in that comma-separated part
             foreach (var part in SplitCommas(items))
             {
@@ -462,6 +465,79 @@ namespace NORRIRIA.Stubs.SqlServer
                 items.Add(W("LIMIT"));
                 items.Add(limit);
             }
+        }
+
+        static readonly HashSet<string> Keywords = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "SELECT", "SET", "WHERE", "AND", "OR", "NOT", "ON", "WHEN", "THEN", "ELSE", "END", "CASE", "IN", "EXISTS", "IS", "NULL",
+            "LIKE", "BETWEEN", "HAVING", "BY", "AS", "ALL", "ANY", "SOME", "DISTINCT", "TOP", "RETURN", "IF", "VALUES"
+        };
+
+        // A date/time string (a literal, or a variable holding text) compared with another operand is read as a datetime
+        // where that operand holds one, as SQL Server converts it: mssql_datetext(lit, other) gives the stored form.
+        static void DateOperands(List<Node> items, Context ctx)
+        {
+            for (int i = 0; i < items.Count; i++)
+            {
+                var n = items[i];
+                if (n.Tok == null) continue;
+                if (n.Tok.Kind == TK.Op && (n.Tok.Text == "=" || n.Tok.Text == "<" || n.Tok.Text == ">" || n.Tok.Text == "<=" || n.Tok.Text == ">="
+                    || n.Tok.Text == "<>" || n.Tok.Text == "!=" || n.Tok.Text == "!<" || n.Tok.Text == "!>"))
+                {
+                    int ls = OperandStart(items, i - 1), re = OperandEnd(items, i + 1);
+                    if (ls < 0 || re < 0) continue;
+                    // alias = expr in a SELECT list and col = expr after SET are assignments
+                    if (n.Tok.Text == "=" && ls > 0 && (items[ls - 1].Is("SELECT") || items[ls - 1].Is("SET") || items[ls - 1].Is("DISTINCT")
+                        || items[ls - 1].IsOp(",") || ls > 1 && items[ls - 2].Is("TOP"))) continue;
+                    if (IsDateText(items[i - 1], ctx) && !IsDateText(items[i + 1], ctx)) WrapDate(items, i - 1, i + 1, re);
+                    else if (IsDateText(items[i + 1], ctx) && !IsDateText(items[i - 1], ctx)) WrapDate(items, i + 1, ls, i - 1);
+                }
+                else if (n.Is("BETWEEN"))
+                {
+                    int le = i - 1;
+                    if (le > 0 && items[le].Is("NOT")) le--;
+                    int ls = OperandStart(items, le);
+                    int and = i + 2;
+                    if (ls < 0 || and + 1 >= items.Count || !items[and].Is("AND")) continue;
+                    if (IsDateText(items[i + 1], ctx)) WrapDate(items, i + 1, ls, le);
+                    if (IsDateText(items[and + 1], ctx)) WrapDate(items, and + 1, ls, le);
+                }
+            }
+        }
+
+        static bool IsDateText(Node n, Context ctx) =>
+            n.Tok != null && (n.Tok.Kind == TK.Str && TdsValues.IsDateText(n.Tok.Text) || n.Tok.Kind == TK.Var && ctx.IsDateVariable(n.Tok.Text));
+
+        static bool IsOperandName(Node n) => n.Tok != null && (n.Tok.Kind == TK.Quoted || n.Tok.Kind == TK.Word && !Keywords.Contains(n.Tok.Text));
+
+        // First index of the operand (a name a.b.c, a call f(...) or a (group)) that ends at e; -1 if it is none of these.
+        static int OperandStart(List<Node> items, int e)
+        {
+            if (e < 0) return -1;
+            if (items[e].IsGroup) return e > 0 && IsOperandName(items[e - 1]) ? e - 1 : e;
+            if (items[e].Tok.Kind == TK.Str || items[e].Tok.Kind == TK.Var) return e;
+            if (!IsOperandName(items[e])) return -1;
+            while (e >= 2 && items[e - 1].IsOp(".") && IsOperandName(items[e - 2])) e -= 2;
+            return e;
+        }
+
+        // Last index of the operand that starts at s; -1 if it is none of these.
+        static int OperandEnd(List<Node> items, int s)
+        {
+            if (s >= items.Count) return -1;
+            if (items[s].IsGroup || items[s].Tok.Kind == TK.Str || items[s].Tok.Kind == TK.Var) return s;
+            if (!IsOperandName(items[s])) return -1;
+            if (s + 1 < items.Count && items[s + 1].IsGroup) return s + 1;
+            while (s + 2 < items.Count && items[s + 1].IsOp(".") && IsOperandName(items[s + 2])) s += 2;
+            return s;
+        }
+
+        static void WrapDate(List<Node> items, int at, int from, int to)
+        {
+            if (items[from].Tok != null && (items[from].Tok.Kind == TK.Str || items[from].Tok.Kind == TK.Var)) return;
+            var args = new List<Node> { items[at], O(",") };
+            args.AddRange(items.GetRange(from, to - from + 1));
+            items[at] = new Node { Items = new List<Node> { W("mssql_datetext"), new Node { Items = args } } };
         }
 
         static bool IsText(List<Node> part, int i, Context ctx)

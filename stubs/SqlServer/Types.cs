@@ -136,6 +136,14 @@ namespace NORRIRIA.Stubs.SqlServer
             return false;
         }
 
+        // A string in one of the forms SQL Server reads as a date/time ('yyyyMMdd', ISO 'yyyy-MM-ddTHH:mm:ss', ...).
+        public static bool IsDateText(string s) =>
+            DateTime.TryParseExact(s.Trim(), Formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out _);
+
+        // A value in the form dates are kept in.
+        public static bool IsStoredDateTime(object v) =>
+            v is string s && s.Length == DateTimeFormat.Length && DateTime.TryParseExact(s, DateTimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out _);
+
         public static DateTime ToDateTime(object v)
         {
             if (TryDateTime(v, out var d)) return d;

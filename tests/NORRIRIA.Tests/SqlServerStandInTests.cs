@@ -113,6 +113,20 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void DateLiterals_CompareWithDatetimeAsDates()
+        {
+            using (var conn = NewDatabase())
+            {
+                conn.Execute(CreateItems);
+                conn.Execute(InsertItem, Enumerable.Range(1, 3).Select(NewItem).ToList());
+                // The range the screens put into the SQL text with ToDateSQL() and ToDateSQL(true).
+                Assert.Equal(new[] { "id-2" }, conn.Query<string>("SELECT [Id] FROM [Items] WHERE [CreatedDate] >= '20240302' AND [CreatedDate] <= '2024-03-02T23:59:59.997'"));
+                Assert.Equal(new[] { "id-2" }, conn.Query<string>("SELECT [Id] FROM [Items] WHERE CONVERT(DATE,[CreatedDate]) = '20240302'"));
+                Assert.Equal(new[] { "id-1", "id-2" }, conn.Query<string>("SELECT [Id] FROM [Items] WHERE [CreatedDate] BETWEEN '2024-03-01' AND '2024-03-02 10:30:15.120' ORDER BY [Id]"));
+            }
+        }
+
+        [Fact]
         public void GetListBatch_PagesWithTotal()
         {
             using (var conn = NewDatabase())
