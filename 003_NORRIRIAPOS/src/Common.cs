@@ -16,13 +16,13 @@ using NORRIRIA.Repositories;
 
 namespace NORRIRIA.POS
 {
-    public class Common
+    public static class Common
     {
         /// <summary>
         /// Removes the configured currency text before and after the amount, then parses what is
         /// left. Replace drops every occurrence, not only a leading or trailing one.
         /// </summary>
-        public static Decimal ToPrice(string text)
+        public static Decimal ToPrice(this string text)
         {
             string data = text.GetString();
             if (Globals.MoneyPrefixBerfore.HasValue()) data = data.Replace(Globals.MoneyPrefixBerfore, "");
@@ -32,7 +32,7 @@ namespace NORRIRIA.POS
         /// <summary>
         /// Same as ToPrice, using the configured percent text.
         /// </summary>
-        public static Decimal ToPercent(string text)
+        public static Decimal ToPercent(this string text)
         {
             string data = text.GetString();
             if (Globals.PercentPrefixBerfore.HasValue()) data = data.Replace(Globals.PercentPrefixBerfore, "");
@@ -44,7 +44,7 @@ namespace NORRIRIA.POS
         /// <summary>
         /// An empty ID gives an empty string; the name is formatted on one line.
         /// </summary>
-        public static string DisplayName(string employeeID)
+        public static string DisplayName(this string employeeID)
         {
             var result = "";
             if (employeeID.HasValue())
@@ -102,7 +102,7 @@ namespace NORRIRIA.POS
         /// A null employee gives an empty string; otherwise the same rules as the string overload
         /// apply.
         /// </summary>
-        public static string DisplayName(Employee employee,bool inLine = true)
+        public static string DisplayName(this Employee employee,bool inLine = true)
         {
             if (employee == null)
             {

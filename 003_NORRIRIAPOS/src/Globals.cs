@@ -242,7 +242,7 @@ namespace NORRIRIA.POS
                 var auth = DataGlobals.IsAuth;
                 if(auth.EmployeeLogin != null)
                 {
-                    var displayName = Common.DisplayName(auth.EmployeeLogin, true);
+                    var displayName = auth.EmployeeLogin.DisplayName(true);
                     // When an employee is logged in, the entry is prefixed with "Edit By" and the
                     // display name.
                     LogFile.WriteLog(formName, functionName, $"Edit By {displayName}:\n{content}", "Action", LogFilePath);

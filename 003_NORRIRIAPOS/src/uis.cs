@@ -296,7 +296,7 @@ namespace NORRIRIA.POS
             }
         }
 
-        public static Color GetColor(string color, string type = "")
+        public static Color GetColor(this string color, string type = "")
         {
             if (color.IsEmpty())
             {

@@ -78,7 +78,7 @@ namespace NORRIRIA.POS.Forms.Modules
             config.Description = "";
             config.PageSize = this.radMoney.Checked ? "money" : "percent";
             // The amount is stored with two decimals, so a money value of 12.5 becomes "12.50".
-            config.Type = $"{(this.radMoney.Checked ? Common.ToPrice(this.txtValue.Text) : Common.ToPercent(this.txtValue.Text)):0.00}";
+            config.Type = $"{(this.radMoney.Checked ? this.txtValue.Text.ToPrice() : this.txtValue.Text.ToPercent()):0.00}";
 
             // An Id is present only when an existing entry was loaded, so its presence chooses
             // update over insert.

@@ -253,9 +253,9 @@ namespace NORRIRIA.POS.Forms.Modules
 
                     var item = UIs.FindControl<ItemEmployee>(this, "Employee_" + _employeeID);
                     if (item == null) return;
-                    item.btnItem.Appearance.BackColor = UIs.GetColor(employee.BackgroundColor, "");
-                    item.btnItem.Appearance.BackColor2 = UIs.GetColor(employee.Background2Color, "");
-                    item.btnItem.Appearance.ForeColor = UIs.GetColor(employee.ForeColor, "fore");
+                    item.btnItem.Appearance.BackColor = employee.BackgroundColor.GetColor("");
+                    item.btnItem.Appearance.BackColor2 = employee.Background2Color.GetColor("");
+                    item.btnItem.Appearance.ForeColor = employee.ForeColor.GetColor("fore");
                     item.SetLocation();
                 }
 
@@ -520,9 +520,9 @@ namespace NORRIRIA.POS.Forms.Modules
             item.lblTicket.Text = (bool)itemEmployee.Locked ? "Disable" : "";
             item.lblName.Text = Common.DisplayName(itemEmployee.FirstName, itemEmployee.LastName, itemEmployee.NickName);
             item.Path = itemEmployee.Path;
-            item.btnItem.Appearance.BackColor = UIs.GetColor(itemEmployee.BackgroundColor, "");
-            item.btnItem.Appearance.BackColor2 = UIs.GetColor(itemEmployee.Background2Color, "");
-            item.btnItem.Appearance.ForeColor = UIs.GetColor(itemEmployee.ForeColor, "fore");
+            item.btnItem.Appearance.BackColor = itemEmployee.BackgroundColor.GetColor("");
+            item.btnItem.Appearance.BackColor2 = itemEmployee.Background2Color.GetColor("");
+            item.btnItem.Appearance.ForeColor = itemEmployee.ForeColor.GetColor("fore");
             item.btnItem.BackgroundImage = itemEmployee.Path.ImageFromBase64();
             item.SetLocation();
         }
@@ -530,9 +530,9 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             button.Tag = button.Tag;
             button.Name = "Employee_" + button.Tag;
-            var colorBackGround = UIs.GetColor(backgroundColor, "");
-            var colorBackGround2 = UIs.GetColor(background2Color, "");
-            var foreColorTemp = UIs.GetColor(foreColor, "fore");
+            var colorBackGround = backgroundColor.GetColor("");
+            var colorBackGround2 = background2Color.GetColor("");
+            var foreColorTemp = foreColor.GetColor("fore");
             if (backgroundColor == foreColor)
             {
                 foreColorTemp = System.Drawing.Color.Black;

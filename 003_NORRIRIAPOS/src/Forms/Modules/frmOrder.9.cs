@@ -275,7 +275,7 @@ namespace NORRIRIA.POS.Forms.Modules {
                     TotalPrice = item.TotalPrice,
                     Amount = item.Amount,
                     EmployeeID = item.EmployeeID,
-                    EmployeeName = Common.DisplayName(item.EmployeeID),
+                    EmployeeName = item.EmployeeID.DisplayName(),
                     IsCombine = true,
                     ParentID = item.ParentID,
                     IsModifier = item.IsModifier,

@@ -495,7 +495,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                         foreach (var item in emptyTech)
                                         {
                                             item.EmployeeID = emp.Id;
-                                            item.EmployeeName = Common.DisplayName(emp, true);
+                                            item.EmployeeName = emp.DisplayName(true);
                                         }
                                     }
                                     else
@@ -516,7 +516,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                         foreach (var item in emptyTech)
                                         {
                                             item.EmployeeID = emp.Id;
-                                            item.EmployeeName = Common.DisplayName(emp, true);
+                                            item.EmployeeName = emp.DisplayName(true);
                                         }
                                     }
                                     else

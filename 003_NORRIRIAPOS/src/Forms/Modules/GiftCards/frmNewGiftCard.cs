@@ -860,7 +860,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
                             EmployeeID = acc.Id,
 
-                            EmployeeName = DisplayName(acc, true)
+                            EmployeeName = Common.DisplayName(acc, true)
 
                         };
 

@@ -90,7 +90,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             model.PageSize = radMoney.Checked ? "money" : "percent";
             // The amount is saved with two decimals whatever the format shown. For example, a
             // parsed 12.5 is stored as "12.50".
-            model.Type = string.Format("{0:0.00}", (radMoney.Checked ? Common.ToPrice(txtValue.Text) : Common.ToPercent(txtValue.Text)));
+            model.Type = string.Format("{0:0.00}", (radMoney.Checked ? txtValue.Text.ToPrice() : txtValue.Text.ToPercent()));
 
             // Id comes from the loaded record, so an existing preset is updated and a new one gets
             // a generated id.
