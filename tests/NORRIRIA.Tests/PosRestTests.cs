@@ -23,35 +23,7 @@ namespace NORRIRIA.Tests
     [Collection("PosStart")]
     public class PosRestTests
     {
-        static void OnStation(Action<PosRestStation> body)
-        {
-            var bin = AppDomain.CurrentDomain.BaseDirectory;
-            var folder = Path.Combine(Path.GetTempPath(), "pos-rest-" + Guid.NewGuid().ToString("N"));
-            foreach (var file in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
-            {
-                var target = Path.Combine(folder, file.Substring(bin.Length).TrimStart(Path.DirectorySeparatorChar));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target);
-            }
-            var settings = File.ReadAllText(Path.Combine(bin, "Files", "settings.txt"));
-            settings = Regex.Replace(settings, "Initial Catalog=[^;]*", "Initial Catalog=POS_" + Guid.NewGuid().ToString("N").Substring(0, 12));
-            var port = Environment.GetEnvironmentVariable("NORRIRIA_SQL_PORT");
-            if (!string.IsNullOrEmpty(port)) settings = Regex.Replace(settings, @"Data Source=127\.0\.0\.1,\d+", "Data Source=127.0.0.1," + port);
-            File.WriteAllText(Path.Combine(folder, "Files", "settings.txt"), settings);
-
-            var domain = AppDomain.CreateDomain("pos-" + Path.GetFileName(folder), null, new AppDomainSetup { ApplicationBase = folder + Path.DirectorySeparatorChar });
-            try
-            {
-                var station = (PosRestStation)domain.CreateInstanceAndUnwrap(typeof(PosRestStation).Assembly.FullName, typeof(PosRestStation).FullName);
-                station.Start();
-                body(station);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-                Directory.Delete(folder, true);
-            }
-        }
+        static void OnStation(Action<PosRestStation> body) => PosReportTests.OnStation(body);
 
         [Fact]
         public void ChooseOrder_ListsTheTablesTickets_AndHandsBackThePickedOne()
