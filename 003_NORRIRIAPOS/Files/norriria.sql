@@ -12,7 +12,7 @@ INSERT INTO [Configs] ([Id] ,[Key] ,[Content] ,[CreatedDate]) VALUES ('a05d9eb8-
 INSERT INTO [Configs] ([Id] ,[Key] ,[Content] ,[CreatedDate]) VALUES ('91e627fc-59c3-4625-aa86-789bfb1ce01c' , 'store_setting_mainscreen' , N'main1' , GETDATE() );
 INSERT INTO [Configs] ([Id] ,[Key] ,[Content] ,[CreatedDate]) VALUES ('76235e8c-d3e8-4771-b9b7-330ec07f1d6f' , 'store_setting_keyboard' , N'full' , GETDATE() );
 INSERT INTO [Configs] ([Id] ,[Key] ,[Content] ,[CreatedDate]) VALUES ('9a3d0401-fa3e-4543-b900-f46bd3a3d7f1' , 'store_setting_payment' , N'cash|giftcard|credit|other' , GETDATE() );
-INSERT INTO [Configs] ([Id] ,[Key] ,[Content] ,[CreatedDate]) VALUES ('4302f562-ca3b-4bcb-83f5-3f5c593ad149' , 'store_setting_urlapi' , N'http://127.0.0.1/' , GETDATE() );
+INSERT INTO [Configs] ([Id] ,[Key] ,[Content] ,[CreatedDate]) VALUES ('4302f562-ca3b-4bcb-83f5-3f5c593ad149' , 'store_setting_urlapi' , N'http://127.0.0.1:11580/' , GETDATE() );
 INSERT INTO [Configs] ([Id] ,[Key] ,[Content] ,[CreatedDate]) VALUES ('34b55f5f-239b-44b3-955a-7696833b09ec' , 'store_setting_openhour' , N'08:00' , GETDATE() );
 INSERT INTO [Configs] ([Id] ,[Key] ,[Content] ,[CreatedDate]) VALUES ('f2321e31-d4b5-4911-a993-87842272c283' , 'store_setting_closehour' , N'22:00' , GETDATE() );
 INSERT INTO [Configs] ([Id] ,[Key] ,[Content] ,[CreatedDate]) VALUES ('63fdaba8-a012-4c16-b85e-db36314c8bf2' , 'store_setting_grid_main_column' , N'9' , GETDATE() );

@@ -342,7 +342,7 @@ namespace NORRIRIA.Update
                 {
                     version = "1.1.1.1";
                 }
-                var apiUrl = _dbClient.UrlAPI;
+                var apiUrl = System.Configuration.ConfigurationManager.AppSettings["ELLATRA.PublicAPIClient.URL"];
                 var url = apiUrl + "api/UpdateServiceNorriRia/CheckLastVersion/" + version;
                 using (var response = client.GetAsync(new Uri(url)).Result)
                 {

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using NORRIRIA.Extension;
 using NORRIRIA.Update;
@@ -13,28 +12,24 @@ namespace NORRIRIA.Tests
 {
     /// <summary>
     /// 007 Update's job through frmUpdate as it starts, against the update server stand-in (stubs/UpdateServer)
-    /// serving version 1.0.1 with one changed file, UpdateProbe.txt.
+    /// serving version 1.0.1 with one changed file, UpdateProbe.txt, at the address frmUpdate reads from its
+    /// appSettings (ELLATRA.PublicAPIClient.URL): run in-process, that is this test host's App.config.
     /// </summary>
     [Collection("SmallApps")]
     public class UpdateTests : IClassFixture<UpdateTests.Server>
     {
         public class Server : IDisposable
         {
-            public readonly string Url, Versions = Path.Combine(Path.GetTempPath(), "updates-" + Guid.NewGuid().ToString("N"));
+            public readonly string Url = ConfigurationManager.AppSettings["ELLATRA.PublicAPIClient.URL"], Versions = Path.Combine(Path.GetTempPath(), "updates-" + Guid.NewGuid().ToString("N"));
 
             public Server()
             {
                 Directory.CreateDirectory(Path.Combine(Versions, "1.0.0"));
                 Directory.CreateDirectory(Path.Combine(Versions, "1.0.1"));
                 File.WriteAllText(Path.Combine(Versions, "1.0.1", "UpdateProbe.txt"), "new");
-                var free = new TcpListener(IPAddress.Loopback, 0);
-                free.Start();
-                var port = ((IPEndPoint)free.LocalEndpoint).Port;
-                free.Stop();
-                var start = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(SmallAppsUi.RepoRoot(), "stubs", "UpdateServer", "start.sh")}\" {port} \"{Versions}\"") { UseShellExecute = false });
+                var start = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(SmallAppsUi.RepoRoot(), "stubs", "UpdateServer", "start.sh")}\" {new Uri(Url).Port} \"{Versions}\"") { UseShellExecute = false });
                 start.WaitForExit();
                 Assert.Equal(0, start.ExitCode);
-                Url = $"http://127.0.0.1:{port}/";
             }
 
             public void Dispose()
@@ -51,15 +46,14 @@ namespace NORRIRIA.Tests
         static string Root(string path) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path);
 
         /// <summary>
-        /// Runs NORRIRIA.Update on a station at version, with Files\dbconfig.dat pointing at the stand-in, until
-        /// it ends or shows until.
+        /// Runs NORRIRIA.Update on a station at version (Files\dbconfig.dat) until it ends or shows until.
         /// </summary>
         List<string> Run(string version, string until)
         {
             var config = Root(Path.Combine("Files", "dbconfig.dat"));
             var old = File.Exists(config) ? File.ReadAllBytes(config) : null;
             File.Delete(config);
-            FileSerializer.Serialize(@"Files\dbconfig.dat", new DBConfig { Version = version, UrlAPI = _server.Url });
+            FileSerializer.Serialize(@"Files\dbconfig.dat", new DBConfig { Version = version });
             File.WriteAllText(Root("UpdateProbe.txt"), "old");
             try
             {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Net.Http;
-using NORRIRIA.Extension;
 using NORRIRIA.UpdateAPI.Models;
 
 namespace NORRIRIA.UpdateAPI.Service
@@ -14,11 +14,11 @@ namespace NORRIRIA.UpdateAPI.Service
 
     /// <summary>
     /// Client of the update server's UpdateServiceNorriRia API, beside the CheckLastVersion call
-    /// frmUpdate makes itself. The server address is the UrlAPI saved in Files\dbconfig.dat.
+    /// frmUpdate makes itself, at the same server address (appSettings key ELLATRA.PublicAPIClient.URL).
     /// </summary>
     public class UpdateServiceClient : IUpdateServiceClient
     {
-        private readonly string _urlApi = FileSerializer.Deserialize(@"Files\dbconfig.dat").UrlAPI + "api/UpdateServiceNorriRia/";
+        private readonly string _urlApi = ConfigurationManager.AppSettings["ELLATRA.PublicAPIClient.URL"] + "api/UpdateServiceNorriRia/";
 
         /// <summary>
         /// Sends the local files and asks which of them version must replace.
