@@ -32,7 +32,6 @@ namespace NORRIRIA.AutoBatch
         DateTime _sendAtTime = DateTime.Today;
         DateTime _sendAtTime1 = DateTime.Today;
         DateTime _sendAtTime2 = DateTime.Today;
-        DateTime _lastTick = DateTime.Now;
         public BatchResponse _response = null;
 
         DBConfig _dbClient;
@@ -808,7 +807,6 @@ namespace NORRIRIA.AutoBatch
         {
             try
             {
-                var now = DateTime.Now;
                 // _isSendSchedule stops any schedule from firing while a batch started earlier is
                 // still being processed.
                 if (Globals.PaxDevice.Init && !_isSendSchedule)
@@ -818,9 +816,11 @@ namespace NORRIRIA.AutoBatch
                     if (_dbClient.ScheduleAutoBatchEnable.Equals("1"))
                     {
                         // Matching is on the time of day only, so the date part of _sendAtTime
-                        // does not matter and each schedule repeats daily. It fires once, on the
-                        // first tick at or after that time.
-                        if (IsDue(_sendAtTime, now))
+                        // does not matter and each schedule repeats daily. A tick must land inside
+                        // the exact second for the batch to fire.
+                        string timeCurrent = string.Format("{0:HH:mm:ss}", DateTime.Now);
+                        string timeSetup = string.Format("{0:HH:mm:ss}", _sendAtTime);
+                        if (timeCurrent == timeSetup)
                         {
                             SendBatchClose();
                         }
@@ -828,7 +828,9 @@ namespace NORRIRIA.AutoBatch
 
                     if (_dbClient.ScheduleAutoBatchEnable1.Equals("1"))
                     {
-                        if (IsDue(_sendAtTime1, now))
+                        string timeCurrent1 = string.Format("{0:HH:mm:ss}", DateTime.Now);
+                        string timeSetup1 = string.Format("{0:HH:mm:ss}", _sendAtTime1);
+                        if (timeCurrent1 == timeSetup1)
                         {
                             SendBatchClose();
                         }
@@ -836,7 +838,9 @@ namespace NORRIRIA.AutoBatch
 
                     if (_dbClient.ScheduleAutoBatchEnable2.Equals("1"))
                     {
-                        if (IsDue(_sendAtTime2, now))
+                        string timeCurrent2 = string.Format("{0:HH:mm:ss}", DateTime.Now);
+                        string timeSetup2 = string.Format("{0:HH:mm:ss}", _sendAtTime2);
+                        if (timeCurrent2 == timeSetup2)
                         {
                             SendBatchClose();
                         }
@@ -844,7 +848,6 @@ namespace NORRIRIA.AutoBatch
 
                 }
 
-                _lastTick = now;
                 ShowScheduleStatus();
             }
             catch (Exception ex)
@@ -855,18 +858,6 @@ namespace NORRIRIA.AutoBatch
 
                 SolneZa.Show(this, "Check schedule: " + ex.ToAllMessages(), "Error");
             }
-        }
-
-        /// <summary>
-        /// True when the time of day of sendAt lies after the previous tick and at or before now,
-        /// so a tick that comes late or skips a second still sends once.
-        /// </summary>
-        private bool IsDue(DateTime sendAt, DateTime now)
-        {
-            var last = _lastTick.TimeOfDay;
-            var at = sendAt.TimeOfDay;
-            var current = now.TimeOfDay;
-            return last <= current ? (at > last && at <= current) : (at > last || at <= current);
         }
 
         private void sbtnMinimines_Click(object sender, EventArgs e)

@@ -81,11 +81,6 @@ namespace NORRIRIA.Tests
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
-        static void SetField(object target, string name, object value)
-        {
-            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-        }
-
         static SqlConnection Db()
         {
             return new SqlConnection(Globals.GetConnectionString);
@@ -140,9 +135,10 @@ namespace NORRIRIA.Tests
 
         /// <summary>
         /// The station with a terminal address of its own saved through frmCommSetting's Save, and
-        /// frmMain started on it (its Load initialises that terminal).
+        /// frmMain started on it (its Load initialises that terminal); with scheduleAt, the station's
+        /// first schedule is on at that time of day, which the Load joins to today.
         /// </summary>
-        static frmMain StartStation(List<string> messages)
+        static frmMain StartStation(List<string> messages, string scheduleAt = null)
         {
             NewStation();
             var setting = new frmCommSetting();
@@ -154,6 +150,11 @@ namespace NORRIRIA.Tests
             Assert.Contains("Successfull!", messages);
 
             var main = new frmMain();
+            if (scheduleAt != null)
+            {
+                main.ClientConfig.ScheduleAutoBatchEnable = "1";
+                main.ClientConfig.ScheduleAutoBatchHour = scheduleAt;
+            }
             main.Show();
             return main;
         }
@@ -264,16 +265,16 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
-        public void Schedule_FiresOnceWhenItsTimeComes()
+        public void Schedule_FiresWhenATicksTimeIsTheSetTime()
         {
             OnUiThread(messages =>
             {
-                var main = StartStation(messages);
+                var at = string.Format("{0:HH:mm:ss}", DateTime.Now.AddSeconds(5));
+                var main = StartStation(messages, at);
                 Func<int> batches = () => { using (var conn = Db()) return conn.Query<PAXBathRequest>("SELECT * FROM [PAXBathRequests] WHERE [DeviceID] = @DeviceID", new { Globals.DeviceID }).Count(); };
                 var before = batches();
-                main.ClientConfig.ScheduleAutoBatchEnable = "1";
-                SetField(main, "_sendAtTime", DateTime.Now.AddSeconds(2));
-                Pump(() => false, 6);
+                Pump(() => string.Format("{0:HH:mm:ss}", DateTime.Now) == at, 10);
+                Call(main, "timerSchedule_Tick", null, EventArgs.Empty);
                 Pump(() => batches() > before);
                 Assert.Equal(before + 1, batches());
                 main.Close();

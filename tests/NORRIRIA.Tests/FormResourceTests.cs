@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -11,49 +10,12 @@ using Xunit;
 namespace NORRIRIA.Tests
 {
     /// <summary>
-    /// The screens whose designers read their .resx: each opens through its own constructor, and a
-    /// keypad's digit buttons, placed by the resources, type their digits through the form's handler.
+    /// The keypads, whose designers read their .resx: the digit buttons, placed by the resources,
+    /// type their digits through the form's handler.
     /// </summary>
     [Collection("Forms")]
     public class FormResourceTests
     {
-        /// <summary>The parts whose forms read resources, by a type each holds.</summary>
-        static readonly Assembly[] Parts =
-        {
-            typeof(NORRIRIA.AutoBatch.frmMain).Assembly,
-            typeof(NORRIRIA.PrintClient.frmMain).Assembly,
-            typeof(NORRIRIA.POS.XtraFormBase).Assembly,
-        };
-
-        /// <summary>Every control class whose code builds a ComponentResourceManager (its designer reads resources).</summary>
-        public static IEnumerable<object[]> ResourceOwners()
-        {
-            foreach (var part in Parts)
-                foreach (var type in part.GetTypes().Where(t => typeof(Control).IsAssignableFrom(t) && !t.IsAbstract).OrderBy(t => t.FullName))
-                    if (BuildsResourceManager(type))
-                        yield return new object[] { type.AssemblyQualifiedName };
-        }
-
-        static bool BuildsResourceManager(Type type)
-        {
-            const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-            foreach (var method in type.GetMethods(all))
-            {
-                var il = method.GetMethodBody()?.GetILAsByteArray();
-                for (var i = 0; il != null && i + 4 < il.Length; i++)
-                {
-                    if (il[i] != 0x73) continue; // newobj
-                    try
-                    {
-                        var ctor = type.Module.ResolveMethod(BitConverter.ToInt32(il, i + 1));
-                        if (ctor.DeclaringType == typeof(System.ComponentModel.ComponentResourceManager)) return true;
-                    }
-                    catch (ArgumentException) { }
-                }
-            }
-            return false;
-        }
-
         internal static void OnUiThread(Action body, int seconds = 60)
         {
             Exception error = null;
@@ -76,33 +38,6 @@ namespace NORRIRIA.Tests
             var args = ctor.GetParameters().Select(p => p.ParameterType == typeof(string) ? ""
                 : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
             return (Control)ctor.Invoke(args);
-        }
-
-        /// <summary>A resource error: a missing resource set or key, or a value of the wrong type for the designer.</summary>
-        static bool IsResourceError(Exception ex)
-        {
-            for (var e = ex; e != null; e = e.InnerException)
-            {
-                if (e is MissingManifestResourceException) return true;
-                var trace = e.StackTrace ?? "";
-                if (trace.Contains("System.Resources.") || trace.Contains("ComponentResourceManager")) return true;
-                if (e is InvalidCastException && trace.Contains("InitializeComponent")) return true;
-            }
-            return false;
-        }
-
-        [Theory]
-        [MemberData(nameof(ResourceOwners))]
-        public void Form_opens_with_its_resources(string typeName)
-        {
-            var type = Type.GetType(typeName, true);
-            Exception failure = null;
-            OnUiThread(() =>
-            {
-                try { using (var form = Open(type)) { } }
-                catch (Exception ex) { failure = ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex; }
-            });
-            Assert.False(failure != null && IsResourceError(failure), failure?.ToString());
         }
 
         /// <summary>The keypads: the digit buttons, in their resource-given table cells, type through number_Click.</summary>

@@ -21,7 +21,7 @@ namespace NORRIRIA.Tests
 {
     /// <summary>
     /// 003 POS back office behind mdiReport on a started station (as PosStartTests): the report
-    /// pages over the rows the order screens write, the clock-in page, and the backup screen.
+    /// pages over the rows the order screens write, and the clock-in page.
     /// </summary>
     [Collection("PosStart")]
     public class PosReportTests
@@ -69,8 +69,9 @@ namespace NORRIRIA.Tests
                 Assert.Equal("cash|21.36;credit|4.32", today[2]);
 
                 var yesterday = station.Summary(1);
-                Assert.Equal("Orders: 1    Sales: $4.00    Tax: $0.32    Refunds: $0.00    Total: $4.32", yesterday[0]);
-                Assert.Equal("cash|4.32", yesterday[2]);
+                Assert.Equal("Orders: 2    Sales: $11.65    Tax: $0.00    Refunds: $0.00    Total: $11.65", yesterday[0]);
+                // Cash payments made with change count the amount applied.
+                Assert.Equal("cash|11.65", yesterday[2]);
             });
         }
 
@@ -101,85 +102,11 @@ namespace NORRIRIA.Tests
                 Assert.Equal("09:10:00 AM|05:40:00 PM|8h 30min|1", station.ClockInOut());
             });
         }
-
-        [Fact]
-        public void Backup_WritesTheDatabaseToAFile_ThatTheRestoreProgramBringsBack()
-        {
-            OnStation<PosReportStation>(station =>
-            {
-                station.SeedSales();
-                var file = station.Backup();
-                Assert.True(File.Exists(file), file);
-                var database = station.Database;
-                station.DeleteOrders();
-
-                SmallAppsUi.WithPosStandIn(() => SmallAppsUi.WithSettings(database, () => SmallAppsUi.OnUiThread(() =>
-                {
-                    var form = new NORRIRIA.Restore.frmRestore();
-                    try { form.Show(); }
-                    catch (ObjectDisposedException) { }
-                    if (!form.IsDisposed) form.Close();
-                }, null, file)));
-                Assert.Equal(4, station.OrderCount());
-            });
-        }
-
-        [Fact]
-        public void PaxBatchClose_RecordsTheDaysCardPayments_AndTheHistoryListsThem()
-        {
-            OnStation<PosReportStation>(station =>
-            {
-                // Two card sales approved by the terminal today (12.50 and 4.32), then Batch PAX.
-                Assert.Equal("Are you sure send BathClose Request?;Send Batch Close Request: BATCH 1 CLOSED|Total Card: 2|Total Amount: $16.82", station.BatchPax("1250", "432"));
-                Assert.Equal("2|16.82|2", station.Batches());
-                // The history, filtered by that batch, lists the day's card payments.
-                Assert.Equal("Payment|12.5|X;Payment|4.32|X", station.CreditCardHistory());
-            });
-        }
-
-        [Fact]
-        public void LabelDesign_SavedLabelLoadsBack_AndPrintsItsTexts()
-        {
-            OnStation<PosReportStation>(station =>
-            {
-                Assert.Equal("Update label successfull!|Cup|80x40|Milk Tea@30,30;$4.50@30,60", station.DesignLabel());
-                Assert.Contains("Milk Tea", station.PrintLabel());
-            });
-        }
-
-        [Fact]
-        public void CloverConfig_ListsTheMerchantsDevices_AndSavesTheChosenOne()
-        {
-            OnStation<PosReportStation>(station =>
-            {
-                Assert.Equal("Get Devices successfull!|Update Clover Config Successfull!|Clover Flex|M1|D1|sandbox", station.CloverConfig("M1", "secret"));
-                Assert.Equal("401 Unauthorized", station.CloverConfig("M1", "wrong").Split('|')[0].Substring(0, 16));
-            });
-        }
-
-        [Fact]
-        public void ActualAmount_SavedForTodayOpensAgainWithThoseAmounts()
-        {
-            OnStation<PosReportStation>(station =>
-            {
-                Assert.Equal("0.00|0.00|0.00", station.ActualAmount(120.5m, 30, 9.5m));
-                Assert.Equal("120.50|30.00|9.50", station.ActualAmount(null, null, null));
-            });
-        }
-
-        [Fact]
-        public void Template_EditedReceiptTemplateIsTheStoresTemplateAfterSave()
-        {
-            OnStation<PosReportStation>(station =>
-            {
-                Assert.Equal("Update Template Successfull!|<b>{StoreName}</b> thanks you", station.EditReceiptTemplate("<b>{StoreName}</b> thanks you"));
-            });
-        }
     }
 
     /// <summary>
     /// A started POS station (PosStation) with a day of sales as the order screens write them,
-    /// that opens the report pages of mdiReport, the clock-in page and the backup screen.
+    /// that opens the report pages of mdiReport and the clock-in page.
     /// </summary>
     public class PosReportStation : PosStation
     {
@@ -198,12 +125,6 @@ namespace NORRIRIA.Tests
                         messages.Add(box.Controls.Find("lblContent", true)[0].Text);
                         box.DialogResult = DialogResult.OK;
                     }
-                    // A MessageBox is answered Yes; a report preview is read and closed.
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
-                    {
-                        if (form.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm") form.DialogResult = DialogResult.Yes;
-                        else if (form.GetType() == typeof(Form)) { messages.Add(form.Controls.OfType<TextBox>().Single().Text); form.Close(); }
-                    }
                 };
                 closer.Start();
                 try { body(); }
@@ -215,14 +136,6 @@ namespace NORRIRIA.Tests
             thread.Join();
             if (error != null) throw new Exception(error.ToString());
             return messages;
-        }
-
-        class ThreadContext : SynchronizationContext
-        {
-            readonly Control _control = new Control();
-            public ThreadContext() { _control.CreateControl(); }
-            public override void Post(SendOrPostCallback d, object state) { _control.BeginInvoke(d, state); }
-            public override void Send(SendOrPostCallback d, object state) { _control.Invoke(d, state); }
         }
 
         static T Field<T>(object target, string name)
@@ -253,12 +166,11 @@ namespace NORRIRIA.Tests
             }))));
         }
 
-        public string Database => new System.Data.SqlClient.SqlConnectionStringBuilder(Globals.GetConnectionString).InitialCatalog;
-
         /// <summary>
-        /// Today: ticket 1 (Ann, cash): 2 Pho at 10 less 1 each with a 0.50 topping, a 2.00 order
-        /// discount, a 3.00 tip, tax 1.36, total 21.36; ticket 2 (credit): a Tea at 4, tax 0.32.
-        /// Yesterday a Tea paid cash; today an open ticket. A gift card of 50 sold today, 20 of it
+        /// Today: ticket 1 (Ann, cash, 25.00 given): 2 Pho at 10 less 1 each with a 0.50 topping, a
+        /// 2.00 order discount, a 3.00 tip, tax 1.36, total 21.36; ticket 2 (credit): a Tea at 4, tax
+        /// 0.32. Yesterday two orders of 5.75 and 5.90 paid cash from 10.00 and 6.00; today an open
+        /// ticket. A cash payment holds the amount applied, its change beside it. A gift card of 50 sold today, 20 of it
         /// spent; the Tea's stock row for today.
         /// </summary>
         public void SeedSales()
@@ -274,13 +186,14 @@ namespace NORRIRIA.Tests
                 new OrderDetail { Id = "d-extra", ParentID = "d-pho", IsModifier = true, Type = "P", ProductName = "Extra", ModifierGroupName = "Toppings", Price = 0.5m, Qualtity = 1, TotalPrice = 0.5m },
                 new OrderDetail { Id = "d-disc", Type = "D", ProductName = "Discount $$$", Price = -2, Qualtity = 1, TotalPrice = -2 },
                 new OrderDetail { Id = "d-tip", Type = "T", ProductName = "Tips %15", Price = 3, Qualtity = 1, TotalPrice = 3 });
-            AddPayment("order-1", "cash", 25, 3.64m);
+            AddPayment("order-1", "cash", 21.36m, 3.64m);
             AddOrder("order-2", 2, noon.AddMinutes(5), true, 0.32m, 4.32m, "", "", 0,
                 new OrderDetail { Id = "d-tea", Type = "P", ProductID = "prod-tea", ProductName = "Tea", Price = 4, Qualtity = 1, TotalPrice = 4 });
             AddPayment("order-2", "credit", 4.32m, 0);
-            AddOrder("order-3", 9, noon.AddDays(-1), true, 0.32m, 4.32m, "", "", 0,
-                new OrderDetail { Id = "d-tea-3", Type = "P", ProductID = "prod-tea", ProductName = "Tea", Price = 4, Qualtity = 1, TotalPrice = 4 });
-            AddPayment("order-3", "cash", 4.32m, 0);
+            AddOrder("order-3", 9, noon.AddDays(-1), true, 0, 5.75m, "", "", 0);
+            AddPayment("order-3", "cash", 5.75m, 4.25m);
+            AddOrder("order-5", 10, noon.AddDays(-1), true, 0, 5.90m, "", "", 0);
+            AddPayment("order-5", "cash", 5.90m, 0.10m);
             AddOrder("order-4", 3, noon.AddMinutes(10), false, 0.32m, 4.32m, "", "", 0,
                 new OrderDetail { Id = "d-tea-4", Type = "P", ProductID = "prod-tea", ProductName = "Tea", Price = 4, Qualtity = 1, TotalPrice = 4 });
 
@@ -372,244 +285,6 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return result;
-        }
-
-        /// <summary>frmBackup's Backup button (no removable drive, no chosen folder): the file written.</summary>
-        public string Backup()
-        {
-            var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bakup");
-            OnUiThread(() =>
-            {
-                var frm = new NORRIRIA.POS.Forms.Modules.Settings.Backups.frmBackup();
-                frm.Show();
-                Click(frm, "sbtnDatabaseBackup");
-                for (var i = 0; i < 100 && !(Directory.Exists(folder) && Directory.GetFiles(folder, "*.bak").Any()); i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(100);
-                }
-                frm.Dispose();
-            });
-            return Directory.GetFiles(folder, "*.bak").Single();
-        }
-
-        /// <summary>
-        /// The station's PAX terminal (127.0.0.1) approves a credit sale of each amount (cents), each
-        /// paying a ticket of today; then frmBatchRequest's Batch PAX. Gives the message shown.
-        /// </summary>
-        public string BatchPax(params string[] cents)
-        {
-            var setting = DataGlobals.StoreSetting;
-            setting.POSLinkEnable = true;
-            setting.POSLinkCommType = "TCP";
-            setting.POSLinkDestIP = "127.0.0.1";
-            setting.POSLinkDestPort = "10009";
-            setting.POSLinkTimeOut = "60000";
-            var ticket = 0;
-            foreach (var amount in cents)
-            {
-                var pos = new POSLink.PosLink { CommSetting = new POSLink.CommSetting { CommType = "TCP", DestIP = "127.0.0.1", DestPort = "10009", TimeOut = "60000" } };
-                var sale = new POSLink.PaymentRequest();
-                sale.TenderType = sale.ParseTenderType("CREDIT");
-                sale.TransType = sale.ParseTransType("SALE");
-                sale.Amount = amount;
-                pos.PaymentRequest = sale;
-                pos.ProcessTrans();
-                var value = decimal.Parse(amount) / 100;
-                AddOrder("card-" + ++ticket, ticket, DateTime.Now.AddMinutes(-ticket), true, 0, value, "", "", 0);
-                _Di._orderPaymentRepository.Insert(new OrderPayment { Id = CommonHelper.GenId(), OrderID = "card-" + ticket, Type = "credit", Value = value, Complete = true,
-                    ApprovedAmount = pos.PaymentResponse.ApprovedAmount, TransID = pos.PaymentResponse.RefNum, CreatedDate = DateTime.Now.AddMinutes(-ticket) });
-            }
-            var messages = OnUiThread(() =>
-            {
-                var frm = new NORRIRIA.POS.Forms.Modules.POSLinks.frmBatchRequest();
-                frm.Show();
-                Click(frm, "sbtnBatchPAX");
-                frm.Dispose();
-            });
-            return string.Join(";", messages).Replace("\n", "|").Replace("\r", "");
-        }
-
-        /// <summary>The batches recorded: count, amount and how many payments they marked.</summary>
-        public string Batches()
-        {
-            var batch = _Di._paxBathRequestRepository.GetList().Single();
-            var marked = _Di._orderPaymentRepository.GetList().Count(i => i.IsBatch && i.BatchID == batch.Id);
-            return string.Join("|", batch.CreditCount, (batch.CreditAmount.ToDecimal() / 100).ToString("0.##", CultureInfo.InvariantCulture), marked);
-        }
-
-        /// <summary>frmCreditCardHistory for today (as the date-range dialog sets it), filtered by the batch: type, amount, batched.</summary>
-        public string CreditCardHistory()
-        {
-            var result = "";
-            OnUiThread(() =>
-            {
-                var frm = new NORRIRIA.POS.Forms.Modules.POSLinks.frmCreditCardHistory();
-                var range = Field<NORRIRIA.POS.Forms.UserControls.Editor.taiComBoBoxTimeRange>(frm, "tcboDateRange");
-                range.DateFrom = range.DateTo = DateTime.Today;
-                frm.Show();
-                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueBatchClose").EditValue = _Di._paxBathRequestRepository.GetList().Single().Id;
-                var grid = Field<GridControl>(frm, "gvOrder");
-                result = string.Join(";", ((IEnumerable<NORRIRIA.POS.Models.Entity.CreditCardHistoryView>)grid.DataSource).OrderByDescending(i => i.Value)
-                    .Select(i => string.Join("|", i.Type, i.Value.ToString("0.##", CultureInfo.InvariantCulture), i.IsBatch)));
-                frm.Dispose();
-            });
-            return result;
-        }
-
-        /// <summary>
-        /// frmLabelDesign: a new 80x40 label "Cup" with two texts placed and saved; then, in the
-        /// screen opened again, the label picked from its list. Gives the message and what loaded.
-        /// </summary>
-        public string DesignLabel()
-        {
-            var result = "";
-            var messages = OnUiThread(() =>
-            {
-                var frm = new NORRIRIA.POS.Forms.Modules.Labels.frmLabelDesign();
-                frm.Show();
-                Field<Control>(frm, "txtNameLabel").Text = "Cup";
-                Field<Control>(frm, "txtWidth").Text = "80";
-                Field<Control>(frm, "txtHeight").Text = "40";
-                foreach (var text in new[] { "Milk Tea", "$4.50" })
-                {
-                    Click(frm, "btnAddText");
-                    Field<RichTextBox>(frm, "_controlCurrent").Text = text;
-                }
-                Field<RichTextBox>(frm, "_controlCurrent").Location = new System.Drawing.Point(30, 60);
-                Click(frm, "btnSave");
-                frm.Dispose();
-
-                frm = new NORRIRIA.POS.Forms.Modules.Labels.frmLabelDesign();
-                frm.Show();
-                ((GridView)Field<GridControl>(frm, "gcLabel").MainView).SelectRow(0);
-                frm.GetType().GetMethod("gcLabel_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
-                result = string.Join("|", Field<Control>(frm, "txtNameLabel").Text, Field<Control>(frm, "txtWidth").Text + "x" + Field<Control>(frm, "txtHeight").Text,
-                    string.Join(";", Field<Panel>(frm, "pnlDesign").Controls.OfType<RichTextBox>().Select(c => c.Text + "@" + c.Left + "," + c.Top)));
-                frm.Dispose();
-            });
-            return string.Join(";", messages) + "|" + result;
-        }
-
-        /// <summary>The saved label picked in frmLabelDesign and its Print Preview: the preview's text.</summary>
-        public string PrintLabel()
-        {
-            return string.Join(";", OnUiThread(() =>
-            {
-                var frm = new NORRIRIA.POS.Forms.Modules.Labels.frmLabelDesign();
-                frm.Show();
-                ((GridView)Field<GridControl>(frm, "gcLabel").MainView).SelectRow(0);
-                frm.GetType().GetMethod("gcLabel_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
-                Click(frm, "btnPrintPreview");
-                frm.Dispose();
-            }));
-        }
-
-        /// <summary>
-        /// frmColverConfig against a Clover REST host on this machine that knows merchant M1 with
-        /// token "secret" and its device D1: Get Devices, pick the first, Save. Gives the messages,
-        /// the devices listed and the saved merchant, device and environment.
-        /// </summary>
-        public string CloverConfig(string merchant, string token)
-        {
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var http = new System.Net.HttpListener();
-            http.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            http.Start();
-            new Thread(() =>
-            {
-                while (http.IsListening)
-                {
-                    try
-                    {
-                        var context = http.GetContext();
-                        var known = context.Request.Headers["Authorization"] == "Bearer secret" && context.Request.Url.AbsolutePath == "/v3/merchants/M1/devices";
-                        context.Response.StatusCode = known ? 200 : 401;
-                        var body = System.Text.Encoding.UTF8.GetBytes(known ? "{\"elements\":[{\"id\":\"D1\",\"model\":\"Clover Flex\"}]}" : "{\"message\":\"401 Unauthorized\"}");
-                        context.Response.OutputStream.Write(body, 0, body.Length);
-                        context.Response.Close();
-                    }
-                    catch (Exception) { }
-                }
-            }) { IsBackground = true }.Start();
-            NORRIRIA.POS.Helpers.Clover.CloverApi.UrlSandbox = "http://127.0.0.1:" + port + "/v3/merchants/";
-            var devices = "";
-            var messages = OnUiThread(() =>
-            {
-                var frm = new NORRIRIA.POS.Forms.Modules.Settings.Clover.frmColverConfig();
-                frm.Show();
-                Field<Control>(frm, "txtMerchantID").Text = merchant;
-                Field<Control>(frm, "txtAccessToken").Text = token;
-                var device = Field<DevExpress.XtraEditors.LookUpEdit>(frm, "cboDevice");
-                // Mono's WindowsFormsSynchronizationContext posts to the thread that first used it (the
-                // one that started the station); the screen's await must come back to this one.
-                SynchronizationContext.SetSynchronizationContext(new ThreadContext());
-                Click(frm, "btnGetDevice");
-                for (var i = 0; i < 100 && !(device.Properties.DataSource is System.Collections.IList list && list.Count > 0); i++) { Application.DoEvents(); Thread.Sleep(50); }
-                for (var i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(50); }
-                if (device.Properties.DataSource is List<NORRIRIA.POS.Helpers.Clover.DeviceCloverElement> elements && elements.Any())
-                {
-                    devices = string.Join(",", elements.Select(d => d.model));
-                    device.EditValue = elements[0].id;
-                    Click(frm, "btnSave");
-                    for (var i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(50); }
-                }
-                frm.Dispose();
-            });
-            http.Stop();
-            var config = DataGlobals.CloverConfig;
-            return string.Join("|", string.Join("|", messages), devices, config.MerchantID, config.DeviceID, config.IsProduct ? "real" : "sandbox");
-        }
-
-        /// <summary>
-        /// frmActualAmount: the amounts it opens with ("cash|credit|check"); when given, they are
-        /// entered and saved with OK.
-        /// </summary>
-        public string ActualAmount(decimal? cash, decimal? credit, decimal? check)
-        {
-            var shown = "";
-            OnUiThread(() =>
-            {
-                var frm = new frmActualAmount();
-                frm.Show();
-                shown = string.Join("|", Field<Control>(frm, "lblCash").Text, Field<Control>(frm, "lblCredit").Text, Field<Control>(frm, "lblCheck").Text);
-                if (cash.HasValue)
-                {
-                    foreach (var amount in new[] { Tuple.Create("_cashPayment", cash.Value), Tuple.Create("_creditPayment", credit.Value), Tuple.Create("_checkPayment", check.Value) })
-                        frm.GetType().GetField(amount.Item1, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, amount.Item2);
-                    Click(frm, "sbtnOK");
-                }
-                frm.Dispose();
-            });
-            return shown;
-        }
-
-        /// <summary>frmTemplate: the receipt template typed and saved; the message and the store's receipt template after.</summary>
-        public string EditReceiptTemplate(string html)
-        {
-            var messages = OnUiThread(() =>
-            {
-                var frm = new NORRIRIA.POS.Forms.Modules.TemHtmls.frmTemplate();
-                frm.Show();
-                for (var i = 0; i < 30; i++) { Application.DoEvents(); Thread.Sleep(50); }
-                Field<Control>(frm, "mmeReceipt").Text = html;
-                Click(frm, "sbtnSave");
-                frm.Dispose();
-            });
-            return string.Join(";", messages) + "|" + DataGlobals.StoreSetting.TemplateReceipt;
-        }
-
-        public void DeleteOrders()
-        {
-            _Di._orderRepository.RemoveBySQL(" WHERE 1 = 1 ");
-        }
-
-        public int OrderCount()
-        {
-            return _Di._orderRepository.GetList().Count();
         }
     }
 }

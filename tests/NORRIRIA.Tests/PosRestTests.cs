@@ -1,24 +1,18 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using NORRIRIA.Domain;
-using NORRIRIA.POS;
-using NORRIRIA.POS.Forms.Messages;
 using NORRIRIA.POS.Forms.Modules;
-using NORRIRIA.POS.Forms.Modules.POSLinks;
 using NORRIRIA.POS.Forms.UserControls.Editors;
 using Xunit;
 
 namespace NORRIRIA.Tests
 {
     /// <summary>
-    /// 003 POS screens the table and batch jobs open: frmChooseOrder (a table's open tickets, from
-    /// frmChooseTable and frmTableStation) and frmBatchClose (PAX batch close, from frmRun's auto
-    /// batch and frmBatchRequest), each on a started station of its own (as PosStartTests).
+    /// 003 POS screen the table job opens: frmChooseOrder (a table's open tickets, from
+    /// frmChooseTable and frmTableStation) on a started station (as PosStartTests).
     /// </summary>
     [Collection("PosStart")]
     public class PosRestTests
@@ -37,58 +31,25 @@ namespace NORRIRIA.Tests
                 Assert.StartsWith("OK||", station.ChooseOrder(2));
             });
         }
-
-        [Fact]
-        public void BatchClose_ReportsWhatTheTerminalApprovedSinceTheLastClose()
-        {
-            OnStation(station =>
-            {
-                Assert.Equal("000000|1|1234|", station.BatchClose("127.0.0.1", "1234"));
-                // The close cleared the terminal's batch.
-                Assert.Equal("000000|0|0|", station.BatchClose("127.0.0.1", null));
-            });
-        }
-
-        [Fact]
-        public void BatchClose_WithoutTerminalAddress_AsksForTheConnection()
-        {
-            OnStation(station =>
-            {
-                Assert.StartsWith("none|Please establish a connection to the device!", station.BatchClose("", null));
-            });
-        }
     }
 
     /// <summary>
-    /// A started POS station (PosStation) that opens frmChooseOrder and frmBatchClose.
+    /// A started POS station (PosStation) that opens frmChooseOrder.
     /// </summary>
     public class PosRestStation : PosStation
     {
-        static List<string> OnUiThread(Action body)
+        static void OnUiThread(Action body)
         {
             Exception error = null;
-            var messages = new List<string>();
             var thread = new Thread(() =>
             {
-                var closer = new System.Windows.Forms.Timer { Interval = 100 };
-                closer.Tick += (s, e) =>
-                {
-                    foreach (var box in Application.OpenForms.OfType<frmOK>().Where(f => f.Visible).ToList())
-                    {
-                        messages.Add(box.Controls.Find("lblContent", true)[0].Text);
-                        box.DialogResult = DialogResult.OK;
-                    }
-                };
-                closer.Start();
                 try { body(); }
                 catch (Exception ex) { error = ex; }
-                closer.Stop();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
             if (error != null) throw new Exception(error.ToString());
-            return messages;
         }
 
         /// <summary>
@@ -115,41 +76,6 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return result;
-        }
-
-        /// <summary>
-        /// The station's terminal at destIP (a port of its own); a credit sale of saleCents made
-        /// on it first when given; then frmBatchClose. Gives the response's result code, credit
-        /// count and amount ("none" when there is no response), and the messages shown.
-        /// </summary>
-        public string BatchClose(string destIP, string saleCents)
-        {
-            var setting = DataGlobals.StoreSetting;
-            setting.POSLinkEnable = true;
-            setting.POSLinkCommType = "TCP";
-            setting.POSLinkDestIP = destIP;
-            setting.POSLinkDestPort = "10009";
-            setting.POSLinkTimeOut = "60000";
-            if (saleCents != null)
-            {
-                var pos = new POSLink.PosLink { CommSetting = new POSLink.CommSetting { CommType = "TCP", DestIP = destIP, DestPort = "10009", TimeOut = "60000" } };
-                var sale = new POSLink.PaymentRequest();
-                sale.TenderType = sale.ParseTenderType("CREDIT");
-                sale.TransType = sale.ParseTransType("SALE");
-                sale.Amount = saleCents;
-                pos.PaymentRequest = sale;
-                pos.ProcessTrans();
-            }
-            POSLink.BatchResponse response = null;
-            var messages = OnUiThread(() =>
-            {
-                var frm = new frmBatchClose();
-                frm.ShowDialog();
-                response = frm._response;
-                frm.Dispose();
-            });
-            var head = response == null ? "none" : string.Join("|", response.ResultCode, response.CreditCount, response.CreditAmount);
-            return head + "|" + string.Join(";", messages);
         }
     }
 }

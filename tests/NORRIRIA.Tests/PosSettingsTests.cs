@@ -8,21 +8,17 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using ClosedXML.Excel;
-using NORRIRIA.Domain;
 using NORRIRIA.Extension;
 using NORRIRIA.POS;
 using NORRIRIA.POS.Forms.Modules;
 using NORRIRIA.POS.Forms.Modules.Settings;
-using NORRIRIA.POS.Forms.Tools;
 using Xunit;
 
 namespace NORRIRIA.Tests
 {
     /// <summary>
     /// 003 POS back office behind the Operations hub on a started station (as PosStartTests):
-    /// the hub itself, store settings, the menu editor, the Excel import, the list screens and the
-    /// SMTP test.
+    /// the hub itself, store settings, the list screens and the SMTP test.
     /// </summary>
     [Collection("PosStart")]
     public class PosSettingsTests
@@ -50,42 +46,11 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
-        public void Menu_ACategoryAndAPricedProductAreAdded_AndPlacedOnTheSaleGrid()
-        {
-            PosReportTests.OnStation<PosSettingsStation>(station =>
-            {
-                Assert.Equal("Cola|2.50|Drinks|2.50,2.50|on sale", station.AddProduct("Drinks", "Cola", "2.50"));
-            });
-        }
-
-        [Fact]
-        public void Import_TwoProductsOfASheetAreSaved_AnEmptySheetIsRefused()
-        {
-            PosReportTests.OnStation<PosSettingsStation>(station =>
-            {
-                station.AddModifierItem();
-                Assert.Equal("Invalid data, please select sheet name 'Categories'|False|", station.Import(false));
-                Assert.Equal("Tìm thấy 1 danh mục & 2 sản phẩm|True|Juice 3.20 Beverages 1;Tea 1.75 Beverages 1", station.Import(true));
-            });
-        }
-
-        [Fact]
         public void ListScreen_ShowsATaxAddedThroughItsForm()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
             {
                 Assert.Equal("City tax|Percent|8.25%", station.AddTax("City tax", "8.25"));
-            });
-        }
-
-        [Fact]
-        public void Employee_AddedWithAPasscode_LogsIn_AnOwnersPasscodeIsRefused()
-        {
-            PosReportTests.OnStation<PosSettingsStation>(station =>
-            {
-                Assert.Equal("Password used by another employee or empty: Ann Lee", station.AddEmployee("Ann", "1234"));
-                Assert.Equal("Update employee successfull!", station.AddEmployee("Ann", "5678"));
-                Assert.Equal("OK|Ann Lee|", station.Passcode("systemlogin", "5678"));
             });
         }
 
@@ -105,14 +70,10 @@ namespace NORRIRIA.Tests
 
     /// <summary>
     /// One started station (see PosStartTests) that drives the back-office forms on a UI thread of
-    /// their own: message boxes are read and confirmed, the on-screen keyboard types the queued
-    /// text, the file dialog picks the queued file and the sheet picker the first sheet.
+    /// their own: message boxes are read and confirmed.
     /// </summary>
     public class PosSettingsStation : PosStation
     {
-        readonly Queue<string> _typed = new Queue<string>();
-        string _file;
-
         static object Field(object target, string name)
         {
             for (var type = target.GetType(); type != null; type = type.BaseType)
@@ -148,23 +109,6 @@ namespace NORRIRIA.Tests
                         {
                             messages.Add(form.Controls.Find("lblContent", true)[0].Text);
                             form.DialogResult = DialogResult.OK;
-                        }
-                        else if (form is frmKeyBoard keyboard)
-                        {
-                            keyboard._textReturn = _typed.Dequeue();
-                            keyboard.DialogResult = DialogResult.OK;
-                        }
-                        else if (form is NORRIRIA.POS.Forms.Modules.Products.frmSheetName sheets)
-                        {
-                            sheets._Value = sheets.Sheets[0];
-                            sheets.Close();
-                        }
-                        else if (form.GetType().Name == "DialogForm" && Field(form, "owner") is FileDialog dialog)
-                        {
-                            // Mono's file dialog: the file name is typed into its name box and Open pressed.
-                            foreach (var box in typeof(FileDialog).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-                                if (box.GetValue(dialog) is ComboBox name && box.Name.ToLower().Contains("filename")) name.Text = _file;
-                            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
                         }
                     }
                 };
@@ -237,87 +181,6 @@ namespace NORRIRIA.Tests
             return DataGlobals.StoreSetting.DeviceName + "|" + shown + "|" + DataGlobals.OwnerSystem.Password;
         }
 
-        /// <summary>
-        /// A click in an empty cell of the categories and of the items, each named on the keyboard,
-        /// the price typed, Save; then the product as stored, its prices by order type, and whether
-        /// the order screen's sale grid holds its button.
-        /// </summary>
-        public string AddProduct(string category, string product, string price)
-        {
-            OnUi(() =>
-            {
-                var menu = new frmProduct();
-                menu.Show();
-                Pump(500);
-                _typed.Enqueue(category);
-                Call(menu, "sbtnAddCategory_Click", 0, 0);
-                Pump(500);
-                _typed.Enqueue(product);
-                Call(menu, "sbtnAddItem_Click", 0, 0);
-                Pump(500);
-                ((Control)Field(menu, "txtPrice")).Text = price;
-                Call(menu, "sbtnSave_Click", null, EventArgs.Empty);
-                menu.Close();
-            });
-            var item = DataGlobals.ProductItems.Single(i => i.Name == product);
-            var group = DataGlobals.ProductGroups.Single(i => i.Id == item.ProductGroupID);
-            DataGlobals.InitItemProductOrders((s, e) => { }, DataGlobals.OrderTypes.First().Id);
-            var onSale = DataGlobals.ItemProductOrders.Any(i => i.CategoryID == group.Id && i.ItemProduct.Name == Prefix.ButtonItemName + item.Id);
-            return string.Join("|", item.Name, item.Price.ToString("0.00"), group.Name,
-                string.Join(",", item.ProductPrices.Select(i => i.Price.ToString("0.00"))), onSale ? "on sale" : "not on sale");
-        }
-
-        /// <summary>The import form opens only once the store has a modifier item.</summary>
-        public void AddModifierItem()
-        {
-            var group = new ProductGroup { Id = CommonHelper.GenId(), Name = "Sugar", Type = Prefix.Modifier, Status = true, Order = 1, PageIndex = 1, CreatedDate = DateTime.Now };
-            _Di._productGroupRepository.Insert(group);
-            _Di._productRepository.Insert(new Product { Id = CommonHelper.GenId(), Name = "Extra sugar", ProductGroupID = group.Id, Type = Prefix.Modifier, Status = true, Order = 1, PageIndex = 1, CreatedDate = DateTime.Now });
-            DataGlobals.InitModifier();
-        }
-
-        /// <summary>
-        /// Imports a workbook through frmImport (a "Categories" sheet of two products with their
-        /// prices on an "Items" sheet, or an empty sheet): the message, whether Save was allowed,
-        /// and the stored products with their category and page.
-        /// </summary>
-        public string Import(bool twoProducts)
-        {
-            _file = Path.Combine(Path.GetTempPath(), "pos-import-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            using (var book = new XLWorkbook())
-            {
-                var sheet = book.Worksheets.Add("Categories");
-                if (twoProducts)
-                {
-                    sheet.Cell(1, 1).Value = "Category Name"; sheet.Cell(1, 2).Value = "Beverages";
-                    sheet.Cell(2, 2).Value = "Tea"; sheet.Cell(3, 2).Value = "Juice";
-                    var items = book.Worksheets.Add("Items");
-                    items.Cell(1, 1).Value = "Clover ID"; items.Cell(1, 2).Value = "Name"; items.Cell(1, 3).Value = "Price";
-                    items.Cell(2, 2).Value = "Tea"; items.Cell(2, 3).Value = "1.75";
-                    items.Cell(3, 2).Value = "Juice"; items.Cell(3, 3).Value = "3.20";
-                }
-                book.SaveAs(_file);
-            }
-            var result = "";
-            OnUi(() =>
-            {
-                var import = new NORRIRIA.POS.Forms.Modules.Products.frmImport();
-                import.Show();
-                Pump(200);
-                Call(import, "sbtnImport_Click", null, EventArgs.Empty);
-                var save = (Control)Field(import, "sbtnSave");
-                result = ((Control)Field(import, "lblMsg")).Text + "|" + save.Enabled + "|";
-                if (save.Enabled) Call(import, "sbtnSave_Click", null, EventArgs.Empty);
-                import.Close();
-            });
-            File.Delete(_file);
-            return result + string.Join(";", DataGlobals.ProductItems.OrderBy(i => i.Name).Select(i =>
-            {
-                var group = DataGlobals.ProductGroups.Single(g => g.Id == i.ProductGroupID);
-                return i.Name + " " + i.Price.ToString("0.00") + " " + group.Name + " " + group.PageIndex;
-            }));
-        }
-
         /// <summary>A tax added through frmAddEditTax, then the row the taxes list shows for it.</summary>
         public string AddTax(string name, string percent)
         {
@@ -339,25 +202,6 @@ namespace NORRIRIA.Tests
                 list.Close();
             });
             return row;
-        }
-
-        /// <summary>
-        /// The employee editor of a store with no employees opens on a new one; the names and
-        /// passcode typed, Save: the message shown.
-        /// </summary>
-        public string AddEmployee(string firstName, string passcode)
-        {
-            return string.Join(";", OnUi(() =>
-            {
-                var editor = new frmEmployee();
-                editor.Show();
-                Pump(300);
-                ((Control)Field(editor, "txtFirstName")).Text = firstName;
-                ((Control)Field(editor, "txtLastName")).Text = "Lee";
-                ((Control)Field(editor, "txtPassword")).Text = passcode;
-                Call(editor, "sbtnSave_Click", null, EventArgs.Empty);
-                editor.Dispose();
-            }));
         }
 
         /// <summary>

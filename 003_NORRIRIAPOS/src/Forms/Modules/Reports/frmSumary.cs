@@ -58,7 +58,7 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
             }).OrderBy(i => i.FullName).ToList();
 
             gcPayment.DataSource = payments.GroupBy(p => p.Type == EnumPayment.Other && p.Name.HasValue() ? p.Name : p.Type.GetString())
-                .Select(g => new PieChartView { Argument = g.Key, Value = g.Sum(p => p.Value - p.Change) })
+                .Select(g => new PieChartView { Argument = g.Key, Value = g.Sum(p => p.Value) })
                 .OrderByDescending(i => i.Value).ToList();
 
             lblTotal.Text = string.Format(Langs.T("report.sumary_total", "Orders: {0}    Sales: {1:C}    Tax: {2:C}    Refunds: {3:C}    Total: {4:C}"),
