@@ -393,7 +393,7 @@ CREATE TABLE [dbo].[Orders](
 	[Id] [nvarchar](128) NOT NULL,
 	[TableNo] [nvarchar](255) NULL,
 	[TableID] [nvarchar](128) NULL,
-	[TransID] [int] NULL,
+	[TransID] [int] IDENTITY(1,1) NOT NULL,
 	[RollNumber] [int] NOT NULL,
 	[TicketNo] [int] NOT NULL,
 	[CustomerID] [nvarchar](128) NULL,

@@ -199,14 +199,15 @@ namespace NORRIRIA.Stubs.SqlServer
 
         public string Emit(string name = null)
         {
-            // An IDENTITY column is SQLite's INTEGER PRIMARY KEY AUTOINCREMENT: the key moves onto the column.
+            // An IDENTITY column is SQLite's INTEGER PRIMARY KEY AUTOINCREMENT: the key moves onto the column. A primary key
+            // on other columns stays a unique key, so SQLite numbers the column (next number on each INSERT that leaves it out).
             var cons = Constraints.ToList();
             foreach (var id in Columns.Where(c => c.Identity && !c.PrimaryKey))
             {
                 var pk = cons.FirstOrDefault(x => x.Body.StartsWith("PRIMARY KEY (" + TSql.QuoteName(id.Name) + ")", StringComparison.OrdinalIgnoreCase)
                     || x.Body.StartsWith("PRIMARY KEY (" + TSql.QuoteName(id.Name) + " DESC)", StringComparison.OrdinalIgnoreCase));
-                if (pk == null) throw new SqlError(8112, $"IDENTITY column '{id.Name}' must be the primary key of table '{Name}' in this stand-in.");
-                cons.Remove(pk);
+                if (pk != null) cons.Remove(pk);
+                else cons = cons.Select(x => x.Body.StartsWith("PRIMARY KEY") ? new ConstraintDef { Name = x.Name, Body = "UNIQUE" + x.Body.Substring(11) } : x).ToList();
                 id.PrimaryKey = true;
             }
             var items = Columns.Select(c => c.Emit()).Concat(cons.Select(c => c.Emit()));
@@ -317,8 +318,8 @@ namespace NORRIRIA.Stubs.SqlServer
                     foreach (var a in added) Server.Exec(c, $"ALTER TABLE {TSql.QuoteName(table)} ADD COLUMN {a.Emit()}");
                     return;
                 }
-                if (added.Any(a => a.NotNull && a.Default == null) && RowCount(c, table) > 0)
-                    throw new SqlError(4901, $"ALTER TABLE only allows columns to be added that can contain nulls, or have a DEFAULT definition specified, or the column being added is an identity or timestamp column, or alternatively if none of the previous conditions are satisfied the table must be empty to allow addition of this column. Column '{added.First(a => a.NotNull && a.Default == null).Name}' cannot be added to non-empty table '{table}' because it does not satisfy these conditions.");
+                if (added.Any(a => a.NotNull && a.Default == null && !a.Identity) && RowCount(c, table) > 0)
+                    throw new SqlError(4901, $"ALTER TABLE only allows columns to be added that can contain nulls, or have a DEFAULT definition specified, or the column being added is an identity or timestamp column, or alternatively if none of the previous conditions are satisfied the table must be empty to allow addition of this column. Column '{added.First(a => a.NotNull && a.Default == null && !a.Identity).Name}' cannot be added to non-empty table '{table}' because it does not satisfy these conditions.");
                 // SQL Server leaves existing rows NULL in a nullable column added with a default.
                 var values = added.Where(a => !a.NotNull && a.Default != null).ToDictionary(a => a.Name, a => "NULL", StringComparer.OrdinalIgnoreCase);
                 Rebuild(c, def, values);

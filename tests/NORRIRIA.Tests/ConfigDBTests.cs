@@ -135,7 +135,7 @@ namespace NORRIRIA.Tests
         public static void AddOrder(string database, string id)
         {
             using (var conn = Db(database))
-                conn.Execute(@"INSERT INTO [Orders] ([Id],[RollNumber],[TicketNo],[Reward],[VisitPoint],[HasVisitCount],[Tax],[Total],[Complete],[Cancel],[Receive],[DeviceName],[TransID]) VALUES (@id,7,7,0,0,0,1.25,13.75,1,0,0,'Kiosk 1',1007);
+                conn.Execute(@"INSERT INTO [Orders] ([Id],[RollNumber],[TicketNo],[Reward],[VisitPoint],[HasVisitCount],[Tax],[Total],[Complete],[Cancel],[Receive],[DeviceName]) VALUES (@id,7,7,0,0,0,1.25,13.75,1,0,0,'Kiosk 1');
                     INSERT INTO [OrderDetails] ([Id],[OrderID],[No],[Type],[ParentID],[ProductName],[IsModifier],[OrgPrice],[Price],[DiscountMoney],[DiscountPercent],[DiscountBill],[PC],[Tax],[TaxPercent],[Qualtity],[TotalPrice],[Amount],[DiscountType],[Turn],[IsCombine],[IsDelete],[PrintNumber],[PrintCancelStatus],[PrintStatus]) VALUES
                     (@id + '-1',@id,1,'P','','Pho Bo',0,8,8,0,0,0,0,0,0,1,8,8,0,0,0,0,0,0,0), (@id + '-2',@id,2,'P','','Spring Roll',0,2.25,2.25,0,0,0,0,0,0,2,4.5,4.5,0,0,0,0,0,0,0);
                     INSERT INTO [OrderPayments] ([Id],[OrderID],[Value],[Complete],[IsRefferal],[Type],[Change]) VALUES (@id + '-P',@id,13.75,1,0,'cash',6.25);", new { id });

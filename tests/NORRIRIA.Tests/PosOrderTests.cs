@@ -90,6 +90,25 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Orders_TakenOneAfterTheOther_AreNumbered1And2_WhereverTheNumberShows()
+        {
+            OnStation(station =>
+            {
+                // The number is Orders.TransID, which the database gives each new order.
+                var first = station.NewOrderSentToKitchen(false);
+                var second = station.NewOrderSentToKitchen(false);
+                station.PayCash(first, 20m);
+                station.PayCash(second, 20m);
+
+                var receipts = station.Printed().Where(p => p.Contains("TOTAL")).ToArray();
+                Assert.Contains(" - #1,#1", receipts[0]);
+                Assert.Contains(" - #2,#2", receipts[1]);
+                Assert.Equal(new[] { "#1", "#2" }, station.TransIDsOfToday());
+                Assert.Equal("Order ID #2: picked up?", station.PickUpQuestion(second));
+            });
+        }
+
+        [Fact]
         public void Totals_PercentDiscountOnTheOrder_AndPercentTipOnTheSubtotal()
         {
             OnStation(station =>
@@ -277,6 +296,33 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "sbtnPayCash_Click", frm, EventArgs.Empty);
                 frm.Dispose();
             });
+        }
+
+        /// <summary>Transaction screen as it opens (today): the order numbers it lists.</summary>
+        public string[] TransIDsOfToday()
+        {
+            var ids = new string[0];
+            Ui(() =>
+            {
+                var frm = new frmVoidTicket();
+                Call<object>(frm, "LoadList", 0);
+                ids = Field<List<RecallView>>(frm, "_dataSource").Select(i => i.TransID).OrderBy(i => i).ToArray();
+                frm.Dispose();
+            });
+            return ids;
+        }
+
+        /// <summary>Pick Up: the ticket's row, then Pickup; the question it asks.</summary>
+        public string PickUpQuestion(string orderID)
+        {
+            Ui(() =>
+            {
+                var frm = new frmPickup();
+                Call<object>(frm, "DetailTicket", orderID, "");
+                frm.Pickup();
+                frm.Dispose();
+            });
+            return Messages.Last();
         }
 
         /// <summary>Complete flag, then each payment as type:value:change.</summary>

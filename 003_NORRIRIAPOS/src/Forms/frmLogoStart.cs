@@ -1526,6 +1526,15 @@ namespace NORRIRIA.POS.Forms
                     ExecuteSQL(sqlQuery, myConn3);
                 }
 
+                if (!CheckKeyMigration(myConn3, "identity_transid_order"))
+                {
+                    string sqlQuery = "  ALTER TABLE [Orders] ADD [TransNewID] INT IDENTITY(1,1) NOT NULL;";
+                    sqlQuery += "  ALTER TABLE [Orders] DROP COLUMN [TransID];";
+                    sqlQuery += "  EXEC sp_rename 'Orders.TransNewID', 'TransID';";
+                    sqlQuery += "  INSERT INTO [_Migration] ([Key] ,[Date]) VALUES ('identity_transid_order' , GETDATE() );";
+                    ExecuteSQL(sqlQuery, myConn3);
+                }
+
                 if (!CheckKeyMigration(myConn3, "Store_Product_Inventory"))
                 {
                     string sqlQuery = @"  CREATE PROCEDURE [dbo].[Product_Inventory]
