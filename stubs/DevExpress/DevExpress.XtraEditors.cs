@@ -98,6 +98,24 @@ namespace DevExpress.XtraEditors
         public bool AutoWidthInLayoutControl { get => AutoSize; set => AutoSize = value; }
         public IStyleController StyleController { get; set; }
 
+        MouseEventArgs _mouseUp;
+
+        /// <summary>A user's click raises Click with its mouse event, as DevExpress does (Mono's button raises it with
+        /// EventArgs.Empty, which a click from code, PerformClick, keeps).</summary>
+        protected override void OnMouseUp(MouseEventArgs mevent)
+        {
+            _mouseUp = mevent;
+            try { base.OnMouseUp(mevent); }
+            finally { _mouseUp = null; }
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            var mouse = _mouseUp;
+            _mouseUp = null;
+            base.OnClick(mouse ?? e);
+        }
+
         protected virtual void ApplyAppearance()
         {
             Appearance.ApplyTo(this);
@@ -493,6 +511,7 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             Format = DateTimePickerFormat.Short;
+            SetStyle(ControlStyles.StandardClick, true); // a user's click raises Click with its mouse event, as DevExpress does
             Properties.Changed += (s, e) => Properties.Appearance.ApplyTo(this);
         }
 

@@ -146,6 +146,12 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Customer_NoteTypedAfterAddNote_IsSavedAndListed()
+        {
+            OnStation(station => Assert.Equal("Call after 5pm|Call after 5pm", station.AddCustomerNote("Call after 5pm")));
+        }
+
+        [Fact]
         public void GiftCard_Sold_BalanceChecked_AndAWrongNumberRefused()
         {
             OnStation(station =>
@@ -558,6 +564,33 @@ namespace NORRIRIA.Tests
             {
                 return string.Join(",", db.Query<string>("SELECT c.[FullName] + '|' + r.[Type] + '|' + CAST(CAST(r.[Point] AS INT) AS NVARCHAR(10)) FROM [CustomerRewards] r JOIN [Customers] c ON c.[Id] = r.[CustomerID]"));
             }
+        }
+
+        /// <summary>
+        /// Customer screen opened on a customer (as Edit Customer opens it): a mouse click on Add Note,
+        /// the note typed on the keyboard. Returns the saved notes and the notes listed.
+        /// </summary>
+        public string AddCustomerNote(string note)
+        {
+            var customer = new Customer { Id = CommonHelper.GenId(), FirstName = "Anna", LastName = "Lee", FullName = "Anna Lee", CreatedDate = DateTime.Now };
+            _Di._customerRepository.Insert(customer);
+            var listed = "";
+            Ui(() =>
+            {
+                var frm = new POS.Forms.Modules.Customers.frmCustomer { _IsAppointment = true, _IdCurrent = customer.Id };
+                frm.Show();
+                Answer<POS.Forms.Tools.frmKeyBoard>(f =>
+                {
+                    Field<Control>(f, "txtTextReturn").Text = note;
+                    Call<object>(f, "sbtnClose_Click", f, EventArgs.Empty);
+                });
+                // The button down and up messages of a user's click.
+                var button = Field<Control>(frm, "sbtnAddNote");
+                foreach (var msg in new[] { 0x201, 0x202 }) Call<object>(button, "WndProc", Message.Create(button.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)0xA000A));
+                listed = string.Join(",", ((List<POS.Models.Entity.CustomerNoteView>)Field<DevExpress.XtraGrid.GridControl>(frm, "gcNote").DataSource).Select(n => n.Note));
+                frm.Dispose();
+            });
+            return string.Join(",", _Di._customerNoteRepository.GetList("", "").Select(n => n.Note)) + "|" + listed;
         }
 
         /// <summary>
