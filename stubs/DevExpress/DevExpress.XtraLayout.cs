@@ -1,5 +1,6 @@
 // Stands in for DevExpress (namespace DevExpress.XtraLayout). The designer files place every control at its own
-// Location inside the LayoutControl, so the layout keeps those places and does the rest of the item work: it hides
+// Location inside the LayoutControl, so the layout keeps those places, gives each control its item's size less the
+// item's spacing, padding and caption, and does the rest of the item work: it hides
 // the controls of hidden items, hidden groups and unselected tab pages, draws item captions beside their controls,
 // group borders and captions around their items, and clickable tab headers; CustomDraw is raised on each paint.
 using System;
@@ -106,7 +107,7 @@ namespace DevExpress.XtraLayout
         public Size TextSize { get; set; }
         public Locations TextLocation { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
-        public int TextToControlDistance { get; set; } = 5;
+        public int TextToControlDistance { get; set; } = 3;
         public Padding Padding { get; set; }
         public Padding Spacing { get; set; }
         public bool AllowHotTrack { get; set; } = true;
@@ -130,8 +131,8 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         Control _control;
-        public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControlGroup owner) { owner?.Items.Add(this); }
+        public LayoutControlItem() { Padding = new Padding(2); }
+        public LayoutControlItem(LayoutControlGroup owner) : this() { owner?.Items.Add(this); }
         public Control Control { get => _control; set { _control = value; AppliedVisible = AppliedEnabled = null; Changed(); } }
     }
 
@@ -210,7 +211,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : Panel, ISupportInitialize, IStyleController, ILayoutControlOwner
     {
         LayoutControlGroup _root;
-        bool _ready;
+        bool _ready, _fit;
         readonly List<(Rectangle Rect, TabbedGroup Group, LayoutGroup Page)> _tabHeaders = new List<(Rectangle, TabbedGroup, LayoutGroup)>();
 
         public LayoutControl() { AutoScroll = true; SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); }
@@ -231,7 +232,7 @@ namespace DevExpress.XtraLayout
         public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
 
         public void BeginInit() { }
-        public void EndInit() { _ready = true; ItemsChanged(); }
+        public void EndInit() { _ready = _fit = true; ItemsChanged(); _fit = false; }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); _ready = true; ItemsChanged(); }
 
@@ -249,7 +250,7 @@ namespace DevExpress.XtraLayout
             item.OwnerControl = this;
             visible &= item.Shown;
             enabled &= item.Enabled;
-            if (item is LayoutControlItem ci) Apply(ci, visible, enabled);
+            if (item is LayoutControlItem ci) { Apply(ci, visible, enabled); if (_fit) Fit(ci); }
             if (item is TabbedGroup tg)
             {
                 foreach (var i in tg.Items) Walk(i, visible, enabled);
@@ -269,6 +270,23 @@ namespace DevExpress.XtraLayout
             if (item.AppliedEnabled == null ? !enabled : item.AppliedEnabled != enabled) c.Enabled = enabled;
             item.AppliedVisible = visible;
             item.AppliedEnabled = enabled;
+        }
+
+        /// <summary>At the end of the designer's init, sizes the item's control to the item less its spacing, padding and
+        /// caption; an item without a size leaves its control as it is. Later item sizes move nothing, as the places
+        /// stay the designer's.</summary>
+        void Fit(LayoutControlItem item)
+        {
+            var c = item.Control;
+            if (c == null || c.Parent != this || item.Width <= 0 || item.Height <= 0) return;
+            int w = item.Width - item.Spacing.Left - item.Spacing.Right - item.Padding.Left - item.Padding.Right;
+            int h = item.Height - item.Spacing.Top - item.Spacing.Bottom - item.Padding.Top - item.Padding.Bottom;
+            if (item.TextVisible && !item.TextSize.IsEmpty)
+            {
+                if (item.TextLocation == Locations.Top) h -= item.TextSize.Height + item.TextToControlDistance;
+                else w -= item.TextSize.Width + item.TextToControlDistance;
+            }
+            c.Size = new Size(w > 0 ? w : c.Width, h > 0 ? h : c.Height);
         }
 
         protected override void OnPaint(PaintEventArgs e)
