@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Dapper;
 using NORRIRIA.Domain;
@@ -23,37 +22,13 @@ namespace NORRIRIA.Tests
     [Collection("PosStart")]
     public class PosOrderTests
     {
-        static void OnStation(Action<PosOrderStation> body)
+        static void OnStation(Action<PosOrderStation> body) => PosStartTests.InStation<PosOrderStation>((station, folder) =>
         {
-            var bin = AppDomain.CurrentDomain.BaseDirectory;
-            var folder = Path.Combine(Path.GetTempPath(), "pos-order-" + Guid.NewGuid().ToString("N"));
-            foreach (var file in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
-            {
-                var target = Path.Combine(folder, file.Substring(bin.Length).TrimStart(Path.DirectorySeparatorChar));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target);
-            }
-            var settings = File.ReadAllText(Path.Combine(bin, "Files", "settings.txt"));
-            settings = Regex.Replace(settings, "Initial Catalog=[^;]*", "Initial Catalog=POS_" + Guid.NewGuid().ToString("N").Substring(0, 12));
-            var port = Environment.GetEnvironmentVariable("NORRIRIA_SQL_PORT");
-            if (!string.IsNullOrEmpty(port)) settings = Regex.Replace(settings, @"Data Source=127\.0\.0\.1,\d+", "Data Source=127.0.0.1," + port);
-            File.WriteAllText(Path.Combine(folder, "Files", "settings.txt"), settings);
-
-            var domain = AppDomain.CreateDomain("pos-" + Path.GetFileName(folder), null, new AppDomainSetup { ApplicationBase = folder + Path.DirectorySeparatorChar });
-            try
-            {
-                var station = (PosOrderStation)domain.CreateInstanceAndUnwrap(typeof(PosOrderStation).Assembly.FullName, typeof(PosOrderStation).FullName);
-                station.Start();
-                station.Prepare(Path.Combine(folder, "Printed"));
-                station.AddMenu();
-                body(station);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-                Directory.Delete(folder, true);
-            }
-        }
+            station.Start();
+            station.Prepare(Path.Combine(folder, "Printed"));
+            station.AddMenu();
+            body(station);
+        });
 
         [Fact]
         public void Shift_OpenedWithACountedAmount_LetsOrdersOpen()

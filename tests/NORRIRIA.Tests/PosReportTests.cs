@@ -5,7 +5,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
@@ -26,35 +25,8 @@ namespace NORRIRIA.Tests
     [Collection("PosStart")]
     public class PosReportTests
     {
-        internal static void OnStation<T>(Action<T> body) where T : PosStation
-        {
-            var bin = AppDomain.CurrentDomain.BaseDirectory;
-            var folder = Path.Combine(Path.GetTempPath(), "pos-report-" + Guid.NewGuid().ToString("N"));
-            foreach (var file in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
-            {
-                var target = Path.Combine(folder, file.Substring(bin.Length).TrimStart(Path.DirectorySeparatorChar));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target);
-            }
-            var settings = File.ReadAllText(Path.Combine(bin, "Files", "settings.txt"));
-            settings = Regex.Replace(settings, "Initial Catalog=[^;]*", "Initial Catalog=POS_" + Guid.NewGuid().ToString("N").Substring(0, 12));
-            var port = Environment.GetEnvironmentVariable("NORRIRIA_SQL_PORT");
-            if (!string.IsNullOrEmpty(port)) settings = Regex.Replace(settings, @"Data Source=127\.0\.0\.1,\d+", "Data Source=127.0.0.1," + port);
-            File.WriteAllText(Path.Combine(folder, "Files", "settings.txt"), settings);
-
-            var domain = AppDomain.CreateDomain("pos-" + Path.GetFileName(folder), null, new AppDomainSetup { ApplicationBase = folder + Path.DirectorySeparatorChar });
-            try
-            {
-                var station = (T)domain.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
-                station.Start();
-                body(station);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-                Directory.Delete(folder, true);
-            }
-        }
+        internal static void OnStation<T>(Action<T> body) where T : PosStation =>
+            PosStartTests.InStation<T>((station, folder) => { station.Start(); body(station); });
 
         [Fact]
         public void Summary_ShowsTheTotalsOfTheDaysSales_AndOfTheDayBefore()

@@ -27,10 +27,13 @@ namespace NORRIRIA.Tests
     [Collection("PosStart")]
     public class PosStartTests
     {
-        static void OnStation(Action<PosStation> body)
+        static void OnStation(Action<PosStation> body) => InStation<PosStation>((station, folder) => body(station));
+
+        /// <summary>Runs body on a station of type T, not yet started, in an AppDomain and folder of its own (passed on).</summary>
+        internal static void InStation<T>(Action<T, string> body) where T : PosStation
         {
             var bin = AppDomain.CurrentDomain.BaseDirectory;
-            var folder = Path.Combine(Path.GetTempPath(), "pos-start-" + Guid.NewGuid().ToString("N"));
+            var folder = Path.Combine(Path.GetTempPath(), "pos-" + Guid.NewGuid().ToString("N"));
             foreach (var file in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
             {
                 var target = Path.Combine(folder, file.Substring(bin.Length).TrimStart(Path.DirectorySeparatorChar));
@@ -46,7 +49,7 @@ namespace NORRIRIA.Tests
             var domain = AppDomain.CreateDomain("pos-" + Path.GetFileName(folder), null, new AppDomainSetup { ApplicationBase = folder + Path.DirectorySeparatorChar });
             try
             {
-                body((PosStation)domain.CreateInstanceAndUnwrap(typeof(PosStation).Assembly.FullName, typeof(PosStation).FullName));
+                body((T)domain.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName), folder);
             }
             finally
             {

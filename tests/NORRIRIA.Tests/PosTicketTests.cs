@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Dapper;
@@ -25,36 +24,12 @@ namespace NORRIRIA.Tests
     [Collection("PosStart")]
     public class PosTicketTests
     {
-        static void OnStation(Action<PosTicketStation> body)
+        static void OnStation(Action<PosTicketStation> body) => PosStartTests.InStation<PosTicketStation>((station, folder) =>
         {
-            var bin = AppDomain.CurrentDomain.BaseDirectory;
-            var folder = Path.Combine(Path.GetTempPath(), "pos-ticket-" + Guid.NewGuid().ToString("N"));
-            foreach (var file in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
-            {
-                var target = Path.Combine(folder, file.Substring(bin.Length).TrimStart(Path.DirectorySeparatorChar));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target);
-            }
-            var settings = File.ReadAllText(Path.Combine(bin, "Files", "settings.txt"));
-            settings = Regex.Replace(settings, "Initial Catalog=[^;]*", "Initial Catalog=POS_" + Guid.NewGuid().ToString("N").Substring(0, 12));
-            var port = Environment.GetEnvironmentVariable("NORRIRIA_SQL_PORT");
-            if (!string.IsNullOrEmpty(port)) settings = Regex.Replace(settings, @"Data Source=127\.0\.0\.1,\d+", "Data Source=127.0.0.1," + port);
-            File.WriteAllText(Path.Combine(folder, "Files", "settings.txt"), settings);
-
-            var domain = AppDomain.CreateDomain("pos-" + Path.GetFileName(folder), null, new AppDomainSetup { ApplicationBase = folder + Path.DirectorySeparatorChar });
-            try
-            {
-                var station = (PosTicketStation)domain.CreateInstanceAndUnwrap(typeof(PosTicketStation).Assembly.FullName, typeof(PosTicketStation).FullName);
-                station.Start();
-                station.Prepare(Path.Combine(folder, "Printed"));
-                body(station);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-                Directory.Delete(folder, true);
-            }
-        }
+            station.Start();
+            station.Prepare(Path.Combine(folder, "Printed"));
+            body(station);
+        });
 
         [Fact]
         public void Transaction_PaidTicketFoundByDate_AndReprinted()
