@@ -8,7 +8,7 @@ namespace NORRIRIA.POS
 {
     /// <summary>
     /// Holds the active language, caches its resource rows and turns lookup keys into display text,
-    /// recording keys whose text is absent or differs from the caller's default.
+    /// recording keys whose text is absent or empty.
     /// </summary>
     public class Langs
     {
@@ -153,15 +153,6 @@ namespace NORRIRIA.POS
                     if (resource.ResourceValue.IsEmpty() && sDefault.HasValue())
                     {
                         resource.ResourceValue = sDefault;
-                        resource.UpdatedDate = DateTime.Now;
-                        if (!DataGlobals.LanguageResourceMiss.Any(i => i.ResourceName.Equals(resource.ResourceName)))
-                        {
-                            DataGlobals.LanguageResourceMiss.Add(resource);
-                        }
-                    }
-                    else if (resource.ResourceValue != sDefault && sDefault.HasValue())
-                    {
-                        resource.ResourceValue = sDefault; //Update lại chuỗi
                         resource.UpdatedDate = DateTime.Now;
                         if (!DataGlobals.LanguageResourceMiss.Any(i => i.ResourceName.Equals(resource.ResourceName)))
                         {
