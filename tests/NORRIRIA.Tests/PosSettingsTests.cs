@@ -55,6 +55,15 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void LanguageScreen_TextGivenToAKey_IsShownInPlaceOfTheCodesDefault()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("Hoy", station.TodayShownAs("Hoy"));
+            });
+        }
+
+        [Fact]
         public void SmtpTest_ConnectsAndSendsTheTestMailToTheServer()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
@@ -202,6 +211,24 @@ namespace NORRIRIA.Tests
                 list.Close();
             });
             return row;
+        }
+
+        /// <summary>The period the report picker starts on once the language screen (frmAddEditResource) gave its key this text.</summary>
+        public string TodayShownAs(string text)
+        {
+            var shown = "";
+            OnUi(() =>
+            {
+                var edit = new frmAddEditResource("timerange.today");
+                edit.Show();
+                Pump(200);
+                edit.Controls.Find("txtValueen", true)[0].Text = text;
+                Call(edit, "sbtnSave_Click", null, EventArgs.Empty);
+                var picker = new NORRIRIA.POS.Forms.UserControls.Editor.taiComBoBoxTimeRange();
+                picker.LoadTimeRange();
+                shown = picker.Text;
+            });
+            return shown;
         }
 
         /// <summary>
