@@ -297,7 +297,7 @@ namespace NORRIRIA.POS
         {
             if (confirm)
             {
-                if (SolneZa.YesNo(Langs.T("closeapp"), form))
+                if (MessageDialog.YesNo(Langs.T("closeapp"), form))
                 {
                     if (DataGlobals.StoreSetting.SecondScreenEnable)
                     {
@@ -442,12 +442,12 @@ namespace NORRIRIA.POS
                 catch (Exception ex)
                 {
                     Globals.LogError(ex);
-                    SolneZa.Show(ex.ToAllMessages(), form);
+                    MessageDialog.Show(ex.ToAllMessages(), form);
                 }
             }
             else
             {
-                SolneZa.Show("cash drawer is disabled!", form);
+                MessageDialog.Show("cash drawer is disabled!", form);
             }
         }
 

@@ -40,7 +40,7 @@ namespace NORRIRIA.POS
                 // the message and leaves before Application.Run.
                 if (IsRunning())
                 {
-                    SolneZa.Show("Software is running!", null);
+                    MessageDialog.Show("Software is running!", null);
                     Application.Exit();
                     return;
                 }
@@ -54,7 +54,7 @@ namespace NORRIRIA.POS
             {
                 // Any startup failure is logged and shown, and then Main returns and the app ends.
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), null);
+                MessageDialog.Show(ex.ToAllMessages(), null);
             }
 
 

@@ -231,7 +231,7 @@ namespace NORRIRIA.POS
                 // The error is logged and also shown in a message box, so the calling thread waits
                 // on the user before it gets "error".
                 Globals.LogError(ex, "");
-                SolneZa.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
+                MessageDialog.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
                 return "error";
             }
         }
@@ -407,7 +407,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
+                MessageDialog.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
                 return "error";
             }
         }

@@ -170,7 +170,7 @@ namespace NORRIRIA.POS
                 // Errors are logged and shown to the user instead of thrown, so the caller must
                 // check for the "error" result.
                 Globals.LogError(exp, "");
-                SolneZa.Show("Template Printer Error: " + exp.ToAllMessages());
+                MessageDialog.Show("Template Printer Error: " + exp.ToAllMessages());
                 return "error";
             }
         }
@@ -368,7 +368,7 @@ namespace NORRIRIA.POS
             {
                 // Errors are logged and shown rather than thrown, and the caller receives "error".
                 Globals.LogError(exp, "");
-                SolneZa.Show("Template Printer Error: " + exp.ToAllMessages());
+                MessageDialog.Show("Template Printer Error: " + exp.ToAllMessages());
                 return "error";
             }
         }

@@ -255,7 +255,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show("Template Printer Error: " + ex.ToAllMessages());
+                MessageDialog.Show("Template Printer Error: " + ex.ToAllMessages());
                 return "error";
             }
 
@@ -413,7 +413,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show("Template Printer Error: " + ex.ToAllMessages());
+                MessageDialog.Show("Template Printer Error: " + ex.ToAllMessages());
                 return "error";
             }
         }

@@ -71,7 +71,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
+                MessageDialog.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
                 return "error";
             }
         }
@@ -203,7 +203,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
+                MessageDialog.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
                 return "error";
             }
         }

@@ -36,7 +36,7 @@ namespace NORRIRIA.POS
                 {
                     // A disabled printer shows a message box but adds nothing to errors; only
                     // exceptions during rendering or printing are collected.
-                    _ = SolneZa.Show(Langs.T("printer_receipt_disable", "Printer is Disabled, Please enable printer in store setting!"));
+                    _ = MessageDialog.Show(Langs.T("printer_receipt_disable", "Printer is Disabled, Please enable printer in store setting!"));
                 }
                 else
                 {
@@ -109,7 +109,7 @@ namespace NORRIRIA.POS
             {
                 if (printer.Printer == Prefix.StatusDisabled)
                 {
-                    _ = SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name));
+                    _ = MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name));
                 }
                 else
                 {
@@ -177,7 +177,7 @@ namespace NORRIRIA.POS
 
                 if (printer.Printer == Prefix.StatusDisabled)
                 {
-                    _ = SolneZa.Show(Langs.T("printer_label_disable", "Printer is Disabled, Please enable printer in store setting!"));
+                    _ = MessageDialog.Show(Langs.T("printer_label_disable", "Printer is Disabled, Please enable printer in store setting!"));
                 }
                 else
                 {
@@ -235,7 +235,7 @@ namespace NORRIRIA.POS
             }
             else
             {
-                _ = SolneZa.Show(Langs.T("printer_receipt_none", "Printer is None, Please choose printer in store setting!"));
+                _ = MessageDialog.Show(Langs.T("printer_receipt_none", "Printer is None, Please choose printer in store setting!"));
             }
 
             return false;
@@ -260,7 +260,7 @@ namespace NORRIRIA.POS
 
                 if (printer.Printer == Prefix.StatusDisabled)
                 {
-                    _ = SolneZa.Show(Langs.T("printer_label_disable", "Printer is Disabled, Please enable printer in store setting!"));
+                    _ = MessageDialog.Show(Langs.T("printer_label_disable", "Printer is Disabled, Please enable printer in store setting!"));
                 }
                 else
                 {
@@ -315,7 +315,7 @@ namespace NORRIRIA.POS
             }
             else
             {
-                _ = SolneZa.Show(Langs.T("printer_receipt_none", "Printer is None, Please choose printer in store setting!"));
+                _ = MessageDialog.Show(Langs.T("printer_receipt_none", "Printer is None, Please choose printer in store setting!"));
             }
 
             return false;

@@ -321,7 +321,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages());
+                MessageDialog.Show(ex.ToAllMessages());
             }
         }
         /// <summary>
@@ -561,7 +561,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
 
@@ -620,7 +620,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages());
+                MessageDialog.Show(ex.ToAllMessages());
             }
         }
 
@@ -669,7 +669,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages());
+                MessageDialog.Show(ex.ToAllMessages());
             }
         }
         /// <summary>
@@ -1011,7 +1011,7 @@ namespace NORRIRIA.POS
             {
                 // With no employee logged in, the user sees the message and the check fails.
                 // IsAuth itself must not be null, because it is dereferenced above.
-                SolneZa.Show(Langs.T("order.please_login", "Please log in"), this, "");
+                MessageDialog.Show(Langs.T("order.please_login", "Please log in"), this, "");
                 return false;
             }
 

@@ -510,7 +510,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 ex.LogError();
-                NORRIRIA.POS.SolneZa.Show(ex.ToAllMessages());
+                NORRIRIA.POS.MessageDialog.Show(ex.ToAllMessages());
             }
         }
 
@@ -544,7 +544,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 ex.LogError();
-                NORRIRIA.POS.SolneZa.Show(ex.ToAllMessages());
+                NORRIRIA.POS.MessageDialog.Show(ex.ToAllMessages());
             }
         }
 
@@ -566,7 +566,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 ex.LogError();
-                NORRIRIA.POS.SolneZa.Show(ex.ToAllMessages());
+                NORRIRIA.POS.MessageDialog.Show(ex.ToAllMessages());
             }
         }
 

@@ -91,7 +91,7 @@ namespace NORRIRIA.POS.Configs
         {
             if (!HasCashIn())
             {
-                SolneZa.Show("Please enter Cash In/Out!", form);
+                MessageDialog.Show("Please enter Cash In/Out!", form);
                 if (!LoginForm(form, CheckRoles.CashInOut))
                 {
                     return;
@@ -116,7 +116,7 @@ namespace NORRIRIA.POS.Configs
 
             if (!HasCashIn())
             {
-                SolneZa.Show("Please enter Cash In/Out!", form);
+                MessageDialog.Show("Please enter Cash In/Out!", form);
                 return;
             }
 

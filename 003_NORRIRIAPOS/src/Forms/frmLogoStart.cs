@@ -60,7 +60,7 @@ namespace NORRIRIA.POS.Forms
                         var resultInit = InitSQL();
                         if (resultInit.HasValue())
                         {
-                            SolneZa.ShowOK(resultInit, this);
+                            MessageDialog.ShowOK(resultInit, this);
                             new System.Threading.Thread(() =>
                             {
                                 if (Globals.AppConfigDB.FileExists())

@@ -115,7 +115,7 @@ namespace NORRIRIA.POS.Forms
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 _timerStart.Stop();
                 Globals.ExitApplication();
             }
@@ -139,7 +139,7 @@ namespace NORRIRIA.POS.Forms
                         {
                             var ocConnectionDB = CheckConnectionDatabase();
                             Globals.LogError("frmRun", "ThreadProcSafe", ocConnectionDB);
-                            SolneZa.ShowOK("Connection to database failed. Please check the configuration again.\nError code: " + ocConnectionDB, this);
+                            MessageDialog.ShowOK("Connection to database failed. Please check the configuration again.\nError code: " + ocConnectionDB, this);
                             _loadError = true;
                             _timerStart.Start();
                         }));
@@ -228,7 +228,7 @@ namespace NORRIRIA.POS.Forms
                 {
                     Invoke(new MethodInvoker(() =>
                     {
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }));
                     Globals.LogError(ex);
                     Globals.ExitApplication();
@@ -400,7 +400,7 @@ namespace NORRIRIA.POS.Forms
                                                 var _item = responseMessage.Content.ReadAsAsync<LicenseView>().Result;
                                                 if (_item.ID == 0)
                                                 {
-                                                    SolneZa.Show(Langs.T("lisence_valid", "Invalid License!"), this);
+                                                    MessageDialog.Show(Langs.T("lisence_valid", "Invalid License!"), this);
 
                                                     Globals.DisableFunction = true;
                                                     Globals.LisenceRoleFunction = new List<string>();
@@ -411,7 +411,7 @@ namespace NORRIRIA.POS.Forms
                                                         _item.RoleFunction.GetString().SplitSafe(",").ToList();
                                                     if (!_item.Status)
                                                     {
-                                                        SolneZa.Show(
+                                                        MessageDialog.Show(
                                                             Langs.T("can_not_use",
                                                                 "You can't use software!\nPlease contact us for support"),
                                                             this);
@@ -461,7 +461,7 @@ namespace NORRIRIA.POS.Forms
                                                     {
                                                         if (!_mac.Contains(_item.MacAddress))
                                                         {
-                                                            SolneZa.Show(
+                                                            MessageDialog.Show(
                                                                 Langs.T("lisence_valid_can_not_use",
                                                                     "Invalid License, you can't use software!\nPlease contact us for support"),
                                                                 this);
@@ -592,7 +592,7 @@ namespace NORRIRIA.POS.Forms
                                     DateTime? _last = _ocDateLast.Value.AddYears(2);
                                     if (_last < _limitCheck)
                                     {
-                                        SolneZa.Show(Langs.T("turn_on_network", "Please turn on network connection!"), this);
+                                        MessageDialog.Show(Langs.T("turn_on_network", "Please turn on network connection!"), this);
                                         Globals.ExitApplication();
                                     }
                                 }
@@ -629,7 +629,7 @@ namespace NORRIRIA.POS.Forms
                             }
                             else
                             {
-                                SolneZa.Show(Langs.T("can_not_use",
+                                MessageDialog.Show(Langs.T("can_not_use",
                                         "You can't use software!\nPlease contact us for support"),
                                     this);
                                 Globals.DisableFunction = true;
@@ -638,7 +638,7 @@ namespace NORRIRIA.POS.Forms
                         }
                         else
                         {
-                            SolneZa.Show(Langs.T("can_not_use",
+                            MessageDialog.Show(Langs.T("can_not_use",
                                     "You can't use software!\nPlease contact us for support"),
                                 this);
                             Globals.DisableFunction = true;
@@ -694,7 +694,7 @@ namespace NORRIRIA.POS.Forms
                 Invoke(new MethodInvoker(() =>
                 {
                     Globals.LogError(ex);
-                    SolneZa.Show(ex.ToAllMessages(), this);
+                    MessageDialog.Show(ex.ToAllMessages(), this);
                     Globals.ExitApplication();
                 }));
             }
@@ -909,7 +909,7 @@ namespace NORRIRIA.POS.Forms
                                     Invoke(new MethodInvoker(() =>
                                     {
                                         if (
-                                            SolneZa.YesNo(
+                                            MessageDialog.YesNo(
                                                 string.Format(Langs.T("update_new_version", "New version {0}, do you want to update?"), lastVersion), this))
                                         {
                                             new Thread(() =>

@@ -116,7 +116,7 @@ namespace NORRIRIA.POS.Forms.Dev20
         /// </summary>
         private void sbtnSetDefaultCategory_Click(object sender, System.EventArgs e)
         {
-            if (!SolneZa.YesNo(Langs.T("skin_set_default_category", "Set the button colours to all categories and items?"), this))
+            if (!MessageDialog.YesNo(Langs.T("skin_set_default_category", "Set the button colours to all categories and items?"), this))
                 return;
 
             var back = colorBackgroundButton.Text;

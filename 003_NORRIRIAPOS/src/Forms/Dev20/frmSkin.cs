@@ -347,7 +347,7 @@ namespace NORRIRIA.POS.Forms.Dev20
             // The values are already saved and reloaded by this point. Declining the restart
             // leaves the app running, and only the parts that read the reloaded caches show the
             // change.
-            if (SolneZa.YesNo(Langs.T("save_ui_successful", "Update UI successfull! Restart software?"), this))
+            if (MessageDialog.YesNo(Langs.T("save_ui_successful", "Update UI successfull! Restart software?"), this))
             {
                 Globals.ReStart();
             }

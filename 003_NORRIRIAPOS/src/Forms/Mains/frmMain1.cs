@@ -527,7 +527,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -598,7 +598,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         #endregion
@@ -713,18 +713,18 @@ namespace NORRIRIA.POS.Forms.Mains
                     // error code.
                     if (resultStr != "ok")
                     {
-                        SolneZa.Show(Langs.T("cash_drawer_error", "Cash drawer error code: " + resultStr), this);
+                        MessageDialog.Show(Langs.T("cash_drawer_error", "Cash drawer error code: " + resultStr), this);
                     }
                 }
                 catch (Exception ex)
                 {
                     Globals.LogError(ex);
-                    SolneZa.Show(ex.ToAllMessages(), this);
+                    MessageDialog.Show(ex.ToAllMessages(), this);
                 }
             }
             else
             {
-                SolneZa.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
+                MessageDialog.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
             }
         }
 
@@ -787,7 +787,7 @@ namespace NORRIRIA.POS.Forms.Mains
                 // screen.
                 tableLayoutArea.Controls.Clear();
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             SuspendUpdate.ResumeTN(tableLayoutArea);
         }
@@ -849,7 +849,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             SuspendUpdate.ResumeTN(tlpType);
         }
@@ -872,7 +872,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         #endregion
@@ -1176,7 +1176,7 @@ namespace NORRIRIA.POS.Forms.Mains
                 var r = CommonHelper.GetHttpFromURL("http://helpdesk.example/ajax/page/?key=contactbff");
                 // An empty reply falls back to a fixed message. Any failure is ignored so the
                 // button never raises an error.
-                SolneZa.Show(r.HasValue() ? r : "Please call or text 555-0100\\nEmail: support@helpdesk.example", this);
+                MessageDialog.Show(r.HasValue() ? r : "Please call or text 555-0100\\nEmail: support@helpdesk.example", this);
             }
             catch
             {

@@ -338,7 +338,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -401,7 +401,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -483,10 +483,10 @@ namespace NORRIRIA.POS.Forms.Mains
                 catch (Exception ex)
                 {
                     Globals.LogError(ex);
-                    SolneZa.Show(ex.ToAllMessages(), this);
+                    MessageDialog.Show(ex.ToAllMessages(), this);
                 }
             }
-            else SolneZa.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
+            else MessageDialog.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
         }
 
         private void sbtnNewOrder_Click(object sender, EventArgs e)

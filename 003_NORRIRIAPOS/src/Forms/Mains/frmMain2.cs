@@ -586,7 +586,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -656,7 +656,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
         }
@@ -775,18 +775,18 @@ namespace NORRIRIA.POS.Forms.Mains
                     string error = RawPrinterHelper.OpenCashDrawer1(DataGlobals.StoreSetting.PrinterReceipt);
                     if (error != "ok")
                     {
-                        SolneZa.Show(Langs.T("cash_drawer_error", "Cash drawer error code: " + error), this);
+                        MessageDialog.Show(Langs.T("cash_drawer_error", "Cash drawer error code: " + error), this);
                     }
                 }
                 catch (Exception ex)
                 {
                     Globals.LogError(ex);
-                    SolneZa.Show(ex.ToAllMessages(), this);
+                    MessageDialog.Show(ex.ToAllMessages(), this);
                 }
             }
             else
             {
-                SolneZa.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
+                MessageDialog.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
             }
         }
 
@@ -847,7 +847,7 @@ namespace NORRIRIA.POS.Forms.Mains
                 // never left on screen.
                 tableLayoutArea.Controls.Clear();
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             SuspendUpdate.ResumeTN(tableLayoutArea);
         }
@@ -917,7 +917,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             SuspendUpdate.ResumeTN(tlpType);
         }
@@ -940,7 +940,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -1239,7 +1239,7 @@ namespace NORRIRIA.POS.Forms.Mains
                 // Network or parse failures are swallowed. An empty response falls back to the
                 // fixed contact text.
                 var response = CommonHelper.GetHttpFromURL("http://support.example/ajax/page/?key=contact");
-                SolneZa.Show(response.HasValue() ? response : "Please call or text 555-0100\nEmail: support@support.example", this);
+                MessageDialog.Show(response.HasValue() ? response : "Please call or text 555-0100\nEmail: support@support.example", this);
             }
             catch
             {

@@ -403,7 +403,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -464,7 +464,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -548,12 +548,12 @@ namespace NORRIRIA.POS.Forms.Mains
                 catch (Exception ex)
                 {
                     Globals.LogError(ex);
-                    SolneZa.Show(ex.ToAllMessages(), this);
+                    MessageDialog.Show(ex.ToAllMessages(), this);
                 }
             }
             else
             {
-                SolneZa.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
+                MessageDialog.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
             }
         }
 
@@ -628,7 +628,7 @@ namespace NORRIRIA.POS.Forms.Mains
             {
                 tableLayoutArea.Controls.Clear();
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             SuspendUpdate.ResumeTN(tableLayoutArea);
@@ -660,7 +660,7 @@ namespace NORRIRIA.POS.Forms.Mains
 
                     if (area == null)
                     {
-                        SolneZa.Show(Langs.T("area_not_exist", "Không tìm thấy khu vực"), this);
+                        MessageDialog.Show(Langs.T("area_not_exist", "Không tìm thấy khu vực"), this);
                         return;
                     }
 
@@ -681,7 +681,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -809,7 +809,7 @@ namespace NORRIRIA.POS.Forms.Mains
             {
                 tableLayoutArea.Controls.Clear();
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             SuspendUpdate.ResumeTN(tableLayoutTable);
@@ -844,7 +844,7 @@ namespace NORRIRIA.POS.Forms.Mains
                     {
                         // _tableID is cleared so that a missing table does not stay selected.
                         _tableID = "";
-                        SolneZa.Show(Langs.T("table_not_exist", "Not found table"), this);
+                        MessageDialog.Show(Langs.T("table_not_exist", "Not found table"), this);
                         return;
                     }
 

@@ -58,7 +58,7 @@ namespace NORRIRIA.POS.Forms.Mains
             {
                 tableLayoutArea.Controls.Clear();
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             SuspendUpdate.ResumeTN(tableLayoutArea, 0);
         }
@@ -113,7 +113,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             SuspendUpdate.ResumeTN(tlpType, 0);
         }
@@ -131,7 +131,7 @@ namespace NORRIRIA.POS.Forms.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -285,11 +285,11 @@ namespace NORRIRIA.POS.Forms.Mains
             if (auth.EmployeeLogin != null)
             {
                 if (auth.InRole(roleName.Value)) return true;
-                SolneZa.Show(Langs.T("role_not_auth", "You are not authorized"), this);
+                MessageDialog.Show(Langs.T("role_not_auth", "You are not authorized"), this);
             }
             else
             {
-                SolneZa.Show(Langs.T("please_enter_passcode", "Please enter your passcode"), this);
+                MessageDialog.Show(Langs.T("please_enter_passcode", "Please enter your passcode"), this);
             }
             return false;
         }
@@ -307,7 +307,7 @@ namespace NORRIRIA.POS.Forms.Mains
             }
             catch (Exception ex)
             {
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
             }
         }
 
@@ -394,7 +394,7 @@ namespace NORRIRIA.POS.Forms.Mains
             var employee = ListEmployee.Take(1).SingleOrDefault();
             if (employee == null)
             {
-                SolneZa.Show(Langs.T("role_wrong_pass", "You're entering WRONG security code or ID. Please enter again."), this);
+                MessageDialog.Show(Langs.T("role_wrong_pass", "You're entering WRONG security code or ID. Please enter again."), this);
             }
             else if (employee.Owner)
             {
@@ -475,7 +475,7 @@ namespace NORRIRIA.POS.Forms.Mains
             {
                 var UrlString = CommonHelper.GetHttpFromURL("http://support.example/ajax/page/?key=contactbff");
                 var message = UrlString.HasValue() ? UrlString : "Please call or text 555-010-0100\\nEmail: support@support.example";
-                SolneZa.Show(message, this);
+                MessageDialog.Show(message, this);
             }
             catch 
             {

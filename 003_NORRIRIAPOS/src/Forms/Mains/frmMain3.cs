@@ -456,7 +456,7 @@ namespace NORRIRIA.POS.Forms.Mains
                 Globals.LogError(ex);
                 // A load failure is logged and also shown to staff. The grid keeps its previous
                 // data source.
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -564,18 +564,18 @@ namespace NORRIRIA.POS.Forms.Mains
                     var message = RawPrinterHelper.OpenCashDrawer1(DataGlobals.StoreSetting.PrinterReceipt);
                     if (message != "ok")
                     {
-                        SolneZa.Show(Langs.T("cash_drawer_error", "Cash drawer error code: " + message), this);
+                        MessageDialog.Show(Langs.T("cash_drawer_error", "Cash drawer error code: " + message), this);
                     }
                 }
                 catch (Exception ex)
                 {
                     Globals.LogError(ex);
-                    SolneZa.Show(ex.ToAllMessages(), this);
+                    MessageDialog.Show(ex.ToAllMessages(), this);
                 }
             }
             else
             {
-                SolneZa.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
+                MessageDialog.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
             }
         }
 

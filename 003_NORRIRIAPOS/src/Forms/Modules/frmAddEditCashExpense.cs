@@ -76,7 +76,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnDelete_Click(object sender, EventArgs e)
         {
-            if (SolneZa.YesNo(Langs.T("cashExpense_delete_confirm", "Do you want delete cashExpense?"), this))
+            if (MessageDialog.YesNo(Langs.T("cashExpense_delete_confirm", "Do you want delete cashExpense?"), this))
             {
                 _Di._cashExpenseRepository.RemoveByID(_currentID);
                 // OK, unlike Close's Cancel, tells the caller that data changed.

@@ -102,7 +102,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnDelete_Click(Object sender, EventArgs e)
         {
-            if (SolneZa.YesNo(Langs.T("default_delete_confirm", "Do you want delete?"), this))
+            if (MessageDialog.YesNo(Langs.T("default_delete_confirm", "Do you want delete?"), this))
             {
                 _Di._configRepository.RemoveByID(_currentID);
                 this.DialogResult = DialogResult.OK;

@@ -146,7 +146,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnDelete_Click(object sender, EventArgs e)
         {
-            if (SolneZa.YesNo(Langs.T("template_note_delete_confirm", "Do you want delete note?"), this))
+            if (MessageDialog.YesNo(Langs.T("template_note_delete_confirm", "Do you want delete note?"), this))
             {
                 _Di._configRepository.RemoveByID(_currentID);
 

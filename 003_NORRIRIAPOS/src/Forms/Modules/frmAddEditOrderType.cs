@@ -108,7 +108,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnDelete_Click(object sender, EventArgs e)
         {
-            if (SolneZa.YesNo(Langs.T("order_delete_confirm", "Do you want delete order type?"), this))
+            if (MessageDialog.YesNo(Langs.T("order_delete_confirm", "Do you want delete order type?"), this))
             {
                 _Di._configRepository.RemoveByID(_currentID);
                 DialogResult = DialogResult.OK;

@@ -78,7 +78,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnDelete_Click(object sender, EventArgs e)
         {
-            var confirm = SolneZa.YesNo(Langs.T("payment_delete_confirm", "Do you want delete payment?"), this);
+            var confirm = MessageDialog.YesNo(Langs.T("payment_delete_confirm", "Do you want delete payment?"), this);
             if(confirm)
             {
                 _Di._paymentMethodRepository.RemoveByID(_currentID);

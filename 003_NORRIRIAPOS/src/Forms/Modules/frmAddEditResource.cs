@@ -124,7 +124,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 // Rows already written before the failure stay written, and the dialog stays open.
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
     }

@@ -87,7 +87,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnDelete_Click(object sender, EventArgs e)
         {
-            if (SolneZa.YesNo(Langs.T("order_delete_confirm", "Do you want delete order type?"), this))
+            if (MessageDialog.YesNo(Langs.T("order_delete_confirm", "Do you want delete order type?"), this))
             {
                 // Deletion goes by the id given to the constructor; Delete is enabled only after
                 // that record has loaded.

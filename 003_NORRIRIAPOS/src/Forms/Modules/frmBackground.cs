@@ -119,7 +119,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
+                MessageDialog.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
             }
         }
 
@@ -183,7 +183,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
+                MessageDialog.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
             }
         }
 
@@ -251,7 +251,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
+                MessageDialog.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
             }
         }
 
@@ -321,7 +321,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
+                MessageDialog.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
             }
         }
 
@@ -387,7 +387,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
+                MessageDialog.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this, "");
             }
         }
 

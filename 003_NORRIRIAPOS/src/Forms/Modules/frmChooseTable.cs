@@ -220,7 +220,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 this.tableLayoutArea.Controls.Clear();
                 SuspendUpdate.ResumeTN(this);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -235,7 +235,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var area = this._areaAll.Where(i => i.Id.Equals(id)).Take(1).SingleOrDefault();
                     if (area == null)
                     {
-                        SolneZa.Show(Langs.T("area_not_exist", "Không tìm thấy khu vực"), this);
+                        MessageDialog.Show(Langs.T("area_not_exist", "Không tìm thấy khu vực"), this);
                         return;
                     }
                     this.SuspendLayout();
@@ -273,7 +273,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         private void SetActiveCategory(taiButtonItem controlActive)
@@ -371,7 +371,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 tableLayoutArea.Controls.Clear();
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             picBG.Visible = picBG.Image != null;
             SuspendUpdate.ResumeTN(panelTable);
@@ -428,7 +428,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         else
                         {
-                            if (!SolneZa.YesNo(Langs.T("table_not_available_add_order_confirm", "Table not available.\nDo you want to choose this table?"), this))
+                            if (!MessageDialog.YesNo(Langs.T("table_not_available_add_order_confirm", "Table not available.\nDo you want to choose this table?"), this))
                             {
                                 return;
                             }
@@ -437,7 +437,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var table = this._tableAll.Where(i => i.Id.Equals(tableID)).Take(1).SingleOrDefault();
                     if (table == null)
                     {
-                        SolneZa.Show(Langs.T("table_not_exist", "Not found table"), this);
+                        MessageDialog.Show(Langs.T("table_not_exist", "Not found table"), this);
                         return;
                     }
                     SelectedTable = table;
@@ -451,7 +451,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var table = this._tableAll.Where(i => i.Id.Equals(tableID)).Take(1).SingleOrDefault();
                         if (table == null)
                         {
-                            SolneZa.Show(Langs.T("table_not_exist", "Not found table"), this);
+                            MessageDialog.Show(Langs.T("table_not_exist", "Not found table"), this);
                             return;
                         }
                         // tableID is null-guarded and its quotes are doubled before it is placed
@@ -495,7 +495,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var table = this._tableAll.Where(i => i.Id.Equals(tableID)).Take(1).SingleOrDefault();
                         if (table == null)
                         {
-                            SolneZa.Show(Langs.T("table_not_exist", "Not found table"), this);
+                            MessageDialog.Show(Langs.T("table_not_exist", "Not found table"), this);
                             return;
                         }
                         Configs.Forms.OpenOrder(this, "", "", "", table, null);

@@ -136,7 +136,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     message = string.Format("Connect to database fail!\n{0}", ex.ToAllMessages());
                 }
 
-                SolneZa.Show(message, this, "");
+                MessageDialog.Show(message, this, "");
             }
             catch (Exception ex)
             {
@@ -177,7 +177,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 outputFile.Close();
 
 
-                if (SolneZa.YesNo("Save Connection String successfull! Restart software?", this, ""))
+                if (MessageDialog.YesNo("Save Connection String successfull! Restart software?", this, ""))
                 {
                     Globals.ReStart();
                 }
@@ -185,7 +185,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 message = ex.ToAllMessages();
-                SolneZa.Show(message, this, "");
+                MessageDialog.Show(message, this, "");
             }
 
             // Runs even after a failed write, so callers see OK and _isOk true whether or not the

@@ -152,7 +152,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -194,7 +194,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -261,7 +261,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    SolneZa.Show(string.Format(Langs.T("not_found_trans_id", "Not found Order #{0}!"), transID), this);
+                    MessageDialog.Show(string.Format(Langs.T("not_found_trans_id", "Not found Order #{0}!"), transID), this);
                 }
             }
         }
@@ -278,7 +278,7 @@ namespace NORRIRIA.POS.Forms.Modules
             if (!CheckRoles.RoleName(this, CheckRoles.DeleteTicket))
                 return;
 
-            if (!SolneZa.YesNo(string.Format(Langs.T("order_delete", "Do you want delete " +
+            if (!MessageDialog.YesNo(string.Format(Langs.T("order_delete", "Do you want delete " +
                 "Order - Number #{0} - Trans ID #{1}?"),
                 order.Order.RollNumber, order.Order.TransID), this))
                     return;

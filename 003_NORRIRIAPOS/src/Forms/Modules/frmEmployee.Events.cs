@@ -129,7 +129,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         .Concat(_employeePending.Where(i => i.Id != item.Id).Select(i => i.Password));
                     if (item.Password.IsEmpty() || others.Contains(item.Password))
                     {
-                        SolneZa.Show(Langs.T("employee_password_used", "Password used by another employee or empty: ") + item.FullName, this);
+                        MessageDialog.Show(Langs.T("employee_password_used", "Password used by another employee or empty: ") + item.FullName, this);
                         return;
                     }
                 }
@@ -156,19 +156,19 @@ namespace NORRIRIA.POS.Forms.Modules
                 _flagChange = false;
                 ReloadEmployee();
                 LoadEmployee();
-                SolneZa.Show(Langs.T("employee_saved", "Update employee successfull!"), this);
+                MessageDialog.Show(Langs.T("employee_saved", "Update employee successfull!"), this);
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
         /// <summary>An employee is marked deleted, so Recovery can bring it back; a new one is dropped.</summary>
         private void sbtnDelete_Click(object sender, EventArgs e)
         {
-            if (_employeeID.IsEmpty() || !SolneZa.YesNo(Langs.T("employee_delete", "Do you want to delete this employee?"), this)) return;
+            if (_employeeID.IsEmpty() || !MessageDialog.YesNo(Langs.T("employee_delete", "Do you want to delete this employee?"), this)) return;
 
             var pending = _employeePending.Where(i => i.Id.Equals(_employeeID)).Take(1).SingleOrDefault();
             if (pending != null) _employeePending.Remove(pending);
@@ -273,7 +273,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 book.Worksheets.Add(table, "Employees");
                 book.SaveAs(path);
             }
-            SolneZa.Show(Langs.T("export_success", "Exported to ") + path, this);
+            MessageDialog.Show(Langs.T("export_success", "Exported to ") + path, this);
         }
 
         /// <summary>Each row of a sheet in the export's layout becomes a new employee to save.</summary>
@@ -304,7 +304,7 @@ namespace NORRIRIA.POS.Forms.Modules
         private void sbtnClose_Click(object sender, EventArgs e)
         {
             AutoSaveItem();
-            if (_employeePending.Any() && SolneZa.YesNo(Langs.T("employee_save_changed", "Do you want to save the edited data?"), this))
+            if (_employeePending.Any() && MessageDialog.YesNo(Langs.T("employee_save_changed", "Do you want to save the edited data?"), this))
             {
                 sbtnSave_Click(sender, e);
             }

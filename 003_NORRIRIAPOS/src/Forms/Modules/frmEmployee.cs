@@ -151,14 +151,14 @@ namespace NORRIRIA.POS.Forms.Modules
                 catch (Exception ex)
                 {
                     Globals.LogError(ex, "");
-                    SolneZa.Show(ex.ToAllMessages(), this);
+                    MessageDialog.Show(ex.ToAllMessages(), this);
                 }
                 SuspendUpdate.ResumeTN(this);
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         public void txtTextCapitalize_EditValueChanged(object sender, EventArgs e)

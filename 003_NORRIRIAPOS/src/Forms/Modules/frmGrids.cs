@@ -131,7 +131,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // and row counts.
             DataGlobals.InitStoreSetting();
 
-            SolneZa.Show(Langs.T("save_grid_successful", "Update Column/Row successfull!"), this, "");
+            MessageDialog.Show(Langs.T("save_grid_successful", "Update Column/Row successfull!"), this, "");
         }
 
         private void sbtnClose_Click(object sender, EventArgs e)

@@ -238,7 +238,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
                         // Confirmation is asked only for type "P". Other types skip the prompt and
                         // the reason, so their audit rows carry an empty DeleteNote.
-                        if (product.Type != "P" || (product.Type == "P" && SolneZa.YesNo(string.Format(Langs.T("product_remove_confirm", "Do you want remove product {0}?"), product.Name), this)))
+                        if (product.Type != "P" || (product.Type == "P" && MessageDialog.YesNo(string.Format(Langs.T("product_remove_confirm", "Do you want remove product {0}?"), product.Name), this)))
                         {
                             var noteDelete = "";
                             if (product.Type == "P")
@@ -537,7 +537,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception exc)
             {
                 Globals.LogError(exc);
-                SolneZa.Show(exc.ToAllMessages(), this);
+                MessageDialog.Show(exc.ToAllMessages(), this);
             }
         }
         #endregion

@@ -78,7 +78,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         // being sent a job.
                         if (printPrinter.Printer == Prefix.StatusNone)
                         {
-                            SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printPrinter.Name), this);
+                            MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printPrinter.Name), this);
                         }
                         else
                         {
@@ -89,7 +89,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // They are shown together, one per line.
                             if (mes.Any())
                             {
-                                SolneZa.Show(string.Join("\n", mes), this);
+                                MessageDialog.Show(string.Join("\n", mes), this);
                             }
                         }
                     }
@@ -217,7 +217,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -306,7 +306,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // the parent in SplitBillID, then deletes this order.
             if (sbtnSplitOrder.Tag.GetString() == "cancel")
             {
-                if (SolneZa.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
+                if (MessageDialog.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
                 {
                     SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Cancel split order...", "Please waiting...");
                     var order = _Di._orderRepository.GetOrder(_orderEdit.Id);
@@ -360,7 +360,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    SolneZa.Show(Langs.T("order_is_complete", "Order status is Complete. Split Order are not possible"), this);
+                    MessageDialog.Show(Langs.T("order_is_complete", "Order status is Complete. Split Order are not possible"), this);
                 }
             }
         }
@@ -378,7 +378,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     // The timer stops before the prompt, so the tick cannot raise a second dialog
                     // while this one waits.
                     timerOpen.Stop();
-                    var yn = SolneZa.YesNo(string.Format(Langs.T("order_is_open_over_time_limit", "Order #{0} has been opened for a limited time, do you want to continue?"), OrderNo), this);
+                    var yn = MessageDialog.YesNo(string.Format(Langs.T("order_is_open_over_time_limit", "Order #{0} has been opened for a limited time, do you want to continue?"), OrderNo), this);
                     if (yn)
                     {
                         // Continuing renews the lock in storage, with a new time and this device's
@@ -447,7 +447,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ec)
             {
                 Globals.LogError(ec);
-                SolneZa.Show(ec.ToAllMessages(), this);
+                MessageDialog.Show(ec.ToAllMessages(), this);
             }
             return false;
         }

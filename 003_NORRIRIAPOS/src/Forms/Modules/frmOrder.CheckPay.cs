@@ -94,7 +94,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
                         if (DataGlobals.StoreSetting.AutomaticPrintReceipt)
                         {
-                            SolneZa.ShowOnTop(notification, this);
+                            MessageDialog.ShowOnTop(notification, this);
                         }
                         else
                         {

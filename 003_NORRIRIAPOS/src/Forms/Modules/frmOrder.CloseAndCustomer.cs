@@ -61,7 +61,7 @@ namespace NORRIRIA.POS.Forms.Modules {
 				this.Close();
 			} catch (Exception ex) {
 				Globals.LogError(ex);
-				SolneZa.Show(ex.ToAllMessages(), this);
+				MessageDialog.Show(ex.ToAllMessages(), this);
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace NORRIRIA.POS.Forms.Modules {
 					sbtnClearCus.Visible = true;
 				} else {
 					sbtnClearCus.Visible = false;
-					SolneZa.Show(Langs.T("customer_not_found", "Customer not found!"), this);
+					MessageDialog.Show(Langs.T("customer_not_found", "Customer not found!"), this);
 				}
 				// Passing loadOrder as false skips the Calculator call.
 				if (loadOrder) {
@@ -162,7 +162,7 @@ namespace NORRIRIA.POS.Forms.Modules {
 
 			} catch (Exception ex) {
 				Globals.LogError(ex);
-				SolneZa.Show(ex.ToAllMessages(), this);
+				MessageDialog.Show(ex.ToAllMessages(), this);
 			}
 		}
 		#endregion
@@ -251,7 +251,7 @@ namespace NORRIRIA.POS.Forms.Modules {
 				}
 			} catch (Exception ex) {
 				Globals.LogError(ex);
-				SolneZa.Show(ex.ToAllMessages(), this);
+				MessageDialog.Show(ex.ToAllMessages(), this);
 			}
 		}
 		#endregion

@@ -61,7 +61,7 @@ namespace NORRIRIA.POS.Forms.Modules
 						// go below zero.
 						if (frmDiscount._Value > subTotal)
 						{
-							SolneZa.Show(string.Format(Langs.T("discount_over_total_price", "Discount Over total price, please enter the max discount: {0:#,##0.00}"), subTotal), this, "");
+							MessageDialog.Show(string.Format(Langs.T("discount_over_total_price", "Discount Over total price, please enter the max discount: {0:#,##0.00}"), subTotal), this, "");
 							return;
 						}
 						number = frmDiscount._Value;
@@ -162,7 +162,7 @@ namespace NORRIRIA.POS.Forms.Modules
 			catch (Exception ex)
 			{
                 Globals.LogError(ex, "");
-				SolneZa.Show(ex.ToAllMessages(), this, "");
+				MessageDialog.Show(ex.ToAllMessages(), this, "");
 			}
         }
 

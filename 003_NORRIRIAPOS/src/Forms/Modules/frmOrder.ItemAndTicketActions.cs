@@ -123,7 +123,7 @@ namespace NORRIRIA.POS.Forms.Modules {
             }
             catch (Exception ex) {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -186,7 +186,7 @@ namespace NORRIRIA.POS.Forms.Modules {
             }
             catch (Exception ex) {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -197,13 +197,13 @@ namespace NORRIRIA.POS.Forms.Modules {
         private void OnChangeTax(System.Object sender, EventArgs e) {
             try {
                 if (this._receiptNoTax) {
-                    if (SolneZa.YesNo(Langs.T("doyouwant.addtax", "Do you want Add Tax?"), this)) {
+                    if (MessageDialog.YesNo(Langs.T("doyouwant.addtax", "Do you want Add Tax?"), this)) {
                         this._receiptNoTax = false;
                         this.Calculator();
                     }
                 }
                 else {
-                    if (SolneZa.YesNo(Langs.T("doyouwant.removetax", "Do you want Remove Tax?"), this)) {
+                    if (MessageDialog.YesNo(Langs.T("doyouwant.removetax", "Do you want Remove Tax?"), this)) {
                         this._receiptNoTax = true;
                         this.Calculator();
                     }
@@ -213,7 +213,7 @@ namespace NORRIRIA.POS.Forms.Modules {
             }
             catch (Exception ex) {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -350,7 +350,7 @@ namespace NORRIRIA.POS.Forms.Modules {
                     return;
                 }
 
-                if (!SolneZa.YesNo(string.Format(Langs.T("ticket_delete", "Do you want delete Ticket - number ID #{0}?"), orderM.Order.TransID), this)) return;
+                if (!MessageDialog.YesNo(string.Format(Langs.T("ticket_delete", "Do you want delete Ticket - number ID #{0}?"), orderM.Order.TransID), this)) return;
 
                 // An empty reason aborts the whole deletion, so cancelling the note dialog leaves
                 // the ticket untouched.

@@ -164,7 +164,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 // Errors while checking roles or loading are shown to the user but not rethrown,
                 // and DisableFunction still runs afterwards.
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             #endregion
@@ -178,7 +178,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 var order = _Di._orderRepository.FindById(_orderID);
                 if (order == null)
                 {
-                    SolneZa.Show(string.Format(Langs.T("order_not_exist", "Order not exist!")), this);
+                    MessageDialog.Show(string.Format(Langs.T("order_not_exist", "Order not exist!")), this);
                     Close();
                     return;
                 }
@@ -206,7 +206,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var dtOpen = order.OpenedDate.Value.AddMinutes(15);
                         if (dtOpen > DateTime.Now)
                         {
-                            SolneZa.Show(string.Format(Langs.T("order_is_opening_by_another", "Order #{0} is being opened by another computer"), OrderNo), this);
+                            MessageDialog.Show(string.Format(Langs.T("order_is_opening_by_another", "Order #{0} is being opened by another computer"), OrderNo), this);
                             Close();
                             return;
                         }
@@ -613,7 +613,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(this, 0);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -630,7 +630,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

@@ -360,7 +360,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 // A declined or failed sale shows the device's reason and message.
                                 // Nothing is recorded.
-                                SolneZa.Show(frmPayment.SaleResponse.Reason + ": " + frmPayment.SaleResponse.Message, this);
+                                MessageDialog.Show(frmPayment.SaleResponse.Reason + ": " + frmPayment.SaleResponse.Message, this);
                             }
                         }
                     }
@@ -431,13 +431,13 @@ namespace NORRIRIA.POS.Forms.Modules
                                             }
                                             else
                                             {
-                                                SolneZa.Show(frmSignatureGet._response.ResultCode + ": " + frmSignatureGet._response.ResultTxt, this, "");
+                                                MessageDialog.Show(frmSignatureGet._response.ResultCode + ": " + frmSignatureGet._response.ResultTxt, this, "");
                                             }
                                         }
                                     }
                                     else
                                     {
-                                        SolneZa.Show(frmSignatureDo._response.ResultCode + ": " + frmSignatureDo._response.ResultTxt, this, "");
+                                        MessageDialog.Show(frmSignatureDo._response.ResultCode + ": " + frmSignatureDo._response.ResultTxt, this, "");
                                     }
                                 }
                             }
@@ -628,7 +628,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         else
                         {
-                            SolneZa.Show(response.ResultCode + ": " + response.ResultTxt, this, "");
+                            MessageDialog.Show(response.ResultCode + ": " + response.ResultTxt, this, "");
                         }
                     }
                 }

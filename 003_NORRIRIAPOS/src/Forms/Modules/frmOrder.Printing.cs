@@ -129,7 +129,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // turned back on.
                             if (printerCook.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
+                                MessageDialog.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
                             else
                             {
@@ -205,7 +205,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             if (printerCook.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show(String.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
+                                MessageDialog.Show(String.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
                             else
                             {
@@ -279,7 +279,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             if (printerCook.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
+                                MessageDialog.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
                             else
                             {
@@ -527,7 +527,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             if (printerCook.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show(String.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
+                                MessageDialog.Show(String.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
                             else
                             {
@@ -584,7 +584,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             if (printerCook.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
+                                MessageDialog.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
                             else
                             {
@@ -633,7 +633,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             if (printerCook.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
+                                MessageDialog.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
                             else
                             {
@@ -730,7 +730,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             if (printerCook.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
+                                MessageDialog.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
                             else
                             {
@@ -782,7 +782,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             if (printerCook.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
+                                MessageDialog.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
                             else
                             {
@@ -839,7 +839,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // printer.
                             if (DataGlobals.StoreSetting.PrinterReceipt == Prefix.StatusNone)
                             {
-                                SolneZa.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
+                                MessageDialog.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
                             else
                             {
@@ -1012,7 +1012,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // Shown once, after all passes, one failure per line.
             if (messages.Any())
             {
-                SolneZa.Show(String.Join("\n", messages), this);
+                MessageDialog.Show(String.Join("\n", messages), this);
             }
 
             //Open Drawer

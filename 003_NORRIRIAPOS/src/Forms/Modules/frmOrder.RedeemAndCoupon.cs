@@ -253,7 +253,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     catch (Exception ex)
                     {
                         Globals.LogError(ex, "");
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }
 
                     try
@@ -401,7 +401,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // but nothing ended up paid with points.
                             if (_hasItem && !_productPending.Any(o => o.UsingRWPoint))
                             {
-                                SolneZa.Show(Langs.T("msg.rewardpoint_not_enough_point", "Not enough points to use"), this);
+                                MessageDialog.Show(Langs.T("msg.rewardpoint_not_enough_point", "Not enough points to use"), this);
                             }
                         }
                         else
@@ -430,7 +430,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     catch (Exception ex)
                     {
                         Globals.LogError(ex, "");
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }
 
                     // Order totals are recomputed once, after both reward passes, even if either
@@ -441,7 +441,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             else
             {
-                SolneZa.Show(Langs.T("please_select_customer", "Please select customer!"), this);
+                MessageDialog.Show(Langs.T("please_select_customer", "Please select customer!"), this);
             }
         }
 

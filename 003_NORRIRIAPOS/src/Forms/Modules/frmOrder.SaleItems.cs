@@ -167,7 +167,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 SuspendUpdate.ResumeTN(this);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -217,7 +217,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var product = _Di._productRepository.FindById(id);
                     if (product == null)
                     {
-                        SolneZa.Show(Langs.T("product_not_exist", "Product not exist"), this);
+                        MessageDialog.Show(Langs.T("product_not_exist", "Product not exist"), this);
                         return;
                     }
 
@@ -269,7 +269,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     // sale can still go ahead if the user confirms.
                     if (!DataGlobals.StoreSetting.TicketSoldOut && product.Qty <= 0)
                     {
-                        if (!SolneZa.YesNo(string.Format(Langs.T("product_out_stock", "Product '{0}' out of stock.") + "\n" + Langs.T("product_continue_sell", "Continue to sell"), product.Name), this))
+                        if (!MessageDialog.YesNo(string.Format(Langs.T("product_out_stock", "Product '{0}' out of stock.") + "\n" + Langs.T("product_continue_sell", "Continue to sell"), product.Name), this))
                             return;
                     }
 
@@ -531,7 +531,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
     }

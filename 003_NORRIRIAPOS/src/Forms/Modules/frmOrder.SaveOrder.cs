@@ -36,7 +36,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // anything is saved.
                 if (_customer == null && sbtnCustomerName.Tag.GetString().IsEmpty())
                 {
-                    SolneZa.Show(Langs.T("order.please_enter_order_name", "Please enter customer name!"), this);
+                    MessageDialog.Show(Langs.T("order.please_enter_order_name", "Please enter customer name!"), this);
                     var keyboard = new KeyBoard();
                     var value = keyboard.KeyboardText(this,null, sbtnCustomerName.Tag.GetString(), "Customer Name");
                     if (value.HasValue())
@@ -72,7 +72,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var haveGiftRef = _productPending.Where(i => i.Type == "GiftRef").Any();
                     if (haveGiftRef)
                     {
-                        SolneZa.Show("Please select a customer!", this);
+                        MessageDialog.Show("Please select a customer!", this);
                         return false;
                     }
                 }
@@ -158,7 +158,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                         }
                                         else
                                         {
-                                            SolneZa.Show("Error : " + refundResponse.Message, this);
+                                            MessageDialog.Show("Error : " + refundResponse.Message, this);
                                             return false;
                                         }
                                     }
@@ -245,7 +245,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    SolneZa.Show(payments.ResultCode +": "+payments.ResultTxt, this);
+                                    MessageDialog.Show(payments.ResultCode +": "+payments.ResultTxt, this);
                                     return false;
                                 }
 
@@ -497,7 +497,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // The wait form is closed first so the Yes/No prompt is not hidden
                             // behind it. Declining returns before the order row is written.
                             SplashScreenManager.CloseForm(false);
-                            if (!SolneZa.YesNo(outStock + Langs.T("product_continue_sell", "Continue to sell"), this))
+                            if (!MessageDialog.YesNo(outStock + Langs.T("product_continue_sell", "Continue to sell"), this))
                             {
                                 return false;
                             }
@@ -1301,7 +1301,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 {
                                     var msg = string.Format("You received {0:#,##0} free for your next visit!", remainCountVisit);
                                     orderRework.TicketNote = msg;
-                                    SolneZa.Show(msg, this);
+                                    MessageDialog.Show(msg, this);
                                 }
                             }
                             // The order and customer are updated only after all reward fields are
@@ -1515,7 +1515,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // behind it.
                 SplashScreenManager.CloseForm(false);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 return false;
             }
             #endregion

@@ -64,7 +64,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    SolneZa.Show(frmCustomAmount._response.ResultTxt, this, ""); return false;
+                                    MessageDialog.Show(frmCustomAmount._response.ResultTxt, this, ""); return false;
                                 }
                             }
                             else if (frmCustomAmount._response == null)
@@ -120,7 +120,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     else
                     {
-                        SolneZa.Show(frmDialogTip._response.ResultTxt, this, ""); return false;
+                        MessageDialog.Show(frmDialogTip._response.ResultTxt, this, ""); return false;
                     }
                 }
                 else if (frmDialogTip._response == null)
@@ -176,7 +176,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                         }
                                         else
                                         {
-                                            SolneZa.Show(frmCustomAmount._response.ResultTxt, this, ""); return false;
+                                            MessageDialog.Show(frmCustomAmount._response.ResultTxt, this, ""); return false;
                                         }
                                     }
                                 }
@@ -222,7 +222,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             else
                             {
-                                SolneZa.Show(frmDialogTip._response.ResultTxt, this, ""); return false;
+                                MessageDialog.Show(frmDialogTip._response.ResultTxt, this, ""); return false;
                             }
                         }
                     }
@@ -230,7 +230,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    SolneZa.Show(frmDialog._response.ResultTxt, this, ""); return false;
+                    MessageDialog.Show(frmDialog._response.ResultTxt, this, ""); return false;
                 }
             }
             return false;
@@ -423,11 +423,11 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     if (_customer == null)
                     {
-                        SolneZa.Show("Please select a customer before using refferal giftcard", this, ""); return;
+                        MessageDialog.Show("Please select a customer before using refferal giftcard", this, ""); return;
                     }
                     else if (_customer.Id == selectedGiftCard.CustomerID.GetString())
                     {
-                        SolneZa.Show("You are not allowed to use this refferal giftcard!", this, ""); return;
+                        MessageDialog.Show("You are not allowed to use this refferal giftcard!", this, ""); return;
                     }
                 }
 
@@ -581,7 +581,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
 

@@ -504,7 +504,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // Errors are logged and shown, but execution still reaches EndUpdate and ResumeTN
                 // below. Without that, the layout would stay suspended.
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             // These run after the try/catch, so the layout is always resumed and the grid and

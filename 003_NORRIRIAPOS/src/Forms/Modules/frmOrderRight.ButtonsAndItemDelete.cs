@@ -238,7 +238,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
                         // Only "P" items ask for confirmation and a delete note; other types go
                         // straight to removal with an empty note.
-                        if (product.Type != "P" || SolneZa.YesNo(string.Format(Langs.T("product_remove_confirm", "Do you want remove product {0}?"), product.Name), this))
+                        if (product.Type != "P" || MessageDialog.YesNo(string.Format(Langs.T("product_remove_confirm", "Do you want remove product {0}?"), product.Name), this))
                         {
                             string noteDelete = "";
                             if (product.Type == "P")
@@ -548,7 +548,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

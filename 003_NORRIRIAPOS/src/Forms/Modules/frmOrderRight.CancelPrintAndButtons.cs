@@ -83,7 +83,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         // warning, and no ticket is sent.
                         if (printer.Printer == Prefix.StatusNone)
                         {
-                            SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name), this);
+                            MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name), this);
                         }
                         else
                         {
@@ -91,7 +91,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             Templates.PrintCookPOS80(printer, html, order.TransID.GetString(), ref errorPrints, false);
                             if (errorPrints.Any())
                             {
-                                SolneZa.Show(string.Join("\n", errorPrints), this);
+                                MessageDialog.Show(string.Join("\n", errorPrints), this);
                             }
                         }
                     }
@@ -213,7 +213,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -303,7 +303,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // into the order named by SplitBillID.
             if (sbtnSplitOrder.Tag.GetString() == "cancel")
             {
-                if (SolneZa.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
+                if (MessageDialog.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
                 {
                     SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Cancel split order...", "Please waiting...");
                     var order = _Di._orderRepository.GetOrder(_orderEdit.Id);
@@ -363,7 +363,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    SolneZa.Show(Langs.T("order_is_complete", "Order status is Complete. Split Order are not possible"), this);
+                    MessageDialog.Show(Langs.T("order_is_complete", "Order status is Complete. Split Order are not possible"), this);
                 }
             }
         }
@@ -382,7 +382,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     // The timer is stopped before the modal prompt so ticks don't stack up more
                     // prompts while it is shown.
                     timerOpen.Stop();
-                    if(SolneZa.YesNo(string.Format(Langs.T("order_is_open_over_time_limit", "Order #{0} has been opened for a limited time, do you want to continue?"), OrderNo), this))
+                    if(MessageDialog.YesNo(string.Format(Langs.T("order_is_open_over_time_limit", "Order #{0} has been opened for a limited time, do you want to continue?"), OrderNo), this))
                     {
                         // Choosing to continue re-marks the order as open on this device from now,
                         // which restarts the 30-minute window.
@@ -449,7 +449,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             return false;
         }

@@ -91,7 +91,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
                         if (DataGlobals.StoreSetting.AutomaticPrintReceipt)
                         {
-                            SolneZa.ShowOnTop(messageComplete, this);
+                            MessageDialog.ShowOnTop(messageComplete, this);
                         }
                         else
                         {

@@ -59,7 +59,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
 
@@ -127,7 +127,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 else
                 {
                     this.sbtnClearCus.Visible = false;
-                    SolneZa.Show(Langs.T("customer_not_found", "Customer not found!"), this, "");
+                    MessageDialog.Show(Langs.T("customer_not_found", "Customer not found!"), this, "");
                 }
                 // loadOrder lets callers skip the recalculation when they will recalculate
                 // themselves.
@@ -203,7 +203,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
 
@@ -302,7 +302,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
 

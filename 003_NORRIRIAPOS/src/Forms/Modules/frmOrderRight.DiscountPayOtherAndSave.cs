@@ -57,7 +57,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // is left unchanged and the calculators are not run.
                             if (form._Value > total)
                             {
-                                SolneZa.Show(string.Format(Langs.T("discount_over_total_price", "Discount Over total price, please enter the max discount: {0:#,##0.00}"), total), this);
+                                MessageDialog.Show(string.Format(Langs.T("discount_over_total_price", "Discount Over total price, please enter the max discount: {0:#,##0.00}"), total), this);
                                 return;
                             }
                             dValue = form._Value;
@@ -162,7 +162,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         #endregion

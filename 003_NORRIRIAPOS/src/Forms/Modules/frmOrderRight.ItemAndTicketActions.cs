@@ -157,7 +157,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
         }
@@ -241,7 +241,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -253,7 +253,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // user confirms.
                 if (_receiptNoTax == true)
                 {
-                    if (SolneZa.YesNo(Langs.T("doyouwant.addtax","Do you want Add Tax?"), this))
+                    if (MessageDialog.YesNo(Langs.T("doyouwant.addtax","Do you want Add Tax?"), this))
                     {
                         _receiptNoTax = false;
                         Calculator();
@@ -261,7 +261,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    if (SolneZa.YesNo(Langs.T("doyouwant.removetax","Do you want Remove Tax?"), this))
+                    if (MessageDialog.YesNo(Langs.T("doyouwant.removetax","Do you want Remove Tax?"), this))
                     {
                         _receiptNoTax = true;
                         Calculator();
@@ -271,7 +271,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -414,7 +414,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 if(!CheckRoles.RoleName(this,CheckRoles.DeleteTicket))
                     return;
                
-                if (!SolneZa.YesNo(string.Format(Langs.T("ticket_delete","Do you want delete Ticket - number ID #{0}?"), orderView.Order.TransID), this)) return;
+                if (!MessageDialog.YesNo(string.Format(Langs.T("ticket_delete","Do you want delete Ticket - number ID #{0}?"), orderView.Order.TransID), this)) return;
                 // An empty reason, which is what DeleteNote returns on cancel, stops the deletion
                 // before any data is touched.
                 string deleteItemNote = DeleteNote();

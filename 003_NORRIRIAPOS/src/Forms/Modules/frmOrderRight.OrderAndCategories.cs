@@ -153,7 +153,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             // This still runs after an error, so the function buttons always match the loaded
             // state.
@@ -170,7 +170,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 var order = _Di._orderRepository.FindById(_orderID);
                 if (order == null)
                 {
-                    SolneZa.Show(string.Format(Langs.T("order_not_exist", "Order not exist!")), this);
+                    MessageDialog.Show(string.Format(Langs.T("order_not_exist", "Order not exist!")), this);
                     this.Close();
                     return;
                 }
@@ -200,7 +200,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var tt = order.OpenedDate.Value.AddMinutes(15);
                         if (tt > DateTime.Now)
                         {
-                            SolneZa.Show(string.Format(Langs.T("order_is_opening_by_another", "Order #{0} is being opened by another computer"), OrderNo), this);
+                            MessageDialog.Show(string.Format(Langs.T("order_is_opening_by_another", "Order #{0} is being opened by another computer"), OrderNo), this);
                             Close();
                             return;
                         }
@@ -598,7 +598,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(this);
                 ex.LogError();
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -614,7 +614,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 ex.LogError();
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         private void SetActiveCategory(taiButtonItem controlActive)

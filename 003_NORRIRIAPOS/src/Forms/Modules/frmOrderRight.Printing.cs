@@ -108,7 +108,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // the lines stay unprinted, so they come up again on the next run.
                                 if (printerSetting.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                 }
                                 else if (Templates.PrintCookPOS80(printerSetting, cookHTML, orderTurn.Order.TransID.GetString(), ref stringErrors))
                                 {
@@ -185,7 +185,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerSetting.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
+                                    MessageDialog.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                 }
                                 else if (Templates.PrintCookPOS80(printerSetting, cookHTML, orderTurn.Order.TransID.GetString(), ref stringErrors))
                                 {
@@ -258,7 +258,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerSetting.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                 }
                                 else if (Templates.PrintCookPOS80(printerSetting, cookHTML, orderTurn.Order.TransID.GetString(), ref stringErrors))
                                 {
@@ -488,7 +488,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerSetting.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
+                                    MessageDialog.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                 }
                                 else if (Templates.PrintCookPOS80(printerSetting, receiptHTML, orderTurn.Order.TransID.GetString(), ref stringErrors))
                                 {
@@ -537,7 +537,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerSetting.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                 }
                                 else if (Templates.PrintCookPOS80(printerSetting, cookHTML, orderTurn.Order.TransID.GetString(), ref stringErrors))
                                 {
@@ -585,7 +585,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 {
                                     if (printerSetting.Printer == Prefix.StatusDisabled)
                                     {
-                                        SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
+                                        MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                     }
                                     else if (Templates.PrintCookPOS80(printerSetting, cookHTML, orderTurn.Order.TransID.GetString(), ref stringErrors))
                                     {
@@ -673,7 +673,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerSetting.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                 }
                                 else if (Templates.PrintCookPOS80(printerSetting, cookHTML, orderTurn.Order.TransID.GetString(), ref stringErrors))
                                 {
@@ -723,7 +723,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 {
                                     if (printerSetting.Printer == Prefix.StatusDisabled)
                                     {
-                                        SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
+                                        MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                     }
                                     else if (Templates.PrintCookPOS80(printerSetting, cookHTML, orderTurn.Order.TransID.GetString(), ref stringErrors))
                                     {
@@ -772,7 +772,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // printer setting, not at the cancel printer's own status.
                                 if (DataGlobals.StoreSetting.PrinterReceipt == Prefix.StatusNone)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                 }
                                 else if (Templates.PrintCookPOS80(printerSetting, cookHTML, orderTurn.Order.TransID.GetString(), ref stringErrors))
                                 {
@@ -928,7 +928,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // All errors collected from every section are shown together in one box, one per line.
             if (stringErrors.Any())
             {
-                SolneZa.Show(string.Join("\n", stringErrors), this, "");
+                MessageDialog.Show(string.Join("\n", stringErrors), this, "");
             }
 
             // The non-short-circuit & still requires both conditions. The drawer opens only for a

@@ -250,7 +250,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     catch (Exception ex)
                     {
                         Globals.LogError(ex, "");
-                        SolneZa.Show(ex.ToAllMessages(), this, "");
+                        MessageDialog.Show(ex.ToAllMessages(), this, "");
                     }
 
                     try
@@ -405,7 +405,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // them.
                             if (isResetQty && !_productPending.Any(o => o.UsingRWPoint))
                             {
-                                SolneZa.Show(Langs.T("msg.rewardpoint_not_enough_point", "Not enough points to use"), this, "");
+                                MessageDialog.Show(Langs.T("msg.rewardpoint_not_enough_point", "Not enough points to use"), this, "");
                             }
                         }
                         else
@@ -436,7 +436,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     catch (Exception ex)
                     {
                         Globals.LogError(ex, "");
-                        SolneZa.Show(ex.ToAllMessages(), this, "");
+                        MessageDialog.Show(ex.ToAllMessages(), this, "");
                     }
                     // Order totals and payment state are recalculated once after both sections,
                     // even if one of them failed.
@@ -447,7 +447,7 @@ namespace NORRIRIA.POS.Forms.Modules
             else
             {
                 // Rewards belong to a customer, so one must be selected first.
-                SolneZa.Show(Langs.T("please_select_customer", "Please select customer!"), this, "");
+                MessageDialog.Show(Langs.T("please_select_customer", "Please select customer!"), this, "");
             }
         }
 

@@ -176,7 +176,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 SuspendUpdate.ResumeTN(this);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -223,7 +223,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var product = _Di._productRepository.FindById(id);
                     if (product == null)
                     {
-                        SolneZa.Show(Langs.T("product_not_exist", "Product not exist"), this);
+                        MessageDialog.Show(Langs.T("product_not_exist", "Product not exist"), this);
                         return;
                     }
 
@@ -274,7 +274,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             if (product.Qty <= 0)
                             {
-                                if (!SolneZa.YesNo(string.Format(Langs.T("product_out_stock", "Product '{0}' out of stock.") + "\n" + Langs.T("product_continue_sell", "Continue to sell"), product.Name), this))
+                                if (!MessageDialog.YesNo(string.Format(Langs.T("product_out_stock", "Product '{0}' out of stock.") + "\n" + Langs.T("product_continue_sell", "Continue to sell"), product.Name), this))
                                 {
                                     return;
                                 }
@@ -514,7 +514,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

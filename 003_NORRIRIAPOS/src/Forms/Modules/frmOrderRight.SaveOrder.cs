@@ -32,7 +32,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 if (_customer == null && sbtnCustomerName.Tag.GetString().IsEmpty())
                 {
-                    SolneZa.Show(Langs.T(@"order.please_enter_order_name", "Please enter customer name!"), this);
+                    MessageDialog.Show(Langs.T(@"order.please_enter_order_name", "Please enter customer name!"), this);
                     KeyBoard kb = new KeyBoard(null);
                     string content = kb.KeyboardText(this, null, sbtnCustomerName.Tag.GetString(), @"Customer Name");
                     if (content.HasValue())
@@ -65,7 +65,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     bool hasGiftRef = _productPending.Where(i => i.Type == @"GiftRef").Any();
                     if (hasGiftRef)
                     {
-                        SolneZa.Show("Please select a customer!", this);
+                        MessageDialog.Show("Please select a customer!", this);
                         return false;
                     }
                 }
@@ -149,7 +149,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    SolneZa.Show("Error : " + CloverForm.RefundPaymentResponse.Message, this);
+                                    MessageDialog.Show("Error : " + CloverForm.RefundPaymentResponse.Message, this);
                                     return false;
                                 }
 
@@ -232,7 +232,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    SolneZa.Show($"{payResponse.ResultCode}: {payResponse.ResultTxt}", this);
+                                    MessageDialog.Show($"{payResponse.ResultCode}: {payResponse.ResultTxt}", this);
                                     return false;
                                 }
 
@@ -483,7 +483,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // The wait form is closed first so the Yes/No prompt is not hidden
                             // behind it. Answering No returns before anything is written.
                             SplashScreenManager.CloseForm(false);
-                            if (SolneZa.YesNo(msgOutStock + Langs.T("product_continue_sell", @"Continue to sell"), this) == false)
+                            if (MessageDialog.YesNo(msgOutStock + Langs.T("product_continue_sell", @"Continue to sell"), this) == false)
                             {
                                 return false;
                             }
@@ -1303,7 +1303,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 string strTicketNote = string.Format("You received {0:#,##0} free for your next visit!", resultFreeForNextTime);
                                 order.TicketNote = strTicketNote;
-                                SolneZa.Show(strTicketNote, this);
+                                MessageDialog.Show(strTicketNote, this);
                             }
                         }
                         _Di._orderRepository.Update(order);
@@ -1490,7 +1490,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 SplashScreenManager.CloseForm(false);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 return false;
             }
         }

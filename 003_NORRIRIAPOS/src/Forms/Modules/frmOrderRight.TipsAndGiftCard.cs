@@ -65,7 +65,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    SolneZa.Show(frmDialog._response.ResultTxt, this);
+                                    MessageDialog.Show(frmDialog._response.ResultTxt, this);
                                     return false;
                                 }
                             }
@@ -126,7 +126,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     else
                     {
-                        SolneZa.Show(frmDialogTip._response.ResultTxt, this);
+                        MessageDialog.Show(frmDialogTip._response.ResultTxt, this);
                         return false;
                     }
                 }
@@ -186,7 +186,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                         }
                                         else
                                         {
-                                            SolneZa.Show(frmDialog2._response.ResultTxt, this);
+                                            MessageDialog.Show(frmDialog2._response.ResultTxt, this);
                                             return false;
                                         }
                                     }
@@ -237,7 +237,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             else
                             {
-                                SolneZa.Show(frmDialogTip._response.ResultTxt, this);
+                                MessageDialog.Show(frmDialogTip._response.ResultTxt, this);
                                 return false;
                             }
                         }
@@ -246,7 +246,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    SolneZa.Show(frmDialog._response.ResultTxt, this);
+                    MessageDialog.Show(frmDialog._response.ResultTxt, this);
                     return false;
                 }
             }
@@ -437,12 +437,12 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     if(_customer == null)
                     {
-                        SolneZa.Show("Please select a customer before using refferal giftcard", this);
+                        MessageDialog.Show("Please select a customer before using refferal giftcard", this);
                         return;
                     }
                     if(_customer.Id == giftCard.CustomerID.GetString())
                     {
-                        SolneZa.Show("You are not allowed to use this refferal giftcard!", this);
+                        MessageDialog.Show("You are not allowed to use this refferal giftcard!", this);
                         return;
                     }
                 }
@@ -592,7 +592,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
     }

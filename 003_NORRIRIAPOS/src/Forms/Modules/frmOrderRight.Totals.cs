@@ -396,7 +396,7 @@ namespace NORRIRIA.POS.Forms.Modules
 			catch (Exception exception)
 			{
 				Globals.LogError(exception);
-				SolneZa.Show(exception.ToAllMessages(), this);
+				MessageDialog.Show(exception.ToAllMessages(), this);
 			}
 			// These run after the catch too, so the layout and update suspension are always
 			// resumed and the grid is reloaded even after an error.

@@ -171,7 +171,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -266,7 +266,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    SolneZa.Show(string.Format(Langs.T("not_found_trans_id", "Not found Order #{0}!"), trans), this);
+                    MessageDialog.Show(string.Format(Langs.T("not_found_trans_id", "Not found Order #{0}!"), trans), this);
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 return;
 
             // Answering No leaves the order unchanged.
-            if (!SolneZa.YesNo(string.Format(Langs.T("ticket_pickedup", "Order ID #{0}: picked up?"), order.TransID), this))
+            if (!MessageDialog.YesNo(string.Format(Langs.T("ticket_pickedup", "Order ID #{0}: picked up?"), order.TransID), this))
                 return;
 
             order.Pickup = true;

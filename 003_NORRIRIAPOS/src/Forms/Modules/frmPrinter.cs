@@ -194,7 +194,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // an empty value means neither has been used yet.
                 if (txtName.Text.IsEmpty() || txtPrinter.Text.IsEmpty())
                 {
-                    SolneZa.Show(Langs.T("please_enter_printer", "Please type name and select printer!"), this);
+                    MessageDialog.Show(Langs.T("please_enter_printer", "Please type name and select printer!"), this);
                     return;
                 }
 
@@ -229,12 +229,12 @@ namespace NORRIRIA.POS.Forms.Modules
 
                 LoadGrid();
                 AddEdit("");
-                SolneZa.Show(Langs.T("save_printer_successfull", "Save printer successfull!"), this);
+                MessageDialog.Show(Langs.T("save_printer_successfull", "Save printer successfull!"), this);
             }
             catch (Exception exx)
             {
                 Globals.LogError(exx, "frmPrinter");
-                SolneZa.Show("Error: " + exx.ToAllMessages() + "\n" + exx.GetAllStackTrace(), this);
+                MessageDialog.Show("Error: " + exx.ToAllMessages() + "\n" + exx.GetAllStackTrace(), this);
             }           
         }
             
@@ -256,7 +256,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnRemove_Click(object sender, EventArgs e)
         {
-            if (CommonHelper.IsID(_id) && SolneZa.YesNo(Langs.T("printer_delete_confirm", "Do you want remove this printer?"), this))
+            if (CommonHelper.IsID(_id) && MessageDialog.YesNo(Langs.T("printer_delete_confirm", "Do you want remove this printer?"), this))
             {
                 _Di._configRepository.RemoveByID(_id);
                 LoadGrid();
@@ -350,11 +350,11 @@ namespace NORRIRIA.POS.Forms.Modules
 
             if (chkAutomaticPrintReceipt.Checked)
             {
-                SolneZa.Show(Langs.T("save_enable_auto_printer_receipt", "Enable Automatic printer successfull!"), this);
+                MessageDialog.Show(Langs.T("save_enable_auto_printer_receipt", "Enable Automatic printer successfull!"), this);
             }
             else
             {
-                SolneZa.Show(Langs.T("save_disable_auto_printer_receipt", "Disabled Automatic printer successfull!"), this);
+                MessageDialog.Show(Langs.T("save_disable_auto_printer_receipt", "Disabled Automatic printer successfull!"), this);
             }
         }
     }

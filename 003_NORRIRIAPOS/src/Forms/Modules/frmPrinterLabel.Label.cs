@@ -179,7 +179,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
+                MessageDialog.Show("Template Printer Error: " + ex.ToAllMessages(), null, "");
                 return "error";
             }
 

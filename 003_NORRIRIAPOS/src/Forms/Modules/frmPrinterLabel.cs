@@ -228,7 +228,7 @@ namespace NORRIRIA.POS.Forms.Modules
             _configAll = _Di._configRepository.GetList(" WHERE [Key] LIKE N'" + Prefix.Config + "%' ", " ORDER BY [Key], [CreatedDate] ")
                 .ToList();
 
-            SolneZa.Show(Langs.T("save_printer_successfull", "Save printer successfull!"), this, "");
+            MessageDialog.Show(Langs.T("save_printer_successfull", "Save printer successfull!"), this, "");
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
                 Globals.LogError(ex, "");
             }
         }

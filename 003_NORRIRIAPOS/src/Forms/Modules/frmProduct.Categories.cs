@@ -129,7 +129,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 this.tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(this);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
         }
@@ -173,7 +173,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     if (dataCategory == null)
                     {
-                        SolneZa.Show(Langs.T("product_group_not_exist", "Không tìm thấy nhóm sản phẩm"), this);
+                        MessageDialog.Show(Langs.T("product_group_not_exist", "Không tìm thấy nhóm sản phẩm"), this);
                         // This return skips ResumeTN and leaves _isLoadData set.
                         return;
                     }
@@ -224,7 +224,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             _isLoadData = false;
         }
@@ -341,7 +341,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -379,7 +379,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -399,7 +399,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // category.
             if (_productID.HasValue())
             {
-                if (SolneZa.YesNo(Langs.T("product_remove", "Bạn muốn xoá sản phẩm này?"), this))
+                if (MessageDialog.YesNo(Langs.T("product_remove", "Bạn muốn xoá sản phẩm này?"), this))
                 {
                     var dataItems = DataGlobals.ProductItemControls.Where(i => i.Id.Equals(_productID)).Take(1).SingleOrDefault();
                     if (dataItems != null)
@@ -425,7 +425,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 if (_categoryID.HasValue())
                 {
-                    if (SolneZa.YesNo(Langs.T("category_remove", "Bạn muốn xoá nhóm sản phẩm này?"), this))
+                    if (MessageDialog.YesNo(Langs.T("category_remove", "Bạn muốn xoá nhóm sản phẩm này?"), this))
                     {
                         var group = _categoryPending.Where(i => i.Id.Equals(_categoryID)).Take(1).SingleOrDefault();
                         // Only saved ids are removed from storage; a temporary category is dropped
@@ -444,7 +444,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 var products = _Di._productRepository.GetList(" WHERE [ProductGroupID] = '" + this._categoryID.Replace("'", "''") + "' ").ToList();
                                 if (products.Any() == true)
                                 {
-                                    if (SolneZa.YesNo(Langs.T("category_remove_has_product", "Nhóm sản phẩm đã tổn tại sản phẩm, bạn có muốn xóa tất cả các sản phẩm?"), this))
+                                    if (MessageDialog.YesNo(Langs.T("category_remove_has_product", "Nhóm sản phẩm đã tổn tại sản phẩm, bạn có muốn xóa tất cả các sản phẩm?"), this))
                                     {
                                         // Products are removed in storage first, then the cached
                                         // copies, then the group itself.

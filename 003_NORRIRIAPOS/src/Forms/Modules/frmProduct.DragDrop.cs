@@ -311,7 +311,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception x)
             {
                 Globals.LogError(x);
-                SolneZa.Show(x.ToAllMessages(), this);
+                MessageDialog.Show(x.ToAllMessages(), this);
             }
         }
 
@@ -511,7 +511,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception x)
             {
                 Globals.LogError(x);
-                SolneZa.Show(x.ToAllMessages(), this);
+                MessageDialog.Show(x.ToAllMessages(), this);
             }
         }
 
@@ -640,7 +640,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // nothing opens.
             if (HasChange())
             {
-                if (SolneZa.YesNo(Langs.T("product_save_change", "Please save data?"), this))
+                if (MessageDialog.YesNo(Langs.T("product_save_change", "Please save data?"), this))
                 {
                     sbtnSave_Click(null, e);
                     var data1 = _Di._productGroupRepository.FindById(_categoryID);

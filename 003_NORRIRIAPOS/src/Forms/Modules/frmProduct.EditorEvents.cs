@@ -89,7 +89,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var item = DataGlobals.ProductItemControls.Where(i => !productIDs.Contains(i.Item.Id)).Union(_productPending).Where(i => !i.Id.Equals(_productID) && i.Item.Code == ((Control)txt).Text).Any();
                     if (item)
                     {
-                        SolneZa.ShowOK(Langs.T("barcode_has_used", "Barcode has been used!"), this);
+                        MessageDialog.ShowOK(Langs.T("barcode_has_used", "Barcode has been used!"), this);
                         ((Control)txt).Text = "";
                         txtKeyBoard_Click(sender, e);
                     }
@@ -145,7 +145,7 @@ namespace NORRIRIA.POS.Forms.Modules
             DialogResult = DialogResult.Cancel;
             if (HasChange())
             {
-                if (SolneZa.YesNo(Langs.T("product_save_changed_lostdata", "Do you want to save the edited data?"), this))
+                if (MessageDialog.YesNo(Langs.T("product_save_changed_lostdata", "Do you want to save the edited data?"), this))
                 {
                     sbtnSave_Click(null, e);
                 }
@@ -200,7 +200,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             return false;
         }
@@ -459,14 +459,14 @@ namespace NORRIRIA.POS.Forms.Modules
                     _productID = "";
                     LoadFirst();
                     ToggleCatProduct(true);
-                    SolneZa.Show(Langs.T("product_updated_success", "Update product successfull!"), this);
+                    MessageDialog.Show(Langs.T("product_updated_success", "Update product successfull!"), this);
                 }
               
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -476,7 +476,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // Choosing No cancels the import.
             if (HasChange())
             {
-                if (SolneZa.YesNo(Langs.T("product_save_change_import", "Vui lòng lưu dữ liệu trước khi import?"), this))
+                if (MessageDialog.YesNo(Langs.T("product_save_change_import", "Vui lòng lưu dữ liệu trước khi import?"), this))
                 {
                     sbtnSave_Click(sender, e);
                     frmImport fr = new frmImport();

@@ -145,7 +145,7 @@ namespace NORRIRIA.POS.Forms.Modules
 				tableLayoutCategory.Controls.Clear();
 				SuspendUpdate.ResumeTN(this);
 				Globals.LogError(e);
-				SolneZa.Show(e.ToAllMessages(), this);
+				MessageDialog.Show(e.ToAllMessages(), this);
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace NORRIRIA.POS.Forms.Modules
 				if (productControlView == null)
 				{
 					_productID = "";
-					SolneZa.Show(Langs.T("product_not_exist", "Product not exist"), this);
+					MessageDialog.Show(Langs.T("product_not_exist", "Product not exist"), this);
 					return;
 				}
 
@@ -335,7 +335,7 @@ namespace NORRIRIA.POS.Forms.Modules
 		{
 			if (_categoryID.IsEmpty())
 			{
-				SolneZa.Show(Langs.T("please_select_category", "Please select category!"), this);
+				MessageDialog.Show(Langs.T("please_select_category", "Please select category!"), this);
 				return;
 			}
 
@@ -542,7 +542,7 @@ namespace NORRIRIA.POS.Forms.Modules
 			}
 			catch (System.Exception ex)
 			{
-				SolneZa.Show(Langs.T("cannot_read_file","Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this);
+				MessageDialog.Show(Langs.T("cannot_read_file","Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this);
 			}
 		}
 

@@ -39,7 +39,7 @@ namespace NORRIRIA.POS.Forms.Modules
             if (DeviceList.Any())
             {
                 string AllDevice = string.Join("\n", DeviceList);
-                SolneZa.Show(AllDevice, this);
+                MessageDialog.Show(AllDevice, this);
             }           
         }
 

@@ -154,7 +154,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
             // Updating resumes outside the try, so the form is not left suspended after an
             // exception. The grid reloads in both cases.

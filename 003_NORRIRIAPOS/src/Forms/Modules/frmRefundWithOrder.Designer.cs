@@ -36,7 +36,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
                         if (printer.Printer == Prefix.StatusNone)
                         {
-                            SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name), this, "");
+                            MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name), this, "");
                         }
                         else
                         {
@@ -44,7 +44,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             Templates.PrintCookPOS80(printer, htmlCancels, StringExtensions.GetString(order.TransID), ref errors, false);
                             if (errors.Any())
                             {
-                                SolneZa.Show(string.Join("\n", errors), this, "");
+                                MessageDialog.Show(string.Join("\n", errors), this, "");
                             }
                         }
                     }

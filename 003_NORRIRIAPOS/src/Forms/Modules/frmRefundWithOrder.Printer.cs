@@ -100,7 +100,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // run picks them up again.
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -175,7 +175,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -250,7 +250,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -487,7 +487,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -550,7 +550,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     // This branch shows the cook printer key rather than a
                                     // checklist one, so the message text matches the kitchen
                                     // wording.
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -676,7 +676,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -738,7 +738,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -810,7 +810,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // printer.
                             if (DataGlobals.StoreSetting.PrinterReceipt == Prefix.StatusNone)
                             {
-                                SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                             }
                             else
                             {
@@ -962,7 +962,7 @@ namespace NORRIRIA.POS.Forms.Modules
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseDefaultWaitForm();
             if (strPrint.Any())
             {
-                SolneZa.Show(string.Join("\n", strPrint), this);
+                MessageDialog.Show(string.Join("\n", strPrint), this);
             }
 
             // The cash drawer opens only for a complete order when the caller asks for it and the

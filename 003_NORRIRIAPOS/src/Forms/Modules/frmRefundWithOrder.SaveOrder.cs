@@ -143,7 +143,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     {
                                         // A declined or failed refund is shown to the user, and
                                         // the whole save reports failure.
-                                        SolneZa.Show("Error : " + refundResponse.Message, this);
+                                        MessageDialog.Show("Error : " + refundResponse.Message, this);
                                         return false;
                                     }
                                 }
@@ -213,7 +213,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    SolneZa.Show($"{response.ResultCode}: {response.ResultTxt}", this);
+                                    MessageDialog.Show($"{response.ResultCode}: {response.ResultTxt}", this);
                                     return false;
                                 }
                             }
@@ -469,7 +469,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // Any exception is logged and shown, and the save reports failure. Writes made
                 // before the exception are not rolled back here.
                 Globals.LogError(eX);
-                SolneZa.Show(eX.ToAllMessages(), this);
+                MessageDialog.Show(eX.ToAllMessages(), this);
                 return false;
             }
         }

@@ -227,7 +227,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     // sold.
                                     if (_qty > productPending.Qty)
                                     {
-                                        SolneZa.Show(string.Format(Langs.T("please_enter_correct_qty", "Please enter the correct quantity: {0:#,##0.##}"), productPending.Qty), this);
+                                        MessageDialog.Show(string.Format(Langs.T("please_enter_correct_qty", "Please enter the correct quantity: {0:#,##0.##}"), productPending.Qty), this);
                                         chkEdit.Checked = false;
                                         return;
                                     }
@@ -573,7 +573,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

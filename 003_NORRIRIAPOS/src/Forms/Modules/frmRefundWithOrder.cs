@@ -299,7 +299,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     catch (Exception ex)
                     {
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }
                     // Runs after both success and a caught exception, so button state is refreshed
                     // even when loading fails.
@@ -477,7 +477,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // confirmation; otherwise the form closes at once with Cancel.
             if (_productPending.Any(i => i.IsDelete))
             {
-                if (SolneZa.YesNo(Langs.T("refund_lost_data_close_form", "Unsaved data, do you want to close?"), this))
+                if (MessageDialog.YesNo(Langs.T("refund_lost_data_close_form", "Unsaved data, do you want to close?"), this))
                 {
                     DialogResult = DialogResult.Cancel;
                     Close();

@@ -87,12 +87,12 @@ namespace NORRIRIA.POS.Forms.Modules
                 _Di._configRepository.Inserts(_insertList);
                 DataGlobals.InitStoreSetting();
                 _configAll = _Di._configRepository.GetList(" WHERE [Key] LIKE N'" + Prefix.Config + "%' ", " ORDER BY [Key], [CreatedDate] ").ToList();
-                SolneZa.Show(Langs.T("save_setting_successful", "Update config successfull!"), this);
+                MessageDialog.Show(Langs.T("save_setting_successful", "Update config successfull!"), this);
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

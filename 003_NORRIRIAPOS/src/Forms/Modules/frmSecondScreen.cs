@@ -248,7 +248,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -620,7 +620,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show("Template Printer Error: " + ex.ToAllMessages(), null);
+                MessageDialog.Show("Template Printer Error: " + ex.ToAllMessages(), null);
                 // On failure the text "error" is returned and then written into the browser as the
                 // page.
                 return "error";

@@ -209,7 +209,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     // items are just dropped from the list.
                     if (product.TempID.IsID())
                     {
-                        if (SolneZa.YesNo(String.Format(Langs.T("product_remove_confirm", "Do you want remove product {0}?"), product.Name), this))
+                        if (MessageDialog.YesNo(String.Format(Langs.T("product_remove_confirm", "Do you want remove product {0}?"), product.Name), this))
                         {
                             // The item's saved row and its child rows (ParentID) are loaded
                             // together, so modifiers are cancelled and logged together with their
@@ -271,7 +271,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -392,7 +392,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -474,7 +474,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -662,7 +662,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                     if (changeMsg.HasValue())
                     {
-                        SolneZa.ShowOnTop(changeMsg, this);
+                        MessageDialog.ShowOnTop(changeMsg, this);
                     }
 
                     // The store setting decides whether a finished sale closes the form with OK or

@@ -52,7 +52,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         // show from this path.
                         if (printer.Printer == Prefix.StatusNone)
                         {
-                            SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name), this, "");
+                            MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name), this, "");
                         }
                         else
                         {
@@ -62,7 +62,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             Templates.PrintCookPOS80(printer, content, order.TransID.GetString(), ref errorMessages, false);
                             if (errorMessages.Any())
                             {
-                                SolneZa.Show(string.Join("\n", errorMessages), this, "");
+                                MessageDialog.Show(string.Join("\n", errorMessages), this, "");
                             }
                         }
                     }

@@ -73,7 +73,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     // An unknown id leaves the earlier redeem state and discount lines as they
                     // were; only the message is shown.
-                    SolneZa.Show(Langs.T("customer_not_found", "Customer not found!"), this);
+                    MessageDialog.Show(Langs.T("customer_not_found", "Customer not found!"), this);
                 }
                 //
                 if (loadOrder) Calculator();
@@ -192,7 +192,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -289,7 +289,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

@@ -263,7 +263,7 @@ namespace NORRIRIA.POS.Forms.Modules
         tableLayoutCategory.Controls.Clear();
         SuspendUpdate.ResumeTN(this);
         Globals.LogError(ex);
-        SolneZa.Show(ex.ToAllMessages(), this);
+        MessageDialog.Show(ex.ToAllMessages(), this);
       }
     }
 
@@ -277,7 +277,7 @@ namespace NORRIRIA.POS.Forms.Modules
       catch (Exception ex)
       {
         Globals.LogError(ex);
-        SolneZa.Show(ex.ToAllMessages(), this);
+        MessageDialog.Show(ex.ToAllMessages(), this);
       }
     }
 
@@ -356,7 +356,7 @@ namespace NORRIRIA.POS.Forms.Modules
         tableLayoutCategory.Controls.Clear();
         SuspendUpdate.ResumeTN(this);
         Globals.LogError(ex);
-        SolneZa.Show(ex.ToAllMessages(), this);
+        MessageDialog.Show(ex.ToAllMessages(), this);
       }
     }
 

@@ -35,7 +35,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // Messages collected by PrintPOS80 are shown together in one box, one per line.
             if (message.Any())
             {
-                SolneZa.Show(string.Join("\n", message), this);
+                MessageDialog.Show(string.Join("\n", message), this);
             }
         }
 
@@ -211,7 +211,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     else
                     {
-                        SolneZa.Show(result.ResultCode + ": " + result.ResultTxt, this);
+                        MessageDialog.Show(result.ResultCode + ": " + result.ResultTxt, this);
                     }
                 }
             }
@@ -258,12 +258,12 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     if (_customer == null)
                     {
-                        SolneZa.Show("Please select a customer before using refferal giftcard", this);
+                        MessageDialog.Show("Please select a customer before using refferal giftcard", this);
                         return;
                     }
                     if (_customer.Id == gift.CustomerID.GetString())
                     {
-                        SolneZa.Show("You are not allowed to use this refferal giftcard!", this);
+                        MessageDialog.Show("You are not allowed to use this refferal giftcard!", this);
                         return;
                     }
                 }
@@ -414,7 +414,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
     }

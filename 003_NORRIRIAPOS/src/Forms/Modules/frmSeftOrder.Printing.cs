@@ -75,7 +75,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -136,7 +136,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -185,7 +185,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -286,7 +286,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             else
                             {
-                                SolneZa.Show(Langs.T("printer_label_not_template", "Label report not exist!"), this);
+                                MessageDialog.Show(Langs.T("printer_label_not_template", "Label report not exist!"), this);
                             }                         
                         }
                     }
@@ -351,7 +351,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -398,7 +398,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -488,7 +488,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -535,7 +535,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -586,7 +586,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // still names printerView.
                                 if (DataGlobals.ClientPrinter.PrinterReceipt == Prefix.StatusNone)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -645,7 +645,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             else
                             {
-                                SolneZa.Show(Langs.T("printer_label_not_template", "Label report not exist!"), this);
+                                MessageDialog.Show(Langs.T("printer_label_not_template", "Label report not exist!"), this);
                             }                    
                         }
                     }
@@ -682,7 +682,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             else
                             {
-                                SolneZa.Show(Langs.T("printer_label_not_template", "Label report not exist!"), this);
+                                MessageDialog.Show(Langs.T("printer_label_not_template", "Label report not exist!"), this);
                             }
                         }
                     }
@@ -694,7 +694,7 @@ namespace NORRIRIA.POS.Forms.Modules
             SplashScreenManager.CloseDefaultWaitForm();
             if (messageResult.Any())
             {
-                SolneZa.Show(string.Join("\n", messageResult), this);
+                MessageDialog.Show(string.Join("\n", messageResult), this);
             }
             // The drawer opens only for a complete order when the caller asked for it. The
             // non-short-circuit & still gives a plain AND here.

@@ -340,7 +340,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
             }else
             {
-                SolneZa.Show(Langs.T("please_select_customer", "Please select customer!"), this, "");
+                MessageDialog.Show(Langs.T("please_select_customer", "Please select customer!"), this, "");
             }
 
         }
@@ -455,7 +455,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     // percentage is not checked here.
                     if (f._Value > subTotal)
                     {
-                        SolneZa.Show(string.Format(Langs.T("discount_over_total_price", "Discount Over total price, please enter the max discount: {0:#,##0.00}"), subTotal), this, "");
+                        MessageDialog.Show(string.Format(Langs.T("discount_over_total_price", "Discount Over total price, please enter the max discount: {0:#,##0.00}"), subTotal), this, "");
                         return;
                     }
                     discountMoney = f._Value;
@@ -541,7 +541,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
         private void sbtnPayOther_Click(object sender, EventArgs e)

@@ -38,7 +38,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // order with an empty name is stopped here.
                 if (_customer is null && CustomerName.IsEmpty())
                 {
-                    SolneZa.Show(Langs.T("order.please_enter_order_name", "Please enter customer name!"), this);
+                    MessageDialog.Show(Langs.T("order.please_enter_order_name", "Please enter customer name!"), this);
                     sbtnCustomerName_Click(null, null);
                     KeyBoard kb = new KeyBoard();
 
@@ -70,7 +70,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     if (gift)
                     {
                         // nếu có mua thẻ referer phải có customer
-                        SolneZa.Show("Please select a customer!", this);
+                        MessageDialog.Show("Please select a customer!", this);
                         return false;
                     }
                 }
@@ -163,7 +163,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    SolneZa.Show(result.ResultCode + ": " + result.ResultTxt, this);
+                                    MessageDialog.Show(result.ResultCode + ": " + result.ResultTxt, this);
                                     return false;
                                 }
                             }
@@ -431,7 +431,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         if (!text.IsEmpty())
                         {
                             SplashScreenManager.CloseForm();
-                            if (!SolneZa.YesNo(text + Langs.T("product_continue_sell", "Continue to sell"), this))
+                            if (!MessageDialog.YesNo(text + Langs.T("product_continue_sell", "Continue to sell"), this))
                             {
                                 return false;
                             }
@@ -473,7 +473,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         {
                             SplashScreenManager.CloseForm();
 
-                            SolneZa.Show(string.Format(Langs.T("redeem_amount_less_than", "Redeem amount must be less than {0:#,##0.00}"), customer.DiscountPatron), this);
+                            MessageDialog.Show(string.Format(Langs.T("redeem_amount_less_than", "Redeem amount must be less than {0:#,##0.00}"), customer.DiscountPatron), this);
                             return false;
                         }
                     }
@@ -1241,7 +1241,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                                     DataGlobals.StoreSetting.RewardDiscountPoint);
                                     }
                                     _Di._orderRepository.Update(order);
-                                    SolneZa.Show(tk, this);
+                                    MessageDialog.Show(tk, this);
                                 }
                             }
                         }
@@ -1409,7 +1409,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 SplashScreenManager.CloseForm();
 
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 return false;
             }
         }

@@ -22,7 +22,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var product = _Di._productRepository.FindById(id);
                     if (product == null)
                     {
-                        SolneZa.Show(Langs.T("product_not_exist", "Product not exist"), this);
+                        MessageDialog.Show(Langs.T("product_not_exist", "Product not exist"), this);
                         return;
                     }
                     decimal qty = 1;
@@ -61,7 +61,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
                         if (product.Qualtity <= 0)
                         {
-                            if (!SolneZa.YesNo(string.Format(Langs.T("product_out_stock", "Product '{0}' out of stock.") + "\n" + Langs.T("product_continue_sell", "Continue to sell"), product.Name), this))
+                            if (!MessageDialog.YesNo(string.Format(Langs.T("product_out_stock", "Product '{0}' out of stock.") + "\n" + Langs.T("product_continue_sell", "Continue to sell"), product.Name), this))
                             {
                                 return;
                             }
@@ -407,7 +407,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 // A failure after the item was added leaves it in _productPending.
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

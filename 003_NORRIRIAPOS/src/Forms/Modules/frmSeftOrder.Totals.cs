@@ -405,7 +405,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 Globals.LogError(ex);
                 // Errors are logged and shown, and the layout below still runs with whatever state
                 // was reached.
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
             // Visibility depends on Enabled, so it must come after the enable logic above. A
             // method is shown only when it is enabled and allowed by the store's payment settings.

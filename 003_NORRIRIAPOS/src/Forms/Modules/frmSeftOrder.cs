@@ -548,7 +548,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         // Any failure while loading is shown to the user rather than thrown.
                         // DisableFunction still runs afterwards. The early returns above skip it,
                         // because the form is closing.
-                        SolneZa.Show(ex.ToAllMessages(), this, "");
+                        MessageDialog.Show(ex.ToAllMessages(), this, "");
                     }
                     DisableFunction();
                 }));

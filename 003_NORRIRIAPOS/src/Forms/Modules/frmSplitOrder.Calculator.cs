@@ -44,7 +44,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             // Resume runs after the catch, so the form is resumed even when the calculation fails.
             SuspendUpdate.ResumeTN(this);

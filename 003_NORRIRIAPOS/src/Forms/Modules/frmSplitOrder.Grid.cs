@@ -397,7 +397,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             try
             {
-                if (SolneZa.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
+                if (MessageDialog.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
                 {
                     var control = sender as SimpleButton;
                     var tickitKey = control.Tag.GetString();
@@ -413,7 +413,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -499,7 +499,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
     }

@@ -120,7 +120,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -203,7 +203,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_check_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -295,7 +295,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 {
                                     if (printerView.Printer == Prefix.StatusDisabled)
                                     {
-                                        SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                        MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                     }
                                     else
                                     {
@@ -585,7 +585,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -654,7 +654,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -800,7 +800,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -874,7 +874,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (printerView.Printer == Prefix.StatusDisabled)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -963,7 +963,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // printer setting, not from printerView.
                                 if (DataGlobals.StoreSetting.PrinterReceipt == Prefix.StatusNone)
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
+                                    MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
                                 else
                                 {
@@ -1167,7 +1167,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // Errors from all printers are joined by newlines into one message.
             if (msg_error.Any())
             {
-                SolneZa.Show(string.Join("\n", msg_error), this);
+                MessageDialog.Show(string.Join("\n", msg_error), this);
             }
 
             // check to open drawer

@@ -444,14 +444,14 @@ namespace NORRIRIA.POS.Forms.Modules
                 // The wait form is closed before the message box is shown, so the message box is
                 // not hidden behind it. The catch block also closes it on failure.
                 SplashScreenManager.CloseForm(false);
-                SolneZa.Show(string.Format(Langs.T("split_bill_successfull", "Split bill successfull!\n- {0}"), string.Join(", ", ticketNames)), this, "");
+                MessageDialog.Show(string.Format(Langs.T("split_bill_successfull", "Split bill successfull!\n- {0}"), string.Join(", ", ticketNames)), this, "");
                 return true;
             }
             catch (Exception ex)
             {
                 SplashScreenManager.CloseForm(false);
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
                 return false;
             }
         }

@@ -66,7 +66,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         // staff learn why no ticket came out.
                         if (printer.Printer == Prefix.StatusNone)
                         {
-                            SolneZa.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name), this);
+                            MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name), this);
                         }
                         else
                         {
@@ -76,7 +76,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // so one failing printer does not stop the others.
                             if (errors.Any())
                             {
-                                SolneZa.Show(string.Join("\n", errors), this);
+                                MessageDialog.Show(string.Join("\n", errors), this);
                             }
                         }
                     }
@@ -94,7 +94,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnDone_Click(object sender, EventArgs e)
         {
-            if (SolneZa.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
+            if (MessageDialog.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
             {
                 if (SaveOrder(true))
                 {
@@ -340,7 +340,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             else
             {
-                SolneZa.Show(Langs.T("msg_split_order_please_selected_item", "Please select item!"), this);
+                MessageDialog.Show(Langs.T("msg_split_order_please_selected_item", "Please select item!"), this);
             }
         }
         /// <summary>

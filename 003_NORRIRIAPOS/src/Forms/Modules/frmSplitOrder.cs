@@ -210,7 +210,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             // This runs even after an exception has been reported, so the button state always
             // matches whatever got loaded.
@@ -310,7 +310,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // before the work is discarded. Otherwise the form closes without asking.
             if (_orderDetails.Any(i => i.IsDelete))
             {
-                if (SolneZa.YesNo(Langs.T("cancel_split_order", "Cancel split bill?"), this))
+                if (MessageDialog.YesNo(Langs.T("cancel_split_order", "Cancel split bill?"), this))
                 {
                     DialogResult = DialogResult.Cancel;
                     Close();

@@ -119,7 +119,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(this, 0);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -160,7 +160,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     if (area == null)
                     {
-                        SolneZa.Show(Langs.T("area_not_exist", "Zone/Area not found"), this);
+                        MessageDialog.Show(Langs.T("area_not_exist", "Zone/Area not found"), this);
                         return;
                     }
                     txtCategory.Text = area.Name;
@@ -221,7 +221,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             // Cleared on every path, including the early return for a missing area, because the
             // finally-like reset sits outside the try only for the non-returning paths; on that
@@ -382,7 +382,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         private void tableLayoutCategory_MouseClick(object sender, MouseEventArgs e)
@@ -420,7 +420,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         private void txtCategory_TextChanged(object sender, EventArgs e)
@@ -440,7 +440,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             if (_areaID.HasValue())
             {
-                if (SolneZa.YesNo(Langs.T("confirm_area_remove", "Do you want remove zone/area?"), this))
+                if (MessageDialog.YesNo(Langs.T("confirm_area_remove", "Do you want remove zone/area?"), this))
                 {
                     Area group = _areaPending.Where(i => i.Id.Equals(_areaID)).Take(1).SingleOrDefault();
                     // Stored zones are deleted from the database at once; a zone with tables needs
@@ -465,7 +465,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             else
                             {
-                                if (SolneZa.YesNo(Langs.T("area_remove_has_tables", "Area already exists tables, do you want to delete all tables?"), this))
+                                if (MessageDialog.YesNo(Langs.T("area_remove_has_tables", "Area already exists tables, do you want to delete all tables?"), this))
                                 {
                                     _Di._tableRepository.RemoveByKey("AreaID", group.Id);
                                     _tableAll.RemoveAll(i => i.AreaID == _areaID);
@@ -607,7 +607,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(panelService, 0);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             _isLoadItems = false;
             panelService.Update();

@@ -77,10 +77,10 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnCopy_Click(object sender, EventArgs e)
         {
-            if (_areaID.IsEmpty()) { SolneZa.Show(Langs.T("please_select_area", "Please select zone/area"), this); return; }
+            if (_areaID.IsEmpty()) { MessageDialog.Show(Langs.T("please_select_area", "Please select zone/area"), this); return; }
             if (_tableID.IsEmpty())
             {
-                SolneZa.Show(Langs.T("please_select_table", "Please select table"), this); return;
+                MessageDialog.Show(Langs.T("please_select_table", "Please select table"), this); return;
             }
             else
             {
@@ -258,7 +258,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     // Any failure to load the file is reported to the user with the full exception
                     // message chain, and the photo is left unchanged.
-                    SolneZa.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this);
+                    MessageDialog.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this);
                 }
             }
         }

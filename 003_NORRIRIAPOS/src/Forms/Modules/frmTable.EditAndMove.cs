@@ -41,7 +41,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 if (item == null)
                 {
                     _tableID = "";
-                    SolneZa.Show(Langs.T("table_not_exist", "Không tìm thấy bàn"), this);
+                    MessageDialog.Show(Langs.T("table_not_exist", "Không tìm thấy bàn"), this);
                     return;
                 }
 
@@ -93,7 +93,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 if (group == null)
                 {
-                    SolneZa.Show(Langs.T("please_select_area", "Please select zone/area"), this);
+                    MessageDialog.Show(Langs.T("please_select_area", "Please select zone/area"), this);
                     return;
                 }
                 var colorBackground = this.colorBackground.Text;
@@ -150,7 +150,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             _isLoadData = false;
         }
@@ -166,7 +166,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 if (group == null)
                 {
-                    SolneZa.Show(Langs.T("please_select_area", "Please select zone/area"), this);
+                    MessageDialog.Show(Langs.T("please_select_area", "Please select zone/area"), this);
                     return;
                 }
                 var colorBackground = this.colorBackground.Text;
@@ -216,7 +216,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             _isLoadData = false;
         }
@@ -225,7 +225,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             if (_tableID.HasValue())
             {
-                if (SolneZa.YesNo(Langs.T("confirm_table_remove", "Do you want remove this table?"), this))
+                if (MessageDialog.YesNo(Langs.T("confirm_table_remove", "Do you want remove this table?"), this))
                 {
                     // A persisted table is deleted from the repository at once, regardless of any
                     // later save or of answering no on close.
@@ -281,7 +281,7 @@ namespace NORRIRIA.POS.Forms.Modules
             DialogResult = System.Windows.Forms.DialogResult.Cancel;
             if (HasChange())
             {
-                if (SolneZa.YesNo(Langs.T("table_save_changed_lostdata", "Do you want to save the edited data?"), this))
+                if (MessageDialog.YesNo(Langs.T("table_save_changed_lostdata", "Do you want to save the edited data?"), this))
                 {
                     sbtnSave_Click(null, e);
                 }
@@ -327,7 +327,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             return false;
@@ -400,13 +400,13 @@ namespace NORRIRIA.POS.Forms.Modules
                     _areaAll = _Di._areaRepository.GetList("", " ORDER BY [Order] ").ToList();
                     _tableAll = _Di._tableRepository.GetList("", " ORDER BY [Order] ").ToList();
                     DataGlobals.InitAreas();
-                    SolneZa.Show(Langs.T("table_update_success", "Update Table Successfull!"), this);
+                    MessageDialog.Show(Langs.T("table_update_success", "Update Table Successfull!"), this);
                 }
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         private void gvModifier_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -475,7 +475,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 Globals.LogError(ex);
             }
         }
@@ -611,7 +611,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 Globals.LogError(ex);
             }
         }

@@ -69,7 +69,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                     if (area == null)
                     {
-                        SolneZa.Show(Langs.T("area_not_exist", "Zone/Area not found"), this);
+                        MessageDialog.Show(Langs.T("area_not_exist", "Zone/Area not found"), this);
                         return;
                     }
 
@@ -102,7 +102,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             // This runs after both the normal path and the catch. The early return for a missing
@@ -205,7 +205,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -251,7 +251,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -274,7 +274,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             if (_areaID.HasValue())
             {
-                if (SolneZa.YesNo(Langs.T("confirm_area_remove", "Do you want remove zone/area?"), this))
+                if (MessageDialog.YesNo(Langs.T("confirm_area_remove", "Do you want remove zone/area?"), this))
                 {
                     Area group = _areaPending.Where(i => i.Id.Equals(_areaID)).Take(1).SingleOrDefault();
                     if (CommonHelper.IsID(_areaID))
@@ -297,7 +297,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             else
                             {
-                                if (SolneZa.YesNo(Langs.T("area_remove_has_tables", "Area already exists tables, do you want to delete all tables?"), this))
+                                if (MessageDialog.YesNo(Langs.T("area_remove_has_tables", "Area already exists tables, do you want to delete all tables?"), this))
                                 {
                                     _Di._tableRepository.RemoveByKey("AreaID", group.Id);
                                     _tableAll.RemoveAll(i => i.AreaID == _areaID);
@@ -418,7 +418,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(panelService, 0);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -501,7 +501,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 if(table == null)
                 {
                     _tableID = "";
-                    SolneZa.Show(Langs.T("table_not_exist", "Không tìm thấy bàn"), this);
+                    MessageDialog.Show(Langs.T("table_not_exist", "Không tìm thấy bàn"), this);
                     return;
                 }
                 _isLoadData = true;
@@ -539,7 +539,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             if (_areaID.IsEmpty())
             {
-                SolneZa.Show(Langs.T("please_select_category", "Please select zone/area"), this);
+                MessageDialog.Show(Langs.T("please_select_category", "Please select zone/area"), this);
             }
             else
             {
@@ -619,7 +619,7 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             if (_tableID.HasValue())
             {
-                if (SolneZa.YesNo(Langs.T("confirm_table_remove", "Do you want remove this table?"), this))
+                if (MessageDialog.YesNo(Langs.T("confirm_table_remove", "Do you want remove this table?"), this))
                 {
                     // A table with a real id is deleted from the repository at once, without
                     // waiting for save.
@@ -687,7 +687,7 @@ namespace NORRIRIA.POS.Forms.Modules
             DialogResult = DialogResult.Cancel;
             if (HasChange())
             {
-                if (SolneZa.YesNo(Langs.T("table_save_changed_lostdata", "Do you want to save the edited data?"), this))
+                if (MessageDialog.YesNo(Langs.T("table_save_changed_lostdata", "Do you want to save the edited data?"), this))
                 {
                     sbtnSave_Click(null, e);
                 }
@@ -729,7 +729,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // When the comparison throws, the error is shown and no change is reported, so the
                 // close proceeds without asking to save.
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             return false;

@@ -100,14 +100,14 @@ namespace NORRIRIA.POS.Forms.Modules
                     _areaAll = _Di._areaRepository.GetList("", " ORDER BY [Order] ").ToList();
                     _tableAll = _Di._tableRepository.GetList("", " ORDER BY [Order] ").ToList();
                     DataGlobals.InitAreas();
-                    SolneZa.Show(Langs.T("table_update_success", "Update Table Successfull!"), this);
+                    MessageDialog.Show(Langs.T("table_update_success", "Update Table Successfull!"), this);
                 }
 
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -392,12 +392,12 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             if (_areaID.IsEmpty())
             {
-                SolneZa.Show(Langs.T("please_select_area", "Please select zone/area"), this);
+                MessageDialog.Show(Langs.T("please_select_area", "Please select zone/area"), this);
                 return;
             }
             if (_tableID.IsEmpty())
             {
-                SolneZa.Show(Langs.T("please_select_table", "Please select table"), this);
+                MessageDialog.Show(Langs.T("please_select_table", "Please select table"), this);
                 return;
             }
             // This keeps the selected table before ResetForm runs, because the reset and the new

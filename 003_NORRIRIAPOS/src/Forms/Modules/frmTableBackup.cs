@@ -562,7 +562,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(this);
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         #endregion

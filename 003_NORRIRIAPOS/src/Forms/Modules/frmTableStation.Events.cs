@@ -209,7 +209,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 tableLayoutArea.Controls.Clear();
                 SuspendUpdate.ResumeTN(this, 0);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         private void SelectCategory(string id = "")
@@ -225,7 +225,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     Area area = _areaAll.Where(i => i.Id.Equals(id)).Take(1).SingleOrDefault();
                     if (area == null)
                     {
-                        SolneZa.Show(Langs.T("area_not_exist", "Không tìm thấy khu vực"), this);
+                        MessageDialog.Show(Langs.T("area_not_exist", "Không tìm thấy khu vực"), this);
                         return;
                     }
                     // Invoke waits for the UI thread, so LoadTables runs after this handler has
@@ -239,7 +239,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         void SetActiveCategory(taiButtonItem controlActive)
@@ -331,7 +331,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 tableLayoutArea.Controls.Clear();
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             SuspendUpdate.ResumeTN(panelTable, 0);
@@ -419,7 +419,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var table = _tableAll.Where(i => i.Id.Equals(tableID)).Take(1).SingleOrDefault();
                     if (table == null)
                     {
-                        SolneZa.Show(Langs.T("table_not_exist", "Not found table"), this);
+                        MessageDialog.Show(Langs.T("table_not_exist", "Not found table"), this);
                         return;
                     }
                     var orders = _Di._orderRepository.GetList(" WHERE [Complete] = 0 AND [Receive] = 0 AND [tableID]  = '" + SqlValue(tableID) + "' ", " ORDER BY [PayDate] ASC ");
@@ -449,7 +449,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var table = _tableAll.Where(i => i.Id.Equals(tableID)).Take(1).SingleOrDefault();
                     if (table == null)
                     {
-                        SolneZa.Show(Langs.T("table_not_exist", "Not found table"), this);
+                        MessageDialog.Show(Langs.T("table_not_exist", "Not found table"), this);
                         return;
                     }
                     Configs.Forms.OpenOrder(this, "", "", "", table, null);

@@ -45,7 +45,7 @@ namespace NORRIRIA.POS.Forms.Modules
             Templates.PrintPOS80(html, order.Order.TicketNo.ToString(), ref collectMessage);
             if (collectMessage.Any())
             {
-                SolneZa.Show(string.Join("\n", collectMessage), this);
+                MessageDialog.Show(string.Join("\n", collectMessage), this);
             }
         }
         #endregion
@@ -73,7 +73,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    SolneZa.Show(
+                    MessageDialog.Show(
                         string.Format(
                         Langs.T("not_found_trans_id", "Not found Order #{0}!"),
                         transId
@@ -97,7 +97,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     return;
                 }
-                if (!SolneZa.YesNo(
+                if (!MessageDialog.YesNo(
                     string.Format(
                     Langs.T("transaction_delete", "Do you want delete this transaction - Number #{0} - Trans ID #{1}?"),
                     order.Order.RollNumber,
@@ -371,7 +371,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -502,7 +502,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    SolneZa.Show( Langs.T("order_is_open", "Order status is open. Refunds are not possible"), this);
+                    MessageDialog.Show( Langs.T("order_is_open", "Order status is open. Refunds are not possible"), this);
                 }
             }
         }
@@ -539,7 +539,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    SolneZa.Show( Langs.T("order_is_complete", "Order status is Complete. Split Order are not possible"), this);
+                    MessageDialog.Show( Langs.T("order_is_complete", "Order status is Complete. Split Order are not possible"), this);
                 }
             }
         }
@@ -576,7 +576,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 SplashScreenManager.CloseDefaultWaitForm();
                 if (collectMessage.Any())
                 {
-                    SolneZa.Show(string.Join("\n", collectMessage), this);
+                    MessageDialog.Show(string.Join("\n", collectMessage), this);
                 }
             }
         }

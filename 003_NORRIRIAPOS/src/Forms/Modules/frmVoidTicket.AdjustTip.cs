@@ -57,7 +57,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     // The order already has a tip, so the user is asked to confirm. Going ahead
                     // replaces every existing tip line, as done below.
-                    if (!SolneZa.YesNo(Langs.T("order_has_tip", "This order has tip, do you want add tip?"), this))
+                    if (!MessageDialog.YesNo(Langs.T("order_has_tip", "This order has tip, do you want add tip?"), this))
                     {
                         return;
                     }
@@ -191,7 +191,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 {
                                     // If the terminal declines, the method stops here, before any
                                     // tip line, total or history is changed.
-                                    SolneZa.Show(frmView.TipAdjustAuthResponse.Reason + ": " + frmView.TipAdjustAuthResponse.Message, this);
+                                    MessageDialog.Show(frmView.TipAdjustAuthResponse.Reason + ": " + frmView.TipAdjustAuthResponse.Message, this);
                                     return;
                                 }
                             }
@@ -246,13 +246,13 @@ namespace NORRIRIA.POS.Forms.Modules
                                                 }
                                                 else
                                                 {
-                                                    SolneZa.Show(frmSignatureGet._response.ResultCode + ": " + frmSignatureGet._response.ResultTxt, this);
+                                                    MessageDialog.Show(frmSignatureGet._response.ResultCode + ": " + frmSignatureGet._response.ResultTxt, this);
                                                 }
                                             }
                                         }
                                         else
                                         {
-                                            SolneZa.Show(frmSignatureDo._response.ResultCode + ": " + frmSignatureDo._response.ResultTxt, this);
+                                            MessageDialog.Show(frmSignatureDo._response.ResultCode + ": " + frmSignatureDo._response.ResultTxt, this);
                                         }
                                     }
                                 }
@@ -334,7 +334,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 // If the adjust fails, or the dialog closes with no response, the
                                 // method returns before the order is changed.
-                                SolneZa.Show(result.ResultCode + ": " + result.ResultTxt, this);
+                                MessageDialog.Show(result.ResultCode + ": " + result.ResultTxt, this);
                                 return;
                             }
                         }
@@ -451,7 +451,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     // show the new total and the new tip line.
                     ReplaceOrder(Items.Order.Id);
                     DetailTicket(Items.Order.Id, string.Format("#{0:0}", Items.Order.TransID));
-                    SolneZa.Show(Langs.T("adjust_tip_success", "Adjust tips successfull!"), this);
+                    MessageDialog.Show(Langs.T("adjust_tip_success", "Adjust tips successfull!"), this);
                 }
             }
         }

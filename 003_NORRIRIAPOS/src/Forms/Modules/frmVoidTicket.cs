@@ -382,7 +382,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             return result;
@@ -516,7 +516,7 @@ namespace NORRIRIA.POS.Forms.Modules
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -575,7 +575,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         //Check print results
                         if (messages.Any())
                         {
-                            SolneZa.Show(string.Join("\n", messages), this);
+                            MessageDialog.Show(string.Join("\n", messages), this);
                         }
                     }
                     else

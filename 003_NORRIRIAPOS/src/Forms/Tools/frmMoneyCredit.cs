@@ -334,7 +334,7 @@ namespace NORRIRIA.POS.Forms.Tools
             }
             catch (Exception ex)
             {
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
             }
         }
 
@@ -615,7 +615,7 @@ namespace NORRIRIA.POS.Forms.Tools
                     {
                         if (_Value > _TotalPay)
                         {
-                            SolneZa.Show(
+                            MessageDialog.Show(
                                 string.Format(
                                     Langs.T(
                                         "over_spending",
@@ -627,7 +627,7 @@ namespace NORRIRIA.POS.Forms.Tools
                     {
                         if (_Value > _TotalAmount)
                         {
-                            SolneZa.Show(
+                            MessageDialog.Show(
                                 string.Format(
                                     Langs.T(
                                         "over_spending",

@@ -92,7 +92,7 @@ namespace NORRIRIA.POS.Forms.Tools
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
             }
         }
 

@@ -61,7 +61,7 @@ namespace NORRIRIA.POS.Forms.Tools
             }
             catch (Exception ex)
             {
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
             }
         }
 
@@ -145,7 +145,7 @@ namespace NORRIRIA.POS.Forms.Tools
                         _IsOK = true;
                         Close();
                     }
-                    else SolneZa.Show(Langs.T("role_wrong_pass", "You're entering WRONG security code or ID. Please enter again."), this);
+                    else MessageDialog.Show(Langs.T("role_wrong_pass", "You're entering WRONG security code or ID. Please enter again."), this);
                 }
                 #endregion
                 #region Normal User Login
@@ -156,7 +156,7 @@ namespace NORRIRIA.POS.Forms.Tools
                     var empAuth = lstEmp.Take(1).SingleOrDefault();
                     if (empAuth == null)
                     {
-                        SolneZa.Show(Langs.T("role_wrong_pass", "You're entering WRONG security code or ID. Please enter again."), this);                        
+                        MessageDialog.Show(Langs.T("role_wrong_pass", "You're entering WRONG security code or ID. Please enter again."), this);                        
                     }
                     #region Owner Login
                     else if (empAuth.Owner)
@@ -184,7 +184,7 @@ namespace NORRIRIA.POS.Forms.Tools
                                 _IsOK = true;
                                 Close();
                             }
-                            else SolneZa.Show(Langs.T("role_not_auth", "You are not authorized"), this);
+                            else MessageDialog.Show(Langs.T("role_not_auth", "You are not authorized"), this);
                         }
                         else
                         {

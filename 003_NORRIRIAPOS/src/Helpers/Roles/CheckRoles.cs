@@ -49,7 +49,7 @@ namespace NORRIRIA.POS.Helpers.Roles
         {
             if (DataGlobals.IsAuth.EmployeeLogin == null)
             {
-                SolneZa.Show(Langs.T("order.please_login", "Please log in"), form, "");
+                MessageDialog.Show(Langs.T("order.please_login", "Please log in"), form, "");
                 return false;
             }
             if (DataGlobals.IsAuth.IsOwner || DataGlobals.IsAuth.InRole(role.Value))

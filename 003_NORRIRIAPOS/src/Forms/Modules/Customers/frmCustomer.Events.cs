@@ -47,18 +47,18 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             {
                 if (txtFirstName.Text.IsEmpty())
                 {
-                    SolneZa.Show(Langs.T("firstname_is_required", "Please Enter Address!"), this);
+                    MessageDialog.Show(Langs.T("firstname_is_required", "Please Enter Address!"), this);
                     popupKBFull(txtFirstName, e);
                 }
                 else
                 if (txtAddress.Text.IsEmpty())
                 {
-                    SolneZa.Show(Langs.T("address_is_required", "Please Enter Address!"), this);
+                    MessageDialog.Show(Langs.T("address_is_required", "Please Enter Address!"), this);
                     popupKBFull(txtAddress, e);
                 }
                 else if(txtZipCode.Text.IsEmpty())
                 {
-                    SolneZa.Show(Langs.T("zipcode_is_required", "Please Enter ZipCode!"), this);
+                    MessageDialog.Show(Langs.T("zipcode_is_required", "Please Enter ZipCode!"), this);
                     popupKBFull(txtAddress, e);
                 }
                 else
@@ -74,12 +74,12 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             {
                 if (txtAddress.Text.IsEmpty())
                 {
-                    SolneZa.Show(Langs.T("address_is_required", "Please Enter Address!"), this);
+                    MessageDialog.Show(Langs.T("address_is_required", "Please Enter Address!"), this);
                     popupKBFull(txtAddress, e);
                 }
                 else if (txtZipCode.Text.IsEmpty())
                 {
-                    SolneZa.Show(Langs.T("zipcode_is_required", "Please Enter ZipCode!"), this);
+                    MessageDialog.Show(Langs.T("zipcode_is_required", "Please Enter ZipCode!"), this);
                     popupKBFull(txtAddress, e);
                 }
                 else
@@ -199,7 +199,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                         {
                             if (!txtEmail.Text.IsEmail())
                             {
-                                SolneZa.Show(Langs.T("please_enter_email", "Invalid email address. Please enter again"), this);
+                                MessageDialog.Show(Langs.T("please_enter_email", "Invalid email address. Please enter again"), this);
                                 // Reopens the email keyboard until the entry is valid or left
                                 // blank.
                                 popupKBFull(txtEmail, e);
@@ -308,7 +308,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                     {
                         // Stops the pending search so it does not fire while the prompt is open.
                         timerFilter.Stop(); 
-                        if (SolneZa.YesNo(Langs.T("customer_not_found_add_new", "Customer not found! Do you want add new customer?"), this))
+                        if (MessageDialog.YesNo(Langs.T("customer_not_found_add_new", "Customer not found! Do you want add new customer?"), this))
                         {
                             // With NoNameRequired set and outside delivery and phone modes, an
                             // unknown number is saved at once as a "Walk In" customer. Otherwise
@@ -351,7 +351,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             catch (Exception exception)
             {
                 Globals.LogError(exception);
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + exception.ToAllMessages(), this);
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + exception.ToAllMessages(), this);
             }
         }
 
@@ -385,7 +385,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
         private void sbtnImport_Click(object sender, EventArgs e)
         {
             if (!CheckRoles.RoleName(this, CheckRoles.AddEditCustomer)) return;
-            SolneZa.Show(Langs.T("passwod_not_available", "Password used by another employee, please use another password"), this);
+            MessageDialog.Show(Langs.T("passwod_not_available", "Password used by another employee, please use another password"), this);
         }
 
         /// <summary>
@@ -409,7 +409,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                     if (customer == null && !_IsFilter)
                     {
                         timerFilter.Stop(); 
-                        if (SolneZa.YesNo(Langs.T("customer_not_found_add_new", "Customer not found! Do you want add new customer?"), this))
+                        if (MessageDialog.YesNo(Langs.T("customer_not_found_add_new", "Customer not found! Do you want add new customer?"), this))
                         {
                             ToggleInput(true);
                             sbtnAddNew_Click(null, null);
@@ -569,7 +569,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             {
                 var focusedRowHandle = selectedRows[0];
                 CustomerNoteView item = sentView.GetRow(focusedRowHandle) as CustomerNoteView;
-                if (SolneZa.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
+                if (MessageDialog.YesNo(Langs.T("are_you_sure", "Are you sure?"), this))
                 {
                     _Di._customerNoteRepository.RemoveByID(item.Id);
                     LoadNote();
@@ -685,7 +685,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             {
                 if (!txtEmail.Text.IsEmail())
                 {
-                    SolneZa.Show(Langs.T("please_enter_email", "Invalid email address. Please enter again"), this);
+                    MessageDialog.Show(Langs.T("please_enter_email", "Invalid email address. Please enter again"), this);
                     txtEmail.Focus();
                 }
             }

@@ -187,7 +187,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                 {
                     return;
                 }
-                if (!SolneZa.YesNo(T("delete_customer_confirm", "Do you want delete customer?"), this))
+                if (!MessageDialog.YesNo(T("delete_customer_confirm", "Do you want delete customer?"), this))
                 {
                     return;
                 }
@@ -200,7 +200,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                 // A customer without orders is deleted after one confirmation. One with orders
                 // needs a second confirmation.
                 bool dele = !lstOrder.Any();
-                if (lstOrder.Any()) { dele = SolneZa.YesNo(T("customer_has_order_delete", "Customer has existing data on the system. Do you want to delete?"), this); }
+                if (lstOrder.Any()) { dele = MessageDialog.YesNo(T("customer_has_order_delete", "Customer has existing data on the system. Do you want to delete?"), this); }
 
                 if (dele)
                 {
@@ -229,7 +229,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -257,21 +257,21 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             {
                 if (DataGlobals.StoreSetting.FirstNameRequired && txtFirstName.Text.IsEmpty())
                 {
-                    SolneZa.Show(T("please_enter_firstname", "Please enter first name!"), this);
+                    MessageDialog.Show(T("please_enter_firstname", "Please enter first name!"), this);
                     txtFirstName.Focus();
                     popupKBFull(txtFirstName, null);
                     return false;
                 }
                 if (DataGlobals.StoreSetting.LastNameRequired && txtLastName.Text.IsEmpty())
                 {
-                    SolneZa.Show(T("please_enter_lastname", "Please enter last name!"), this);
+                    MessageDialog.Show(T("please_enter_lastname", "Please enter last name!"), this);
                     txtLastName.Focus();
                     popupKBFull(txtLastName, null);
                     return false;
                 }
                 if (txtCellPhone.Text.IsEmpty())
                 {
-                    SolneZa.Show(T("please_enter_cellphone", "Please enter cell phone!"), this);
+                    MessageDialog.Show(T("please_enter_cellphone", "Please enter cell phone!"), this);
                     txtCellPhone.Focus();
                     popupKBNumPad(txtCellPhone, null);
                     return false;
@@ -288,10 +288,10 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                 // confirmations are needed before the other customers are locked.
                 if (checkCusCellphone.Any() && !DataGlobals.StoreSetting.AllowDuplicatePhone)
                 {
-                    if (SolneZa.YesNo(string.Format(T("cellphone_exist_continue", "Cell phone is exists! Do you want to continue?\nCustomers has cellphone {0} is delete!"), txtCellPhone.Text), this))
+                    if (MessageDialog.YesNo(string.Format(T("cellphone_exist_continue", "Cell phone is exists! Do you want to continue?\nCustomers has cellphone {0} is delete!"), txtCellPhone.Text), this))
                     {
 
-                        if (SolneZa.YesNo(T("are_you_sure", "Are you sure?"), this))
+                        if (MessageDialog.YesNo(T("are_you_sure", "Are you sure?"), this))
                         {
                             foreach (var cus in checkCusCellphone)
                             {
@@ -397,7 +397,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                 {
                     LoadCustomer(customer.Id);
                     CallWorker();
-                    SolneZa.Show(autoPassword, this);
+                    MessageDialog.Show(autoPassword, this);
                     ToggleInput(false);
                 }
 
@@ -406,7 +406,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this); ;
+                MessageDialog.Show(ex.ToAllMessages(), this); ;
                 return false;
             }
         }

@@ -63,7 +63,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             {
                 return;
             }
-            if (!SolneZa.YesNo(Langs.T("delete_customer_confirm", "Do you want delete customer?"), this))
+            if (!MessageDialog.YesNo(Langs.T("delete_customer_confirm", "Do you want delete customer?"), this))
             {
                 return;
             }
@@ -75,7 +75,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

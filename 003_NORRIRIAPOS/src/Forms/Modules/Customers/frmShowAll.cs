@@ -153,7 +153,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             }
             else
             {
-                SolneZa.Show(Langs.T("please_select_order", "Please selected order"), this);
+                MessageDialog.Show(Langs.T("please_select_order", "Please selected order"), this);
             }
         }
 
@@ -175,7 +175,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             }
             else
             {
-                SolneZa.Show(Langs.T("please_select_order", "Please selected order"), this);
+                MessageDialog.Show(Langs.T("please_select_order", "Please selected order"), this);
             }
         }
 

@@ -39,7 +39,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -54,7 +54,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             {
                 if (printer.Printer == Prefix.StatusDisabled)
                 {
-                    SolneZa.Show(Langs.T("printer_receipt_disable", "Printer is Disabled, Please enable printer in store setting!"), null);
+                    MessageDialog.Show(Langs.T("printer_receipt_disable", "Printer is Disabled, Please enable printer in store setting!"), null);
                     return;
                 }
                 // A new PrintDocument prints to the system default printer, so the default is
@@ -75,7 +75,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                 return;
 
             if (DataGlobals.StoreSetting.PrinterReceipt == "None")
-                SolneZa.Show(Langs.T("printer_receipt_disable", "Printer is Disabled, Please enable printer in store setting!"), this);
+                MessageDialog.Show(Langs.T("printer_receipt_disable", "Printer is Disabled, Please enable printer in store setting!"), this);
             else
             {
                 string html = Templates.ShowReceiptHTML(orderView);
@@ -84,7 +84,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                 // per line.
                 Templates.PrintPOS80(html, orderView.Order.TicketNo.ToString(), ref errors);
                 if (errors.Any())
-                    SolneZa.Show(string.Join("\n", errors), this);
+                    MessageDialog.Show(string.Join("\n", errors), this);
             }           
         }
 

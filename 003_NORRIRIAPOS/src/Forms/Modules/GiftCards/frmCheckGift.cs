@@ -55,7 +55,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
             if (card == null)
             {
                 ClearForm();
-                SolneZa.Show(Langs.T("giftcard_notfound", "Sorry, CAN NOT find the Gift Card!"), this, "");
+                MessageDialog.Show(Langs.T("giftcard_notfound", "Sorry, CAN NOT find the Gift Card!"), this, "");
                 return;
             }
 

@@ -155,7 +155,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
                             _giftCards = _Di._giftCardRepository.GetList("").ToList();
 
                             DevExpress.XtraSplashScreen.SplashScreenManager.CloseDefaultWaitForm();
-                            SolneZa.Show(Langs.T("giftcard_import_success", "Import giftcard from Excel file successfull!"), this);
+                            MessageDialog.Show(Langs.T("giftcard_import_success", "Import giftcard from Excel file successfull!"), this);
                         }
                     }
                     catch (SqlException ex)
@@ -163,17 +163,17 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
                         // The wait form must be closed on every failure path, or it stays on
                         // screen.
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseDefaultWaitForm();
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }
                     catch (Exception ex)
                     {
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseDefaultWaitForm();
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }
                 }
                 else
                 {
-                    SolneZa.Show(Langs.T("please_select_only_excel", "Please choose .xls or .xlsx file only!"), this);
+                    MessageDialog.Show(Langs.T("please_select_only_excel", "Please choose .xls or .xlsx file only!"), this);
                 }
             }
         }
@@ -352,12 +352,12 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
                         wb.Worksheets.Add(dt, "GiftCards");
                         wb.SaveAs(saveFileDialog.FileName);
                     }
-                    SolneZa.Show(string.Format(Langs.T("create_file_success", "File created , you can find the file at {0}"), saveFileDialog.FileName), this);
+                    MessageDialog.Show(string.Format(Langs.T("create_file_success", "File created , you can find the file at {0}"), saveFileDialog.FileName), this);
                 }
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             finally
             {

@@ -230,7 +230,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
             {
 
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
 
             }
 
@@ -375,7 +375,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
             {
 
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
 
             }
 
@@ -678,7 +678,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
             {
 
-                SolneZa.Show(Langs.T("giftcard_exist", "This card already in used, please Enter another Gift Card!"), this, "");
+                MessageDialog.Show(Langs.T("giftcard_exist", "This card already in used, please Enter another Gift Card!"), this, "");
 
                 txtBarcode.Text = "";
 
@@ -795,7 +795,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
                     {
 
-                        SolneZa.Show(Langs.T("enter_your_money_payment", "Please enter your money payment"), this, "");
+                        MessageDialog.Show(Langs.T("enter_your_money_payment", "Please enter your money payment"), this, "");
 
                         txtMoney.Focus();
 
@@ -815,7 +815,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
                             {
 
-                                SolneZa.Show(string.Format(Langs.T("over_spending", "Amount Over spending, please enter the correct amount: {0:#,##0.00}"), _totalPay), this, "");
+                                MessageDialog.Show(string.Format(Langs.T("over_spending", "Amount Over spending, please enter the correct amount: {0:#,##0.00}"), _totalPay), this, "");
 
                                 txtMoney.Focus();
 

@@ -56,7 +56,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
             }
             catch (Exception ex)
             {
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
             }
         }
 
@@ -165,7 +165,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
             if (dbGC == null)
             {
                 _giftCard = null;
-                SolneZa.Show(Langs.T("giftcard_notfound", "Sorry, CAN NOT find the Gift Card!"), this, "");
+                MessageDialog.Show(Langs.T("giftcard_notfound", "Sorry, CAN NOT find the Gift Card!"), this, "");
                 ClearForm();
             }
             else
@@ -252,7 +252,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
                 if (dbGC == null)
                 {
                     _giftCard = null;
-                    SolneZa.Show(Langs.T("giftcard_notfound", "Sorry, CAN NOT find the Gift Card!"), this, "");
+                    MessageDialog.Show(Langs.T("giftcard_notfound", "Sorry, CAN NOT find the Gift Card!"), this, "");
                     ClearForm();
                 }
                 else

@@ -72,7 +72,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
             }
             catch (Exception ex)
             {
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
                 return;
             }
         }
@@ -156,7 +156,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
             }
             catch (Exception ex)
             {
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this, "");
                 return;
             }
         }
@@ -330,7 +330,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
             // disabled.
             if(giftCard == null)
             {
-                SolneZa.Show(Langs.T("giftcard_notfound", "Sorry, CAN NOT find the Gift Card!"), this, "");
+                MessageDialog.Show(Langs.T("giftcard_notfound", "Sorry, CAN NOT find the Gift Card!"), this, "");
                 this.txtBarcode.Text = "";
                 this.txtBarcode.Focus();
             }

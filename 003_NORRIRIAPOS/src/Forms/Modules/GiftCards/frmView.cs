@@ -51,7 +51,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
             {
                 Globals.LogError(exception);
                 // When loading fails, the error is shown and the form stays open.
-                SolneZa.Show(exception.ToAllMessages(), this);
+                MessageDialog.Show(exception.ToAllMessages(), this);
             }
         }
 
@@ -72,7 +72,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
             {
                 if (printerReceipt.Printer == Prefix.StatusDisabled)
                 {
-                    SolneZa.Show(Langs.T("printer_receipt_disable",
+                    MessageDialog.Show(Langs.T("printer_receipt_disable",
                         "Printer is Disabled, Please enable printer in store setting!"));
                     return;
                 }
@@ -103,7 +103,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
             // printer's name.
             if (DataGlobals.StoreSetting.PrinterReceipt == "None")
             {
-                SolneZa.Show(Langs.T("printer_receipt_disable", "Printer is Disabled, Please enable printer in store setting!"), this);
+                MessageDialog.Show(Langs.T("printer_receipt_disable", "Printer is Disabled, Please enable printer in store setting!"), this);
                 return;
             }
 
@@ -118,7 +118,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
             if (pErrorTexts.Any())
             {
-                SolneZa.Show(string.Join("\n", pErrorTexts), this);
+                MessageDialog.Show(string.Join("\n", pErrorTexts), this);
             }
 
             #endregion

@@ -21,7 +21,7 @@ namespace NORRIRIA.POS
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), form);
+                MessageDialog.Show(ex.ToAllMessages(), form);
                 return null;
             }
         }

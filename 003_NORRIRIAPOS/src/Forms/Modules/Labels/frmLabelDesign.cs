@@ -366,7 +366,7 @@ namespace NORRIRIA.POS.Forms.Modules.Labels
                         configLabel.CreatedDate = DateTime.Now;
                         _Di._configRepository.Insert(configLabel);
                     }
-                    SolneZa.Show(Langs.T("update_label_success", "Update label successfull!"), this);
+                    MessageDialog.Show(Langs.T("update_label_success", "Update label successfull!"), this);
                     // The list is reloaded so a newly inserted template appears in the grid.
                     LoadFiles();
                 }
@@ -573,7 +573,7 @@ namespace NORRIRIA.POS.Forms.Modules.Labels
             catch (Exception err)
             {
                 Globals.LogError(err);
-                SolneZa.Show(err.ToAllMessages(), this);
+                MessageDialog.Show(err.ToAllMessages(), this);
             }
         }
 
@@ -584,7 +584,7 @@ namespace NORRIRIA.POS.Forms.Modules.Labels
 
         private void btnAddNew_Click(object sender, EventArgs e)
         {
-            if (SolneZa.YesNo(Langs.T("make_new_label", "Create new label?"), this))
+            if (MessageDialog.YesNo(Langs.T("make_new_label", "Create new label?"), this))
             {
                 _currentID = "";
                 fontDlg.Font = new Font("Tahoma", 10);
@@ -607,7 +607,7 @@ namespace NORRIRIA.POS.Forms.Modules.Labels
         {
             if (_controlCurrent != null)
             {
-                if (SolneZa.YesNo(string.Format(Langs.T("remove_textcontrol_confirm", "Do you want remove text '{0}'?"),_controlCurrent.Text), this))
+                if (MessageDialog.YesNo(string.Format(Langs.T("remove_textcontrol_confirm", "Do you want remove text '{0}'?"),_controlCurrent.Text), this))
                 {
                     pnlDesign.Controls.Remove(_controlCurrent);
                     _controlCurrent = null;

@@ -84,7 +84,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             {
                 tableLayoutCategory.ResumeTN();
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

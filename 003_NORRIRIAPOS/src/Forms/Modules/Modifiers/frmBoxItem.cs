@@ -95,7 +95,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             {
                 SuspendUpdate.ResumeTN(tableLayoutService);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

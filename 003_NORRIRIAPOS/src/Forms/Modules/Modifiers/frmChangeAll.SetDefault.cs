@@ -22,10 +22,10 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             if (!chkPC.Checked && !chkTax.Checked && !chkColor.Checked && !chkBackground.Checked && !chkBackground2.Checked &&
                 !chkSeftOrderOff.Checked && !chkSeftOrderOn.Checked)
             {
-                SolneZa.Show(Langs.T("please_select_checked_to_change", "Please check to checkbox!"), this);
+                MessageDialog.Show(Langs.T("please_select_checked_to_change", "Please check to checkbox!"), this);
                 return;
             }
-            if (SolneZa.YesNo(Langs.T("set_default_all_items_confim", "Do you want set to all item?"), this))
+            if (MessageDialog.YesNo(Langs.T("set_default_all_items_confim", "Do you want set to all item?"), this))
             {
                 // Categories are loaded even when they will not be edited, because Updates(lstCat)
                 // below runs either way and then saves them unchanged.
@@ -110,7 +110,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                     LoadCategory();
                 }
                 LoadProduct();
-                SolneZa.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
+                MessageDialog.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
             }
         }
 

@@ -270,7 +270,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             // chkBackground2, so a change to Background 2 alone is refused.
             if (!chkPC.Checked && !chkTax.Checked && !chkColor.Checked && !chkBackground.Checked && !chkSeftOrderOff.Checked && !chkSeftOrderOn.Checked)
             {
-                SolneZa.Show(Langs.T("please_select_checked_to_change", "Please check to checkbox!"), this);
+                MessageDialog.Show(Langs.T("please_select_checked_to_change", "Please check to checkbox!"), this);
                 return;
             }
             var ids = new List<string>();
@@ -288,7 +288,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
 
             if (!ids.Any())
             {
-                SolneZa.Show(Langs.T("please_select_product_to_change", "Please selecte product to change!"), this);
+                MessageDialog.Show(Langs.T("please_select_product_to_change", "Please selecte product to change!"), this);
                 return;
             }
             var group = _Di._productGroupRepository.FindById(CategoryID);
@@ -368,7 +368,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                 LoadCategory();
             }
             LoadProduct();
-            SolneZa.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
+            MessageDialog.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
         }
         /// <summary>
         /// The modifier caches are rebuilt on close, because the edits above write only to the
@@ -406,7 +406,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
 
             if (!ids.Any())
             {
-                SolneZa.Show(Langs.T("please_select_product_to_change", "Please selecte product to change!"), this);
+                MessageDialog.Show(Langs.T("please_select_product_to_change", "Please selecte product to change!"), this);
                 return;
             }
             var changePriceForm = new frmPriceAll();
@@ -463,7 +463,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                     DataGlobals.InitModifier();
                     DataGlobals.InitModifierControl();
                     LoadProduct();
-                    SolneZa.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
+                    MessageDialog.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                 }
                 catch (Exception ex)
                 {
-                    SolneZa.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this);
+                    MessageDialog.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this);
                 }
             }
         }
@@ -158,7 +158,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             this.DialogResult = DialogResult.Cancel;
             if (HasChange())
             {
-                if (SolneZa.YesNo(Langs.T("modifier_save_changed_lostdata", "Do you want to save the edited data?"), this))
+                if (MessageDialog.YesNo(Langs.T("modifier_save_changed_lostdata", "Do you want to save the edited data?"), this))
                 {
                     // Null is passed as the sender; sbtnSave_Click does not use it.
                     sbtnSave_Click(null, e);
@@ -219,7 +219,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             catch (Exception ex)
             {
                 ex.LogError();
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             return false;
@@ -430,13 +430,13 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                         DataGlobals.InitModifierControl();
                     }
 
-                    SolneZa.Show(Langs.T("modifier_update_success", "Update modifier successfull!"), this);
+                    MessageDialog.Show(Langs.T("modifier_update_success", "Update modifier successfull!"), this);
                 }
             }
             catch (Exception ex)
             {
                 ex.LogError();
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         private void sbtnImport_Click(object sender, EventArgs e)
@@ -445,7 +445,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             if (HasChange())
             {
                 // The prompt text is in Vietnamese. Declining means no save and no import.
-                if (SolneZa.YesNo(Langs.T("modifier_save_change_import", "Vui lòng lưu dữ liệu trước khi import?"), this))
+                if (MessageDialog.YesNo(Langs.T("modifier_save_change_import", "Vui lòng lưu dữ liệu trước khi import?"), this))
                 {
                     // The import starts even if the save shows an error, because sbtnSave_Click
                     // catches its own exceptions.

@@ -327,7 +327,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers {
                 tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(this);
                 Globals.LogError(exx);
-                SolneZa.Show(exx.ToAllMessages(), this);
+                MessageDialog.Show(exx.ToAllMessages(), this);
             }
         }
 
@@ -382,7 +382,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers {
                     }
 
                     if (cat == null) {
-                        SolneZa.Show(Langs.T("modifier_group_not_exist", "Không tìm thấy nhóm bổ sung"), this);
+                        MessageDialog.Show(Langs.T("modifier_group_not_exist", "Không tìm thấy nhóm bổ sung"), this);
                         // This return leaves layout suspended and _isLoadData set to true.
                         return;
                     }
@@ -446,7 +446,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers {
                 SuspendUpdate.ResumeTN(this);
             } catch (Exception ex) {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
 
             _isLoadData = false;

@@ -100,7 +100,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         private void tableLayoutCategory_MouseClick(object sender, MouseEventArgs e)
@@ -146,7 +146,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             {
                 Globals.LogError(ex);
 
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
 
             }
         }
@@ -165,7 +165,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             // is selected.
             if (_productID.HasValue())
             {
-                if (SolneZa.YesNo(Langs.T("modifier_remove", "Bạn muốn xoá bổ sung này?"), this))
+                if (MessageDialog.YesNo(Langs.T("modifier_remove", "Bạn muốn xoá bổ sung này?"), this))
                 {
                     ProductControlView productControl = DataGlobals.ModifierItemControls.Where(i => i.Id.Equals(_productID)).Take(1).SingleOrDefault();
 
@@ -202,7 +202,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             }
             else if (_categoryID.HasValue())
             {
-                if (SolneZa.YesNo(Langs.T("category_remove", "Bạn muốn xoá nhóm bổ sung này?"), this))
+                if (MessageDialog.YesNo(Langs.T("category_remove", "Bạn muốn xoá nhóm bổ sung này?"), this))
                 {
                     ProductGroup group = _categoryPending.Where(i => i.Id.Equals(_categoryID)).Take(1).SingleOrDefault();
 
@@ -231,7 +231,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                             }
                             else
                             {
-                                if (SolneZa.YesNo(Langs.T("category_remove_has_modifier", "Nhóm bổ sung đã tổn tại bổ sung, bạn có muốn xóa tất cả các bổ sung?"), this))
+                                if (MessageDialog.YesNo(Langs.T("category_remove_has_modifier", "Nhóm bổ sung đã tổn tại bổ sung, bạn có muốn xóa tất cả các bổ sung?"), this))
                                 {
                                     _Di._productRepository.RemoveByKey("ProductGroupID", group.Id);
                                     List<string> productIDs = products.Select(i => i.Id).ToList();
@@ -409,7 +409,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                 SuspendUpdate.ResumeTN(this, 0);
                 Globals.LogError(ex);
 
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -485,7 +485,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                 if (productControl == null)
                 {
                     _productID = "";
-                    SolneZa.Show(Langs.T("modifier_not_exist", "Không tìm thấy bổ sung"), this);
+                    MessageDialog.Show(Langs.T("modifier_not_exist", "Không tìm thấy bổ sung"), this);
                 }
                 else
                 {
@@ -545,7 +545,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
         {
             if (_categoryID.IsEmpty())
             {
-                SolneZa.Show(Langs.T("please_select_category", "Please select category"), this);
+                MessageDialog.Show(Langs.T("please_select_category", "Please select category"), this);
             }
             else
             {

@@ -213,7 +213,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
 
@@ -402,7 +402,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
 
@@ -571,7 +571,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
         {
             if (HasChange())
             {
-                if (SolneZa.YesNo(Langs.T("product_save_change", "Please save data?"), this, ""))
+                if (MessageDialog.YesNo(Langs.T("product_save_change", "Please save data?"), this, ""))
                 {
                     // Pending changes are saved first so that the change-all dialog works on
                     // stored data. Saying No cancels the whole action.

@@ -49,7 +49,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             }
             catch (Exception ex)
             {
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
             }
         }// number_Click
         private void number_DoubleClick(object sender, EventArgs e)

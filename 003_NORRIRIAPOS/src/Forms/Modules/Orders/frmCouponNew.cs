@@ -46,7 +46,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             }
             catch (Exception ex)
             {
-                SolneZa.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
+                MessageDialog.Show("Sorry for the inconvenience, Unexpected error occured. Details: " + ex.ToAllMessages(), this);
             }
         }
 

@@ -139,7 +139,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             }
             catch (Exception ex)
             {
-                SolneZa.Show(string.Format("Sorry for the inconvenience, Unexpected error occured. Details: {0}", ex.ToAllMessages()), this, "");
+                MessageDialog.Show(string.Format("Sorry for the inconvenience, Unexpected error occured. Details: {0}", ex.ToAllMessages()), this, "");
             }
         }
 

@@ -709,7 +709,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 catch (Exception ex)
                 {
                     Globals.LogError(ex);
-                    SolneZa.Show(ex.ToAllMessages(), this);
+                    MessageDialog.Show(ex.ToAllMessages(), this);
                 }
             }));
         }
@@ -958,7 +958,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(this, 0);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -981,7 +981,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                                 .SingleOrDefault();
                     if (group == null)
                     {
-                        SolneZa.Show(Langs.T("modifier_group_not_exist", "Không tìm thấy nhóm bổ sung"), this);
+                        MessageDialog.Show(Langs.T("modifier_group_not_exist", "Không tìm thấy nhóm bổ sung"), this);
                         return;
                     }
                     // Hint text: min == max gives "N required". Both set and different gives "at
@@ -1020,7 +1020,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -1086,12 +1086,12 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     if (groupCurrent.Minimum > 0 && groupCurrent.Minimum > countMod)
                     {
                         canSelected = false;
-                        SolneZa.Show($"{groupCurrent.Name}: {Number2Word.USUK(groupCurrent.Minimum, false)} modifier required", this);
+                        MessageDialog.Show($"{groupCurrent.Name}: {Number2Word.USUK(groupCurrent.Minimum, false)} modifier required", this);
                     }
                     if (groupCurrent.Maximum > 0 && groupCurrent.Maximum < countMod)
                     {
                         canSelected = false;
-                        SolneZa.Show($"{groupCurrent.Name}: Please choose maximum {Number2Word.USUK(groupCurrent.Maximum, false)} modifier", this);
+                        MessageDialog.Show($"{groupCurrent.Name}: Please choose maximum {Number2Word.USUK(groupCurrent.Maximum, false)} modifier", this);
                     }
                 }
 
@@ -1201,7 +1201,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 tableLayoutCategory.Controls.Clear();
                 SuspendUpdate.ResumeTN(this, 0);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -1313,7 +1313,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 bool isSelected = false;
                 if (product == null)
                 {
-                    SolneZa.Show(Langs.T("modifier_item_not_exist", "Modifier Item not exist in system!"), this);
+                    MessageDialog.Show(Langs.T("modifier_item_not_exist", "Modifier Item not exist in system!"), this);
                 }
                 else
                 {
@@ -1559,7 +1559,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                         if (group.Minimum > 0 && group.Minimum > countMod)
                         {
                             canClose = false;
-                            SolneZa.Show($"{group.Name}: {Number2Word.USUK(group.Minimum, false)} modifier required", this);
+                            MessageDialog.Show($"{group.Name}: {Number2Word.USUK(group.Minimum, false)} modifier required", this);
                             if (_categoryID != group.Id)
                             {
                                 var control = UIs.FindControl<ItemCategory>(this, Prefix.ButtonGroupName + group.Id);
@@ -1573,7 +1573,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                         }
                         if (group.Maximum > 0 && group.Maximum < countMod)
                         {
-                            SolneZa.Show($"{group.Name}: Please choose maximum {Number2Word.USUK(group.Maximum, false)} modifier", this);
+                            MessageDialog.Show($"{group.Name}: Please choose maximum {Number2Word.USUK(group.Maximum, false)} modifier", this);
                             canClose = false;
                             if (_categoryID != group.Id)
                             {
@@ -1598,7 +1598,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -1633,7 +1633,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -1659,7 +1659,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 var modifier = Products.Where(i => i.TempID.Equals(_modifierSelectedID)).Take(1).SingleOrDefault();
                 if (modifier != null)
                 {
-                    if (!SolneZa.YesNo(string.Format(Langs.T("confirm_remove_modifier_item", "Bạn muốn xóa '{0}'?"), modifier.Name), this))
+                    if (!MessageDialog.YesNo(string.Format(Langs.T("confirm_remove_modifier_item", "Bạn muốn xóa '{0}'?"), modifier.Name), this))
                     {
                         return;
                     }
@@ -1708,7 +1708,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                         decimal mainTotalPrice = mainPrice + Products.Sum(i => i.TotalPrice);
                         if (frmD._Value > mainTotalPrice)
                         {
-                            SolneZa.Show(string.Format(Langs.T("discount_over_total_price", "Discount Over total price, please enter the max discount: {0:#,##0.00}"), mainTotalPrice), this);
+                            MessageDialog.Show(string.Format(Langs.T("discount_over_total_price", "Discount Over total price, please enter the max discount: {0:#,##0.00}"), mainTotalPrice), this);
                             return;
                         }
                         Product.DiscountType = true;
@@ -1727,7 +1727,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -1770,7 +1770,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         /// <summary>
@@ -1791,7 +1791,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
                 if (group.Minimum > 0 && !group.SameItem)
                 {
-                    SolneZa.Show(string.Format("{0} not allowed choose same item!", group.Name), this);
+                    MessageDialog.Show(string.Format("{0} not allowed choose same item!", group.Name), this);
                     return;
                 }
 
@@ -1872,7 +1872,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

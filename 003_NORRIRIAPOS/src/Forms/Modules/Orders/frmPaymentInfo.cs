@@ -36,7 +36,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             // Only the transaction ID is required; the description may be empty.
             if (txtTransID.Text.IsEmpty())
             {
-                SolneZa.Show(Langs.T("please_enter_transaction_id", "Please enter transaction id"), this, "");
+                MessageDialog.Show(Langs.T("please_enter_transaction_id", "Please enter transaction id"), this, "");
                 return;
             }
 
@@ -44,7 +44,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             // shows: at its default of 0, any positive amount is refused.
             if(Common.ToPrice(txtMoney.Text) > _Value)
             {
-                SolneZa.Show(string.Format(Langs.T("over_spending", "Amount Over spending, please enter the correct amount: {0:#,##0.00}"), _Value), this, "");
+                MessageDialog.Show(string.Format(Langs.T("over_spending", "Amount Over spending, please enter the correct amount: {0:#,##0.00}"), _Value), this, "");
                 return;
             }
 

@@ -89,7 +89,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     // leaves the dialog open with nothing changed.
                     if (val.Value > limitmoney)
                     {
-                        SolneZa.Show(string.Format(Langs.T("over_spending", "Amount Over spending, please enter the correct amount: {0:#,##0.00}"), limitmoney), this, "");
+                        MessageDialog.Show(string.Format(Langs.T("over_spending", "Amount Over spending, please enter the correct amount: {0:#,##0.00}"), limitmoney), this, "");
                         return;
                     }
                     

@@ -95,7 +95,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             // marked as printed.
             if (!itemIDs.Any())
             {
-                SolneZa.Show(Langs.T("please_select_item_to_print", "Please select items!"), this);
+                MessageDialog.Show(Langs.T("please_select_item_to_print", "Please select items!"), this);
                 return;
             }
 
@@ -122,7 +122,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
             if (!itemIDs.Any())
             {
-                SolneZa.Show(Langs.T("please_select_item_to_print", "Please select items!"), this);
+                MessageDialog.Show(Langs.T("please_select_item_to_print", "Please select items!"), this);
                 return;
             }
             this.Printer(itemIDs);
@@ -241,7 +241,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                         {
                             if (printer.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show($"{string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name)}", this);
+                                MessageDialog.Show($"{string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printer.Name)}", this);
                             }
                             else
                             {
@@ -322,7 +322,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                         {
                             if (printerCheck.Printer == Prefix.StatusDisabled)
                             {
-                                SolneZa.Show($"{string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCheck.Name)}", this);
+                                MessageDialog.Show($"{string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCheck.Name)}", this);
                             }
                             else
                             {
@@ -450,7 +450,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             SplashScreenManager.CloseDefaultWaitForm();
             if (result.Any())
             {
-                SolneZa.Show($@"{string.Join("\n", result)}", this);
+                MessageDialog.Show($@"{string.Join("\n", result)}", this);
             }
         }
 

@@ -41,7 +41,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             }
             catch (Exception ex)
             {
-                SolneZa.Show($"Sorry for the inconvenience, Unexpected error occured. Details: {ex.ToAllMessages()}", this, "");
+                MessageDialog.Show($"Sorry for the inconvenience, Unexpected error occured. Details: {ex.ToAllMessages()}", this, "");
             }
         }
         /// <summary>
@@ -188,7 +188,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             if (_totalPay > _Money)
             {
                 _IsOK = false;
-                SolneZa.Show(string.Format(Langs.T("over_spending", "Amount Over spending, please enter the correct amount: {0:#,##0.00}"), _Money), this, "");
+                MessageDialog.Show(string.Format(Langs.T("over_spending", "Amount Over spending, please enter the correct amount: {0:#,##0.00}"), _Money), this, "");
                 txtValue.Focus();
             }
             else Close();

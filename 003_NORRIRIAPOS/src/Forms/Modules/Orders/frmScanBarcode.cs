@@ -72,7 +72,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             catch (Exception ex)
             {
                 Globals.LogError(ex, "");
-                SolneZa.Show(ex.ToAllMessages(), this, "");
+                MessageDialog.Show(ex.ToAllMessages(), this, "");
             }
         }
 

@@ -36,7 +36,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 // no line returned.
                 if (frm._productOrder.Name.StartsWith("GiftRef")&& _customer == null)
                 {
-                    SolneZa.Show(Langs.T("giftcard.please_add_customer_refferal", "Please select a customer before adding refferal cards"), this);
+                    MessageDialog.Show(Langs.T("giftcard.please_add_customer_refferal", "Please select a customer before adding refferal cards"), this);
                     return;
                 }                               
                 // _productOrder stays null unless the chosen dialog reports _isOK, so callers

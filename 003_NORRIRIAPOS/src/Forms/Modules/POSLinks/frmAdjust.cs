@@ -86,7 +86,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             // message.
             if (DataGlobals.StoreSetting.POSLinkDestIP.IsEmpty())
             {
-                SolneZa.Show("Please establish a connection to the device!", this);
+                MessageDialog.Show("Please establish a connection to the device!", this);
                 this.Close();
             }
             else
@@ -276,18 +276,18 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     }
                     else
                     {
-                        SolneZa.Show("Unknown error: pg.PaymentResponse is null.", this);
+                        MessageDialog.Show("Unknown error: pg.PaymentResponse is null.", this);
                         Close();
                     }
                 }
                 else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
-                    SolneZa.Show("Action Timeout.", this);
+                    MessageDialog.Show("Action Timeout.", this);
                     Close();
                 }
                 else
                 {
-                    SolneZa.Show("Error Processing Payment: \n" + result.Msg, this);
+                    MessageDialog.Show("Error Processing Payment: \n" + result.Msg, this);
                     Close();
                 }
                 Focus();
@@ -391,7 +391,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         _response = null;
                         Invoke((MethodInvoker)(() =>
                         {
-                            SolneZa.Show(resultError, this);
+                            MessageDialog.Show(resultError, this);
                             this.Close();
                         }));
                     }

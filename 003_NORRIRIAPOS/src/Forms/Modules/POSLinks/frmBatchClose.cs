@@ -65,7 +65,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
         {
             if (DataGlobals.StoreSetting.POSLinkDestIP.IsEmpty())
             {
-                SolneZa.Show("Please establish a connection to the device!", this);
+                MessageDialog.Show("Please establish a connection to the device!", this);
                 this.Close();
             }
             else
@@ -190,7 +190,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     {
                         Invoke((MethodInvoker)(() =>
                         {
-                            SolneZa.Show("Unknown error: bg.BatchResponse is null.", this);
+                            MessageDialog.Show("Unknown error: bg.BatchResponse is null.", this);
                             Close();
                         }));
                     }
@@ -199,7 +199,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     Invoke((MethodInvoker)(() =>
                     {
-                        SolneZa.Show("Action Timeout.", this);
+                        MessageDialog.Show("Action Timeout.", this);
                         Close();
                     }));
                 }
@@ -207,7 +207,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     Invoke((MethodInvoker)(() =>
                     {
-                        SolneZa.Show("Error Processing Manage: \n" + result.Msg, this);
+                        MessageDialog.Show("Error Processing Manage: \n" + result.Msg, this);
                         Close();
                     }));
                 }
@@ -250,7 +250,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     _response = null;
                     Invoke((MethodInvoker)(() =>
                     {
-                        SolneZa.Show(resultError, this);
+                        MessageDialog.Show(resultError, this);
                         this.Close();
                     }));
                 }

@@ -24,7 +24,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
                 if (DataGlobals.CloverConfig.RemotePayEnable)
                 {
-                    if (!SolneZa.YesNo("Are you sure send BathClose Request?", this))
+                    if (!MessageDialog.YesNo("Are you sure send BathClose Request?", this))
                     {
                         return;
                     }
@@ -163,7 +163,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                                         + batch.CheckAmount.ToDecimal()) / 100;
 
                                     string responseMessage = $"Send Batch Close Request: {ret.Message}\nTotal Card: {totalBatchCount}\nTotal Amount: {totalBatchAmount.ToString("C")}";
-                                    SolneZa.Show(responseMessage, this);
+                                    MessageDialog.Show(responseMessage, this);
 
                                     // Reloads the batch list once the row and payment updates have
                                     // been written.
@@ -231,13 +231,13 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     // Shown when RemotePayEnable is off. In that case the terminal is never
                     // contacted.
-                    SolneZa.Show("Please establish a connection to the device!", this);
+                    MessageDialog.Show("Please establish a connection to the device!", this);
                 }
             }
             catch (Exception exx)
             {
                 Globals.LogError(exx, "");
-                SolneZa.Show(exx.ToAllMessages(), this); return;
+                MessageDialog.Show(exx.ToAllMessages(), this); return;
             }
         }
     }

@@ -165,7 +165,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 // user is asked to connect the device.
                 if (DataGlobals.StoreSetting.POSLinkEnable)
                 {
-                    if (!SolneZa.YesNo("Are you sure send BathClose Request?", this, "")) return;
+                    if (!MessageDialog.YesNo("Are you sure send BathClose Request?", this, "")) return;
                     var dtNow = DateTime.Now;
                     var f = new frmBatchClose();
                     f.showOnScreen(-1);
@@ -250,7 +250,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                             // the user and in the e-mail.
                             var iTotalCnt = batch.CreditCount.ToDecimal() + batch.DebitCount.ToDecimal() + batch.EBTCount.ToDecimal() + batch.GiftCount.ToDecimal() + batch.LoyaltyCount.ToDecimal() + batch.CashCount.ToDecimal() + batch.CheckCount.ToDecimal();
                             var iTotalAmt = (batch.CreditAmount.ToDecimal() + batch.DebitAmount.ToDecimal() + batch.EBTAmount.ToDecimal() + batch.GiftAmount.ToDecimal() + batch.LoyaltyAmount.ToDecimal() + batch.CashAmount.ToDecimal() + batch.CheckAmount.ToDecimal()) / 100;
-                            SolneZa.Show(string.Format("Send Batch Close Request: {0}\nTotal Card: {1}\nTotal Amount: {2}",
+                            MessageDialog.Show(string.Format("Send Batch Close Request: {0}\nTotal Card: {1}\nTotal Amount: {2}",
                                                 r.Message, iTotalCnt, string.Format("{0:C}", iTotalAmt)), this);
                             // The list is reloaded before the e-mail is sent, so the new record
                             // appears even if sending mail fails and the catch runs.
@@ -280,7 +280,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         }
                         else
                         {
-                            SolneZa.Show(r.ResultCode + ": " + r.ResultTxt, this);
+                            MessageDialog.Show(r.ResultCode + ": " + r.ResultTxt, this);
                             var seSubject = $"Send Batch Close Request {r.ResultCode}: {r.ResultTxt} (Station Name: {DataGlobals.StoreSetting.DeviceName})";
                             var seBody = $"{r.ResultCode}: {r.ResultTxt}";
                             SendMail(seSubject, seBody);
@@ -289,13 +289,13 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 }
                 else
                 {
-                    SolneZa.Show("Please establish a connection to the device!", this);
+                    MessageDialog.Show("Please establish a connection to the device!", this);
                 }
             }
             catch (System.Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -346,12 +346,12 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 // Opens the file with the default .xlsx handler. If none is installed this throws
                 // and the catch reports it, after the file has already been written.
                 System.Diagnostics.Process.Start(pathFileName);
-                SolneZa.Show(string.Format(Langs.T("export_excel_success", "Export excel successfull!\nLocation: {0}"), pathFileName), this);
+                MessageDialog.Show(string.Format(Langs.T("export_excel_success", "Export excel successfull!\nLocation: {0}"), pathFileName), this);
             }
             catch (System.Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
     }

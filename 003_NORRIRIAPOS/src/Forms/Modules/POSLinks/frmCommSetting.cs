@@ -48,12 +48,12 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 // The file is written even when there is no database connection.
                 commSetting.saveFile();
 
-                SolneZa.Show("Successfull!", this, "Info");
+                MessageDialog.Show("Successfull!", this, "Info");
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this, "Error");
+                MessageDialog.Show(ex.ToAllMessages(), this, "Error");
             }
         }
 
@@ -97,26 +97,26 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     var response = ipl.ManageResponse;
                     if (response != null && response.ResultCode != null)
                     {
-                        SolneZa.Show("Successfull!\nModel: " + response.ModelName + "\nSN: " + response.SN, this, "Info");
+                        MessageDialog.Show("Successfull!\nModel: " + response.ModelName + "\nSN: " + response.SN, this, "Info");
                     }
                     else
                     {
-                        SolneZa.Show("Unknown error: mg.manageResponse is null.", this, "Error");
+                        MessageDialog.Show("Unknown error: mg.manageResponse is null.", this, "Error");
                     }
                 }
                 else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
-                    SolneZa.Show("Connect to PAX error.\nAction Timeout.", this, "Error");
+                    MessageDialog.Show("Connect to PAX error.\nAction Timeout.", this, "Error");
                 }
                 else
                 {
-                    SolneZa.Show("Connect to PAX error.\n" + result.Msg, this, "Error");
+                    MessageDialog.Show("Connect to PAX error.\n" + result.Msg, this, "Error");
                 }
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this, "Error");
+                MessageDialog.Show(ex.ToAllMessages(), this, "Error");
             }
         }
 

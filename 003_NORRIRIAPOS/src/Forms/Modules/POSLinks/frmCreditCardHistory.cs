@@ -242,14 +242,14 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 // The exported file is opened with whatever program Windows has associated with
                 // .xlsx.
                 Process.Start(fullPath);
-                SolneZa.Show(string.Format(Langs.T("export_excel_success", "Export excel successfull!\nLocation: {0}"), fullPath), this);
+                MessageDialog.Show(string.Format(Langs.T("export_excel_success", "Export excel successfull!\nLocation: {0}"), fullPath), this);
 
             }
             catch (Exception exception)
             {
                 // Export and open failures are logged and shown to the user rather than thrown.
                 exception.LogError("");
-                SolneZa.Show(exception.ToAllMessages(), this);
+                MessageDialog.Show(exception.ToAllMessages(), this);
             }
         }
         #endregion

@@ -75,7 +75,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
         {
             if (DataGlobals.StoreSetting.POSLinkDestIP.IsEmpty())
             {
-                SolneZa.Show("Please establish a connection to the device!", this);
+                MessageDialog.Show("Please establish a connection to the device!", this);
                 this.Close();
             }
             else
@@ -259,7 +259,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     {
                         this.Invoke(new MethodInvoker(delegate
                         {
-                            SolneZa.Show("Unknown error: pg.PaymentResponse is null.", this);
+                            MessageDialog.Show("Unknown error: pg.PaymentResponse is null.", this);
                             this.Close();
                         }));
                     }
@@ -268,7 +268,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     this.Invoke(new MethodInvoker(delegate
                     {
-                        SolneZa.Show("Action Timeout.", this);
+                        MessageDialog.Show("Action Timeout.", this);
                         this.Close();
                     }));
                 }
@@ -276,7 +276,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     this.Invoke(new MethodInvoker(delegate
                     {
-                        SolneZa.Show("Error Processing Payment: \n" + result.Msg, this);
+                        MessageDialog.Show("Error Processing Payment: \n" + result.Msg, this);
                         this.Close();
                     }));
                 }
@@ -376,7 +376,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         _response = null;
                         this.Invoke(new MethodInvoker(delegate
                         {
-                            SolneZa.Show(resultError, this);
+                            MessageDialog.Show(resultError, this);
                             this.Close();
                         }));
                     }

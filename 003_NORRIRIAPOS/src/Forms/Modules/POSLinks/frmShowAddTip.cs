@@ -66,7 +66,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
             if (DataGlobals.StoreSetting.POSLinkDestIP.IsEmpty())
             {
-                SolneZa.Show("Please establish a connection to the device!", this);
+                MessageDialog.Show("Please establish a connection to the device!", this);
                 Close();
                 return;
             }
@@ -194,7 +194,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         this.Invoke(new MethodInvoker(
                         () =>
                         {
-                            SolneZa.Show("Unknown error: pg.PaymentResponse is null.", this);
+                            MessageDialog.Show("Unknown error: pg.PaymentResponse is null.", this);
                             Close();
                         }));
                        
@@ -205,7 +205,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     this.Invoke(new MethodInvoker(
                         () =>
                             {
-                                SolneZa.Show("Action Timeout.", this);
+                                MessageDialog.Show("Action Timeout.", this);
                                 Close();
                             }));
                 }
@@ -214,7 +214,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     this.Invoke(new MethodInvoker(
                         () =>
                         {
-                            SolneZa.Show("Error Processing Payment: \n" + result.Msg, this);
+                            MessageDialog.Show("Error Processing Payment: \n" + result.Msg, this);
                             Close();
                         }));
                 }
@@ -495,7 +495,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         _response = null;
                         this.Invoke(new MethodInvoker(() =>
                         {
-                            SolneZa.Show(resultError, this);
+                            MessageDialog.Show(resultError, this);
                             this.Close();
                         }));
                     }

@@ -11,7 +11,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
     using System.Windows.Forms;
     using static DevExpress.Utils.Animation.WaitingAnimatorType;
     using static DevExpress.XtraEditors.LabelAutoSizeMode;
-    using Msg = NORRIRIA.POS.SolneZa;
+    using Msg = NORRIRIA.POS.MessageDialog;
 
     /// <summary>
     /// Borderless, maximised dialog that shows the tip prompt on the terminal. After it closes,

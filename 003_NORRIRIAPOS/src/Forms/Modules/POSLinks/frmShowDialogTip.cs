@@ -59,7 +59,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     {
                         Invoke(new MethodInvoker(() =>
                         {
-                            SolneZa.Show("Unknown error: pg.PaymentResponse is null.", this);
+                            MessageDialog.Show("Unknown error: pg.PaymentResponse is null.", this);
                             this.Close();
                         }));
                     }
@@ -68,7 +68,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     Invoke(new MethodInvoker(() =>
                     {
-                        SolneZa.Show("Action Timeout.", this);
+                        MessageDialog.Show("Action Timeout.", this);
                         this.Close();
                     }));
                 }
@@ -76,7 +76,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     Invoke(new MethodInvoker(() =>
                     {
-                        SolneZa.Show("Error Processing Payment: \n" + result.Msg, this);
+                        MessageDialog.Show("Error Processing Payment: \n" + result.Msg, this);
                         this.Close();
                     }));
                 }
@@ -183,7 +183,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             // gets a null _response.
             if (DataGlobals.StoreSetting.POSLinkDestIP.IsEmpty())
             {
-                SolneZa.Show("Please establish a connection to the device!", this);
+                MessageDialog.Show("Please establish a connection to the device!", this);
                 this.Close();
             }
             else
@@ -518,7 +518,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         _response = null;
                         Invoke(new MethodInvoker(() =>
                         {
-                            SolneZa.Show(error, this);
+                            MessageDialog.Show(error, this);
                             this.Close();
                         }));
                     }

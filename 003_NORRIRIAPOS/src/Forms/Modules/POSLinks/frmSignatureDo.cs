@@ -75,7 +75,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             // form closes.
             if(DataGlobals.StoreSetting.POSLinkDestIP.IsEmpty())
             {
-                SolneZa.Show("Please establish a connection to the device!", this);
+                MessageDialog.Show("Please establish a connection to the device!", this);
                 Close();
                 return;
             }
@@ -207,7 +207,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     {
                         Invoke(new MethodInvoker(delegate ()
                         {
-                            SolneZa.Show("Unknown error: pg.PaymentResponse is null.", this);
+                            MessageDialog.Show("Unknown error: pg.PaymentResponse is null.", this);
                             Close();
                         }));
                     }
@@ -216,7 +216,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     Invoke(new MethodInvoker(delegate ()
                     {
-                        SolneZa.Show("Action Timeout.", this);
+                        MessageDialog.Show("Action Timeout.", this);
                         Close();
                     }));
                 }
@@ -224,7 +224,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     Invoke(new MethodInvoker(delegate ()
                     {
-                        SolneZa.Show("Error Processing Payment: \n" + result.Msg, this);
+                        MessageDialog.Show("Error Processing Payment: \n" + result.Msg, this);
                         Close();
                     }));
                 }
@@ -501,7 +501,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         _response = null;
                         Invoke(new MethodInvoker(delegate ()
                         {
-                            SolneZa.Show(resultError, this);
+                            MessageDialog.Show(resultError, this);
                             Close();
                         }));
                     }

@@ -47,7 +47,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             // caller gets a null _response.
             if (StringExtensions.IsEmpty(DataGlobals.StoreSetting.POSLinkDestIP))
             {
-                SolneZa.Show("Please establish a connection to the device!", this);
+                MessageDialog.Show("Please establish a connection to the device!", this);
                 Close();
                 return;
 
@@ -164,7 +164,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     {
                         Invoke((MethodInvoker)delegate
                         {
-                            SolneZa.Show("Unknown error: pg.PaymentResponse is null.", this); Close(); return;
+                            MessageDialog.Show("Unknown error: pg.PaymentResponse is null.", this); Close(); return;
                         });
                     }
                 }
@@ -172,14 +172,14 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 {
                     Invoke((MethodInvoker)delegate
                     {
-                        SolneZa.Show("Action Timeout.", this); Close(); return;
+                        MessageDialog.Show("Action Timeout.", this); Close(); return;
                     });
                 }
                 else
                 {
                     Invoke((MethodInvoker)delegate
                     {
-                        SolneZa.Show("Error Processing Payment: \n" + result.Msg, this); Close(); return;
+                        MessageDialog.Show("Error Processing Payment: \n" + result.Msg, this); Close(); return;
                     });
                 }
 
@@ -462,7 +462,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     if (resultError.HasValue())
                     {
                         _response = null;
-                        Invoke((MethodInvoker)delegate { SolneZa.Show(resultError, this); Close(); });
+                        Invoke((MethodInvoker)delegate { MessageDialog.Show(resultError, this); Close(); });
                     }
                 }
 

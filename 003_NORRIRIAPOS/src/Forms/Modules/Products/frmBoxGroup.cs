@@ -87,7 +87,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             {
                 SuspendUpdate.ResumeTN(tableLayoutCategory);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

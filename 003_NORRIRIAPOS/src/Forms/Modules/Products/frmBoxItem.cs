@@ -90,7 +90,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             {
                 SuspendUpdate.ResumeTN(tableLayoutService);
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

@@ -44,7 +44,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                    !chkSeftOrderOff.Checked &&
                    !chkSeftOrderOn.Checked)
             {
-                SolneZa.Show(Langs.T("please_select_checked_to_change", "Please check to checkbox!"), this);
+                MessageDialog.Show(Langs.T("please_select_checked_to_change", "Please check to checkbox!"), this);
                 return;
             }
 
@@ -63,7 +63,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             // Nothing is written when no usable id was found.
             if (!arrUpdate.Any())
             {
-                SolneZa.Show(Langs.T("please_select_product_to_change", "Please select product to change!"), this);
+                MessageDialog.Show(Langs.T("please_select_product_to_change", "Please select product to change!"), this);
                 return;
             }
             else
@@ -253,7 +253,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                     LoadCategory();
                 }
                 LoadProduct();
-                SolneZa.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
+                MessageDialog.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
             }
         }
 
@@ -272,14 +272,14 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                    !chkSeftOrderOff.Checked &&
                    !chkSeftOrderOn.Checked)
             {
-                SolneZa.Show(Langs.T("please_select_checked_to_change", "Please check to checkbox!"), this);
+                MessageDialog.Show(Langs.T("please_select_checked_to_change", "Please check to checkbox!"), this);
                 return;
             }
 
             // This path changes every product of type product and, with the category option
             // ticked, every group of that type. It ignores the grid selection and the current
             // category, so it asks first.
-            if (!SolneZa.YesNo(Langs.T("set_default_all_items_confim", "Do you want set to all item?"), this))
+            if (!MessageDialog.YesNo(Langs.T("set_default_all_items_confim", "Do you want set to all item?"), this))
             {
                 return;
             }
@@ -433,7 +433,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                 LoadCategory();
             }
             LoadProduct();
-            SolneZa.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
+            MessageDialog.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
         }
 
         private void sbtnClose_Click(object sender, EventArgs e)
@@ -477,7 +477,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
 
             if (!arrUpdate.Any())
             {
-                SolneZa.Show(Langs.T("please_select_product_to_change", "Please select product to change!"), this);
+                MessageDialog.Show(Langs.T("please_select_product_to_change", "Please select product to change!"), this);
                 return;
             }
             else
@@ -547,7 +547,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                         DataGlobals.InitProduct();
                         DataGlobals.InitProductControl();
                         LoadProduct();
-                        SolneZa.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
+                        MessageDialog.Show(Langs.T("change_all_product_success", "Change successfull!"), this);
                     }
                 }
             }

@@ -33,7 +33,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
         {
             if (!DataGlobals.ModifierItems.Any())
             {
-                SolneZa.Show(Langs.T("please_import_modifier_first", "Please import modifier items first"), this);
+                MessageDialog.Show(Langs.T("please_import_modifier_first", "Please import modifier items first"), this);
                 this.Close();
             }
 
@@ -424,7 +424,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             DataGlobals.InitProductTax();
 
             this.DialogResult = DialogResult.OK;
-            SolneZa.Show(Langs.T("product_item_group_import_success", "Import items successful!"), this);
+            MessageDialog.Show(Langs.T("product_item_group_import_success", "Import items successful!"), this);
             this.Close();
         }
 
@@ -852,7 +852,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                             {
                                 gcSource.DataSource = null;
                                 lblMsg.Text = Langs.T("product.import.invalid", "Invalid data, please select sheet name 'Categories'");
-                                SolneZa.Show(Langs.T("product.import.invalid_alert", "Invalid data, please select sheet name 'Categories'.\\n The required column structure is: \\n- A: Category Name\\n- B: Item Sort Order"), this);
+                                MessageDialog.Show(Langs.T("product.import.invalid_alert", "Invalid data, please select sheet name 'Categories'.\\n The required column structure is: \\n- A: Category Name\\n- B: Item Sort Order"), this);
                                 sbtnSave.Enabled = false;
                             }
                         }
@@ -860,12 +860,12 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                     catch (Exception ex)
                     {
                         Globals.LogError(ex);
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }
                 }
                 else
                 {
-                    SolneZa.Show(Langs.T("please_select_only_excel", "Please choose .xls or .xlsx file only!"), this);
+                    MessageDialog.Show(Langs.T("please_select_only_excel", "Please choose .xls or .xlsx file only!"), this);
                 }
             }
         }
@@ -1245,7 +1245,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                             {
                                 gcSource.DataSource = null;
                                 lblMsg.Text = Langs.T("product.import.invalid", "Invalid data, please select sheet name 'Categories'");
-                                SolneZa.Show(Langs.T("product.import.invalid_alert", "Invalid data, please select sheet name 'Categories'.\\n The required column structure is: \\n- A: Category Name\\n- B: Item Sort Order"), this);
+                                MessageDialog.Show(Langs.T("product.import.invalid_alert", "Invalid data, please select sheet name 'Categories'.\\n The required column structure is: \\n- A: Category Name\\n- B: Item Sort Order"), this);
                                 sbtnSave.Enabled = false;
                             }
                         }
@@ -1253,12 +1253,12 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                     catch (Exception ex)
                     {
                         Globals.LogError(ex);
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }
                 }
                 else
                 {
-                    SolneZa.Show(Langs.T("please_select_only_excel", "Please choose .xls or .xlsx file only!"), this);
+                    MessageDialog.Show(Langs.T("please_select_only_excel", "Please choose .xls or .xlsx file only!"), this);
                 }
             }
         }

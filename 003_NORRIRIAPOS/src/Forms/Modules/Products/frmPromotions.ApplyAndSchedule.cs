@@ -308,7 +308,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             {
                 // Editing the end directly warns the user and snaps the end back to the start, so
                 // an equal start and end is allowed.
-                SolneZa.Show(Langs.T("time_to_must_be_after_time_from", "End time cannot be earlier than start time."), this);
+                MessageDialog.Show(Langs.T("time_to_must_be_after_time_from", "End time cannot be earlier than start time."), this);
                 this.timeTo.EditValue = timeMin;
             }
         }
@@ -340,7 +340,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             {
                 if (dtTo < dtFrom)
                 {
-                    SolneZa.Show(Langs.T("date_to_must_be_after_date_from", "End date cannot be earlier than start date."), this);
+                    MessageDialog.Show(Langs.T("date_to_must_be_after_date_from", "End date cannot be earlier than start date."), this);
                     // The end snaps to the start date, so a one-day range is allowed.
                     this.dateTo.EditValue = dtFrom;                    
                 }

@@ -310,7 +310,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products {
         /// promotion. With no saved id, the button only clears and locks the form.
         /// </summary>
         private void sbtnDelete_Click(object sender, EventArgs e) {
-            if (_id.IsID() && SolneZa.YesNo(Langs.T("promotion_delete_confirm", "Do you want remove this promotion?"), this)) {
+            if (_id.IsID() && MessageDialog.YesNo(Langs.T("promotion_delete_confirm", "Do you want remove this promotion?"), this)) {
                 _Di._promotionDetailRepository.RemoveByKey("PromotionID", _id);
                 _Di._promotionRepository.RemoveByID(_id);
 
@@ -328,11 +328,11 @@ namespace NORRIRIA.POS.Forms.Modules.Products {
             // saved as null.
             if (chkEnableDate.Checked) {
                 if(dateFrom.EditValue == null) {
-                    SolneZa.Show(Langs.T("please_select_start_date", "Please select a start date."), this);
+                    MessageDialog.Show(Langs.T("please_select_start_date", "Please select a start date."), this);
                     return;
                 }
                 if (dateTo.EditValue == null) {
-                    SolneZa.Show(Langs.T("please_select_end_date", "Please select an end date."), this);
+                    MessageDialog.Show(Langs.T("please_select_end_date", "Please select an end date."), this);
                     return;
                 }
             }
@@ -400,7 +400,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products {
 
             layForm.Enabled = false;
             LoadGrid();
-            SolneZa.Show(Langs.T("promotion_save_successfull", "Update promotion successfull!"), this);
+            MessageDialog.Show(Langs.T("promotion_save_successfull", "Update promotion successfull!"), this);
             // The saved promotion is reloaded, so the form shows the stored values. This also
             // enables the form again after the line above disabled it.
             this.AddEdit(entity.Id);

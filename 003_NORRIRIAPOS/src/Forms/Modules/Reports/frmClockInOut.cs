@@ -380,7 +380,7 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
                         // any check-in time is accepted.
                         if (checkInDateTime > salary.CheckOut)
                         {
-                            SolneZa.Show(Langs.T("checkin_small_checkout", "Check in must be smaller than the check out"), this);
+                            MessageDialog.Show(Langs.T("checkin_small_checkout", "Check in must be smaller than the check out"), this);
                         }
                         else
                         {
@@ -398,7 +398,7 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
                             var checkOutDateTime = string.Format("{0:MM/dd/yyyy}", salary.WorkDay).ToDateEn(string.Format("{0:HH:mm:ss}", checkOutNew)).Value;
                             if (checkOutDateTime < salary.CheckIn)
                             {
-                                SolneZa.Show(Langs.T("checkout_greater_checkin", "Check out must be greater than the check in"), this);
+                                MessageDialog.Show(Langs.T("checkout_greater_checkin", "Check out must be greater than the check in"), this);
                             }
                             else
                             {

@@ -68,7 +68,7 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

@@ -45,7 +45,7 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
             if (chkCheckOut.Checked) checkOut = workDay + teCheckOut.Time.TimeOfDay;
             if (checkOut < checkIn)
             {
-                SolneZa.Show(Langs.T("checkout_greater_checkin", "Check out must be greater than the check in"), this);
+                MessageDialog.Show(Langs.T("checkout_greater_checkin", "Check out must be greater than the check in"), this);
                 return;
             }
             var salary = _salaryID.HasValue() ? _Di._salaryRepository.FindById(_salaryID) : null;

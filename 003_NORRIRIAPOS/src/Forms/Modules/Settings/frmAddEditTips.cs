@@ -112,7 +112,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
 
         private void sbtnDelete_Click(object sender, EventArgs e)
         {
-            if (SolneZa.YesNo(Langs.T("default_delete_confirm", "Do you want delete?"), this))
+            if (MessageDialog.YesNo(Langs.T("default_delete_confirm", "Do you want delete?"), this))
             {
                 // Delete is enabled only after a record was found in Load, so _currentID names an
                 // existing preset.

@@ -70,7 +70,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             {
                 // Save failures also land here, after the new image is already on screen, so the
                 // display can differ from the stored value.
-                SolneZa.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this);
+                MessageDialog.Show(Langs.T("cannot_read_file", "Error: Could not read file from disk. Original error: ") + ex.ToAllMessages(), this);
             }
         }
 

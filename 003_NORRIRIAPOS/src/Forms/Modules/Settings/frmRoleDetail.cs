@@ -280,7 +280,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
 
         private void sbtnDelete_Click(object sender, EventArgs e)
         {
-            var result = SolneZa.YesNo(Langs.T("default_delete_confirm", "Do you want delete?"), this);
+            var result = MessageDialog.YesNo(Langs.T("default_delete_confirm", "Do you want delete?"), this);
             if(result)
             {
                 // Detail rows are removed before the role itself, so no detail row is left

@@ -170,7 +170,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             {
                 if (this.lueMainScreen.EditValue.GetString() == this.lueSecondScreen.EditValue.GetString())
                 {
-                    SolneZa.Show(Langs.T("sencond_screen_is_valid", "Please choose another screen!"), this);
+                    MessageDialog.Show(Langs.T("sencond_screen_is_valid", "Please choose another screen!"), this);
                     return;
                 }
             }
@@ -271,7 +271,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             _updateList = new List<Config>();
             _insertList = new List<Config>();
             _configAll = _Di._configRepository.GetList(" WHERE [Key] LIKE N'" + Prefix.Config + "%' ", " ORDER BY [Key], [CreatedDate] ").ToList();
-            SolneZa.Show(Langs.T("save_setting_successful", "Update config successfull!"), this);
+            MessageDialog.Show(Langs.T("save_setting_successful", "Update config successfull!"), this);
 
         }
 
@@ -359,7 +359,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
                 {
                     if (DataGlobals.StoreSetting.SecondScreen == DataGlobals.StoreSetting.PrimaryScreen)
                     {
-                        SolneZa.Show(Langs.T("sencond_screen_is_valid", "Please choose another screen!"), this);
+                        MessageDialog.Show(Langs.T("sencond_screen_is_valid", "Please choose another screen!"), this);
                         return;
                     }
 
@@ -409,7 +409,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
                                 if (license.ID == 0)
                                 {
                                     SplashScreenManager.CloseDefaultWaitForm();
-                                    SolneZa.Show(Langs.T("lisence_valid", "Invalid License!"), this);
+                                    MessageDialog.Show(Langs.T("lisence_valid", "Invalid License!"), this);
                                     return;
                                 }
 
@@ -418,12 +418,12 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
                                     if (license.MacAddress != MAC_address)
                                     {
                                         SplashScreenManager.CloseDefaultWaitForm();
-                                        SolneZa.Show(Langs.T("lisence_valid", "Invalid License!"), this);
+                                        MessageDialog.Show(Langs.T("lisence_valid", "Invalid License!"), this);
                                         return;
                                     }
                                 }
 
-                                if (SolneZa.YesNo(Langs.T("lisence_apply_confirm", "Would you like to use this license?"), this))
+                                if (MessageDialog.YesNo(Langs.T("lisence_apply_confirm", "Would you like to use this license?"), this))
                                 {
                                     string encKey = lic_key.EncryptBase64();
 
@@ -485,13 +485,13 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
                     catch (Exception ex)
                     {
                         Globals.LogError(ex);
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }
                     SplashScreenManager.CloseDefaultWaitForm();
                 }
                 else
                 {
-                    SolneZa.Show(Langs.T("turn_on_network", "Please turn on network connection!"), this);
+                    MessageDialog.Show(Langs.T("turn_on_network", "Please turn on network connection!"), this);
                 }
             }
         }

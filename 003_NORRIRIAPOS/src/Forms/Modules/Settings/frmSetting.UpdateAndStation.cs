@@ -42,7 +42,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
                                 // version.
                                 if (lastVersion != vesion)
                                 {
-                                    if (SolneZa.YesNo(string.Format(Langs.T("update_new_version", "New version {0}, do you want to update?"), lastVersion), this))
+                                    if (MessageDialog.YesNo(string.Format(Langs.T("update_new_version", "New version {0}, do you want to update?"), lastVersion), this))
                                     {
                                         // The updater is launched on a separate thread so the
                                         // application can exit right after.
@@ -53,7 +53,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
                                 }
                                 else
                                 {
-                                    SolneZa.Show(string.Format(Langs.T("last_version", "You are using the latest version {0}"), vesion), this);
+                                    MessageDialog.Show(string.Format(Langs.T("last_version", "You are using the latest version {0}"), vesion), this);
                                 }
                             }
                         }
@@ -104,7 +104,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             // Picking this station's own entry, including when the cancel branch below resets the
             // value, is not a copy and returns before any prompt.
             if (lueStationSetting.EditValue.GetString() == Globals.DeviceID) return;
-            if (SolneZa.YesNo("Do you want copy station setting?", this))
+            if (MessageDialog.YesNo("Do you want copy station setting?", this))
             {
                 // Single quotes are doubled so a device ID containing a quote stays inside the SQL
                 // string literal.
@@ -149,7 +149,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
                 _Di._configRepository.Inserts(insert);
                 _Di._configRepository.Updates(update);
                 InitData();
-                SolneZa.Show(Langs.T("copy_station_setting_successful", "Copy station setting successfull!"), this);
+                MessageDialog.Show(Langs.T("copy_station_setting_successful", "Copy station setting successfull!"), this);
             }
             else
             {

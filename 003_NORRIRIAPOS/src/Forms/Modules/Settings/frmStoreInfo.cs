@@ -215,7 +215,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             _updateList = new List<Config>();
             _insertList = new List<Config>();
             _configAll = _Di._configRepository.GetList(" WHERE [Key] LIKE N'" + Prefix.Config + "%' ", " ORDER BY [Key], [CreatedDate] ").ToList();
-            SolneZa.Show(Langs.T("save_store_info_successful", "Update store information successfull!"), this);
+            MessageDialog.Show(Langs.T("save_store_info_successful", "Update store information successfull!"), this);
         }
 
         private void sbtnClose_Click(object sender, EventArgs e)
@@ -253,7 +253,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -268,7 +268,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         #endregion

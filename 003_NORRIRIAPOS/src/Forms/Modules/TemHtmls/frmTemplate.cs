@@ -94,7 +94,7 @@ namespace NORRIRIA.POS.Forms.Modules.TemHtmls
             // Reloading the store settings lets the rest of the point of sale pick up the saved
             // templates without a restart.
             DataGlobals.InitStoreSetting();
-            SolneZa.Show(Langs.T("save_template_successful", "Update Template Successfull!"), this);
+            MessageDialog.Show(Langs.T("save_template_successful", "Update Template Successfull!"), this);
         }
 
         private void sbtnClose_Click(object sender, EventArgs e)

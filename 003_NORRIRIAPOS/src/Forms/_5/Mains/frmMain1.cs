@@ -480,7 +480,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -545,7 +545,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
@@ -676,12 +676,12 @@ namespace NORRIRIA.POS.Forms._5.Mains
                 catch (Exception ex)
                 {
                     Globals.LogError(ex);
-                    SolneZa.Show(ex.ToAllMessages(), this);
+                    MessageDialog.Show(ex.ToAllMessages(), this);
                 }
             }
             else
             {
-                SolneZa.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
+                MessageDialog.Show(Langs.T("cash_drawer_disabled", "Cash drawer is disabled!"), this);
             }
         }
 
@@ -732,7 +732,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
                 tableLayoutArea.Controls.Clear();
 
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             SuspendUpdate.ResumeTN(tableLayoutArea);
         }
@@ -758,7 +758,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
                     var cat = DataGlobals.Areas.Where(i => i.Id.Equals(id)).Take(1).SingleOrDefault();
                     if (cat == null)
                     {
-                        SolneZa.Show(Langs.T("area_not_exist", "Không tìm thấy khu vực"), this);
+                        MessageDialog.Show(Langs.T("area_not_exist", "Không tìm thấy khu vực"), this);
                         return;
                     }
 
@@ -777,7 +777,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         private void SetActiveArea(taiButtonItem controlActive)
@@ -982,7 +982,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
                 tableLayoutArea.Controls.Clear();
 
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             this.ResumeLayout(false);
         }
@@ -1017,7 +1017,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
                     if (table == null)
                     {
                         _tableID = "";
-                        SolneZa.Show(Langs.T("table_not_exist", "Not found table"), this);
+                        MessageDialog.Show(Langs.T("table_not_exist", "Not found table"), this);
                         return;
                     }
 

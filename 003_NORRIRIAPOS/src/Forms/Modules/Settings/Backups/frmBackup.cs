@@ -120,7 +120,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Backups
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
             finally
             {
@@ -212,13 +212,13 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Backups
                         // The wait form is closed before the message box so the result is not
                         // hidden behind it. Both the success and failure paths must do this.
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
-                        SolneZa.Show(string.Format(Langs.T("backup_success", "Backup database successfull!\nLocation: {0}"), path + backupName), this);
+                        MessageDialog.Show(string.Format(Langs.T("backup_success", "Backup database successfull!\nLocation: {0}"), path + backupName), this);
                     }
                     catch (Exception ex)
                     {
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                         Globals.LogError(ex);
-                        SolneZa.Show(ex.ToAllMessages(), this);
+                        MessageDialog.Show(ex.ToAllMessages(), this);
                     }
                     finally
                     {
@@ -269,7 +269,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Backups
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 

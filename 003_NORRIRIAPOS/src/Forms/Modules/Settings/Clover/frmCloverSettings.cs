@@ -246,13 +246,13 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
                     FileSettingSerializer.Serialize(finalSetting);
                     DataGlobals.CloverConfig.CloverTransactionSetting = FileSettingSerializer.Deserialize();
                 }
-                catch (Exception ex) { SolneZa.Show(ex.ToAllMessages(), this); }
+                catch (Exception ex) { MessageDialog.Show(ex.ToAllMessages(), this); }
 
-                SolneZa.Show("Transaction Setting Successfull!", this);
+                MessageDialog.Show("Transaction Setting Successfull!", this);
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 Globals.LogError(ex);
             }
         }
@@ -403,7 +403,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 Globals.LogError(ex);
             }
         }

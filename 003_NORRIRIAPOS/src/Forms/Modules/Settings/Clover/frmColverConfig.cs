@@ -106,7 +106,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 lblStatePayment.Text = ex.ToAllMessages();
             }
         }
@@ -158,11 +158,11 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
                 txtWsPosName.Text = DataGlobals.CloverConfig.WsPosName;
                 txtWsSerial.Text = DataGlobals.CloverConfig.WsSerialNumber;
 
-                SolneZa.Show("Update Clover Config Successfull!", this);
+                MessageDialog.Show("Update Clover Config Successfull!", this);
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 lblStatePayment.Text = ex.ToAllMessages();
             }
         }
@@ -215,16 +215,16 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
                     // The previously saved tender is reselected, not the current choice in the
                     // combo, so an unsaved selection is lost when the list is refreshed.
                     cboTenderID.EditValue = DataGlobals.CloverConfig.TenderID;
-                    SolneZa.Show("Get Tenders successfull!", this);
+                    MessageDialog.Show("Get Tenders successfull!", this);
                 }
                 else
                 {
-                    SolneZa.Show(tenderResponse.data, this);
+                    MessageDialog.Show(tenderResponse.data, this);
                 }
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 lblStatePayment.Text = ex.ToAllMessages();
             }
         }
@@ -239,16 +239,16 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
                 {
                     cboDevice.Properties.DataSource = deviceResponse.deviceResponse.elements;
                     cboDevice.EditValue = DataGlobals.CloverConfig.DeviceID;
-                    SolneZa.Show("Get Devices successfull!", this);
+                    MessageDialog.Show("Get Devices successfull!", this);
                 }
                 else
                 {
-                    SolneZa.Show(deviceResponse.data, this);
+                    MessageDialog.Show(deviceResponse.data, this);
                 }
             }
             catch (Exception ex)
             {
-                SolneZa.Show(ex.ToAllMessages(), this);
+                MessageDialog.Show(ex.ToAllMessages(), this);
                 lblStatePayment.Text = ex.ToAllMessages();
             }
         }
@@ -300,7 +300,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
             }
             catch (System.ComponentModel.Win32Exception ex)
             {
-                SolneZa.Show("Administrator permission was denied or an error occurred: " + ex.Message, this);
+                MessageDialog.Show("Administrator permission was denied or an error occurred: " + ex.Message, this);
             }
         }
 

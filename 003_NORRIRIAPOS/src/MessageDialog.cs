@@ -7,7 +7,7 @@ namespace NORRIRIA.POS
     /// Every method catches all exceptions, logs them and returns false or nothing. A failure
     /// therefore looks the same to callers as a dialog that did not return OK.
     /// </summary>
-    public class SolneZa
+    public class MessageDialog
     {
         public static bool Show(string content, XtraForm form = null, string title = "")
         {
