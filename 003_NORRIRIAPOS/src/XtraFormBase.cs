@@ -335,7 +335,7 @@ namespace NORRIRIA.POS
             var btns = this.FindControlByType<taiButton>();
             var od_btns = this.FindControlByType<taiButtonOrder>();
             var save_btns = this.FindControlByType<taiButtonSave>();
-            var num_btns = this.FindControlByType<dorlaTra>();
+            var num_btns = this.FindControlByType<taiButtonNumber>();
             foreach (var btn in btns)
             {
                 if (w <= 1100)
@@ -396,7 +396,7 @@ namespace NORRIRIA.POS
                 var od_btns = this.FindControlByType<taiButtonOrder>();
                 var xit_btns = this.FindControlByType<taiButtonExit>();
                 var save_btns = this.FindControlByType<taiButtonSave>();
-                var num_btns = this.FindControlByType<dorlaTra>();
+                var num_btns = this.FindControlByType<taiButtonNumber>();
 
                 var txts = this.FindControlByType<taiTextEdit>();
                 var mons = this.FindControlByType<taiTextMoney>();

@@ -179,9 +179,9 @@ namespace NORRIRIA.POS
             return btn;
         }
 
-        public static dorlaTra MakeButton(this Table group, EventHandler click = null, MouseEventHandler move = null, EventHandler resize = null)
+        public static taiButtonNumber MakeButton(this Table group, EventHandler click = null, MouseEventHandler move = null, EventHandler resize = null)
         {
-            var btn = new dorlaTra();
+            var btn = new taiButtonNumber();
             btn.Tag = group;
             // Line tables get a "(L)" suffix. The block below sets the same text again and draws
             // the border in the back color so that no separate frame shows.

@@ -69,7 +69,7 @@ namespace NORRIRIA.Tests
                 };
                 var frm = new frmChooseOrder(table.Name) { Table = table, Orders = orders };
                 frm.Show();
-                var buttons = frm.Controls.Find("flowLayoutPanel1", true)[0].Controls.OfType<dorlaTra>().ToList();
+                var buttons = frm.Controls.Find("flowLayoutPanel1", true)[0].Controls.OfType<taiButtonNumber>().ToList();
                 var texts = string.Join(";", buttons.Select(b => b.Text));
                 buttons[pick].PerformClick();
                 result = frm.DialogResult + "|" + frm._Value + "|" + texts;

@@ -14,7 +14,7 @@ namespace NORRIRIA.POS.Forms.Dev20
             layoutControl1 = new taiLayoutControl();
             txtColumnMain = new taiTextNumber();
             panelControl5 = new DevExpress.XtraEditors.PanelControl();
-            sbtnNumber = new dorlaTra();
+            sbtnNumber = new taiButtonNumber();
             panelControl4 = new DevExpress.XtraEditors.PanelControl();
             sbtnOrder = new taiButtonOrder();
             panelControl3 = new DevExpress.XtraEditors.PanelControl();

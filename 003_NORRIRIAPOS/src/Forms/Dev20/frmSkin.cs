@@ -126,7 +126,7 @@ namespace NORRIRIA.POS.Forms.Dev20
         private taiLayoutControlItem taiLayoutControlItem40;
         private taiLayoutControlItem taiLayoutControlItem39;
         private taiLayoutControlItem taiLayoutControlItem38;
-        private dorlaTra sbtnNumber;
+        private taiButtonNumber sbtnNumber;
         private taiButtonOrder sbtnOrder;
         private taiButtonSave sbtnSaveDone;
         private taiButtonExit sbtnCloseExit;

@@ -303,7 +303,7 @@ namespace NORRIRIA.POS.Forms.Mains
             try
             {
                 if (_isDoubleClicking) _isDoubleClicking = false;
-                else EnterInput((sender as dorlaTra).Text);
+                else EnterInput((sender as taiButtonNumber).Text);
             }
             catch (Exception ex)
             {

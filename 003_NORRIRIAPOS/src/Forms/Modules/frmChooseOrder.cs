@@ -79,7 +79,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
 		private void sbtnX_Click(object sender, EventArgs e)
 		{
-			var b = sender as dorlaTra;
+			var b = sender as taiButtonNumber;
 			_Value = b.OrderID.GetString();
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.Close();

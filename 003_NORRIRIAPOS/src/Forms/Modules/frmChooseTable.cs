@@ -320,7 +320,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 var tableIds = tables.Select(i => i.Id).ToList();
                 foreach (var table in tables)
                 {
-                    dorlaTra tableControl = new dorlaTra();
+                    taiButtonNumber tableControl = new taiButtonNumber();
                     // Tables of type "line" get no click handler, so they can never be selected.
                     if (table.TableType.HasValue() && table.TableType == "line")
                     {
@@ -404,7 +404,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void OnSelectedSaleItem(object sender, EventArgs e)
         {
-            var button = (dorlaTra)sender;
+            var button = (taiButtonNumber)sender;
             SelectSaleItem(button.Tag.GetString(), button.TableID, button.OrderID);
         }
 
@@ -647,9 +647,9 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             foreach (var control in panelTable.Controls)
             {
-                if (control is dorlaTra)
+                if (control is taiButtonNumber)
                 {
-                    var ctrl = (dorlaTra)control;
+                    var ctrl = (taiButtonNumber)control;
                     if (ctrl.Orders != null && ctrl.Orders.Any())
                     {
                         // The label is rebuilt every second as well, so minute counts can change
@@ -699,9 +699,9 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             foreach (var control in panelTable.Controls)
             {
-                if (control is dorlaTra)
+                if (control is taiButtonNumber)
                 {
-                    var ctrl = (dorlaTra)control;
+                    var ctrl = (taiButtonNumber)control;
                     if (ctrl.Orders != null && ctrl.Orders.Any())
                     {
                         ctrl.Text = setTableName(ctrl.TableName, ctrl.Orders);

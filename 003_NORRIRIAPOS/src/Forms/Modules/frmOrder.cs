@@ -78,7 +78,7 @@ namespace NORRIRIA.POS.Forms.Modules
         private taiButton sbtnClearTable;
         private taiButton sbtnClearCus;
         private taiButtonOrder sbtnSearch;
-        private dorlaTra sbtnCustomerName;
+        private taiButtonNumber sbtnCustomerName;
         private TableLayoutPanel tlpLeftTip;
         private TableLayoutPanel tableLayoutPanel3;
         private taiLayoutControlItem tlcFuncLeftPay;

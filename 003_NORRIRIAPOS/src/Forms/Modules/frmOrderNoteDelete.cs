@@ -68,7 +68,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void sbtnX_Click(object sender, EventArgs e)
         {
-            var f = sender as dorlaTra;
+            var f = sender as taiButtonNumber;
             // Clicks from any other control type are ignored and the dialog stays open.
             if (f == null) return;
             _Value = f.Text.GetString();

@@ -50,7 +50,7 @@ namespace NORRIRIA.POS.Forms.Modules
             this.lblCash = new DevExpress.XtraEditors.LabelControl();
             this.flowLayoutReceipt = new NORRIRIA.POS.Forms.UserControls.TouchablePanel(this.components);
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.sbtnCustomerName = new NORRIRIA.POS.Forms.UserControls.Editors.dorlaTra();
+            this.sbtnCustomerName = new NORRIRIA.POS.Forms.UserControls.Editors.taiButtonNumber();
             this.sbtnClearCus = new NORRIRIA.POS.Forms.UserControls.Editors.taiButton();
             this.sbtnAddCustomer = new NORRIRIA.POS.Forms.UserControls.Editors.taiButton();
             this.sbtnClearTable = new NORRIRIA.POS.Forms.UserControls.Editors.taiButton();

@@ -69,7 +69,7 @@ namespace NORRIRIA.POS.Forms.Modules
         private NORRIRIA.POS.Forms.UserControls.Editors.taiButton sbtnClearTable;
         private NORRIRIA.POS.Forms.UserControls.Editors.taiButton sbtnClearCus;
         private NORRIRIA.POS.Forms.UserControls.Editors.taiButtonOrder sbtnSearch;
-        private NORRIRIA.POS.Forms.UserControls.Editors.dorlaTra sbtnCustomerName;
+        private NORRIRIA.POS.Forms.UserControls.Editors.taiButtonNumber sbtnCustomerName;
         private System.Windows.Forms.TableLayoutPanel tlpLeftTip;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private NORRIRIA.POS.Forms.UserControls.LayoutControls.taiLayoutControlItem tlcFuncLeftPay;

@@ -251,13 +251,13 @@ namespace NORRIRIA.POS.Forms.Modules
             }
 
         }
-        private void SetActiveProduct(dorlaTra controlActive)
+        private void SetActiveProduct(taiButtonNumber controlActive)
         {
             foreach (Control ctrl in panelService.Controls)
             {
-                if (ctrl is dorlaTra)
+                if (ctrl is taiButtonNumber)
                 {
-                    dorlaTra control = (dorlaTra)ctrl;
+                    taiButtonNumber control = (taiButtonNumber)ctrl;
                     if (controlActive != null && control.Name == controlActive.Name)
                     {
                         control.Appearance.BorderColor = control.BorderColor = Color.Red;
@@ -556,7 +556,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                 foreach (Table r in vbtable)
                 {
-                    dorlaTra btn = (dorlaTra)UIs.MakeButton(r, OnSelectedSaleItem, null, null);
+                    taiButtonNumber btn = (taiButtonNumber)UIs.MakeButton(r, OnSelectedSaleItem, null, null);
                     btn.MouseUp += new MouseEventHandler(btnTable_MouseDown);
 
                     btn.DoubleClick += new EventHandler(OnDoubleClick);
@@ -571,7 +571,7 @@ namespace NORRIRIA.POS.Forms.Modules
                
                 foreach (Table r in vbline)
                 {
-                    dorlaTra btn = (dorlaTra)UIs.MakeButton(r, OnSelectedSaleItem, null, null);
+                    taiButtonNumber btn = (taiButtonNumber)UIs.MakeButton(r, OnSelectedSaleItem, null, null);
                     btn.MouseUp += new MouseEventHandler(btnTable_MouseDown);
 
                     btn.DoubleClick += new EventHandler(OnDoubleClick);
@@ -626,7 +626,7 @@ namespace NORRIRIA.POS.Forms.Modules
         }
         private void OnSelectedSaleItem(object sender, EventArgs e)
         {
-            dorlaTra btnSender = (dorlaTra)sender;
+            taiButtonNumber btnSender = (taiButtonNumber)sender;
             Table p = (Table)btnSender.Tag;
             string tableID = p.Id;
             if (tableID != _tableID)

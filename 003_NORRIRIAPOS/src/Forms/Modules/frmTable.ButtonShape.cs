@@ -27,7 +27,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var itemSelected = _tablePending?.Where(i => i.Id.Equals(_tableID)).Take(1).SingleOrDefault();
                     if (itemSelected != null)
                     {
-                        var btn = UIs.FindControl<dorlaTra>(this, Prefix.ButtonItemName + _tableID);
+                        var btn = UIs.FindControl<taiButtonNumber>(this, Prefix.ButtonItemName + _tableID);
                         if (btn != null)
                         {
                             // Width and height below 30 are written back into the text boxes as 30

@@ -292,7 +292,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var data = _tablePending.Where(i => i.Id.Equals(_tableID)).Take(1).SingleOrDefault();
                         if (data != null)
                         {
-                            var btn = UIs.FindControl<dorlaTra>(this, Prefix.ButtonItemName + _tableID);        
+                            var btn = UIs.FindControl<taiButtonNumber>(this, Prefix.ButtonItemName + _tableID);        
 
                         // Gán giá trị theo tên của colorEdit
                         if (bColrol.Name == "colorBackground")
@@ -406,7 +406,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var data = _tablePending.Where(i => i.Id.Equals(_tableID)).Take(1).SingleOrDefault();
                     if (data != null)
                     {
-                        var btn = UIs.FindControl<dorlaTra>(this, Prefix.ButtonItemName + _tableID);                        
+                        var btn = UIs.FindControl<taiButtonNumber>(this, Prefix.ButtonItemName + _tableID);                        
                         data.RotateTransform = "";
                         data.Name = txtItemName.Text.Trim();
                         data.IsCircle = chkCircle.Checked;

@@ -465,7 +465,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void OnSelectedSaleItem(object sender, EventArgs e)
         {
-            dorlaTra btn = (dorlaTra)sender;
+            taiButtonNumber btn = (taiButtonNumber)sender;
             Table item = (Table)btn.Tag;
             string id = item.Id;
             // Re-clicking the selected table does nothing. Otherwise the current edits are saved

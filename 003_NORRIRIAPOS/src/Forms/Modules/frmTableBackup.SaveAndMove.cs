@@ -339,7 +339,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 var table = _tablePending.Where(i => i.Id.Equals(_tableID)).Take(1).SingleOrDefault();
                 if (table != null)
                 {
-                    var tableItem = UIs.FindControl<dorlaTra>(this, Prefix.ButtonItemName + _tableID);
+                    var tableItem = UIs.FindControl<taiButtonNumber>(this, Prefix.ButtonItemName + _tableID);
                     if (tableItem != null)
                     {
                         // Width and height are held at a minimum of 30. Writing the clamped value

@@ -222,7 +222,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var table = _tablePending.Where(i => i.Id.Equals(_tableID)).Take(1).SingleOrDefault();
                         if (table != null)   //have table in pending
                         {
-                            var btn = UIs.FindControl<dorlaTra>(this, Prefix.ButtonItemName + _tableID);
+                            var btn = UIs.FindControl<taiButtonNumber>(this, Prefix.ButtonItemName + _tableID);
                             if (item.Name == "colorBackground")
                             {
                                 table.BackgroundColor = colorBackground.Text;
@@ -327,7 +327,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     var table = _tablePending.Where(i => i.Id.Equals(_tableID)).Take(1).SingleOrDefault();
                     if (table != null)   //have table in pending
                     {
-                        var btn = UIs.FindControl<dorlaTra>(this, Prefix.ButtonItemName + _tableID);
+                        var btn = UIs.FindControl<taiButtonNumber>(this, Prefix.ButtonItemName + _tableID);
                         #region MinWidth
                         // A table button is kept at least 30 pixels wide so it stays visible and
                         // can be grabbed for resizing.

@@ -405,7 +405,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         private void OnSelectedSaleItem(object sender, EventArgs e)
         {
-            dorlaTra btn = (dorlaTra)sender;
+            taiButtonNumber btn = (taiButtonNumber)sender;
             this.SelectSaleItem(btn.Tag.GetString(), btn.TableID, btn.OrderID);
         }
         public void SelectSaleItem(string id, string tableID, string orderIDs)
@@ -525,9 +525,9 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             foreach (var ctr in panelTable.Controls)
             {
-                if (ctr is dorlaTra)
+                if (ctr is taiButtonNumber)
                 {
-                    dorlaTra btn = (dorlaTra)ctr;
+                    taiButtonNumber btn = (taiButtonNumber)ctr;
                     if (btn.Orders.Any())
                     {
                         btn.Text = this.setTableName(btn.TableName, btn.Orders);
@@ -605,9 +605,9 @@ namespace NORRIRIA.POS.Forms.Modules
 
             foreach (var ctr in panelTable.Controls)
             {
-                if (ctr is dorlaTra)
+                if (ctr is taiButtonNumber)
                 {
-                    dorlaTra btn = (dorlaTra)ctr;
+                    taiButtonNumber btn = (taiButtonNumber)ctr;
                     if (btn.Orders.Any())
                     {
                         btn.Text = this.setTableName(btn.TableName, btn.Orders);

@@ -84,7 +84,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
             foreach (var config in lstConfig.Take(5))
             {
-                dorlaTra btnBatton = new dorlaTra();
+                taiButtonNumber btnBatton = new taiButtonNumber();
                 btnBatton.Text = string.Format("${0:#,##0.00}", config.Type.ToDecimal());
                 btnBatton.Tag = config.Type.ToDecimal();
                 btnBatton.Width = W;
@@ -201,7 +201,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
             if (_Money > 0)
             {
-                dorlaTra btnBatton = new dorlaTra();
+                taiButtonNumber btnBatton = new taiButtonNumber();
                 btnBatton.Text = string.Format("${0:#,##0.00}", _Money);
                 btnBatton.Tag = _Money;
                 btnBatton.Width = W;
@@ -219,7 +219,7 @@ namespace NORRIRIA.POS.Forms.Tools
             foreach (var moneyRight in Others)
             {
                 int INDEX = Others.IndexOf(moneyRight);
-                dorlaTra btnBatton = new dorlaTra();
+                taiButtonNumber btnBatton = new taiButtonNumber();
 
                 btnBatton.Text = string.Format("${0:#,##0.00}", moneyRight);
                 btnBatton.Tag = moneyRight;
@@ -250,7 +250,7 @@ namespace NORRIRIA.POS.Forms.Tools
                 if (_isDoubleClicking)
                     _isDoubleClicking = false;
                 else
-                    EnterInput((sender as dorlaTra).Text);
+                    EnterInput((sender as taiButtonNumber).Text);
             }
             catch (Exception ex)
             {
@@ -371,7 +371,7 @@ namespace NORRIRIA.POS.Forms.Tools
         /// </summary>
         private void quickPay_Click(object sender, EventArgs e)
         {
-            dorlaTra btn = (sender as dorlaTra);
+            taiButtonNumber btn = (sender as taiButtonNumber);
             decimal value = (decimal)btn.Tag;
             if (value >= _Money)
             {

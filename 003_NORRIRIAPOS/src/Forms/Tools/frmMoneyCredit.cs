@@ -166,7 +166,7 @@ namespace NORRIRIA.POS.Forms.Tools
             int width2 = pnlMoneyRight.Width - 8;
             bool requestExtract = true;
 
-            dorlaTra btn = new dorlaTra();
+            taiButtonNumber btn = new taiButtonNumber();
             btn.Text = Langs.T("btn.exactpayment", "Exact\nPayment");
             btn.Width = width2; btn.Height = width1;
             btn.BackColor = Color.DarkGreen;
@@ -181,7 +181,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
             foreach (var v in _OrderPayment)
             {
-                btn = new dorlaTra();
+                btn = new taiButtonNumber();
                 btn.Text = string.Format("{0}\n$ {1:#,##0.00}", v.Code, v.Value);
                 btn.Tag = v.Code;
                 btn.Width = width2; btn.Height = width1;
@@ -279,7 +279,7 @@ namespace NORRIRIA.POS.Forms.Tools
             int l = 8, t = 102;
 
             int width1 = 120;
-            dorlaTra btn = new dorlaTra();
+            taiButtonNumber btn = new taiButtonNumber();
             btn.Text = string.Format("{0:#,##0.00}", _Money);
             // The Tag is read back in quickPay_Click. When no payment code matches and the dialog
             // is in refund mode, the Tag is parsed as the amount.
@@ -301,7 +301,7 @@ namespace NORRIRIA.POS.Forms.Tools
             t += 150 + 6;
             foreach (var v in newList)
             {
-                btn = new dorlaTra();
+                btn = new taiButtonNumber();
                 btn.Text = string.Format("{0:#,##0.00}", v);
                 btn.Tag = (decimal)v;
                 btn.Width = width1; btn.Height = 85;
@@ -330,7 +330,7 @@ namespace NORRIRIA.POS.Forms.Tools
                 if (_isDoubleClicking)
                     _isDoubleClicking = false;
                 else
-                    EnterInput((sender as dorlaTra).Text);
+                    EnterInput((sender as taiButtonNumber).Text);
             }
             catch (Exception ex)
             {
@@ -456,7 +456,7 @@ namespace NORRIRIA.POS.Forms.Tools
         /// </summary>
         private void quickPay_Click(object sender, EventArgs e)
         {
-            dorlaTra btn = (sender as dorlaTra);
+            taiButtonNumber btn = (sender as taiButtonNumber);
             var code = btn.Tag.GetString();
             var p = _OrderPayment.Where(i => i.Code == code).Take(1).SingleOrDefault();
             if (p != null)

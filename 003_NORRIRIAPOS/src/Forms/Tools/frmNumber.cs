@@ -36,7 +36,7 @@ namespace NORRIRIA.POS.Forms.Tools
                 // digit only resets it and adds nothing. sbtn00 has no DoubleClick handler and is
                 // never skipped this way.
                 if (_isDoubleClicking) _isDoubleClicking = false;
-                else EnterInput((sender as UserControls.Editors.dorlaTra).Text);
+                else EnterInput((sender as UserControls.Editors.taiButtonNumber).Text);
             }
             catch (Exception ex)
             {

@@ -86,7 +86,7 @@ namespace NORRIRIA.POS.Forms.Tools
                 {
                     // The button's Text is passed as the key, so it must equal one of the digit
                     // strings handled in EnterInput.
-                    EnterInput((sender as UserControls.Editors.dorlaTra).Text);
+                    EnterInput((sender as UserControls.Editors.taiButtonNumber).Text);
                 }
             }
             catch (Exception ex)

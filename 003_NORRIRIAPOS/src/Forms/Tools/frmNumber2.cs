@@ -45,7 +45,7 @@ namespace NORRIRIA.POS.Forms.Tools
             try
             {
                 if (_isDoubleClicking) _isDoubleClicking = false;
-                else EnterInput((sender as Forms.UserControls.Editors.dorlaTra).Text);
+                else EnterInput((sender as Forms.UserControls.Editors.taiButtonNumber).Text);
             }
             catch (Exception ex)
             {

@@ -56,7 +56,7 @@ namespace NORRIRIA.POS.Forms.Tools
                 if (_isDoubleClicking) { _isDoubleClicking = false; }
                 else
                 {
-                    EnterInput(((dorlaTra)sender).Text);
+                    EnterInput(((taiButtonNumber)sender).Text);
                 }
             }
             catch (Exception ex)

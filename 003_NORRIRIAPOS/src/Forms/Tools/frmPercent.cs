@@ -53,7 +53,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
             foreach (var conf in configs.Take(6))
             {
-                NORRIRIA.POS.Forms.UserControls.Editors.dorlaTra quickPricce = new NORRIRIA.POS.Forms.UserControls.Editors.dorlaTra();
+                NORRIRIA.POS.Forms.UserControls.Editors.taiButtonNumber quickPricce = new NORRIRIA.POS.Forms.UserControls.Editors.taiButtonNumber();
                 quickPricce.Text = string.Format("{0:#,##0.##}%", conf.Type.ToDecimal());
                 quickPricce.Tag = conf.Type.ToDecimal();
                 quickPricce.Width = s;
@@ -89,7 +89,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
                 // The digit comes from the button's Text, which must match one of the switch
                 // cases.
-                var text = (sender as NORRIRIA.POS.Forms.UserControls.Editors.dorlaTra).Text;
+                var text = (sender as NORRIRIA.POS.Forms.UserControls.Editors.taiButtonNumber).Text;
                 this.EnterInput(text);
             }
             catch (Exception ex)
@@ -206,7 +206,7 @@ namespace NORRIRIA.POS.Forms.Tools
         /// </summary>
         private void quickPercent_Click(object sender, EventArgs e)
         {
-            NORRIRIA.POS.Forms.UserControls.Editors.dorlaTra btn = sender as NORRIRIA.POS.Forms.UserControls.Editors.dorlaTra;
+            NORRIRIA.POS.Forms.UserControls.Editors.taiButtonNumber btn = sender as NORRIRIA.POS.Forms.UserControls.Editors.taiButtonNumber;
 
             _IsOK = true;
             _Type = "percent";

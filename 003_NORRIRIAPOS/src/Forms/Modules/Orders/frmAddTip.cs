@@ -45,7 +45,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 if (_isDoubleClicking == true)
                     _isDoubleClicking = false;
                 else
-                    EnterInput((sender as Editors.dorlaTra).Text);
+                    EnterInput((sender as Editors.taiButtonNumber).Text);
             }
             catch (Exception ex)
             {
@@ -185,7 +185,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         {
             if (radAmount.Checked)
             {
-                var button = sender as Editors.dorlaTra;
+                var button = sender as Editors.taiButtonNumber;
                 _IsOK = true;
                 _Type = "cash";
                 _Value = (decimal)button.Tag.GetString().ToDouble();
@@ -193,7 +193,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             }
             else
             {
-                var button = sender as Editors.dorlaTra;
+                var button = sender as Editors.taiButtonNumber;
                 _IsOK = true;
                 _Type = "percent";
                 _Value = (decimal)button.Tag.GetString().ToDouble();
@@ -299,7 +299,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
             foreach (var p in lst.Take(5))
             {
-                var btn = new Editors.dorlaTra();
+                var btn = new Editors.taiButtonNumber();
                 btn.Text = $"${p.Type.ToDecimal():#,##0.00}";
                 btn.Margin = new Padding(5, 0, 5, 10);
                 btn.Tag = p.Type.ToDecimal();
@@ -327,7 +327,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
             foreach (var p in lst.Take(5))
             {
-                var btn = new Editors.dorlaTra();
+                var btn = new Editors.taiButtonNumber();
                 // Percent labels omit trailing zeros, so 15.00 shows as "15%".
                 btn.Text = $"{p.Type.ToDecimal():#,##0.##}%";
                 btn.Margin = new Padding(5, 0, 5, 10);

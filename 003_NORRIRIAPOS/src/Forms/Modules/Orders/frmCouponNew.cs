@@ -42,7 +42,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 if (_isDoubleClicking)
                     _isDoubleClicking = false;
                 else
-                    EnterInput((sender as dorlaTra).Text);
+                    EnterInput((sender as taiButtonNumber).Text);
             }
             catch (Exception ex)
             {
@@ -170,7 +170,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         {
             if (radAmount.Checked)
             {
-                dorlaTra button = sender as dorlaTra;
+                taiButtonNumber button = sender as taiButtonNumber;
 
                 _IsOK = true;
                 _Type = "cash";
@@ -179,7 +179,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             }
             else
             {
-                dorlaTra button = sender as dorlaTra;
+                taiButtonNumber button = sender as taiButtonNumber;
 
                 _IsOK = true;
                 _Type = "percent";
@@ -292,7 +292,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
             foreach (decimal money in defaultMoney)
             {
-                dorlaTra ctr = new dorlaTra();
+                taiButtonNumber ctr = new taiButtonNumber();
                 ctr.Text = radAmount.Checked ? string.Format("{0:#,##0.00}", money) : string.Format("%{0}", money);
                 ctr.Margin = new Padding(5, 0, 5, 10);
                 ctr.Tag = money;

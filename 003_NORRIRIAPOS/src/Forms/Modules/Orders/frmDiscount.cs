@@ -53,21 +53,21 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         private LayoutControlGroup Root;
         private LayoutControlGroup layoutControlGroup1;
         private LayoutControlItem layoutControlItem1;
-        private UserControls.Editors.dorlaTra sbtn7;
-        private UserControls.Editors.dorlaTra sbtn8;
-        private UserControls.Editors.dorlaTra sbtn9;
-        private UserControls.Editors.dorlaTra sbtn4;
-        private UserControls.Editors.dorlaTra sbtn5;
-        private UserControls.Editors.dorlaTra sbtn6;
-        private UserControls.Editors.dorlaTra sbtn1;
-        private UserControls.Editors.dorlaTra sbtn2;
-        private UserControls.Editors.dorlaTra sbtn3;
-        private UserControls.Editors.dorlaTra sbtn0;
+        private UserControls.Editors.taiButtonNumber sbtn7;
+        private UserControls.Editors.taiButtonNumber sbtn8;
+        private UserControls.Editors.taiButtonNumber sbtn9;
+        private UserControls.Editors.taiButtonNumber sbtn4;
+        private UserControls.Editors.taiButtonNumber sbtn5;
+        private UserControls.Editors.taiButtonNumber sbtn6;
+        private UserControls.Editors.taiButtonNumber sbtn1;
+        private UserControls.Editors.taiButtonNumber sbtn2;
+        private UserControls.Editors.taiButtonNumber sbtn3;
+        private UserControls.Editors.taiButtonNumber sbtn0;
         private TextEdit txtValue;
-        private UserControls.Editors.dorlaTra sbtnClear;
-        private UserControls.Editors.dorlaTra simpleButton1;
+        private UserControls.Editors.taiButtonNumber sbtnClear;
+        private UserControls.Editors.taiButtonNumber simpleButton1;
 
-        private UserControls.Editors.dorlaTra sbtnClearAll;
+        private UserControls.Editors.taiButtonNumber sbtnClearAll;
         private Label lblTitle;
         private FlowLayoutPanel pnlMoneyRight;
         private LayoutControlItem layoutControlItem7;
@@ -134,7 +134,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 if (_isDoubleClicking) _isDoubleClicking = false;
                 else
                 {
-                    EnterInput((sender as UserControls.Editors.dorlaTra).Text);
+                    EnterInput((sender as UserControls.Editors.taiButtonNumber).Text);
                 }
             }
             catch (Exception ex)
@@ -269,7 +269,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         {
             if (radAmount.Checked)
             {
-                var button = sender as UserControls.Editors.dorlaTra;
+                var button = sender as UserControls.Editors.taiButtonNumber;
                 _IsOK = true;
                 _Type = "cash";
                 _Value = (decimal)button.Tag.GetString().ToDouble();
@@ -277,7 +277,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             }
             else
             {
-                var button = sender as UserControls.Editors.dorlaTra;
+                var button = sender as UserControls.Editors.taiButtonNumber;
                 _IsOK = true;
                 _Type = "percent";
                 _Value = (decimal)button.Tag.GetString().ToDouble();
@@ -381,7 +381,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             pnlMoneyRight.Controls.Clear();
             foreach (Config config in configs.Take(5))
             {
-                UserControls.Editors.dorlaTra button = new UserControls.Editors.dorlaTra();
+                UserControls.Editors.taiButtonNumber button = new UserControls.Editors.taiButtonNumber();
                 button.Text = string.Format("${0:#,##0.00}", config.Type.ToDecimal());
                 button.Margin = new Padding(5, 0, 5, 10);
                 // quickPay_Click reads the value back from the Tag, not from the formatted
@@ -413,7 +413,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             pnlMoneyRight.Controls.Clear();
             foreach (Config config in configs.Take(5))
             {
-                UserControls.Editors.dorlaTra button = new UserControls.Editors.dorlaTra();
+                UserControls.Editors.taiButtonNumber button = new UserControls.Editors.taiButtonNumber();
                 button.Text = string.Format("{0:#,##0.##}%", config.Type.ToDecimal());
                 button.Margin = new Padding(5, 0, 5, 10);
                 button.Tag = config.Type.ToDecimal();

@@ -36,7 +36,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 if (_isDoubleClicking) _isDoubleClicking = false;
                 else
                 {
-                    EnterInput((sender as UserControls.Editors.dorlaTra).Text);
+                    EnterInput((sender as UserControls.Editors.taiButtonNumber).Text);
                 }
             }
             catch (Exception ex)

@@ -35,7 +35,7 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
             int width = (flpStations.Width / 3) - 15;
             foreach (StationSettingView p in Stations)
             {
-                dorlaTra tableButton = new dorlaTra();
+                taiButtonNumber tableButton = new taiButtonNumber();
                 // Marks the station this app is running on.
                 tableButton.Text = p.DeviceName + (p.Key == Globals.DeviceID ? " (Main)": "");
                 // The click handler reads the Key back from here as the chosen device id.
@@ -50,7 +50,7 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
 
         private void sbtnX_Click(object sender, EventArgs e)
         {
-            dorlaTra btn = (sender as dorlaTra);
+            taiButtonNumber btn = (sender as taiButtonNumber);
             _DeviceID =  btn.Tag.GetString();
             DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();

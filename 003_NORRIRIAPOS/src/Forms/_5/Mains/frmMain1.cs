@@ -989,7 +989,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
 
         private void OnSelectedSaleItem(object sender, EventArgs e)
         {
-            var sbtn = (dorlaTra)sender;
+            var sbtn = (taiButtonNumber)sender;
             SelectSaleItem(sbtn.Tag.GetString());
         }
         public void SelectSaleItem(string id)
@@ -1186,9 +1186,9 @@ namespace NORRIRIA.POS.Forms._5.Mains
 
             foreach (var ctrl in this.panelTable.Controls)
             {
-                if (ctrl is dorlaTra)
+                if (ctrl is taiButtonNumber)
                 {
-                    var table = (dorlaTra)ctrl;
+                    var table = (taiButtonNumber)ctrl;
                     if (table.OpenedDate.HasValue)
                     {
                         // A table button flashes once its order has been open longer than

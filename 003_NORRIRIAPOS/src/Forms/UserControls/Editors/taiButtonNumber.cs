@@ -8,7 +8,7 @@ using NORRIRIA.Domain;
 namespace NORRIRIA.POS.Forms.UserControls.Editors
 {
     [ToolboxItem(true)]
-    public class dorlaTra : taiButtonBase
+    public class taiButtonNumber : taiButtonBase
     {
         /// <summary>
         /// Nullable, so a table not yet opened can carry no time.
@@ -30,7 +30,7 @@ namespace NORRIRIA.POS.Forms.UserControls.Editors
         public List<Order> Orders { get; set; } // orders billed out together
 
         private System.ComponentModel.IContainer components = null;
-        public dorlaTra()
+        public taiButtonNumber()
         {
             ButtonType = "number";
         }
