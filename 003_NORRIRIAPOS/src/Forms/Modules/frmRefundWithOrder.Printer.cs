@@ -393,14 +393,14 @@ namespace NORRIRIA.POS.Forms.Modules
                         if (isCorrectPrinter)
                         {
                             var newListOrderDetailPendingPrint = grp.ToList();
-                            var xxll = new List<string>();
+                            var htmlInList = new List<string>();
 
                             foreach (var d in newListOrderDetailPendingPrint)
                             {
                                 for (int i = 0; i <= d.Qualtity - 1; i++)
                                 {
                                     var displayHTMLL = Templates.ShowDetailLabelHTML(printerView, order, d, d.No, totalProductLabel);
-                                    xxll.Add(displayHTMLL);
+                                    htmlInList.Add(displayHTMLL);
                                 }
                                 // The flag is set on the clones. UpdateStatusPrint then saves
                                 // PrintLabelStatus for them.
@@ -409,7 +409,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                             // The print result is not checked here. The label flags are saved even
                             // if sending fails, and any problem only appears through strPrint.
-                            Templates.PrintLabels(printerView, xxll, ref strPrint);
+                            Templates.PrintLabels(printerView, htmlInList, ref strPrint);
 
                             _Di._orderDetailRepository.UpdateStatusPrint(newListOrderDetailPendingPrint, "PrintLabelStatus");
                         }
@@ -877,19 +877,19 @@ namespace NORRIRIA.POS.Forms.Modules
                     if (isCorrectPrinter)
                     {
                         var newListOrderDetailPendingPrint = grp.ToList();
-                        var xxll = new List<string>();
+                        var htmlInList = new List<string>();
 
                         foreach (var d in newListOrderDetailPendingPrint)
                         {
                             for (int i = 0; i <= d.Qualtity - 1; i++)
                             {
                                 var displayHTMLL = Templates.ShowDetailLabelHTML(printerView, order, d, d.No, totalProductLabel);
-                                xxll.Add(displayHTMLL);
+                                htmlInList.Add(displayHTMLL);
                             }
                             d.PrintLabelStatus = true;
                         }
 
-                        Templates.PrintLabels(printerView, xxll, ref strPrint);
+                        Templates.PrintLabels(printerView, htmlInList, ref strPrint);
 
                         _Di._orderDetailRepository.UpdateStatusPrint(newListOrderDetailPendingPrint, "PrintLabelStatus");
                     }
@@ -937,19 +937,19 @@ namespace NORRIRIA.POS.Forms.Modules
                     if (isCorrectPrinter)
                     {
                         var newListOrderDetailPendingPrint = grp.ToList();
-                        var xxll = new List<string>();
+                        var htmlInList = new List<string>();
 
                         foreach (var d in newListOrderDetailPendingPrint)
                         {
                             for (int i = 0; i <= d.Qualtity - 1; i++)
                             {
                                 var displayHTMLL = Templates.ShowDetailLabelHTML(printerView, order, d, d.No, totalProductLabel);
-                                xxll.Add(displayHTMLL);
+                                htmlInList.Add(displayHTMLL);
                             }
                             d.PrintLabelStatus = true;
                         }
 
-                        Templates.PrintLabels(printerView, xxll, ref strPrint);
+                        Templates.PrintLabels(printerView, htmlInList, ref strPrint);
 
                         _Di._orderDetailRepository.UpdateStatusPrint(newListOrderDetailPendingPrint, "PrintLabelStatus");
                     }
