@@ -487,7 +487,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 if (DataGlobals.RolesRequiredPassCode.Contains(CheckRoles.OpenTicket.Value))
                                 {
-                                    //bug#5977 - và nếu thay đổi thì thay emp hiện tại cho các item được thêm mới
+                                    //và nếu thay đổi thì thay emp hiện tại cho các item được thêm mới
                                     NORRIRIA.Domain.Employee emp = IsAuth.EmployeeLogin;
                                     LoadInfoEmployee();
                                     if (emp != null)
@@ -508,7 +508,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    //bug#5977 - và nếu thay đổi thì thay emp hiện tại cho các item được thêm mới
+                                    //và nếu thay đổi thì thay emp hiện tại cho các item được thêm mới
                                     NORRIRIA.Domain.Employee emp = IsAuth.EmployeeLogin;
                                     LoadInfoEmployee();
                                     if (emp != null)
