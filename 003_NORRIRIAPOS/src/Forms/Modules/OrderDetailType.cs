@@ -6,7 +6,7 @@ namespace NORRIRIA.POS.Forms.Modules
     /// </summary>
     public static class OrderDetailType
     {
-        public const string Ticket = "T";
+        public const string Tip = "T";
         public const string Gift = "G";
         public const string GiftReceive = "GR";
     }

@@ -337,10 +337,10 @@ namespace NORRIRIA.POS.Forms.Modules
                 #endregion owner
                 #region label
                 {
-                    // Labels are made only for top-level lines that are not tickets, gifts or
+                    // Labels are made only for top-level lines that are not tips, gifts or
                     // received gifts and that have not been labelled yet.
                     var listOrderDetailPendingPrintTemp = order.OrderDetails.Where(i =>
-                        i.Type != OrderDetailType.Ticket
+                        i.Type != OrderDetailType.Tip
                         && i.Type != OrderDetailType.Gift
                         && i.Type != OrderDetailType.GiftReceive
                         && i.ParentID == ""
@@ -839,7 +839,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 #region label
                 var listOrderDetailPendingPrintTemp = order.OrderDetails.Where(i =>
-                    i.Type != OrderDetailType.Ticket
+                    i.Type != OrderDetailType.Tip
                     && i.Type != OrderDetailType.Gift
                     && i.Type != OrderDetailType.GiftReceive
                     && i.ParentID == ""
@@ -900,7 +900,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 #region label
                 var listOrderDetailPendingPrintTemp = order.OrderDetails.Where(i =>
-                    i.Type != OrderDetailType.Ticket
+                    i.Type != OrderDetailType.Tip
                     && i.Type != OrderDetailType.Gift
                     && i.Type != OrderDetailType.GiftReceive
                     && i.ParentID == "").ToList();
