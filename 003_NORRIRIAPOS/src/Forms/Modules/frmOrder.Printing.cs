@@ -362,7 +362,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 var isAllLabel = true;
 
                 // Lines of type T, G and GR never get labels.
-                var orderDetailPendingPrints2 = orderTurn.OrderDetails.Where(i => i.Type != "T" && i.Type != "G" && i.Type != "GR" && i.ParentID == "" && i.PrintLabelStatus == false).ToList();
+                var orderDetailPendingPrints2 = orderTurn.OrderDetails.Where(i => i.Type != OrderDetailType.Tip && i.Type != OrderDetailType.Gift && i.Type != OrderDetailType.GiftReceive && i.ParentID == "" && i.PrintLabelStatus == false).ToList();
 
                 // Copies the list so the loop below can iterate over it while clones are built in
                 // a separate list.
@@ -870,7 +870,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                 var isAllLabel = true;
 
-                var orderDetailPendingPrints2 = orderTurn.OrderDetails.Where(i => i.Type != "T" && i.Type != "G" && i.Type != "GR" && i.ParentID == "" && i.PrintLabelStatus == false).ToList();
+                var orderDetailPendingPrints2 = orderTurn.OrderDetails.Where(i => i.Type != OrderDetailType.Tip && i.Type != OrderDetailType.Gift && i.Type != OrderDetailType.GiftReceive && i.ParentID == "" && i.PrintLabelStatus == false).ToList();
 
                 var orderDetailPendingPrints = new List<OrderDetail>(orderDetailPendingPrints2);
 
@@ -943,7 +943,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 var isAllLabel = true;
 
                 // No PrintLabelStatus filter, unlike the "label" type.
-                var orderDetailPendingPrints2 = orderTurn.OrderDetails.Where(i => i.Type != "T" && i.Type != "G" && i.Type != "GR" && i.ParentID == "").ToList();
+                var orderDetailPendingPrints2 = orderTurn.OrderDetails.Where(i => i.Type != OrderDetailType.Tip && i.Type != OrderDetailType.Gift && i.Type != OrderDetailType.GiftReceive && i.ParentID == "").ToList();
 
                 var orderDetailPendingPrints = new List<OrderDetail>(orderDetailPendingPrints2);
 

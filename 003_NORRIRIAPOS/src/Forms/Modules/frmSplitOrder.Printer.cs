@@ -402,7 +402,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                     var orderDetailsList = new List<OrderDetail>();
                     // Labels skip lines of type "T", "G" and "GR" as well as child lines.
-                    var details = orderView.OrderDetails.Where(i => i.Type != "T" && i.Type != "G" && i.Type != "GR"
+                    var details = orderView.OrderDetails.Where(i => i.Type != OrderDetailType.Tip && i.Type != OrderDetailType.Gift && i.Type != OrderDetailType.GiftReceive
                                                             && i.ParentID == ""
                                                             && i.PrintLabelStatus == false)
                                                .ToList();
@@ -1000,7 +1000,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var orderDetailsList = new List<OrderDetail>();
                         // "label" prints labels only for lines whose label has not yet printed,
                         // numbered as in "all".
-                        var details = orderView.OrderDetails.Where(i => i.Type != "T" && i.Type != "G" && i.Type != "GR"
+                        var details = orderView.OrderDetails.Where(i => i.Type != OrderDetailType.Tip && i.Type != OrderDetailType.Gift && i.Type != OrderDetailType.GiftReceive
                                                                 && i.ParentID == ""
                                                                 && i.PrintLabelStatus == false)
                                                    .ToList();
@@ -1086,7 +1086,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         // "labelall" ignores PrintLabelStatus and sorts by No, so the reprinted
                         // labels follow the order's line order. labelTotal then covers every
                         // eligible line, not just the unprinted ones.
-                        var details = orderView.OrderDetails.Where(i => i.Type != "T" && i.Type != "G" && i.Type != "GR"
+                        var details = orderView.OrderDetails.Where(i => i.Type != OrderDetailType.Tip && i.Type != OrderDetailType.Gift && i.Type != OrderDetailType.GiftReceive
                                                                 && i.ParentID == "")
                                                    .OrderBy(i => i.No)
                                                    .ToList();
