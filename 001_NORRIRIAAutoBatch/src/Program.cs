@@ -40,7 +40,7 @@ namespace NORRIRIA.AutoBatch
 
                 if (IsRunning())
                 {
-                    SolneZa.Show(null, "The program is running, please open it again in a few seconds...", "Error");
+                    MessageDialog.Show(null, "The program is running, please open it again in a few seconds...", "Error");
                     Application.Exit();
                     return;
                 }
@@ -52,7 +52,7 @@ namespace NORRIRIA.AutoBatch
             catch (Exception e)
             {
                 // Any startup or run failure is shown and logged before exiting.
-                SolneZa.Show(null, e.ToAllMessages(), "Error");
+                MessageDialog.Show(null, e.ToAllMessages(), "Error");
                 Globals.LogError(e);
                 Application.Exit();
             }
@@ -64,7 +64,7 @@ namespace NORRIRIA.AutoBatch
 
             if (processes.Any() && processes.Any(process => process.Id != currentProcess.Id))
             {
-                SolneZa.Show(null, "The program is running, please open it again in a few seconds...", "Error");
+                MessageDialog.Show(null, "The program is running, please open it again in a few seconds...", "Error");
                 Application.Exit();
                 return;
             }

@@ -215,7 +215,7 @@ namespace NORRIRIA.AutoBatch
             }
             catch (Exception ex)
             {
-                SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                MessageDialog.Show(this, ex.ToAllMessages(), "Error");
                 Globals.LogError(ex);
             }
         }
@@ -239,13 +239,13 @@ namespace NORRIRIA.AutoBatch
                 else
                 {
                     lblConnectionDB.Text = "Error connecting to database";
-                    SolneZa.Show(this, CheckConnection, "Error");
+                    MessageDialog.Show(this, CheckConnection, "Error");
                 }
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                MessageDialog.Show(this, ex.ToAllMessages(), "Error");
             }
         }
 
@@ -331,7 +331,7 @@ namespace NORRIRIA.AutoBatch
             var setting = Globals.PaxSetting();
             if (setting.DestIP.IsEmpty())
             {
-                SolneZa.Show(this, "Please establish a connection to the device!", "Error");
+                MessageDialog.Show(this, "Please establish a connection to the device!", "Error");
                 return;
             }
 
@@ -382,18 +382,18 @@ namespace NORRIRIA.AutoBatch
                     else
                     {
                         lblConnectionPAX.Text = "Connect to PAX error. Unknown error: mg.manageResponse is null.";
-                        SolneZa.Show(this, "Connect to PAX error.\nUnknown error: mg.manageResponse is null." + "\nCommSetting:\n" + strIP, "Error");
+                        MessageDialog.Show(this, "Connect to PAX error.\nUnknown error: mg.manageResponse is null." + "\nCommSetting:\n" + strIP, "Error");
                     }
                 }
                 else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
                     lblConnectionPAX.Text = "Connect to PAX error. Action Timeout.";
-                    SolneZa.Show(this, "Connect to PAX error.\nAction Timeout." + "\nCommSetting:\n" + strIP, "Error");
+                    MessageDialog.Show(this, "Connect to PAX error.\nAction Timeout." + "\nCommSetting:\n" + strIP, "Error");
                 }
                 else
                 {
                     lblConnectionPAX.Text = "Connect to PAX error. " + this.result.Msg;
-                    SolneZa.Show(this, "Connect to PAX error.\n" + this.result.Msg + "\nCommSetting:\n" + strIP, "Error");
+                    MessageDialog.Show(this, "Connect to PAX error.\n" + this.result.Msg + "\nCommSetting:\n" + strIP, "Error");
                 }
 
                 SplashScreenManager.CloseDefaultWaitForm();
@@ -408,7 +408,7 @@ namespace NORRIRIA.AutoBatch
                     logError = "Log Error: " + logError;
                 }
 
-                SolneZa.Show(this, ex.ToAllMessages() + "\nCommSetting:\n" + strIP + "\n" + logError, "Error");
+                MessageDialog.Show(this, ex.ToAllMessages() + "\nCommSetting:\n" + strIP + "\n" + logError, "Error");
             }
         }
 
@@ -856,7 +856,7 @@ namespace NORRIRIA.AutoBatch
                 // bgWorkerPAX_RunWorkerCompleted restarts the timer.
                 timerSchedule.Stop();
 
-                SolneZa.Show(this, "Check schedule: " + ex.ToAllMessages(), "Error");
+                MessageDialog.Show(this, "Check schedule: " + ex.ToAllMessages(), "Error");
             }
         }
 
@@ -987,13 +987,13 @@ namespace NORRIRIA.AutoBatch
                                         }
                                         else
                                         {
-                                            SolneZa.Show(this, frmG._response.ResultCode + ": " + frmG._response.ResultTxt, "Error");
+                                            MessageDialog.Show(this, frmG._response.ResultCode + ": " + frmG._response.ResultTxt, "Error");
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    SolneZa.Show(this, frmS._response.ResultCode + ": " + frmS._response.ResultTxt, "Error");
+                                    MessageDialog.Show(this, frmS._response.ResultCode + ": " + frmS._response.ResultTxt, "Error");
                                 }
                             }
                         }
@@ -1080,14 +1080,14 @@ namespace NORRIRIA.AutoBatch
                                     catch (Exception ex)
                                     {
                                         Globals.LogError(ex);
-                                        SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                                        MessageDialog.Show(this, ex.ToAllMessages(), "Error");
                                     }
                                 }
                             }
                             catch (Exception ex)
                             {
                                 Globals.LogError(ex);
-                                SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                                MessageDialog.Show(this, ex.ToAllMessages(), "Error");
                             }
                         }
 
@@ -1103,14 +1103,14 @@ namespace NORRIRIA.AutoBatch
                     }
                     else
                     {
-                        SolneZa.Show(this, rst.ResultCode + ": " + rst.ResultTxt, "Error");
+                        MessageDialog.Show(this, rst.ResultCode + ": " + rst.ResultTxt, "Error");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                MessageDialog.Show(this, ex.ToAllMessages(), "Error");
             }
         }
 
@@ -1214,7 +1214,7 @@ namespace NORRIRIA.AutoBatch
                                 catch (Exception ex)
                                 {
                                     Globals.LogError(ex);
-                                    SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                                    MessageDialog.Show(this, ex.ToAllMessages(), "Error");
                                 }
 
                                 // This step runs even if the insert above failed. Payments are
@@ -1263,7 +1263,7 @@ namespace NORRIRIA.AutoBatch
                                 catch (Exception ex)
                                 {
                                     Globals.LogError(ex);
-                                    SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                                    MessageDialog.Show(this, ex.ToAllMessages(), "Error");
                                 }
                             }
                         }
@@ -1318,7 +1318,7 @@ namespace NORRIRIA.AutoBatch
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(this, ex.ToAllMessages(), "");
+                MessageDialog.Show(this, ex.ToAllMessages(), "");
             }
         }
 
@@ -1333,7 +1333,7 @@ namespace NORRIRIA.AutoBatch
                 var setting = Globals.PaxSetting();
                 if (setting.DestIP.IsEmpty())
                 {
-                    SolneZa.Show(this, "Please establish a connection to the device!", "Error");
+                    MessageDialog.Show(this, "Please establish a connection to the device!", "Error");
                     return;
                 }
 
@@ -1349,7 +1349,7 @@ namespace NORRIRIA.AutoBatch
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                MessageDialog.Show(this, ex.ToAllMessages(), "Error");
             }
         }
 
@@ -1459,7 +1459,7 @@ namespace NORRIRIA.AutoBatch
                     {
                         Invoke(new MethodInvoker(() =>
                         {
-                            SolneZa.Show(this, "Unknown error: bg.BatchResponse is null.", "Error");
+                            MessageDialog.Show(this, "Unknown error: bg.BatchResponse is null.", "Error");
                         }));
                     }
                 }
@@ -1468,7 +1468,7 @@ namespace NORRIRIA.AutoBatch
                     Invoke(new MethodInvoker(() =>
                     {
                         lblResult.Text = "Action Timeout.";
-                        SolneZa.Show(this, "Action Timeout.", "Error");
+                        MessageDialog.Show(this, "Action Timeout.", "Error");
                     }));
                 }
                 else
@@ -1476,7 +1476,7 @@ namespace NORRIRIA.AutoBatch
                     Invoke(new MethodInvoker(() =>
                     {
                         lblResult.Text = "Error Processing Manage: \n" + this.result.Msg;
-                        SolneZa.Show(this, "Error Processing Manage: \n" + this.result.Msg, "Error");
+                        MessageDialog.Show(this, "Error Processing Manage: \n" + this.result.Msg, "Error");
                     }));
                 }
             }
@@ -1486,7 +1486,7 @@ namespace NORRIRIA.AutoBatch
                 Invoke(new MethodInvoker(() =>
                 {
                     lblResult.Text = ex.ToAllMessages();
-                    SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                    MessageDialog.Show(this, ex.ToAllMessages(), "Error");
 
                     if (process1.IsAlive)
                         process1.Abort();
@@ -1521,7 +1521,7 @@ namespace NORRIRIA.AutoBatch
                     Invoke(new MethodInvoker(() =>
                     {
                         lblResult.Text = resultError;
-                        SolneZa.Show(this, resultError, "Error");
+                        MessageDialog.Show(this, resultError, "Error");
                     }));
                 }
                 else
@@ -1552,7 +1552,7 @@ namespace NORRIRIA.AutoBatch
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                MessageDialog.Show(this, ex.ToAllMessages(), "Error");
             }
         }
 

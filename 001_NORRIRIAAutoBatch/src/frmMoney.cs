@@ -47,7 +47,7 @@ namespace NORRIRIA.AutoBatch
             }
             catch (Exception ex)
             {
-                SolneZa.Show(this, "Sorry for the inconvenience, Unexpected error occured. " +
+                MessageDialog.Show(this, "Sorry for the inconvenience, Unexpected error occured. " +
                     "Details: " + ex.ToAllMessages(), "Error");
             }
         }

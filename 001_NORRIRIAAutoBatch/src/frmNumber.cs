@@ -41,7 +41,7 @@ namespace NORRIRIA.AutoBatch
             }
             catch (Exception ex)
             {
-                SolneZa.Show(this, $"Sorry for the inconvenience, Unexpected error occured. Details: {ex.ToAllMessages()}", "Error");
+                MessageDialog.Show(this, $"Sorry for the inconvenience, Unexpected error occured. Details: {ex.ToAllMessages()}", "Error");
             }
         }
 

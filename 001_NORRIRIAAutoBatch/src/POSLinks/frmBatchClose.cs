@@ -41,7 +41,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
             // With no destination IP the form is closed and pg.CommSetting is left unchanged.
             if (commSettingDefault.DestIP.IsEmpty())
             {
-                SolneZa.Show(this, $"Please establish a connection to the device!", "Error");
+                MessageDialog.Show(this, $"Please establish a connection to the device!", "Error");
                 Close();
             }
             else
@@ -150,7 +150,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         this.Invoke(new MethodInvoker(
                         () =>
                         {
-                            SolneZa.Show(this, $"Unknown error: bg.BatchResponse is null.", "Error");
+                            MessageDialog.Show(this, $"Unknown error: bg.BatchResponse is null.", "Error");
                             this.Close();
                         }));
                     }
@@ -160,7 +160,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     this.Invoke(new MethodInvoker(
                     () =>
                     {
-                        SolneZa.Show(this, $"Action Timeout.", "Error");
+                        MessageDialog.Show(this, $"Action Timeout.", "Error");
                         this.Close();
                     }));
 
@@ -170,7 +170,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     this.Invoke(new MethodInvoker(
                     () =>
                     {
-                        SolneZa.Show(this, $"Error Processing Manage: \n" + result.Msg, "Error");
+                        MessageDialog.Show(this, $"Error Processing Manage: \n" + result.Msg, "Error");
                         this.Close();
                     }));
                 }
@@ -212,7 +212,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     this.Invoke(new MethodInvoker(
                     () =>
                     {
-                        SolneZa.Show(this, resultError, "Error");
+                        MessageDialog.Show(this, resultError, "Error");
                         this.Close();
                     }));
                 }

@@ -57,12 +57,12 @@ namespace NORRIRIA.AutoBatch.POSLinks
 
                 var result = ipl.ProcessTrans();
 
-                SolneZa.Show(this, "Successfull!", "Info");
+                MessageDialog.Show(this, "Successfull!", "Info");
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                MessageDialog.Show(this, ex.ToAllMessages(), "Error");
             }
         }
 
@@ -111,26 +111,26 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     // also be present before the model and SN are shown.
                     if (response != null && response.ResultCode != null)
                     {
-                        SolneZa.Show(this, "Successfull!\nModel: " + response.ModelName + "\nSN: " + response.SN, "Info");
+                        MessageDialog.Show(this, "Successfull!\nModel: " + response.ModelName + "\nSN: " + response.SN, "Info");
                     }
                     else
                     {
-                        SolneZa.Show(this, "Unknown error: mg.manageResponse is null.", "Error");
+                        MessageDialog.Show(this, "Unknown error: mg.manageResponse is null.", "Error");
                     }
                 }
                 else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
-                    SolneZa.Show(this, "Connect to PAX error.\nAction Timeout.", "Error");
+                    MessageDialog.Show(this, "Connect to PAX error.\nAction Timeout.", "Error");
                 }
                 else
                 {
-                    SolneZa.Show(this, "Connect to PAX error.\n" + result.Msg, "Error");
+                    MessageDialog.Show(this, "Connect to PAX error.\n" + result.Msg, "Error");
                 }
             }
             catch (Exception ex)
             {
                 Globals.LogError(ex);
-                SolneZa.Show(this, ex.ToAllMessages(), "Error");
+                MessageDialog.Show(this, ex.ToAllMessages(), "Error");
             }
         }
 

@@ -60,7 +60,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
             CommSetting commsetting = Globals.PaxSetting();
             if (commsetting.DestIP.IsEmpty())
             {
-                SolneZa.Show(this, "Please establish a connection to the device!", "Error");
+                MessageDialog.Show(this, "Please establish a connection to the device!", "Error");
                 Close();
                 return;
             }
@@ -223,7 +223,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     {
                         Invoke(new MethodInvoker(delegate ()
                         {
-                            SolneZa.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
+                            MessageDialog.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
                             Close();
                         }));
                     }
@@ -232,14 +232,14 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 {
                     Invoke(new MethodInvoker(delegate ()
                     {
-                        SolneZa.Show(this, "Action Timeout.", "Error");
+                        MessageDialog.Show(this, "Action Timeout.", "Error");
                         Close();
                     }));
                 }
                 else {
                     Invoke(new MethodInvoker(delegate ()
                     {
-                        SolneZa.Show(this, $"Error Processing Payment: \n{result.Msg}", "Error");
+                        MessageDialog.Show(this, $"Error Processing Payment: \n{result.Msg}", "Error");
                         Close();
                     }));
                 }
@@ -304,7 +304,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         _response = null;
                         Invoke(new MethodInvoker(delegate ()
                         {
-                            SolneZa.Show(this, resultError, "Error");
+                            MessageDialog.Show(this, resultError, "Error");
                             Close();
                         }));
                     }

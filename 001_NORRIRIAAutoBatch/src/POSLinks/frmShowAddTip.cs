@@ -53,7 +53,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
             // Without a destination IP, pg gets no CommSetting and the form closes.
             if (oldComm.DestIP.IsEmpty())
             {
-                SolneZa.Show(this, "Please establish a connection to the device!", "Error");
+                MessageDialog.Show(this, "Please establish a connection to the device!", "Error");
                 Close();
             }
             else
@@ -172,18 +172,18 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }
                     else
                     {
-                        SolneZa.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
+                        MessageDialog.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
                         Close();
                     }
                 }
                 else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
-                    SolneZa.Show(this, "Action Timeout.", "Error");
+                    MessageDialog.Show(this, "Action Timeout.", "Error");
                     Close();
                 }
                 else
                 {
-                    SolneZa.Show(this, "Error Processing Payment: \n" + result.Msg, "Error");
+                    MessageDialog.Show(this, "Error Processing Payment: \n" + result.Msg, "Error");
                     Close();
                 }
                 Focus();
@@ -481,7 +481,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
 
                         Invoke(new MethodInvoker(() =>
                         {
-                            SolneZa.Show(this, resultError, "Error");
+                            MessageDialog.Show(this, resultError, "Error");
                             Close();
                         }));
                     }

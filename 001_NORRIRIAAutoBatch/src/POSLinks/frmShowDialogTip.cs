@@ -60,7 +60,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
             CommSetting cs1 = Globals.PaxSetting();
             if (cs1.DestIP.IsEmpty())
             {
-                SolneZa.Show(this, "Please establish a connection to the device!", "Error");
+                MessageDialog.Show(this, "Please establish a connection to the device!", "Error");
                 Close();
             }
             else
@@ -163,18 +163,18 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }
                     else
                     {
-                        SolneZa.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
+                        MessageDialog.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
                         Close();
                     }
                 }
                 else if (result.Code == ProcessTransResultCode.TimeOut)
                 {
-                    SolneZa.Show(this, "Action Timeout.", "Error");
+                    MessageDialog.Show(this, "Action Timeout.", "Error");
                     Close();
                 }
                 else
                 {
-                    SolneZa.Show(this, "Error Processing Payment: \n" + result.Msg, "Error");
+                    MessageDialog.Show(this, "Error Processing Payment: \n" + result.Msg, "Error");
                     Close();
                 }
                 Focus();
@@ -459,7 +459,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         _response = null;
                         Invoke(new MethodInvoker(() =>
                         {
-                            SolneZa.Show(this, resultError, "Error");
+                            MessageDialog.Show(this, resultError, "Error");
                             this.Close();
                         }));
                     }

@@ -52,7 +52,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
             POSLink.CommSetting comm = Globals.PaxSetting();
             if (comm.DestIP.IsEmpty())
             {
-                SolneZa.Show(this,"Please establish a connection to the device!", "Error");
+                MessageDialog.Show(this,"Please establish a connection to the device!", "Error");
                 Close();
                 return;
             }
@@ -166,18 +166,18 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }
                     else
                     {
-                        SolneZa.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
+                        MessageDialog.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
                         Close();
                     }
                 }
                 else if (result.Code == POSLink.ProcessTransResultCode.TimeOut)
                 {
-                    SolneZa.Show(this, "Action Timeout.", "Error");
+                    MessageDialog.Show(this, "Action Timeout.", "Error");
                     Close();
                 }
                 else
                 {
-                    SolneZa.Show(this, "Error Processing Payment: \n" + result.Msg, "Error");
+                    MessageDialog.Show(this, "Error Processing Payment: \n" + result.Msg, "Error");
                     Close();
                 }
                 this.Focus();
@@ -453,7 +453,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         _response = null;
                         Invoke(new MethodInvoker(() =>
                         {
-                            SolneZa.Show(this,resultError, "Error");
+                            MessageDialog.Show(this,resultError, "Error");
                             this.Close();
                         }));
                     }

@@ -47,7 +47,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
             if (paxSetting.DestIP.IsEmpty())
             {
 
-                SolneZa.Show(this, "Please establish a connection to the device!", "Error");
+                MessageDialog.Show(this, "Please establish a connection to the device!", "Error");
                 this.Close();
                 return;
             }
@@ -157,7 +157,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }
                     else
                     {
-                        SolneZa.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
+                        MessageDialog.Show(this, "Unknown error: pg.PaymentResponse is null.", "Error");
                         this.Close();
                     }
                 }
@@ -165,12 +165,12 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 {
                     if (result.Code == ProcessTransResultCode.TimeOut)
                     {
-                        SolneZa.Show(this, "Action Timeout.", "Error");
+                        MessageDialog.Show(this, "Action Timeout.", "Error");
                         this.Close();
                     }
                     else
                     {
-                        SolneZa.Show(this, "Error Processing Payment: \n" + result.Msg, "Error");
+                        MessageDialog.Show(this, "Error Processing Payment: \n" + result.Msg, "Error");
                         this.Close();
                     }
                 }
@@ -440,7 +440,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         _response = null;
                         this.Invoke((MethodInvoker)(() =>
                         {
-                            SolneZa.Show(this, resultError, "Error");
+                            MessageDialog.Show(this, resultError, "Error");
                             this.Close();
                         }));
                     }

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 
 namespace NORRIRIA.AutoBatch
 {
-    public class SolneZa
+    public class MessageDialog
     {
         /// <summary>
         /// True only when the dialog closes with OK. A null form shows it unowned.
