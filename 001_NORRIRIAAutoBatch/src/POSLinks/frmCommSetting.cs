@@ -191,8 +191,8 @@ namespace NORRIRIA.AutoBatch.POSLinks
             PropertyInfo[] properties = typeof(T).GetProperties();
             foreach (PropertyInfo propertyName in properties)
             {
-                var listSkipFields = typeof(T).GetProperty(propertyName.Name);
-                if (!listSkipFields.GetGetMethod().IsVirtual)
+                var info = typeof(T).GetProperty(propertyName.Name);
+                if (!info.GetGetMethod().IsVirtual)
                 {
                     if (propertyName.Name == "TransID")
                     {

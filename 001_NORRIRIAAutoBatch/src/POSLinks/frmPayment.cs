@@ -205,10 +205,10 @@ namespace NORRIRIA.AutoBatch.POSLinks
         {
             try
             {
-                myDelegate1 dataGridView1 = this.threadTrans;
+                myDelegate1 call = this.threadTrans;
                 pg.LogManageMent = Globals.LogManageMent;
                 result = pg.ProcessTrans();
-                Invoke(dataGridView1);
+                Invoke(call);
                 if (result.Code == ProcessTransResultCode.OK)
                 {
                     PaymentResponse paymentResponse = pg.PaymentResponse;

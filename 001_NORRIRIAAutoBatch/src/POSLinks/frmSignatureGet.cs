@@ -139,11 +139,11 @@ namespace NORRIRIA.AutoBatch.POSLinks
         {
             try
             {
-                myDelegate1 threaddd = new myDelegate1(threadTrans);
+                myDelegate1 call = new myDelegate1(threadTrans);
                 // Blocks until the terminal replies or the request times out; the result replaces
                 // the one left by InitPOS.
                 result = pg.ProcessTrans();
-                this.Invoke(threaddd);
+                this.Invoke(call);
                 if (result.Code == ProcessTransResultCode.OK)
                 {
                     ManageResponse mg = pg.ManageResponse;
