@@ -358,7 +358,7 @@ namespace NORRIRIA.Update
         }
         private void btnCheckSum_Click(object sender, EventArgs e)
         {
-            var rollbackThread = new Thread(() =>
+            var checkThread = new Thread(() =>
             {
                 Thread.Sleep(400);
                 Invoke(new MethodInvoker(() =>
@@ -422,7 +422,7 @@ namespace NORRIRIA.Update
                     }
                 }));
             });
-            rollbackThread.Start();
+            checkThread.Start();
         }
 
         private void btnStart_Click(object sender, EventArgs e)
