@@ -20,8 +20,7 @@ namespace NORRIRIA.AutoBatch
             {
                 if (signImage != null)
                 {
-                    var base64Image = signImage.ImageToBase64();
-                    return base64Image;
+                    return signImage.ImageToBase64();
                 }
             }
             catch (Exception ex)
@@ -45,8 +44,7 @@ namespace NORRIRIA.AutoBatch
             {
                 using (var sr = File.OpenText(pathString))
                 {
-                    var s = sr.ReadToEnd();
-                    return s;
+                    return sr.ReadToEnd();
                 }
             }
             return "";

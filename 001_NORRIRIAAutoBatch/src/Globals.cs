@@ -28,11 +28,10 @@ namespace NORRIRIA.AutoBatch
             get
             {
                 DirFile.CreateDir(LogPOSFilePath);
-                var logManageMent = new LogManagement
+                return new LogManagement
                 {
                     LogFilePath = DirFile.GetRootPath(LogPOSFilePath)
                 };
-                return logManageMent;
             }
         }
         public static bool IsConnectionToDatabase = false;

@@ -70,8 +70,7 @@ namespace NORRIRIA.AutoBatch
             {
                 screenNumber = 0;
             }
-            Rectangle result = screens[screenNumber].WorkingArea;
-            return result;
+            return screens[screenNumber].WorkingArea;
         }
 
         public void showOnScreen(int screenNumber = 0)

@@ -53,8 +53,7 @@ namespace NORRIRIA.Restore
 
                 // The settings file is read as the plain text the POS writes, on every access, so
                 // edits take effect on the next restore.
-                var str = DirFile.ReadFile("\\Files\\settings.txt").GetString();
-                return str;
+                return DirFile.ReadFile("\\Files\\settings.txt").GetString();
             }
         }
         private void sbtnChooseFile_Click(object sender, EventArgs e)
