@@ -201,17 +201,17 @@ namespace NORRIRIA.AutoBatch
                     // Example: 721x211 gives factors 0.499 and 0.900, so the result is 360x105.
                     if (bmpFormal.Width > 360 || bmpFormal.Height > 190)
                     {
-                        var realScaleWith = (float)360 / (float)bmpFormal.Width;
-                        var realScaleHeight = (float)190 / (float)bmpFormal.Height;
+                        var realScaleWith = 360f / bmpFormal.Width;
+                        var realScaleHeight = 190f / bmpFormal.Height;
                         if (realScaleWith <= realScaleHeight)
                         {
                             finalImgWidth = 360;
-                            finalImgHeight = (int)((float)bmpFormal.Height * realScaleWith);
+                            finalImgHeight = (int)(bmpFormal.Height * realScaleWith);
 
                         }
                         else
                         {
-                            finalImgWidth = (int)((float)bmpFormal.Width * realScaleHeight);
+                            finalImgWidth = (int)(bmpFormal.Width * realScaleHeight);
                             finalImgHeight = 190;
                         }
 

@@ -443,7 +443,7 @@ namespace NORRIRIA.PrintClient
             {
             }
             // CreateSubKey opens the Run key, or makes it on a profile that has none yet.
-            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(SET_KEY_REGISTRY).SetValue("NORRIRIA.PrintClient.exe", Application.ExecutablePath.ToString());
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(SET_KEY_REGISTRY).SetValue("NORRIRIA.PrintClient.exe", Application.ExecutablePath);
             this.Hide();
             timerDB.Start();
             LoadPrinter();
