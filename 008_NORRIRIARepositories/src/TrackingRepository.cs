@@ -64,8 +64,8 @@ namespace NORRIRIA.Repositories
         /// </summary>
         public virtual void UpdateTracking(string key)
         {
-            var teckings = GetList(" WHERE [TrackingKey] = '" + key?.Replace("'", "''") + "' ");
-            foreach (var track in teckings)
+            var trackings = GetList(" WHERE [TrackingKey] = '" + key?.Replace("'", "''") + "' ");
+            foreach (var track in trackings)
             {
                 // Acknowledgements are removed before their entry so none point at a missing row.
                 _trackingDeviceRepo.RemoveByKey(nameof(TrackingDevice.TrackingID), track.Id);
