@@ -165,37 +165,37 @@ namespace NORRIRIA.Repositories
         {
             // The entity returned by the base class is passed back unchanged, after tracking is
             // updated.
-            var entityx = base.Insert(entity);
+            var result = base.Insert(entity);
             string tracking = "order";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override OrderDelete Update(OrderDelete entity, string newId = "", string orgId = "")
         {
             // newId and orgId are passed straight through to the base Update.
-            var entityx = base.Update(entity, newId, orgId);
+            var result = base.Update(entity, newId, orgId);
             string tracking = "order";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<OrderDelete> Inserts(List<OrderDelete> entities)
         {
             // Tracking is updated once per batch, not once per entity.
-            var entityx = base.Inserts(entities);
+            var result = base.Inserts(entities);
             string tracking = "order";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<OrderDelete> Updates(List<OrderDelete> entities)
         {
             // One tracking update covers the whole list.
-            var entityx = base.Updates(entities);
+            var result = base.Updates(entities);
             string tracking = "order";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
         #endregion
     }

@@ -61,35 +61,35 @@ namespace NORRIRIA.Repositories
 
         public override OrderPayment Insert(OrderPayment entity)
         {
-            var entityx = base.Insert(entity);
+            var result = base.Insert(entity);
             string tracking = "order";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override OrderPayment Update(OrderPayment entity, string newId = "", string orgId = "")
         {
-            var entityx = base.Update(entity, newId, orgId);
+            var result = base.Update(entity, newId, orgId);
             string tracking = "order";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<OrderPayment> Inserts(List<OrderPayment> entities)
         {
             // Tracking is updated once for the whole batch.
-            var entityx = base.Inserts(entities);
+            var result = base.Inserts(entities);
             string tracking = "order";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<OrderPayment> Updates(List<OrderPayment> entities)
         {
-            var entityx = base.Updates(entities);
+            var result = base.Updates(entities);
             string tracking = "order";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
     }
 }

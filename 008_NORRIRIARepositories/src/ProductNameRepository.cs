@@ -61,35 +61,35 @@ namespace NORRIRIA.Repositories
 
         public override ProductName Insert(ProductName entity)
         {
-            var entityx = base.Insert(entity);
+            var result = base.Insert(entity);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override ProductName Update(ProductName entity, string newId = "", string orgId = "")
         {
-            var entityx = base.Update(entity, newId, orgId);
+            var result = base.Update(entity, newId, orgId);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<ProductName> Inserts(List<ProductName> entities)
         {
             // Tracking is updated once per batch rather than once per item.
-            var entityx = base.Inserts(entities);
+            var result = base.Inserts(entities);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<ProductName> Updates(List<ProductName> entities)
         {
-            var entityx = base.Updates(entities);
+            var result = base.Updates(entities);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
     }
 }

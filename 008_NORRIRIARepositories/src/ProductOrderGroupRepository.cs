@@ -62,35 +62,35 @@ namespace NORRIRIA.Repositories
 
         public override ProductOrderGroup Insert(ProductOrderGroup entity)
         {
-            var entityx = base.Insert(entity);
+            var result = base.Insert(entity);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override ProductOrderGroup Update(ProductOrderGroup entity, string newId = "", string orgId = "")
         {
-            var entityx = base.Update(entity, newId, orgId);
+            var result = base.Update(entity, newId, orgId);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<ProductOrderGroup> Inserts(List<ProductOrderGroup> entities)
         {
             // Tracking is updated once for the whole batch.
-            var entityx = base.Inserts(entities);
+            var result = base.Inserts(entities);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<ProductOrderGroup> Updates(List<ProductOrderGroup> entities)
         {
-            var entityx = base.Updates(entities);
+            var result = base.Updates(entities);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
     }
 }

@@ -61,35 +61,35 @@ namespace NORRIRIA.Repositories
 
         public override ProductPrice Insert(ProductPrice entity)
         {
-            var entityx = base.Insert(entity);
+            var result = base.Insert(entity);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override ProductPrice Update(ProductPrice entity, string newId = "", string orgId = "")
         {
-            var entityx = base.Update(entity, newId, orgId);
+            var result = base.Update(entity, newId, orgId);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<ProductPrice> Inserts(List<ProductPrice> entities)
         {
             // A single tracking update covers the whole list of prices.
-            var entityx = base.Inserts(entities);
+            var result = base.Inserts(entities);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<ProductPrice> Updates(List<ProductPrice> entities)
         {
-            var entityx = base.Updates(entities);
+            var result = base.Updates(entities);
             string tracking = "product";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
     }
 }

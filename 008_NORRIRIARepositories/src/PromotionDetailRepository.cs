@@ -61,35 +61,35 @@ namespace NORRIRIA.Repositories
 
         public override PromotionDetail Insert(PromotionDetail entity)
         {
-            var entityx = base.Insert(entity);
+            var result = base.Insert(entity);
             string tracking = "promotion";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override PromotionDetail Update(PromotionDetail entity, string newId = "", string orgId = "")
         {
-            var entityx = base.Update(entity, newId, orgId);
+            var result = base.Update(entity, newId, orgId);
             string tracking = "promotion";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<PromotionDetail> Inserts(List<PromotionDetail> entities)
         {
             // One tracking update covers the whole batch.
-            var entityx = base.Inserts(entities);
+            var result = base.Inserts(entities);
             string tracking = "promotion";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<PromotionDetail> Updates(List<PromotionDetail> entities)
         {
-            var entityx = base.Updates(entities);
+            var result = base.Updates(entities);
             string tracking = "promotion";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
     }
 }

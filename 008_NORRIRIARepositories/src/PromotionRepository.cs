@@ -60,35 +60,35 @@ namespace NORRIRIA.Repositories
 
         public override Promotion Insert(Promotion entity)
         {
-            var entityx = base.Insert(entity);
+            var result = base.Insert(entity);
             string tracking = "promotion";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override Promotion Update(Promotion entity, string newId = "", string orgId = "")
         {
-            var entityx = base.Update(entity, newId, orgId);
+            var result = base.Update(entity, newId, orgId);
             string tracking = "promotion";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<Promotion> Inserts(List<Promotion> entities)
         {
             // A single tracking update covers the whole list.
-            var entityx = base.Inserts(entities);
+            var result = base.Inserts(entities);
             string tracking = "promotion";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
 
         public override List<Promotion> Updates(List<Promotion> entities)
         {
-            var entityx = base.Updates(entities);
+            var result = base.Updates(entities);
             string tracking = "promotion";
             this._trackingRepo.UpdateTracking(tracking);
-            return entityx;
+            return result;
         }
     }
 }
