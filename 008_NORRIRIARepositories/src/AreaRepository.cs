@@ -42,29 +42,25 @@ namespace NORRIRIA.Repositories
         public override Area Insert(Area entity)
         {
             Area result = base.Insert(entity);
-            string tracking = "table";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("table");
             return result;
         }
         public override Area Update(Area entity, string newId = "", string orgId = "")
         {
             Area result = base.Update(entity, newId, orgId);
-            string tracking = "table";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("table");
             return result;
         }
         public override List<Area> Inserts(List<Area> entities)
         {
             List<Area> results = base.Inserts(entities);
-            string tracking = "table";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("table");
             return results;
         }
         public override List<Area> Updates(List<Area> entities)
         {
             List<Area> results = base.Updates(entities);
-            string tracking = "table";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("table");
             return results;
         }
         #endregion

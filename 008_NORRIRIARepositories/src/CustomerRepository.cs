@@ -33,8 +33,7 @@ namespace NORRIRIA.Repositories
             base.RemoveByID(id);
             
                 //tracking
-                var key = "customer";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("customer");
             
         }
 
@@ -43,8 +42,7 @@ namespace NORRIRIA.Repositories
             base.RemoveByKey(key, value);
             
                 //tracking
-                var key1 = "customer";
-                _trackingRepo.UpdateTracking(key1);
+                _trackingRepo.UpdateTracking("customer");
             
         }
 
@@ -53,8 +51,7 @@ namespace NORRIRIA.Repositories
             base.RemoveBySQL(where);
             
                 //tracking
-                var key = "customer";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("customer");
             
         }
 
@@ -63,8 +60,7 @@ namespace NORRIRIA.Repositories
             var result = base.Insert(entity);
             
                 //tracking
-                var key = "customer";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("customer");
             
             return result;
         }
@@ -74,8 +70,7 @@ namespace NORRIRIA.Repositories
             var result = base.Update(entity, newId, orgId);
             
                 //tracking
-                var key = "customer";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("customer");
             
             return result;
         }
@@ -91,8 +86,7 @@ namespace NORRIRIA.Repositories
                 //tracking
                 if (result.Any())
                 {
-                    var key = "customer";
-                    _trackingRepo.UpdateTracking(key);
+                    _trackingRepo.UpdateTracking("customer");
                 }
             
             return result;
@@ -108,8 +102,7 @@ namespace NORRIRIA.Repositories
                 //tracking
                 if (result.Any())
                 {
-                    var key = "customer";
-                    _trackingRepo.UpdateTracking(key);
+                    _trackingRepo.UpdateTracking("customer");
                 }
             
             return result;

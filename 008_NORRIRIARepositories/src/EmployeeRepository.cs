@@ -30,8 +30,7 @@ namespace NORRIRIA.Repositories
             base.RemoveByID(id);
             
                 //tracking
-                var key = "employee";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("employee");
             
         }
 
@@ -40,8 +39,7 @@ namespace NORRIRIA.Repositories
             base.RemoveByKey(key, value);
             
                 //tracking
-                var key1 = "employee";
-                _trackingRepo.UpdateTracking(key1);
+                _trackingRepo.UpdateTracking("employee");
             
         }
 
@@ -50,8 +48,7 @@ namespace NORRIRIA.Repositories
             base.RemoveBySQL(where);
             
                 //tracking
-                var key = "employee";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("employee");
             
         }
 
@@ -60,8 +57,7 @@ namespace NORRIRIA.Repositories
             var result = base.Insert(entity);
             
                 //tracking
-                var key = "employee";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("employee");
             
             return result;
         }
@@ -71,8 +67,7 @@ namespace NORRIRIA.Repositories
             var result = base.Update(entity, newId, orgId);
             
                 //tracking
-                var key = "employee";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("employee");
             
             return result;
         }
@@ -85,8 +80,7 @@ namespace NORRIRIA.Repositories
             var result = base.Inserts(entities);
             
                 //tracking
-                var key = "employee";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("employee");
             
             return result;
         }
@@ -96,8 +90,7 @@ namespace NORRIRIA.Repositories
             var result = base.Updates(entities);
             
                 //tracking
-                var key = "employee";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("employee");
             
             return result;
         }

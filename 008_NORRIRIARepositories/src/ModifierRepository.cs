@@ -42,29 +42,25 @@ namespace NORRIRIA.Repositories
         public override Modifier Insert(Modifier entity)
         {
             Modifier result = base.Insert(entity);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return result;
         }
         public override Modifier Update(Modifier entity, string newId = "", string orgId = "")
         {
             Modifier result = base.Update(entity, newId, orgId);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return result;
         }
         public override List<Modifier> Inserts(List<Modifier> entities)
         {
             List<Modifier> results = base.Inserts(entities);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return results;
         }
         public override List<Modifier> Updates(List<Modifier> entities)
         {
             List<Modifier> results = base.Updates(entities);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return results;
         }
         #endregion

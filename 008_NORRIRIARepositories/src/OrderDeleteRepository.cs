@@ -166,8 +166,7 @@ namespace NORRIRIA.Repositories
             // The entity returned by the base class is passed back unchanged, after tracking is
             // updated.
             var result = base.Insert(entity);
-            string tracking = "order";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("order");
             return result;
         }
 
@@ -175,8 +174,7 @@ namespace NORRIRIA.Repositories
         {
             // newId and orgId are passed straight through to the base Update.
             var result = base.Update(entity, newId, orgId);
-            string tracking = "order";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("order");
             return result;
         }
 
@@ -184,8 +182,7 @@ namespace NORRIRIA.Repositories
         {
             // Tracking is updated once per batch, not once per entity.
             var result = base.Inserts(entities);
-            string tracking = "order";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("order");
             return result;
         }
 
@@ -193,8 +190,7 @@ namespace NORRIRIA.Repositories
         {
             // One tracking update covers the whole list.
             var result = base.Updates(entities);
-            string tracking = "order";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("order");
             return result;
         }
         #endregion

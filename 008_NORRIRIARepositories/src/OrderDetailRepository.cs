@@ -80,8 +80,7 @@ namespace NORRIRIA.Repositories
             base.RemoveByID(id);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
         }
 
@@ -90,8 +89,7 @@ namespace NORRIRIA.Repositories
             base.RemoveByKey(key, value);
             
                 //tracking
-                var key1 = "order";
-                _trackingRepo.UpdateTracking(key1);
+                _trackingRepo.UpdateTracking("order");
             
         }
 
@@ -100,8 +98,7 @@ namespace NORRIRIA.Repositories
             base.RemoveBySQL(where);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
         }
 
@@ -110,8 +107,7 @@ namespace NORRIRIA.Repositories
             var result = base.Insert(entity);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
             return result;
         }
@@ -121,8 +117,7 @@ namespace NORRIRIA.Repositories
             var result = base.Update(entity, newId, orgId);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
             return result;
         }
@@ -132,8 +127,7 @@ namespace NORRIRIA.Repositories
             var result = base.Inserts(entities);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
             return result;
         }
@@ -143,8 +137,7 @@ namespace NORRIRIA.Repositories
             var result = base.Updates(entities);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
             return result;
         }

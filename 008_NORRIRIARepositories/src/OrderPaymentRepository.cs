@@ -62,16 +62,14 @@ namespace NORRIRIA.Repositories
         public override OrderPayment Insert(OrderPayment entity)
         {
             var result = base.Insert(entity);
-            string tracking = "order";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("order");
             return result;
         }
 
         public override OrderPayment Update(OrderPayment entity, string newId = "", string orgId = "")
         {
             var result = base.Update(entity, newId, orgId);
-            string tracking = "order";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("order");
             return result;
         }
 
@@ -79,16 +77,14 @@ namespace NORRIRIA.Repositories
         {
             // Tracking is updated once for the whole batch.
             var result = base.Inserts(entities);
-            string tracking = "order";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("order");
             return result;
         }
 
         public override List<OrderPayment> Updates(List<OrderPayment> entities)
         {
             var result = base.Updates(entities);
-            string tracking = "order";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("order");
             return result;
         }
     }

@@ -209,8 +209,7 @@ namespace NORRIRIA.Repositories
             base.RemoveByID(id);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
         }
 
@@ -219,8 +218,7 @@ namespace NORRIRIA.Repositories
             base.RemoveByKey(key, value);
             
                 //tracking
-                var key1 = "order";
-                _trackingRepo.UpdateTracking(key1);
+                _trackingRepo.UpdateTracking("order");
             
         }
 
@@ -229,8 +227,7 @@ namespace NORRIRIA.Repositories
             base.RemoveBySQL(where);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
         }
 
@@ -239,8 +236,7 @@ namespace NORRIRIA.Repositories
             var result = base.Insert(entity);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
             return result;
         }
@@ -250,8 +246,7 @@ namespace NORRIRIA.Repositories
             var result = base.Update(entity, newId, orgId);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
             return result;
         }
@@ -261,8 +256,7 @@ namespace NORRIRIA.Repositories
             var result = base.Inserts(entities);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
             return result;
         }
@@ -272,8 +266,7 @@ namespace NORRIRIA.Repositories
             var result = base.Updates(entities);
             
                 //tracking
-                var key = "order";
-                _trackingRepo.UpdateTracking(key);
+                _trackingRepo.UpdateTracking("order");
             
             return result;
         }

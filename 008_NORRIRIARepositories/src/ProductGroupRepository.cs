@@ -38,29 +38,25 @@ namespace NORRIRIA.Repositories
         public override ProductGroup Insert(ProductGroup entity)
         {
             ProductGroup result = base.Insert(entity);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return result;
         }
         public override ProductGroup Update(ProductGroup entity, string newId = "", string orgId = "")
         {
             ProductGroup result = base.Update(entity, newId, orgId);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return result;
         }
         public override List<ProductGroup> Inserts(List<ProductGroup> entities)
         {
             List<ProductGroup> results = base.Inserts(entities);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return results;
         }
         public override List<ProductGroup> Updates(List<ProductGroup> entities)
         {
             List<ProductGroup> results = base.Updates(entities);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return results;
         }
         #endregion

@@ -62,16 +62,14 @@ namespace NORRIRIA.Repositories
         public override ProductName Insert(ProductName entity)
         {
             var result = base.Insert(entity);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
 
         public override ProductName Update(ProductName entity, string newId = "", string orgId = "")
         {
             var result = base.Update(entity, newId, orgId);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
 
@@ -79,16 +77,14 @@ namespace NORRIRIA.Repositories
         {
             // Tracking is updated once per batch rather than once per item.
             var result = base.Inserts(entities);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
 
         public override List<ProductName> Updates(List<ProductName> entities)
         {
             var result = base.Updates(entities);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
     }

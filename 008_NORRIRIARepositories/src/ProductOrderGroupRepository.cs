@@ -63,16 +63,14 @@ namespace NORRIRIA.Repositories
         public override ProductOrderGroup Insert(ProductOrderGroup entity)
         {
             var result = base.Insert(entity);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
 
         public override ProductOrderGroup Update(ProductOrderGroup entity, string newId = "", string orgId = "")
         {
             var result = base.Update(entity, newId, orgId);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
 
@@ -80,16 +78,14 @@ namespace NORRIRIA.Repositories
         {
             // Tracking is updated once for the whole batch.
             var result = base.Inserts(entities);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
 
         public override List<ProductOrderGroup> Updates(List<ProductOrderGroup> entities)
         {
             var result = base.Updates(entities);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
     }

@@ -62,16 +62,14 @@ namespace NORRIRIA.Repositories
         public override ProductPrice Insert(ProductPrice entity)
         {
             var result = base.Insert(entity);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
 
         public override ProductPrice Update(ProductPrice entity, string newId = "", string orgId = "")
         {
             var result = base.Update(entity, newId, orgId);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
 
@@ -79,16 +77,14 @@ namespace NORRIRIA.Repositories
         {
             // A single tracking update covers the whole list of prices.
             var result = base.Inserts(entities);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
 
         public override List<ProductPrice> Updates(List<ProductPrice> entities)
         {
             var result = base.Updates(entities);
-            string tracking = "product";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("product");
             return result;
         }
     }

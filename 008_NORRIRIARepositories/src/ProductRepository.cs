@@ -59,29 +59,25 @@ namespace NORRIRIA.Repositories
         public override Product Insert(Product entity)
         {
             Product result = base.Insert(entity);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return result;
         }
         public override Product Update(Product entity, string newId = "", string orgId = "")
         {
             Product result = base.Update(entity, newId, orgId);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return result;
         }
         public override List<Product> Inserts(List<Product> entities)
         {
             List<Product> results = base.Inserts(entities);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return results;
         }
         public override List<Product> Updates(List<Product> entities)
         {
             List<Product> results = base.Updates(entities);
-            string tracking = "product";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("product");
             return results;
         }
         #endregion

@@ -62,16 +62,14 @@ namespace NORRIRIA.Repositories
         public override PromotionDetail Insert(PromotionDetail entity)
         {
             var result = base.Insert(entity);
-            string tracking = "promotion";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("promotion");
             return result;
         }
 
         public override PromotionDetail Update(PromotionDetail entity, string newId = "", string orgId = "")
         {
             var result = base.Update(entity, newId, orgId);
-            string tracking = "promotion";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("promotion");
             return result;
         }
 
@@ -79,16 +77,14 @@ namespace NORRIRIA.Repositories
         {
             // One tracking update covers the whole batch.
             var result = base.Inserts(entities);
-            string tracking = "promotion";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("promotion");
             return result;
         }
 
         public override List<PromotionDetail> Updates(List<PromotionDetail> entities)
         {
             var result = base.Updates(entities);
-            string tracking = "promotion";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("promotion");
             return result;
         }
     }

@@ -61,16 +61,14 @@ namespace NORRIRIA.Repositories
         public override Promotion Insert(Promotion entity)
         {
             var result = base.Insert(entity);
-            string tracking = "promotion";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("promotion");
             return result;
         }
 
         public override Promotion Update(Promotion entity, string newId = "", string orgId = "")
         {
             var result = base.Update(entity, newId, orgId);
-            string tracking = "promotion";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("promotion");
             return result;
         }
 
@@ -78,16 +76,14 @@ namespace NORRIRIA.Repositories
         {
             // A single tracking update covers the whole list.
             var result = base.Inserts(entities);
-            string tracking = "promotion";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("promotion");
             return result;
         }
 
         public override List<Promotion> Updates(List<Promotion> entities)
         {
             var result = base.Updates(entities);
-            string tracking = "promotion";
-            this._trackingRepo.UpdateTracking(tracking);
+            this._trackingRepo.UpdateTracking("promotion");
             return result;
         }
     }

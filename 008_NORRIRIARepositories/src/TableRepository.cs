@@ -44,29 +44,25 @@ namespace NORRIRIA.Repositories
         public override Table Insert(Table entity)
         {
             Table result = base.Insert(entity);
-            string tracking = "table";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("table");
             return result;
         }
         public override Table Update(Table entity, string newId = "", string orgId = "")
         {
             Table result = base.Update(entity, newId, orgId);
-            string tracking = "table";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("table");
             return result;
         }
         public override List<Table> Inserts(List<Table> entities)
         {
             List<Table> results = base.Inserts(entities);
-            string tracking = "table";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("table");
             return results;
         }
         public override List<Table> Updates(List<Table> entities)
         {
             List<Table> results = base.Updates(entities);
-            string tracking = "table";
-            _trackingRepo.UpdateTracking(tracking);
+            _trackingRepo.UpdateTracking("table");
             return results;
         }
         #endregion
