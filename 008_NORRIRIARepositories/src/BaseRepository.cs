@@ -88,9 +88,7 @@ namespace NORRIRIA.Repositories
                                             ) AS RowConstrainedResult
                                     WHERE   RowNum >= {from} AND RowNum <= {to} ORDER BY RowNum";
 
-            var result = _connectionFactory.GetConnection.Query<T>(sql);
-
-            return result;
+            return _connectionFactory.GetConnection.Query<T>(sql);
         }
 
         public virtual IEnumerable<T> GetList(string where, string order)
@@ -118,9 +116,7 @@ namespace NORRIRIA.Repositories
                                             ) AS RowConstrainedResult
                                     ORDER BY RowNum";
 
-            var result = _connectionFactory.GetConnection.Query<T>(sql);
-
-            return result;
+            return _connectionFactory.GetConnection.Query<T>(sql);
         }
 
         public virtual IEnumerable<T> GetList(string where)
@@ -153,25 +149,19 @@ namespace NORRIRIA.Repositories
                                             ) AS RowConstrainedResult
                                     ORDER BY RowNum";
 
-            var result = _connectionFactory.GetConnection.Query<T>(sql);
-
-            return result;
+            return _connectionFactory.GetConnection.Query<T>(sql);
         }
 
         public virtual IEnumerable<T> GetListTSQL(string querySQL)
         {
 
-            var result = _connectionFactory.GetConnection.Query<T>(querySQL);
-
-            return result;
+            return _connectionFactory.GetConnection.Query<T>(querySQL);
         }
 
         public virtual int Counter(string querySQL)
         {
 
-            var result = _connectionFactory.GetConnection.ExecuteScalar<int>(querySQL);
-
-            return result;
+            return _connectionFactory.GetConnection.ExecuteScalar<int>(querySQL);
         }
 
         public virtual T Insert(T entity)
@@ -252,20 +242,17 @@ namespace NORRIRIA.Repositories
         {
             if (param != null && param.Any())
             {
-                int numberRow = _connectionFactory.GetConnection.Execute(querySQL, param);
-                return numberRow;
+                return _connectionFactory.GetConnection.Execute(querySQL, param);
             }
             else
             {
-                int numberRow = _connectionFactory.GetConnection.Execute(querySQL);
-                return numberRow;
+                return _connectionFactory.GetConnection.Execute(querySQL);
             }
         }
 
         public virtual int ExecuteProcedue(string storeName, DynamicParameters parameter)
         {
-            int numberRow = _connectionFactory.GetConnection.Execute(storeName, parameter, commandType: CommandType.StoredProcedure);
-            return numberRow;
+            return _connectionFactory.GetConnection.Execute(storeName, parameter, commandType: CommandType.StoredProcedure);
         }
 
         public virtual int ExecuteProcedueList(List<StoreProcedueExecModel> storeProcedueList)

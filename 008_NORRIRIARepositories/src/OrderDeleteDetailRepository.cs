@@ -37,8 +37,7 @@ namespace NORRIRIA.Repositories
                 where += " [OrderDeleteID] IN ( SELECT [Id] FROM [OrderDeletes] WHERE [CustomerID] = '" + EscapeSqlValue(cusID) + @"' ) ";
             }
 
-            List<OrderDeleteDetail> result = GetList(where).ToList();
-            return result;
+            return GetList(where).ToList();
         }
 
         public virtual void UpdateStatusPrint(List<OrderDeleteDetail> entities, string keyPrinter)

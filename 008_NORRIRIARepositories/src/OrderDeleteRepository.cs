@@ -48,8 +48,7 @@ namespace NORRIRIA.Repositories
             // A null customer id becomes an empty string, which matches only rows with an empty
             // CustomerID. Single quotes are doubled before the id is placed inside the literal, so
             // O'Neil is sent as 'O''Neil'.
-            List<OrderDelete> list = this.GetList(" WHERE [CustomerID] = '" + (cusID ?? string.Empty).Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
-            return list;
+            return this.GetList(" WHERE [CustomerID] = '" + (cusID ?? string.Empty).Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
         }
 
         /// <summary>
@@ -60,8 +59,7 @@ namespace NORRIRIA.Repositories
         {
             // Same as the query above, but only rows with [Complete] = 1 are returned, newest Id
             // first.
-            List<OrderDelete> list = this.GetList(" WHERE [Complete] = 1 AND [CustomerID] = '" + (cusID ?? string.Empty).Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
-            return list;
+            return this.GetList(" WHERE [Complete] = 1 AND [CustomerID] = '" + (cusID ?? string.Empty).Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
         }
 
         /// <summary>
@@ -72,8 +70,7 @@ namespace NORRIRIA.Repositories
         {
             // The quoting of each id is left to JoinSafeSQL. An empty list leaves "IN ()", and how
             // that behaves depends on what JoinSafeSQL returns for it.
-            List<OrderDelete> list = this.GetList(" WHERE [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ") ", " ORDER BY [Id] DESC ").ToList();
-            return list;
+            return this.GetList(" WHERE [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ") ", " ORDER BY [Id] DESC ").ToList();
         }
 
         /// <summary>
@@ -84,8 +81,7 @@ namespace NORRIRIA.Repositories
         {
             // Combines the complete filter with the id-list filter. The ordering by descending Id
             // matches the single-id overloads.
-            List<OrderDelete> list = this.GetList(" WHERE [Complete] = 1 AND [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ")  ", " ORDER BY [Id] DESC ").ToList();
-            return list;
+            return this.GetList(" WHERE [Complete] = 1 AND [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ")  ", " ORDER BY [Id] DESC ").ToList();
         }
 
         /// <summary>

@@ -46,9 +46,7 @@ namespace NORRIRIA.Repositories
                 where += " [OrderID] IN ( SELECT [Id] FROM [Orders] WHERE [CustomerID] = '" + cusID?.Replace("'", "''") + "' ) ";
             }
 
-            var result = GetList(where).ToList();
-
-            return result;
+            return GetList(where).ToList();
         }
 
         /// <summary>

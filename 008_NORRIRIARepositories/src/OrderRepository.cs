@@ -53,31 +53,23 @@ namespace NORRIRIA.Repositories
         public virtual List<Order> GetOrders(string cusID)
         {
             // Newest first by Id, assuming Ids sort in creation order.
-            var orders = GetList(" WHERE [CustomerID] = '" + cusID?.Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
-
-            return orders;
+            return GetList(" WHERE [CustomerID] = '" + cusID?.Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
         }
 
         public virtual List<Order> GetCompleteOrders(string cusID)
         {
-            var orders = GetList(" WHERE [Complete] = 1 AND [CustomerID] = '" + cusID?.Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
-
-            return orders;
+            return GetList(" WHERE [Complete] = 1 AND [CustomerID] = '" + cusID?.Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
         }
 
         public virtual List<Order> GetOrders(List<string> cusArrayID)
         {
             // The customer ids are joined into the IN list by JoinSafeSQL.
-            var orders = GetList(" WHERE [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ") ", " ORDER BY [Id] DESC ").ToList();
-
-            return orders;
+            return GetList(" WHERE [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ") ", " ORDER BY [Id] DESC ").ToList();
         }
 
         public virtual List<Order> GetCompleteOrders(List<string> cusArrayID)
         {
-            var orders = GetList(" WHERE [Complete] = 1 AND [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ")  ", " ORDER BY [Id] DESC ").ToList();
-
-            return orders;
+            return GetList(" WHERE [Complete] = 1 AND [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ")  ", " ORDER BY [Id] DESC ").ToList();
         }
 
         /// <summary>

@@ -57,8 +57,7 @@ namespace NORRIRIA.Repositories
             }
 
             // No ORDER BY is passed, so the row order is whatever the base query yields.
-            var items = this.GetList(where).ToList();
-            return items;
+            return this.GetList(where).ToList();
         }
         #endregion
     }

@@ -38,8 +38,7 @@ namespace NORRIRIA.Repositories
         {
             // A null id becomes an empty string, and quotes are doubled so O'Neil is sent as
             // 'O''Neil'. Results come newest Id first.
-            List<Refund> list = this.GetList(" WHERE [CustomerID] = '" + (cusID ?? string.Empty).Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
-            return list;
+            return this.GetList(" WHERE [CustomerID] = '" + (cusID ?? string.Empty).Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
         }
 
         /// <summary>
@@ -51,8 +50,7 @@ namespace NORRIRIA.Repositories
         {
             // Adds the [Complete] = 1 filter to the customer filter, with the same quoting and
             // ordering.
-            List<Refund> list = this.GetList(" WHERE [Complete] = 1 AND [CustomerID] = '" + (cusID ?? string.Empty).Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
-            return list;
+            return this.GetList(" WHERE [Complete] = 1 AND [CustomerID] = '" + (cusID ?? string.Empty).Replace("'", "''") + "' ", " ORDER BY [Id] DESC ").ToList();
         }
 
         /// <summary>
@@ -64,8 +62,7 @@ namespace NORRIRIA.Repositories
         {
             // Quoting of the id list is left to JoinSafeSQL. The result for an empty list depends
             // on its output.
-            List<Refund> list = this.GetList(" WHERE [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ") ", " ORDER BY [Id] DESC ").ToList();
-            return list;
+            return this.GetList(" WHERE [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ") ", " ORDER BY [Id] DESC ").ToList();
         }
 
         /// <summary>
@@ -76,8 +73,7 @@ namespace NORRIRIA.Repositories
         public virtual List<Refund> GetCompleteRefunds(List<string> cusArrayID)
         {
             // Combines the complete filter with the id-list filter, newest Id first.
-            List<Refund> list = this.GetList(" WHERE [Complete] = 1 AND [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ")  ", " ORDER BY [Id] DESC ").ToList();
-            return list;
+            return this.GetList(" WHERE [Complete] = 1 AND [CustomerID] IN (" + cusArrayID.JoinSafeSQL() + ")  ", " ORDER BY [Id] DESC ").ToList();
         }
         #endregion
     }
