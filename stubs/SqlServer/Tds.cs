@@ -302,7 +302,7 @@ namespace NORRIRIA.Stubs.SqlServer
                         for (int i = scale; i < 7; i++) ticks *= 10;
                         if (t == 0x29) return new DateTime(ticks).ToString("HH:mm:ss.fffffff");
                         int days = b[tlen] | (b[tlen + 1] << 8) | (b[tlen + 2] << 16);
-                        return new DateTime(1, 1, 1).AddDays(days).AddTicks(ticks).ToString("yyyy-MM-dd HH:mm:ss.fff");
+                        return new DateTime(1, 1, 1).AddDays(days).AddTicks(ticks).ToString(TdsValues.DateTimeFormat);
                     }
                 case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD:
                     {
