@@ -93,7 +93,7 @@ namespace NORRIRIA.Stubs.SqlServer
                 }
                 else
                 {
-                    CallProcedure(Unqualify(proc), values.Select(v => ((string)(v.Key == "" ? null : v.Key), v.Value)).ToList(), sink, scope);
+                    CallProcedure(Unqualify(proc), values.Select(v => (v.Key == "" ? null : v.Key, v.Value)).ToList(), sink, scope);
                 }
             }
             catch (SqlError e) { sink.Error(e.Number, e.Message); scope.Error = true; }
