@@ -74,9 +74,8 @@ namespace NORRIRIA.Extension
                     return obj;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var msg = ex.ToAllMessages();
                 return new DBConfig();
             }
         }
