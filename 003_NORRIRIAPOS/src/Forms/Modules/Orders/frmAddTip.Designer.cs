@@ -653,7 +653,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             // 
             this.sbtn1.Appearance.BackColor = System.Drawing.Color.MediumTurquoise;
             this.sbtn1.Appearance.BorderColor = System.Drawing.Color.Transparent;
-            this.sbtn1.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("dorlaTra1.Appearance.Font")));
+            this.sbtn1.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("taiButtonNumber1.Appearance.Font")));
             this.sbtn1.Appearance.ForeColor = System.Drawing.Color.White;
             this.sbtn1.Appearance.Options.UseBackColor = true;
             this.sbtn1.Appearance.Options.UseBorderColor = true;
@@ -663,7 +663,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             this.sbtn1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.sbtn1.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.sbtn1.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            this.sbtn1.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("dorlaTra1.AppearanceDisabled.Font")));
+            this.sbtn1.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("taiButtonNumber1.AppearanceDisabled.Font")));
             this.sbtn1.AppearanceDisabled.Options.UseFont = true;
             this.sbtn1.AppearanceDisabled.Options.UseTextOptions = true;
             this.sbtn1.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -697,7 +697,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             // 
             this.sbtn2.Appearance.BackColor = System.Drawing.Color.MediumTurquoise;
             this.sbtn2.Appearance.BorderColor = System.Drawing.Color.Transparent;
-            this.sbtn2.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("dorlaTra2.Appearance.Font")));
+            this.sbtn2.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("taiButtonNumber2.Appearance.Font")));
             this.sbtn2.Appearance.ForeColor = System.Drawing.Color.White;
             this.sbtn2.Appearance.Options.UseBackColor = true;
             this.sbtn2.Appearance.Options.UseBorderColor = true;
@@ -707,7 +707,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             this.sbtn2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.sbtn2.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.sbtn2.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            this.sbtn2.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("dorlaTra2.AppearanceDisabled.Font")));
+            this.sbtn2.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("taiButtonNumber2.AppearanceDisabled.Font")));
             this.sbtn2.AppearanceDisabled.Options.UseFont = true;
             this.sbtn2.AppearanceDisabled.Options.UseTextOptions = true;
             this.sbtn2.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -741,7 +741,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             // 
             this.sbtn3.Appearance.BackColor = System.Drawing.Color.MediumTurquoise;
             this.sbtn3.Appearance.BorderColor = System.Drawing.Color.Transparent;
-            this.sbtn3.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("dorlaTra3.Appearance.Font")));
+            this.sbtn3.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("taiButtonNumber3.Appearance.Font")));
             this.sbtn3.Appearance.ForeColor = System.Drawing.Color.White;
             this.sbtn3.Appearance.Options.UseBackColor = true;
             this.sbtn3.Appearance.Options.UseBorderColor = true;
@@ -751,7 +751,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             this.sbtn3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.sbtn3.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.sbtn3.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            this.sbtn3.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("dorlaTra3.AppearanceDisabled.Font")));
+            this.sbtn3.AppearanceDisabled.Font = ((System.Drawing.Font)(resources.GetObject("taiButtonNumber3.AppearanceDisabled.Font")));
             this.sbtn3.AppearanceDisabled.Options.UseFont = true;
             this.sbtn3.AppearanceDisabled.Options.UseTextOptions = true;
             this.sbtn3.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
