@@ -105,7 +105,7 @@ namespace NORRIRIA.AutoBatch
                     // is a blank 21x21.
                     if (tempList1.Count == 0)
                     {
-                        for (int ss = 0; ss < dataArray.Length - 1; ss++)
+                        for (int ss = 0; ss < Math.Max(1, dataArray.Length - 1); ss++)
                         {
                             tempList.Add(0);
                             tempList1.Add(0);
