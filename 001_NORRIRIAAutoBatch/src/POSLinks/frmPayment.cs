@@ -141,9 +141,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
             }
             else
             {
-                double num = Convert.ToDouble(TotalPay);
-                num *= 100.0;
-                stringVal2 = Convert.ToString(num);
+                stringVal2 = string.Format("{0:0}", TotalPay * 100m);
                 paymentRequest.Amount = stringVal2;
             }
             // The tip is sent in cents, so 2.50 becomes "250". A zero or negative tip is sent as
@@ -260,6 +258,8 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     MessageBoxTimeOut messageBoxTimeOut = new MessageBoxTimeOut();
                     // Each status code maps to a cashier prompt; any other code shows the generic
                     // waiting text.
+                    Invoke(new MethodInvoker(delegate ()
+                    {
                     if (reportedStatus == 0) { lblDesc.Text = progressPanel1.Description = "Ready for swipe card/input account"; }
                     else if (reportedStatus == 1) { lblDesc.Text = progressPanel1.Description = "Ready for PIN entry"; }
                     else if (reportedStatus == 2) { lblDesc.Text = progressPanel1.Description = "Ready for Signature"; }
@@ -268,6 +268,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     else if (reportedStatus == 5) { lblDesc.Text = progressPanel1.Description = "Signature retry"; }
                     else if (reportedStatus == 6) { lblDesc.Text = progressPanel1.Description = "PIN retry"; }
                     else { lblDesc.Text = progressPanel1.Description = "Please waiting..."; }
+                    }));
                 }
             }
             catch {
