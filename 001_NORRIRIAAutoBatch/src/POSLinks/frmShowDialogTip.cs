@@ -152,6 +152,8 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 pg.LogManageMent = Globals.LogManageMent;
                 result = pg.ProcessTrans();
                 Invoke(D);
+                Invoke(new MethodInvoker(() =>
+                {
                 if (result.Code == ProcessTransResultCode.OK)
                 {
                     ManageResponse mgResponse = pg.ManageResponse;
@@ -178,6 +180,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     Close();
                 }
                 Focus();
+                }));
             }
             catch
             {
@@ -222,9 +225,10 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }
                     if (i >= (GlobalPAX.ReportStatus.Length / 2))
                     {
+                        int code = j;
                         MethodInvoker method = delegate
                         {
-                            lblDesc.Text = GlobalPAX.ReportStatus[i, 1];
+                            lblDesc.Text = code.ToString();
                         };
                         BeginInvoke(method);
                     }
