@@ -153,6 +153,8 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 // Invoking the empty threadTrans blocks this thread until the UI thread has run
                 // it.
                 this.Invoke(del);
+                this.Invoke(new MethodInvoker(() =>
+                {
                 if (result.Code == POSLink.ProcessTransResultCode.OK)
                 {
                     POSLink.ManageResponse Response = pg.ManageResponse;
@@ -181,6 +183,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     Close();
                 }
                 this.Focus();
+                }));
             }
             catch
             {
@@ -227,9 +230,10 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }
                     if (i >= (GlobalPAX.ReportStatus.Length / 2))
                     {
+                        int code = state;
                         MethodInvoker method = delegate ()
                         {
-                            lblDesc.Text = GlobalPAX.ReportStatus[i, 1];
+                            lblDesc.Text = code.ToString();
                         };
                         BeginInvoke(method);
                     }
