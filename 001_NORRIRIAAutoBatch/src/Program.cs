@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
@@ -77,7 +78,13 @@ namespace NORRIRIA.AutoBatch
         {
             var curr = Process.GetCurrentProcess();
             var procs = Process.GetProcessesByName(curr.ProcessName);
-            return procs.Any(p => p.Id != curr.Id && p.MainModule.FileName == curr.MainModule.FileName);
+            return procs.Any(p => p.Id != curr.Id && ModulePath(p) == curr.MainModule.FileName);
+        }
+
+        static string ModulePath(Process p)
+        {
+            try { return p.MainModule.FileName; }
+            catch (Win32Exception) { return null; }
         }
     }
 }
