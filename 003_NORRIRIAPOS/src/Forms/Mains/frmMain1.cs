@@ -116,6 +116,7 @@ namespace NORRIRIA.POS.Forms.Mains
                 DataGlobals.IsAuth = new AuthLoginView(false, false, null);
                 timerReload.Stop();
                 Close();
+                return;
             }
 
             // The Tag, set by CheckAuth, tells whether the button currently means login or logout.
@@ -210,6 +211,7 @@ namespace NORRIRIA.POS.Forms.Mains
                 sbtnLogin.Appearance.BackColor = UIs.GetColor(DataGlobals.StoreSetting.BackgroundButtonExit);
                 sbtnLogin.Text = Langs.T("btn.logout", "Logout");
                 sbtnLogin.Tag = "logout";
+                timerReload.Start();
 
                 // With an employee logged in, each button needs both the license function and the
                 // employee's role.
@@ -757,8 +759,8 @@ namespace NORRIRIA.POS.Forms.Mains
 
                     // Order is 1-based and fills left to right. Example: with 3 columns, Order 1
                     // goes to (0,0) and Order 4 to (0,1).
-                    int col = (a.Order - 1) % DataGlobals.StoreSetting.Grid_Category_Column;
-                    int ro = (a.Order - 1) / DataGlobals.StoreSetting.Grid_Category_Column;
+                    int col = (a.Order - 1) % DataGlobals.StoreSetting.Grid_Area_Column;
+                    int ro = (a.Order - 1) / DataGlobals.StoreSetting.Grid_Area_Column;
                     var control = tableLayoutArea.GetControlFromPosition(col, ro);
                     // If two areas share the same Order, the first one keeps the cell and the
                     // later one is not shown.
