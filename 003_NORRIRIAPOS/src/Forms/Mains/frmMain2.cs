@@ -266,6 +266,7 @@ namespace NORRIRIA.POS.Forms.Mains
                 // The Tag is the state that sbtnLogin_Click reads to choose between login and
                 // logout. The designer starts it as "login".
                 sbtnLogin.Tag = "logout";
+                timerReload.Start();
 
                 sbtnSettings.Visible = IsAuth.InRole("role_store_setting");
                 sbtnOpenDrawer.Visible = Globals.LisenceRoleFunction.Contains(LicenseFunction.OpenDrawer) && IsAuth.InRole(CheckRoles.OpenCash.Value);
@@ -817,10 +818,10 @@ namespace NORRIRIA.POS.Forms.Mains
                 {
                     var _areaID2 = _areaID;
                     ItemCategory itemCat = UIs.MakeButton(category, OnSelectedArea, null, _areaID2);
-                    // A button's cell comes from its 1-based Order, split by Grid_Category_Column.
+                    // A button's cell comes from its 1-based Order, split by Grid_Area_Column.
                     // For example, Order 5 with 3 columns gives column 1, row 1.
-                    int col2 = (category.Order - 1) % DataGlobals.StoreSetting.Grid_Category_Column;
-                    int row2 = (category.Order - 1) / DataGlobals.StoreSetting.Grid_Category_Column;
+                    int col2 = (category.Order - 1) % DataGlobals.StoreSetting.Grid_Area_Column;
+                    int row2 = (category.Order - 1) / DataGlobals.StoreSetting.Grid_Area_Column;
                     Control cell2 = tableLayoutArea.GetControlFromPosition(col2, row2);
                     // If two areas share an Order, only the first one reaching the cell is placed.
                     // Later ones are skipped, not shifted.
