@@ -802,12 +802,12 @@ namespace NORRIRIA.POS.Forms.Mains
 
                 foreach (var table in listTables)
                 {
-                    var orders = listOrders.Where(i => i.TableID.Equals(table.Id)).ToList();
+                    var orders = listOrders.Where(i => i.TableID != null && i.TableID.Equals(table.Id)).ToList();
                 }
             }
             catch (Exception ex)
             {
-                tableLayoutArea.Controls.Clear();
+                tableLayoutTable.Controls.Clear();
                 Globals.LogError(ex);
                 MessageDialog.Show(ex.ToAllMessages(), this);
             }
