@@ -421,7 +421,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
             if (_IdCurrent.IsID())
             {
                 customer = _Di._customerRepository.FindById(_IdCurrent);
-                DataGlobals.Customers.Remove(customer);
+                DataGlobals.Customers.RemoveAll(i => i.Id == customer.Id);
             }
             customer.Code = txtCode.Text;
             customer.FirstName = txtFirstName.Text;
