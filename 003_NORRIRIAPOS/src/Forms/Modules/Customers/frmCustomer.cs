@@ -471,7 +471,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
                                     }
                                     // StartsWith is case-sensitive here, so the letter must match
                                     // the case of the button caption.
-                                    if (i.FirstName.StartsWith(value)
+                                    if ((i.FirstName ?? "").StartsWith(value)
                                         || (i.Code ?? "").Contains(value))
                                     {
                                         cusFilteredList.Add(i);
@@ -523,6 +523,7 @@ namespace NORRIRIA.POS.Forms.Modules.Customers
         {
             // A 14-character value is taken as an already formatted plain number, for example
             // "(555) 123-4567", and any other length is decrypted first.
+            if (value == null) return string.Empty;
             string response = value.Length == 14 ? value : value.DecryptPhone();
 
             if (!DataGlobals.IsAuth.InRole(CheckRoles.CustomerShowPhone.Value))
