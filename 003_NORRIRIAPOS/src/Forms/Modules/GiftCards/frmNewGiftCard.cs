@@ -409,8 +409,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
                 }
 
                 // The dot is removed before the new digit is appended, then put back two places
-                // from the end. So a typed "." is usually re-placed here rather than kept where it
-                // was typed.
+                // from the end. A typed "." appends no dot of its own, so this is the only dot.
                 if (txtMoney.Text.Contains("."))
 
                 {
@@ -501,13 +500,9 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
                             {
 
-                                txtMoney.Text += "0.";
+                                txtMoney.Text += "0";
 
                             }
-
-                            else
-
-                                txtMoney.Text += ".";
 
                         }
 
