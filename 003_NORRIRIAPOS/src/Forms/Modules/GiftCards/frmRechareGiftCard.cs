@@ -171,6 +171,13 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
         {
             if (this.txtMoney.Enabled)
             {
+                // The point is placed automatically two digits from the right, so the point key
+                // leaves the amount as it is.
+                if (textValue == ".")
+                {
+                    this.txtMoney.Focus();
+                    return;
+                }
                 // A zero amount such as "0.00" is emptied first, so the first digit starts a fresh
                 // entry.
                 if (this.txtMoney.Text.ToDouble(0) == 0)
