@@ -113,7 +113,12 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                     if (item.Value.Contains(clientPoint))
                     {
                         tableLayoutCategory.SuspendTN();
-                        if (e.Data.GetData("MyData") is UserControls.POSs.ItemCategory)
+                        var occupant = tableLayoutCategory.GetControlFromPosition(item.Key.X, item.Key.Y);
+                        if (occupant != null && occupant != e.Data.GetData("MyData"))
+                        {
+                            e.Effect = DragDropEffects.None;
+                        }
+                        else if (e.Data.GetData("MyData") is UserControls.POSs.ItemCategory)
                         {
                             int colIndex = item.Key.X;
                             int rowIndex = item.Key.Y;
@@ -141,6 +146,8 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
 
                                 new System.Threading.Thread(() =>
                                 {
+                                    try
+                                    {
                                     System.Threading.Thread.Sleep(200);
 
                                     group.Id = newId;
@@ -162,6 +169,12 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                         btnGroup.SetLocation();
                                         sbtnClose.Enabled = true;
                                     }));
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Globals.LogError(ex);
+                                        Invoke(new MethodInvoker(() => sbtnClose.Enabled = true));
+                                    }
                                 }).Start();
                             }
                             else
@@ -199,6 +212,8 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                     sbtnClose.Enabled = false;
                                     new System.Threading.Thread(() =>
                                     {
+                                        try
+                                        {
                                         System.Threading.Thread.Sleep(200);
 
                                         group.GridSize = "5x5";
@@ -206,6 +221,12 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                         _Di._productGroupRepository.Update(group);
 
                                         Invoke(new MethodInvoker(() => sbtnClose.Enabled = true));
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Globals.LogError(ex);
+                                            Invoke(new MethodInvoker(() => sbtnClose.Enabled = true));
+                                        }
                                     }).Start();
                                 }
                             }
