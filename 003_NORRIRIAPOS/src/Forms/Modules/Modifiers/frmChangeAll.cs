@@ -184,12 +184,11 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             colorBackground2.Enabled = chkBackground2.Checked;
             colorFore.Enabled = chkColor.Checked;
             // Apply needs at least one option checked and at least one selected row.
-            // chkBackground2 does not count, so checking only Background 2 leaves the button
-            // hidden even though the click handler would apply it.
-            sbtnChangeAll.Visible = (chkPC.Checked || chkTax.Checked || chkColor.Checked || chkBackground.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked) && gvProduct.GetSelectedRows().Any();
+            // chkBackground2 counts too, so checking only Background 2 shows the button.
+            sbtnChangeAll.Visible = (chkPC.Checked || chkTax.Checked || chkColor.Checked || chkBackground.Checked || chkBackground2.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked) && gvProduct.GetSelectedRows().Any();
             // Set-default visibility depends only on the checkboxes, not on whether any rows are
             // selected.
-            sbtnSetDefault.Visible = (chkPC.Checked || chkTax.Checked || chkColor.Checked || chkBackground.Checked) || (chkSeftOrderOff.Checked || chkSeftOrderOn.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked);
+            sbtnSetDefault.Visible = (chkPC.Checked || chkTax.Checked || chkColor.Checked || chkBackground.Checked || chkBackground2.Checked) || (chkSeftOrderOff.Checked || chkSeftOrderOn.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked);
         }
         private void LoadCategory()
         {
@@ -266,9 +265,9 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
         }
         private void sbtnChangeAll_Click(object sender, EventArgs e)
         {
-            // This guard lists the same options as the visibility test and also omits
-            // chkBackground2, so a change to Background 2 alone is refused.
-            if (!chkPC.Checked && !chkTax.Checked && !chkColor.Checked && !chkBackground.Checked && !chkSeftOrderOff.Checked && !chkSeftOrderOn.Checked)
+            // This guard lists the same options as the visibility test, including
+            // chkBackground2, so a change to Background 2 alone is accepted.
+            if (!chkPC.Checked && !chkTax.Checked && !chkColor.Checked && !chkBackground.Checked && !chkBackground2.Checked && !chkSeftOrderOff.Checked && !chkSeftOrderOn.Checked)
             {
                 MessageDialog.Show(Langs.T("please_select_checked_to_change", "Please check to checkbox!"), this);
                 return;
@@ -504,8 +503,8 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            sbtnChangeAll.Visible = (chkPC.Checked || chkTax.Checked || chkColor.Checked || chkBackground.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked) && gvProduct.GetSelectedRows().Any();
-            sbtnSetDefault.Visible = (chkPC.Checked || chkTax.Checked || chkColor.Checked || chkBackground.Checked) || (chkSeftOrderOff.Checked || chkSeftOrderOn.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked);
+            sbtnChangeAll.Visible = (chkPC.Checked || chkTax.Checked || chkColor.Checked || chkBackground.Checked || chkBackground2.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked) && gvProduct.GetSelectedRows().Any();
+            sbtnSetDefault.Visible = (chkPC.Checked || chkTax.Checked || chkColor.Checked || chkBackground.Checked || chkBackground2.Checked) || (chkSeftOrderOff.Checked || chkSeftOrderOn.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked);
         }
     }
 }
