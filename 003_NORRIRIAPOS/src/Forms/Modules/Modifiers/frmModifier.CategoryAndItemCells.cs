@@ -478,7 +478,8 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
 
                         // A stored item is added to _productPending on first selection, so later
                         // edits go to the pending copy and LoadItems shows that copy.
-                        _productPending.Add(productControl);
+                        if (productControl != null)
+                            _productPending.Add(productControl);
                     }
                 }
 
