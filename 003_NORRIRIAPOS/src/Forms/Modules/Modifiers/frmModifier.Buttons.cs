@@ -264,6 +264,10 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                             // A new group gets its real id here; the modifiers and items below are
                             // then moved onto group.Id.
                             group.Id = CommonHelper.GenId();
+                            if (groupID == _categoryID)
+                            {
+                                _categoryID = group.Id;
+                            }
                             group.Type = Prefix.Modifier;
                             group.Status = true;
                             group.Location = "list";
@@ -293,6 +297,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                         List<ProductControlView> products = _productPending.Where(i => i.Item.ProductGroupID != null && i.Item.ProductGroupID.Equals(groupID)).ToList();
                         foreach (ProductControlView product in products)
                         {
+                            string productID = product.Id;
                             product.Item.Unit = product.Item.Unit.GetString();
 
                             // An item counts as existing if its id is already an ID or if it is
@@ -376,7 +381,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
 
                             // Keeps the current selection pointing at the item after any id
                             // change.
-                            if (product.Id == _productID)
+                            if (productID == _productID)
                             {
                                 _productID = product.Item.Id;
                             }
