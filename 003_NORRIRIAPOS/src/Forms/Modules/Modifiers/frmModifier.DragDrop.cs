@@ -36,9 +36,8 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                 {
                     if (kv.Value.Contains(p))
                     {
-                        // Layout updates stay suspended while controls are removed and added. Both
-                        // paths that leave the loop resume layout first with the break below, but
-                        // the out-of-range break in the group handler skips the resume.
+                        // Layout updates stay suspended while controls are removed and added. Every
+                        // path that leaves the loop resumes layout before its break.
                         SuspendUpdate.SuspendTN(tableLayoutService);
                         if (e.Data.GetData("MyData") is ItemProduct)
                         {
@@ -56,12 +55,16 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                             // The pending list is searched first so that a dragged option reuses
                             // the view that already holds its unsaved edits. Only when it is not
                             // pending is the global view taken and added to pending. If the id is
-                            // in neither list, product is null and the access below throws; the
-                            // catch block then logs it.
+                            // in neither list, the drop is ignored.
                             ProductControlView product = _productPending.Where(i => i.Id.Equals(itemID)).Take(1).SingleOrDefault();
                             if (product == null)
                             {
                                 product = DataGlobals.ModifierItemControls.Where(i => i.Id.Equals(itemID)).Take(1).SingleOrDefault();
+                                if (product == null)
+                                {
+                                    SuspendUpdate.ResumeTN(tableLayoutService, 0);
+                                    break;
+                                }
                                 _productPending.Add(product);
                             }
                             // Status true means the button is already placed on the grid, so the
@@ -100,36 +103,45 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                     // shared list and writes to the repository, so it runs after
                                     // the drop handler has finished laying out the grid.
                                     Thread.Sleep(200);
-                                    Product objItem = DataGlobals.ModifierItems.Where(i => i.Id.Equals(itemID)).Take(1).SingleOrDefault();
-                                    if (objItem != null)
+                                    try
                                     {
-                                        objItem.ProductGroupID = _categoryID;
-                                        objItem.Status = true;
-                                        objItem.Location = "list";
-                                        objItem.Order = Order;
-                                        objItem.RowIndex = RowIndex;
-                                        objItem.ColIndex = ColIndex;
-                                        objItem.PageIndex = _pageItemCurrent;
-                                        objItem.GridSize = _itemGridSize;
-                                        objItem.UpdatedDate = DateTimeExtensions.TimeNow();
-                                        //update ids
-                                        if (!objItem.Id.IsID())
+                                        Product objItem = DataGlobals.ModifierItems.Where(i => i.Id.Equals(itemID)).Take(1).SingleOrDefault();
+                                        if (objItem != null)
                                         {
-                                            string _oldid = objItem.Id;
-                                            objItem.Id = CommonHelper.GenId();
-                                            product.Id = product.Item.Id = objItem.Id;
-                                            _Di._productRepository.Update(objItem, objItem.Id, _oldid);
+                                            objItem.ProductGroupID = _categoryID;
+                                            objItem.Status = true;
+                                            objItem.Location = "list";
+                                            objItem.Order = Order;
+                                            objItem.RowIndex = RowIndex;
+                                            objItem.ColIndex = ColIndex;
+                                            objItem.PageIndex = _pageItemCurrent;
+                                            objItem.GridSize = _itemGridSize;
+                                            objItem.UpdatedDate = DateTimeExtensions.TimeNow();
+                                            //update ids
+                                            if (!objItem.Id.IsID())
+                                            {
+                                                string _oldid = objItem.Id;
+                                                objItem.Id = CommonHelper.GenId();
+                                                product.Id = product.Item.Id = objItem.Id;
+                                                _Di._productRepository.Update(objItem, objItem.Id, _oldid);
+                                            }
+                                            else
+                                            {
+                                                _Di._productRepository.Update(objItem, "", "");
+                                            }
+                                            product.Item.GridSize = objItem.GridSize;
+                                            product.Item.UpdatedDate = objItem.UpdatedDate;
                                         }
-                                        else
-                                        {
-                                            _Di._productRepository.Update(objItem, "", "");
-                                        }
-                                        product.Item.GridSize = objItem.GridSize;
-                                        product.Item.UpdatedDate = objItem.UpdatedDate;
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Globals.LogError(ex, "");
+                                    }
+                                    finally
+                                    {
                                         // The close button is re-enabled on the UI thread through
                                         // Invoke, because this code runs on a worker thread. It
-                                        // stays disabled while the save is in flight, and if no
-                                        // matching option is found it is not re-enabled here.
+                                        // stays disabled while the save is in flight.
                                         Invoke(new MethodInvoker(() => { sbtnClose.Enabled = true; }));
                                     }
                                 }).Start();
@@ -273,6 +285,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                             {
                                 pbSelled.SetMove(pb_CatMouseMove);
                                 pbSelled.SetEvent(OnSelectedCategory);
+                                SuspendUpdate.ResumeTN(tableLayoutCategory, 0);
                                 break;
                             }
                             ProductGroup group = (ProductGroup)pbSelled.Tag;
