@@ -110,7 +110,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     txtValue.Text = txtValue.Text + "0";
                     break;
                 case ".":
-                    if (txtValue.Text.Contains(".")) break;
+                    if (radAmount.Checked || txtValue.Text.Contains(".")) break;
                     if (txtValue.Text.Length == 0)
                     {
                         txtValue.Text = txtValue.Text + "0.";
