@@ -75,9 +75,9 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 chkX9.Appearance.BackColor2 = chkX8.Appearance.BackColor2 = chkX7.Appearance.BackColor2 = chkX6.Appearance.BackColor2 = chkX5.Appearance.BackColor2 = chkX4.Appearance.BackColor2 = chkX3.Appearance.BackColor2 = chkX2.Appearance.BackColor2 = chkX1.Appearance.BackColor2 = UIs.ButtonNormalBack2;
             }
             // The dialog edits CloneObj results, not the caller's items, so Cancel leaves the
-            // caller's list as it was. If no non-modifier row has TempID == id, SingleOrDefault
-            // returns null before CloneObj is called.
-            this.Product = products.Where(i => i.TempID.Equals(id) && !i.IsModifier).Take(1).SingleOrDefault().CloneObj(new ProductOrder());
+            // caller's list as it was. If no non-modifier row has TempID == id, Product is left
+            // null and the Load handler closes the dialog.
+            this.Product = products.Where(i => i.TempID.Equals(id) && !i.IsModifier).Take(1).SingleOrDefault()?.CloneObj(new ProductOrder());
             // Only the modifier rows that belong to this item are taken. They are ordered by
             // Position first and then by No, so the receipt keeps the order in which they were
             // stored.
@@ -96,7 +96,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             }
             // A discount that came from a promotion is cleared on the item and on its add-ons.
             // From here on, the discount is only the one the cashier sets in this dialog.
-            if (this.Product.DiscountByPromotion)
+            if (this.Product != null && this.Product.DiscountByPromotion)
             {
                 this.Product.DiscountPercent = 0;
                 this.Product.DiscountMoney = 0;
@@ -187,6 +187,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             {
                 this.DialogResult = DialogResult.Cancel;
                 Close();
+                return;
             }
             // Close stays disabled while the first load runs, so it cannot be pressed halfway
             // through.
@@ -432,7 +433,9 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     int X = 0;
                     int Y = 10;
                     SuspendUpdate.SuspendTN(this);
+                    var oldControls = flowLayoutReceipt.Controls.Cast<Control>().ToList();
                     flowLayoutReceipt.Controls.Clear();
+                    oldControls.ForEach(c => c.Dispose());
                     var parentName = UIs.ProductName(Product.ProductID);
 
                     var taxArrays = new List<ProductTax>();
