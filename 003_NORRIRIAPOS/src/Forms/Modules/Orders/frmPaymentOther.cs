@@ -65,6 +65,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 };
                 button.Click += OnSelected;
                 this.tlpOther.Controls.Add(button, padX, padY);
+                col++;
             }
         }
 
