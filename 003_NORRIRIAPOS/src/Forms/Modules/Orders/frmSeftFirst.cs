@@ -353,6 +353,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     var frm = new frmSeftOrder("", false, name.GetString());
                     frm.showOnScreen(-1);
                     frm.ShowDialog(this);
+                    lblClose.Visible = lblCloseRight.Visible = true;
                 }
                 else
                 {
