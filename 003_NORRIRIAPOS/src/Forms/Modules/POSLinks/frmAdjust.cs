@@ -166,8 +166,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
         /// </summary>
         private void ProcessCreditCard()
         {
-            // Turns off cross-thread checks for the whole process because Run1 and Run2 touch
-            // controls directly from worker threads.
+            // Turns off cross-thread checks for the whole process.
             Control.CheckForIllegalCrossThreadCalls = false;
 
             m_edcType = "CREDIT";
@@ -264,7 +263,8 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 // Invoke blocks until the UI thread is free; if the handle is gone it throws and
                 // the catch below swallows it.
                 Invoke(transComplete);
-
+                Invoke((MethodInvoker)(() =>
+                {
                 if (result.Code == ProcessTransResultCode.OK)
                 {
                     if (pg.PaymentResponse != null && pg.PaymentResponse.ResultCode != null)
@@ -291,6 +291,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     Close();
                 }
                 Focus();
+                }));
             }
             catch { }
             // Run2 loops forever, so this abort is the only thing that stops it, and it runs even
@@ -314,46 +315,55 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
                 if (status == 0)
                 {
-                    progressPanel1.Description = "Ready for swipe card/input account";
+                    SetDescription("Ready for swipe card/input account");
                     // Each known status also shows a timed message box of 1500 ms, which limits
                     // how fast the loop repeats while the terminal stays in that state.
                     MsgBox.Show("Ready for swipe card/input account.", "Ready for swipe card/input account", 1500);
                 }
                 else if (status == 1)
                 {
-                    progressPanel1.Description = "Ready for PIN entry";
+                    SetDescription("Ready for PIN entry");
                     MsgBox.Show("Ready for PIN entry.", "Ready for PIN entry", 1500);
                 }
                 else if (status == 2)
                 {
-                    progressPanel1.Description = "Ready for Signature";
+                    SetDescription("Ready for Signature");
                     MsgBox.Show("Ready for Signature.", "Ready for Signature", 1500);
                 }
                 else if (status == 3)
                 {
-                    progressPanel1.Description = "Ready for Online Processing";
+                    SetDescription("Ready for Online Processing");
                     MsgBox.Show("Ready for Online Processing.", "Ready for Online Processing", 1500);
                 }
                 else if (status == 4)
                 {
-                    progressPanel1.Description = "Ready for second card input";
+                    SetDescription("Ready for second card input");
                     MsgBox.Show("Ready for second card input.", "Ready for second card input", 1500);
                 }
                 else if (status == 5)
                 {
-                    progressPanel1.Description = "Signature retry";
+                    SetDescription("Signature retry");
                     MsgBox.Show("Signature retry.", "Signature retry", 1500);
                 }
                 else if (status == 6)
                 {
-                    progressPanel1.Description = "PIN retry";
+                    SetDescription("PIN retry");
                     MsgBox.Show("PIN retry.", "PIN retry", 1500);
                 }
                 else
                 {
-                    progressPanel1.Description = "Please waiting...";
+                    SetDescription("Please waiting...");
                 }
             }
+        }
+
+        private void SetDescription(string text)
+        {
+            try
+            {
+                Invoke((MethodInvoker)(() => progressPanel1.Description = text));
+            }
+            catch (InvalidOperationException) { }
         }
 
         #endregion
