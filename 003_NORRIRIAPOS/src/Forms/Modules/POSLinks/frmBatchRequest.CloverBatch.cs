@@ -113,8 +113,8 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                                     };
 
                                     // The batch row is saved before the payments are matched, so
-                                    // it stays saved even if a later step throws and the empty
-                                    // catch hides the error.
+                                    // it stays saved even if a later step throws; the error is
+                                    // then passed to the outer handler.
                                     _Di._paxBathRequestRepository.Insert(batch);
 
                                     // The newest qualifying credit payments come first, so taking
@@ -208,12 +208,13 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                                     body += $@"<div>Total Card: {(totalBatchCount)} - {totalBatchAmount.ToString("C")} </div>";
 
                                     // Any failure from the insert onward, including sending mail,
-                                    // is swallowed by the empty catch below. The user may then see
-                                    // no message at all.
+                                    // is rethrown by the catch below so the outer handler logs it
+                                    // and shows it to the user.
                                     SendMail(subject, body);
                                 }
                                 catch (Exception)
                                 {
+                                    throw;
                                 }
                             }
                             else
