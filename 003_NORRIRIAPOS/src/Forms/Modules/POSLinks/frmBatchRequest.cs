@@ -225,9 +225,9 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                                                             [Complete] = 1 AND 
                                                             [IsBatch] = 0 AND 
                                                             [CreatedDate] <= '{dtNow:yyyy-MM-dd HH:mm:ss}' ", " ORDER BY [CreatedDate] DESC ");
-                            // Every payment type's count is summed here, cash and check included,
-                            // even though the query above selects only 'credit' rows.
-                            var iBeginCnt = batch.CreditCount.ToDecimal() + batch.DebitCount.ToDecimal() + batch.EBTCount.ToDecimal() + batch.GiftCount.ToDecimal() + batch.LoyaltyCount.ToDecimal() + batch.CashCount.ToDecimal() + batch.CheckCount.ToDecimal();
+                            // Only the credit count is used here, matching the query above, which
+                            // selects only 'credit' rows.
+                            var iBeginCnt = batch.CreditCount.ToDecimal();
                             // Marks only the newest unbatched, completed credit payments, limited
                             // to the count the terminal reported, ordered newest first. If the
                             // local list and the terminal's batch disagree, for example because of
@@ -246,8 +246,8 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                                 _Di._orderPaymentRepository.Updates(lstUpdate);
                             }
 
-                            // This repeats the count from iBeginCnt and is the value reported to
-                            // the user and in the e-mail.
+                            // This sums the counts of every payment type and is the value reported
+                            // to the user and in the e-mail.
                             var iTotalCnt = batch.CreditCount.ToDecimal() + batch.DebitCount.ToDecimal() + batch.EBTCount.ToDecimal() + batch.GiftCount.ToDecimal() + batch.LoyaltyCount.ToDecimal() + batch.CashCount.ToDecimal() + batch.CheckCount.ToDecimal();
                             var iTotalAmt = (batch.CreditAmount.ToDecimal() + batch.DebitAmount.ToDecimal() + batch.EBTAmount.ToDecimal() + batch.GiftAmount.ToDecimal() + batch.LoyaltyAmount.ToDecimal() + batch.CashAmount.ToDecimal() + batch.CheckAmount.ToDecimal()) / 100;
                             MessageDialog.Show(string.Format("Send Batch Close Request: {0}\nTotal Card: {1}\nTotal Amount: {2}",
