@@ -275,10 +275,11 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
                     if (i >= GlobalPAX.ReportStatus.Length / 2)
                     {
+                        int unknownStatus = status;
                         MethodInvoker method = new MethodInvoker(
                                 () =>
                                 {
-                                    lblDesc.Text = GlobalPAX.ReportStatus[i, 1];
+                                    lblDesc.Text = unknownStatus.ToString();
                                 });
                         this.BeginInvoke(method);
                     }
