@@ -209,7 +209,19 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
                 Invoke(new MethodInvoker(() => Focus()));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Globals.LogNothing(ex);
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        Msg.Show("Error Processing Payment: \n" + ex.Message, this);
+                        Close();
+                    }));
+                }
+                catch { }
+            }
             process2.Abort();
         }
 
@@ -252,9 +264,10 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
                     if (i >= GlobalPAX.ReportStatus.Length / 2)
                     {
+                        int code = nReported;
                         MethodInvoker mi = new MethodInvoker(() =>
                         {
-                            lblDesc.Text = GlobalPAX.ReportStatus[i, 1];
+                            lblDesc.Text = code.ToString();
                         });
 
                         BeginInvoke(mi);
@@ -526,6 +539,16 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             catch(Exception ex)
             {
                 Globals.LogNothing(ex);
+                _response = null;
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        Msg.Show("Connect to PAX error.\n" + ex.Message, this);
+                        Close();
+                    }));
+                }
+                catch { }
             }
         }
 
