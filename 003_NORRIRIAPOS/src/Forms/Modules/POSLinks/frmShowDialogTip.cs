@@ -95,8 +95,9 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             process2.Abort();
         }
         /// <summary>
-        /// Polls the terminal's reported status in a tight loop until Run1 aborts this thread. A
-        /// negative status means nothing new, so only non-negative codes update lblDesc.
+        /// Polls the terminal's reported status in a tight loop until Run1 or the close button
+        /// aborts this thread. A negative status means nothing new, so only non-negative codes
+        /// update lblDesc.
         /// </summary>
         private void Run2()
         {
@@ -132,13 +133,14 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                             break;
                         }
                     }
-                    // When the loop found no match, i equals the row count, and that index is
-                    // passed to the lambda.
+                    // When the loop found no match, i equals the row count, so the raw status
+                    // code is shown instead.
                     if (i >= GlobalPAX.ReportStatus.Length / 2)
                     {
+                        int unknownStatus = status;
                         MethodInvoker text_changer = () =>
                         {
-                            lblDesc.Text = GlobalPAX.ReportStatus[i, 1];
+                            lblDesc.Text = unknownStatus.ToString();
                         };
 
                         this.BeginInvoke(text_changer);
@@ -491,6 +493,10 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
         private void sbtnClose_Click(object sender, EventArgs e)
         {
+            if (process2 != null)
+            {
+                process2.Abort();
+            }
             this.Close();
         }
 
