@@ -280,9 +280,10 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     }
                     if (i >= GlobalPAX.ReportStatus.Length / 2)
                     {
+                        string unknownStatus = intRpt.ToString();
                         MethodInvoker mi = new MethodInvoker(delegate ()
                         {
-                            lblDesc.Text = GlobalPAX.ReportStatus[i, 1];
+                            lblDesc.Text = unknownStatus;
                         });
                         BeginInvoke(mi);
                     }
