@@ -85,7 +85,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             }
             catch (Exception ex)
             {
-                SuspendUpdate.ResumeTN(tableLayoutCategory);
+                SuspendUpdate.ResumeTN(this);
                 Globals.LogError(ex);
                 MessageDialog.Show(ex.ToAllMessages(), this);
             }
@@ -134,11 +134,14 @@ namespace NORRIRIA.POS.Forms.Modules.Products
 
                             if (group is null)
                             {
+                                group = (ProductGroup)p.Tag;
                                 this.sbtnClose.Enabled = false;
                                 var newId = CommonHelper.GenId();
                                 OnDataAvailable(group.Id + ";" + newId, EventArgs.Empty);
                                 new Thread(() =>
                                 {
+                                    try
+                                    {
                                     Thread.Sleep(200);
                                     group.Id = newId;
                                     group.Status = false;
@@ -158,6 +161,13 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                                         btnGroup.SetLocation();
                                         this.sbtnClose.Enabled = true;
                                     }));
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Globals.LogError(ex);
+                                        if (IsHandleCreated && !IsDisposed)
+                                            this.BeginInvoke((MethodInvoker)(() => { this.sbtnClose.Enabled = true; }));
+                                    }
                                 }).Start();
                             }
                             else
@@ -196,11 +206,20 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                                     this.sbtnClose.Enabled = false;
                                     new Thread(() =>
                                     {
+                                        try
+                                        {
                                         Thread.Sleep(200);
                                         group.GridSize = $"{_colSize}x{_colSize}";
                                         group.UpdatedDate = DateTime.Now.TimeNow();
                                         _Di._productGroupRepository.Update(group);
                                         this.Invoke((MethodInvoker)(() => this.sbtnClose.Enabled = true));
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Globals.LogError(ex);
+                                            if (IsHandleCreated && !IsDisposed)
+                                                this.BeginInvoke((MethodInvoker)(() => { this.sbtnClose.Enabled = true; }));
+                                        }
                                     }).Start();
                                 }
                             }
@@ -213,7 +232,9 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             }
             catch (Exception ex)
             {
+                SuspendUpdate.ResumeTN(tableLayoutCategory);
                 Globals.LogError(ex);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
         #endregion
