@@ -88,7 +88,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             }
             catch (Exception ex)
             {
-                SuspendUpdate.ResumeTN(tableLayoutService);
+                SuspendUpdate.ResumeTN(this);
                 Globals.LogError(ex);
                 MessageDialog.Show(ex.ToAllMessages(), this);
             }
@@ -149,6 +149,8 @@ namespace NORRIRIA.POS.Forms.Modules.Products
 
                                 new Thread(() =>
                                 {
+                                    try
+                                    {
                                     Thread.Sleep(200);
                                     // The inserted record gets a freshly generated Id, so it no
                                     // longer carries the pending item's Id.
@@ -179,6 +181,13 @@ namespace NORRIRIA.POS.Forms.Modules.Products
 
                                         sbtnClose.Enabled = true;
                                     }));
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Globals.LogError(ex);
+                                        if (IsHandleCreated && !IsDisposed)
+                                            this.BeginInvoke((MethodInvoker)(() => { sbtnClose.Enabled = true; }));
+                                    }
                                 }).Start();
                             }
                             else
@@ -218,6 +227,8 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                                     sbtnClose.Enabled = false;
                                     new Thread(() =>
                                     {
+                                        try
+                                        {
                                         Thread.Sleep(200);
                                         // The repository update uses the entry in ProductItems
                                         // with this Id, not product.Item.
@@ -239,6 +250,13 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                                                 sbtnClose.Enabled = true;
                                             }));
                                         }
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Globals.LogError(ex);
+                                            if (IsHandleCreated && !IsDisposed)
+                                                this.BeginInvoke((MethodInvoker)(() => { sbtnClose.Enabled = true; }));
+                                        }
                                     }).Start();
                                 }
                             }
@@ -250,7 +268,9 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             }
             catch (Exception ex)
             {
+                SuspendUpdate.ResumeTN(this.tableLayoutService);
                 Globals.LogError(ex);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
