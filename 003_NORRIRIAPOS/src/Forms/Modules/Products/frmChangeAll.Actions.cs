@@ -599,6 +599,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                    chkPrinter.Checked ||
                    chkCheckList.Checked ||
                    chkLabel.Checked ||
+                   chkOwner.Checked ||
                    chkColor.Checked ||
                    chkBackground.Checked ||
                    chkBackground2.Checked ||
@@ -611,6 +612,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                    chkPrinter.Checked ||
                    chkCheckList.Checked ||
                    chkLabel.Checked ||
+                   chkOwner.Checked ||
                    chkColor.Checked ||
                    chkBackground.Checked ||
                    chkBackground2.Checked ||
