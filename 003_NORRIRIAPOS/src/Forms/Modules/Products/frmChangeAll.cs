@@ -222,8 +222,8 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             colorFore.Enabled = chkColor.Checked;
             // The change button needs at least one enabled setting and at least one selected
             // product row; the default button needs only an enabled setting.
-            sbtnChangeAll.Visible = (chkPC.Checked || chkPrice.Checked || chkTax.Checked || chkPrinter.Checked || chkCheckList.Checked || chkLabel.Checked || chkColor.Checked || chkBackground.Checked || chkBackground2.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked) && gvProduct.GetSelectedRows().Any();
-            sbtnSetDefault.Visible = chkPC.Checked || chkPrice.Checked || chkTax.Checked || chkPrinter.Checked || chkCheckList.Checked || chkLabel.Checked || chkColor.Checked || chkBackground.Checked || chkBackground2.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked;
+            sbtnChangeAll.Visible = (chkPC.Checked || chkPrice.Checked || chkTax.Checked || chkPrinter.Checked || chkCheckList.Checked || chkOwner.Checked || chkLabel.Checked || chkColor.Checked || chkBackground.Checked || chkBackground2.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked) && gvProduct.GetSelectedRows().Any();
+            sbtnSetDefault.Visible = chkPC.Checked || chkPrice.Checked || chkTax.Checked || chkPrinter.Checked || chkCheckList.Checked || chkOwner.Checked || chkLabel.Checked || chkColor.Checked || chkBackground.Checked || chkBackground2.Checked || chkSeftOrderOff.Checked || chkSeftOrderOn.Checked;
         }
 
         /// <summary>
