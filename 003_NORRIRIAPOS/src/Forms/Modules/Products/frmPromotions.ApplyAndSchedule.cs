@@ -226,11 +226,11 @@ namespace NORRIRIA.POS.Forms.Modules.Products
 
         private void btnProRemove_Click(object sender, EventArgs e)
         {
-            if (gvProductOut.GetSelectedRows().Any())
+            if (gvProductIn.GetSelectedRows().Any())
             {
-                foreach (int row in gvProductOut.GetSelectedRows())
+                foreach (int row in gvProductIn.GetSelectedRows())
                 {
-                    string id = gvProductOut.GetRowCellValue(row, "Id").GetString();
+                    string id = gvProductIn.GetRowCellValue(row, "Id").GetString();
                     if (id.HasValue())
                     {
                         Details.RemoveAll(d => d.ProductID.Equals(id));
