@@ -139,7 +139,7 @@ namespace NORRIRIA.POS.Forms.Modules.Products {
         private string _id = "";
         /// <summary>
         /// Set while AddEdit copies an entity into the editors. The EditValueChanged handlers check
-        /// it so that filling the form does not reset Details or the layout.
+        /// it so that filling the form does not reset Details.
         /// </summary>
         bool _loadData = false;
         /// <summary>
@@ -463,8 +463,8 @@ namespace NORRIRIA.POS.Forms.Modules.Products {
         /// therefore lost.
         /// </summary>
         private void luePromotionType_EditValueChanged(object sender, EventArgs e) {
-            if (!_loadData) {
-                Details = new List<PromotionDetail>();
+            {
+                if (!_loadData) Details = new List<PromotionDetail>();
                 var type = luePromotionType.EditValue.GetString();
                 
                 // A discount shows the value and the minimum order. Buy-X types hide the minimum
