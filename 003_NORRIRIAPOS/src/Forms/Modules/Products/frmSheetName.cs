@@ -54,9 +54,9 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                     flowLayoutPanel1.Controls.Add(item);
                 }
 
-                // Rows assume three buttons per row, plus one spare row; e.g. 7 sheets give 3 + 1
-                // = 4 rows, so height = 86 * 4 + 30 = 374.
-                var row = (Sheets.Count / 3) + (Sheets.Count % 3 > 0 ? 1 : 0) + 1;
+                // Rows assume two buttons per row, plus one spare row; e.g. 7 sheets give 4 + 1
+                // = 5 rows, so height = 86 * 5 + 30 = 460.
+                var row = (Sheets.Count / 2) + (Sheets.Count % 2 > 0 ? 1 : 0) + 1;
                 var height = 86 * row + 30;
                 flowLayoutPanel1.Height = height;
 
