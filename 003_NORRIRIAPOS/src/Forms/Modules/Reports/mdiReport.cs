@@ -99,10 +99,15 @@ namespace NORRIRIA.POS.Forms.Modules.Reports
             new System.Threading.Thread(() =>
             {
                 System.Threading.Thread.Sleep(300);
-                Invoke(new MethodInvoker(() =>
+                try
                 {
-                    ShowForm(new frmSumary(), sbtnSumary);
-                }));
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        ShowForm(new frmSumary(), sbtnSumary);
+                    }));
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }).Start();
         }
 
