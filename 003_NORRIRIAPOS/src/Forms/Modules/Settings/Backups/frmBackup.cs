@@ -101,18 +101,18 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Backups
                         if (rowCNF["type"].GetString() == "0")
                         {
                             location = rowCNF["physical_name"].GetString();
-                            size = rowCNF["size"].GetString().ToDecimal();
+                            size += rowCNF["size"].GetString().ToDecimal();
                         }
                         else if (rowCNF["type"].GetString() == "1")
                         {
                             nameLog = rowCNF["physical_name"].GetString();
-                            size = rowCNF["size"].GetString().ToDecimal();
+                            size += rowCNF["size"].GetString().ToDecimal();
                         }
                     }
                 }
                 lblServerName.Text = "Server Name: " + conn.ServerVersion;
                 lblDatabase.Text = "Database Name: " + conn.Database;
-                lblSize.Text = string.Format("Size: {0}MB", Math.Round(size / 1024, 2));
+                lblSize.Text = string.Format("Size: {0}MB", Math.Round(size * 8 / 1024, 2));
                 lblLocation.Text = "Path: " + location;
                 lblLocation.AutoSizeMode = LabelAutoSizeMode.Vertical;
 
