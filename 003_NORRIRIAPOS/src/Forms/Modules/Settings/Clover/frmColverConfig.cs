@@ -27,10 +27,9 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
         {
             try
             {
-                // The pending insert and update lists are created once per form load and are never
-                // cleared after a save. A second Save in the same session resubmits the earlier
-                // entries as well, so both lists must be reset if saving more than once is
-                // expected.
+                // The pending insert and update lists are created once per form load and are
+                // cleared at the start of each save, so a second Save in the same session does not
+                // resubmit the earlier entries.
                 _updateList = new List<Config>();
                 _insertList = new List<Config>();
 
@@ -39,7 +38,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
                 // Type is empty or null.
                 string deviceIdSql = (Globals.DeviceID ?? "").Replace("'", "''");
                 // The list loaded here is the only source EditKeyByDevice checks for existing
-                // rows. Rows saved after the form opens are not seen until it is reopened.
+                // rows. Rows inserted by a save are added to it, so later saves update them.
                 _configAll = _Di._configRepository.GetList($" WHERE [Key] LIKE N'{Prefix.Clover}%' AND ([Type] IS NULL OR [Type] = '{deviceIdSql}') ", $" ORDER BY [Key], [CreatedDate] ").ToList();
 
                 this.Text = "Clover Config";
@@ -116,6 +115,8 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
             try
             {
                 String deviceIDSaveConfig = Globals.DeviceID;
+                _insertList.Clear();
+                _updateList.Clear();
 
                 // Flags are saved as "enable" or as an empty string, not true or false. The
                 // environment is saved as "real" or "sandbox".
@@ -140,6 +141,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
                 if (_insertList.Any())
                 {
                     _Di._configRepository.Inserts(_insertList);
+                    _configAll.AddRange(_insertList);
                 }
                 if (_updateList.Any())
                 {
@@ -306,11 +308,14 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
 
         /// <summary>
         /// Both pay-display radios share RadioGroupIndex 7, so one handler fires for each change.
-        /// The layout then follows whichever handler ran last, not necessarily the radio that is
-        /// checked.
+        /// Each handler applies its layout only when its own radio is checked.
         /// </summary>
         private void ChkNetworkPaydisplay_CheckedChanged(object sender, EventArgs e)
         {
+            if (!chkNetworkPaydisplay.Checked)
+            {
+                return;
+            }
             // Layout updates are suspended so the visibility and caption changes are applied in
             // one step.
             SuspendUpdate.SuspendTN(this);
@@ -327,6 +332,10 @@ namespace NORRIRIA.POS.Forms.Modules.Settings.Clover
 
         private void ChkUSBBPayDisplay_CheckedChanged(object sender, EventArgs e)
         {
+            if (!chkUSBBPayDisplay.Checked)
+            {
+                return;
+            }
             SuspendUpdate.SuspendTN(this);
             lciEndpoint.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             lciRaidID.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
