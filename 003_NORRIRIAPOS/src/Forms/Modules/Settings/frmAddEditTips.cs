@@ -69,9 +69,8 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
             var model = new Config();
             if (_currentID.HasValue())
             {
-                // An id that no longer resolves makes model null here, and the assignments below
-                // then fail.
-                model = _Di._configRepository.FindById(_currentID);
+                // An id that no longer resolves falls back to a new record, which is then inserted.
+                model = _Di._configRepository.FindById(_currentID) ?? new Config();
             }
 
             var list = new List<string>();
