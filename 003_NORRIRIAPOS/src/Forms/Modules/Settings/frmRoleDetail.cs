@@ -120,7 +120,7 @@ namespace NORRIRIA.POS.Forms.Modules.Settings
 
             gvEmployee.ClearSelection();
 
-            var dataSource = employee.Select(i => i.Id).ToList();
+            var dataSource = roleID.HasValue() ? employee.Select(i => i.Id).ToList() : new List<string>();
             if (dataSource.Count > 0)
             {
                 for (int index = 0; index < gvEmployee.DataRowCount; ++index)
