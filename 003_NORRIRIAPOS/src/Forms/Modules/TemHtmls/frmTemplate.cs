@@ -29,10 +29,20 @@ namespace NORRIRIA.POS.Forms.Modules.TemHtmls
                 // through Invoke, because the editors and the browser previews may only be touched
                 // on the UI thread.
                 Thread.Sleep(500);
-                this.Invoke(new MethodInvoker(() =>
+                try
                 {
-                    this.LoadFirst();
-                }));
+                    if (this.IsDisposed || !this.IsHandleCreated) return;
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        this.LoadFirst();
+                    }));
+                }
+                catch (ObjectDisposedException) when (this.IsDisposed || !this.IsHandleCreated)
+                {
+                }
+                catch (InvalidOperationException) when (this.IsDisposed || !this.IsHandleCreated)
+                {
+                }
             }).Start();
         }
 
