@@ -52,7 +52,7 @@ namespace NORRIRIA.POS.Forms.Modules
             CashExpense ent = new CashExpense();
             if (_currentID.HasValue())
             {
-                ent = _Di._cashExpenseRepository.FindById(_currentID);
+                ent = _Di._cashExpenseRepository.FindById(_currentID) ?? new CashExpense();
             }
             ent.Name = txtName.Text;
             ent.Description = txtDescription.Text;
