@@ -60,6 +60,10 @@ namespace NORRIRIA.POS.Forms.Modules
 
                     sbtnDelete.Enabled = true;
                 }
+                else
+                {
+                    config = new Domain.Config();
+                }
             }
 
             // Runs for a new note, where no stored record was loaded.
@@ -97,7 +101,7 @@ namespace NORRIRIA.POS.Forms.Modules
             Domain.Config config = new Domain.Config();
             if (_currentID.HasValue())
             {
-                config = _Di._configRepository.FindById(_currentID);
+                config = _Di._configRepository.FindById(_currentID) ?? new Domain.Config();
             }
             else
             {
