@@ -62,7 +62,7 @@ namespace NORRIRIA.POS.Forms.Modules
             Config mdl = new Config();
             if (_currentID.HasValue())
             {
-                mdl = _Di._configRepository.FindById(_currentID);
+                mdl = _Di._configRepository.FindById(_currentID) ?? new Config();
             }
             mdl.Key = Prefix.OrderType;
             mdl.Content = txtName.Text;
