@@ -52,7 +52,7 @@ namespace NORRIRIA.POS.Forms.Modules
             var _item = new PaymentMethod();
             if (_currentID.HasValue())
             {
-                _item = _Di._paymentMethodRepository.FindById(_currentID);
+                _item = _Di._paymentMethodRepository.FindById(_currentID) ?? new PaymentMethod();
             }
 
             _item.Name = txtName.Text;
