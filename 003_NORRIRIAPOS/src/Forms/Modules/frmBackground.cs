@@ -51,17 +51,26 @@ namespace NORRIRIA.POS.Forms.Modules
             new System.Threading.Thread(() =>
             {
                 System.Threading.Thread.Sleep(300);
-                this.Invoke(new MethodInvoker(() =>
+                try
                 {
-                    UIs.LoadBG(wbBGFull, "background_second_form_full_background");
-                    UIs.LoadBG(wbBGRight, "background_second_form_right_background");
-                    UIs.LoadBG(wbLogoStart, "logo_start_screen_background");
-                    UIs.LoadBG(wbSeftOrder, "background_self_order");
-                    UIs.LoadBG(wbTable, "background_main3");
-                    // Re-enabled only inside the Invoke. If any LoadBG call throws, Close stays
-                    // disabled.
-                    sbtnExit.Enabled = true;
-                }));
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        UIs.LoadBG(wbBGFull, "background_second_form_full_background");
+                        UIs.LoadBG(wbBGRight, "background_second_form_right_background");
+                        UIs.LoadBG(wbLogoStart, "logo_start_screen_background");
+                        UIs.LoadBG(wbSeftOrder, "background_self_order");
+                        UIs.LoadBG(wbTable, "background_main3");
+                        // Re-enabled only inside the Invoke. If any LoadBG call throws, Close stays
+                        // disabled.
+                        sbtnExit.Enabled = true;
+                    }));
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }).Start();
         }
 
