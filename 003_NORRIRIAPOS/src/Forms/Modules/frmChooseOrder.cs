@@ -65,10 +65,10 @@ namespace NORRIRIA.POS.Forms.Modules
 			btn.Width = width; btn.Height = 100;
 			flowLayoutPanel1.Controls.Add(btn);
 
-			// One extra for the "New Order" button. Example: 4 orders make 5 buttons, so 5/3 = 1
-			// plus 1 for the remainder plus 1 spare row gives 3 rows, 3*106+30 = 348 pixels.
+			// One extra for the "New Order" button. Example: 4 orders make 5 buttons, so 5/2 = 2
+			// plus 1 for the remainder plus 1 spare row gives 4 rows, 4*106+30 = 454 pixels.
 			var leng = this.Orders.Count + 1;
-			var lines = leng / 3 + (leng % 3 > 0 ? 1 : 0) + 1;
+			var lines = leng / 2 + (leng % 2 > 0 ? 1 : 0) + 1;
 			var heights = 106 * lines + 30;
 			flowLayoutPanel1.Height = heights;
 			var heights2 = heights + panel1.Height + 50;
