@@ -74,14 +74,20 @@ namespace NORRIRIA.POS.Forms.Modules
             Thread t = new Thread(() =>
             {
                 Thread.Sleep(500);
-                Invoke((MethodInvoker)(() =>
-                    {
-                        _orderPendings = _Di._orderRepository.GetList(" WHERE [Complete] = 0 AND [Receive] = 0 ",
-                            " ORDER BY [PayDate] ASC ").ToList();
-                        LoadFirst();
-                        this.timerReload.Start();
-                        this.timerMinute.Start();
-                    }));
+                try
+                {
+                    Invoke((MethodInvoker)(() =>
+                        {
+                            _orderPendings = _Di._orderRepository.GetList(" WHERE [Complete] = 0 AND [Receive] = 0 ",
+                                " ORDER BY [PayDate] ASC ").ToList();
+                            LoadFirst();
+                            this.timerReload.Start();
+                            this.timerMinute.Start();
+                        }));
+                }
+                catch (InvalidOperationException)
+                {
+                }
             });
             t.Start();
         }
@@ -181,8 +187,8 @@ namespace NORRIRIA.POS.Forms.Modules
                     // A cell comes from the area's 1-based Order, not from its place in the list.
                     // With 10 columns, Order 12 lands at x = 1, y = 1. An Order of 0 or less gives
                     // negative coordinates.
-                    int x = (category.Order - 1) % DataGlobals.StoreSetting.Grid_Category_Column;
-                    int y = (category.Order - 1) / DataGlobals.StoreSetting.Grid_Category_Column;
+                    int x = (category.Order - 1) % DataGlobals.StoreSetting.Grid_Area_Column;
+                    int y = (category.Order - 1) / DataGlobals.StoreSetting.Grid_Area_Column;
                     var ctrPos = tableLayoutArea.GetControlFromPosition(x, y);
                     // When two areas share an Order, only the first reaches the grid; the later
                     // one is dropped, but index still advances.
@@ -332,7 +338,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     {
 
                         tableControl = UIs.MakeButton(table, OnSelectedSaleItem);
-                        var tableOrders = this._orderPendings.Where(i => i.TableID.Equals(table.Id)).ToList();
+                        var tableOrders = this._orderPendings.Where(i => string.Equals(i.TableID, table.Id)).ToList();
                         if (tableOrders.Any())
                         {
                             var name = this.setTableName(table.Name, tableOrders);
