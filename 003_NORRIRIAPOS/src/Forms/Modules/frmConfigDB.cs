@@ -27,9 +27,9 @@ namespace NORRIRIA.POS.Forms.Modules
 
                 foreach (string item in lstConnect)
                 {
-                    // Splits on every '=', so only the text before a second '=' survives; a
-                    // password containing '=' loads truncated.
-                    string[] valueConnect = item.Split('=');
+                    // Splits on the first '=' only, so a value such as a password containing
+                    // '=' loads whole.
+                    string[] valueConnect = item.Split(new[] { '=' }, 2);
 
                     // Contains matching means order matters: each key is tested only against the
                     // first branch it hits.
