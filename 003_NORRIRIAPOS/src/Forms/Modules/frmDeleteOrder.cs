@@ -222,7 +222,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     transID, transID), " ORDER BY [CreatedDate] DESC ").ToList();
                 if (orders.Count > 0)
                 {
-                    var data = orders.Select(i => _Di._orderDeleteRepository.GetOrderDelete(i.Id)).ToList();
+                    var data = orders.Select(i => _Di._orderDeleteRepository.GetOrderDelete(i.OrderID)).ToList();
 
                     var listRecall = new List<RecallView>();
                     foreach (var item in data)
