@@ -188,17 +188,22 @@ namespace NORRIRIA.POS.Forms.Modules
                                 if(payments.ResultCode == "000000")
                                 {
                                     // Looks for the first completed credit payment that covers the
-                                    // whole refund on its own. Because the inner test also needs
-                                    // Value to be at most the refund, that row is removed only
-                                    // when it equals the refund exactly. For example, with a
-                                    // payment of 20 and a refund of 20 the row is removed; with a
-                                    // payment of 30 and a refund of 20 it is kept as it is.
+                                    // whole refund on its own. That row is removed when it equals
+                                    // the refund exactly and is otherwise reduced by the refund.
+                                    // For example, with a payment of 20 and a refund of 20 the
+                                    // row is removed; with a payment of 30 and a refund of 20 it
+                                    // is reduced to 10.
                                     var paymenCashRefund = _creditPaymentComplete.Where(i => i.Value >= _moneyRefundCredit).Take(1).SingleOrDefault();
                                     if (paymenCashRefund != null)
                                     {
                                         if (paymenCashRefund.Value <= _moneyRefundCredit)
                                         {
                                             _Di._orderPaymentRepository.RemoveByID(paymenCashRefund.Id);
+                                        }
+                                        else
+                                        {
+                                            paymenCashRefund.Value -= _moneyRefundCredit;
+                                            _Di._orderPaymentRepository.Update(paymenCashRefund);
                                         }
                                     }
                                     else
@@ -258,19 +263,26 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     if (_moneyRefundCash > 0 && _cashPaymentComplete.Any())
                     {
+                        decimal cashRefundLeft = _moneyRefundCash;
                         foreach (var orderPayment in _cashPaymentComplete)
                         {
-                            // Each completed cash payment is compared with the full cash refund. A
-                            // payment equal to the refund is deleted; any other payment is reduced
-                            // by the whole refund amount.
-                            if (orderPayment.Value == _moneyRefundCash)
+                            // Each completed cash payment is compared with the cash refund still
+                            // left. A payment fully covered is deleted; otherwise it is reduced by
+                            // what is left and the refund is used up.
+                            if (cashRefundLeft <= 0)
                             {
+                                break;
+                            }
+                            if (orderPayment.Value <= cashRefundLeft)
+                            {
+                                cashRefundLeft -= orderPayment.Value;
                                 _Di._orderPaymentRepository.RemoveByID(orderPayment.Id);
                             }
                             else
                             {
-                                orderPayment.Value -= _moneyRefundCash;
+                                orderPayment.Value -= cashRefundLeft;
                                 _Di._orderPaymentRepository.Update(orderPayment);
+                                cashRefundLeft = 0;
                             }
                         }
                     }
@@ -486,6 +498,10 @@ namespace NORRIRIA.POS.Forms.Modules
                         foreach (var product in products)
                         {
                             var productFind = _Di._productRepository.FindById(product.Key);
+                            if (productFind == null)
+                            {
+                                continue;
+                            }
                             var qtySale = product.Sum(i => i.Qty);
                             if (qtySale > productFind.Qty)
                             {
@@ -1187,7 +1203,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                         GiftID = finded.Id,
                                         OrderID = _orderNew.Id,
                                         Spent = 0,
-                                        Added = orderDetail.Price,
+                                        Added = Math.Round(productOrder.Price, 3),
                                         EmployeeID = orderDetail.EmployeeID,
                                         Customer = _orderNew.CustomerName,
                                         LastUsed = DateTime.Now,
