@@ -199,14 +199,14 @@ namespace NORRIRIA.POS.Forms.Modules
                                         itemRewardQty.TotalPrice = _TotalPrice;
                                         itemRewardQty.Amount = _Amount;
 
-                                        // The free copy is cloned after the original is repriced,
-                                        // so RWQtyValue holds the repriced original's TotalPrice,
-                                        // and then all of its money fields are zeroed.
+                                        // The free copy is cloned after the original is repriced.
+                                        // Its RWQtyValue holds one unit's discounted price, and
+                                        // then all of its money fields are zeroed.
                                         var _product = itemRewardQty.CloneObj(new ProductOrder());
                                         _product.TempID = CommonHelper.GenIdTemp();
                                         _product.Qty = 1;
                                         _product.UsingRWQty = true;
-                                        _product.RWQtyValue = _product.TotalPrice;
+                                        _product.RWQtyValue = _newSumPrice - itemRewardQty.DiscountMoney;
                                         _product.TotalPrice = 0;
                                         _product.Amount = 0;
                                         _product.Tax = 0;
@@ -328,11 +328,10 @@ namespace NORRIRIA.POS.Forms.Modules
                                                                                  .ToList();
                                                     foreach (var modifier in _itemsM)
                                                     {
-                                                        // The reward-detail lookup matches the parent
-                                                        // product's ID, so a modifier can take points only
-                                                        // when its parent product is in the reward list.
+                                                        // A modifier can take points only when it is in
+                                                        // the reward list itself.
                                                         var itemPointM = DataGlobals.RewardPoint.Details
-                                                                           .Where(d => d.ProductID != null && d.ProductID.Equals(_productPending[i].ProductID))
+                                                                           .Where(d => d.ProductID != null && d.ProductID.Equals(modifier.ProductID))
                                                                            .Take(1)
                                                                            .SingleOrDefault();
 
@@ -394,6 +393,10 @@ namespace NORRIRIA.POS.Forms.Modules
                                                 _productPending[i] = CalculatorItem(_productPending[i]);
                                             }
                                         }
+                                    }
+                                    else if (!_productPending[i].UsingRWQty && _productPending[i].Type == "P" && _productPending[i].ParentID.IsEmpty())
+                                    {
+                                        _productPending[i] = CalculatorItem(_productPending[i]);
                                     }
                                 }
                             }
