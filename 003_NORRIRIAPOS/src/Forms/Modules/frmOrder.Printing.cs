@@ -429,17 +429,17 @@ namespace NORRIRIA.POS.Forms.Modules
 
                                 listlablestamps.Add(mainLabel);
                             }
-                            // Marked on the clones before printing. The save below runs whatever
-                            // PrintLabels returns, so labels are marked printed even when printing
-                            // fails.
+                            // Marked on the clones before printing. The save below runs only when
+                            // PrintLabels succeeds, so failed labels stay pending.
                             orderDetailPendingPrint2.PrintLabelStatus = true;
                         }
                         // All labels for one printer go in one call, in line order and then unit
                         // order.
-                        Templates.PrintLabels(printerLabel, listlablestamps, ref messages);
-
-                        // Saves only the PrintLabelStatus column for the lines in this group.
-                        _Di._orderDetailRepository.UpdateStatusPrint(orderDetailLabelPrints, "PrintLabelStatus");
+                        if (Templates.PrintLabels(printerLabel, listlablestamps, ref messages))
+                        {
+                            // Saves only the PrintLabelStatus column for the lines in this group.
+                            _Di._orderDetailRepository.UpdateStatusPrint(orderDetailLabelPrints, "PrintLabelStatus");
+                        }
                     }
                 }
                 #endregion ฉลากข้อมูล
@@ -833,11 +833,9 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         if (mainCook != Prefix.StatusError && mainCook != Prefix.StatusNone)
                         {
-                            // This branch checks the store's receipt printer setting instead of
-                            // the kitchen printer's own state. When the receipt printer is set to
-                            // none, no cancellation slip prints, and the message names the kitchen
-                            // printer.
-                            if (DataGlobals.StoreSetting.PrinterReceipt == Prefix.StatusNone)
+                            // A kitchen printer turned off in store settings gets a message, and
+                            // its lines stay pending until it is turned back on.
+                            if (printerCook.Printer == Prefix.StatusDisabled)
                             {
                                 MessageDialog.Show(String.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerCook.Name), this);
                             }
@@ -925,9 +923,10 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             orderDetailPendingPrint2.PrintLabelStatus = true;
                         }
-                        Templates.PrintLabels(printerLabel, listlablestamps, ref messages);
-
-                        _Di._orderDetailRepository.UpdateStatusPrint(orderDetailLabelPrints, "PrintLabelStatus");
+                        if (Templates.PrintLabels(printerLabel, listlablestamps, ref messages))
+                        {
+                            _Di._orderDetailRepository.UpdateStatusPrint(orderDetailLabelPrints, "PrintLabelStatus");
+                        }
                     }
                 }
 
@@ -999,9 +998,10 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                             orderDetailPendingPrint2.PrintLabelStatus = true;
                         }
-                        Templates.PrintLabels(printerLabel, listlablestamps, ref messages);
-
-                        _Di._orderDetailRepository.UpdateStatusPrint(orderDetailLabelPrints, "PrintLabelStatus");
+                        if (Templates.PrintLabels(printerLabel, listlablestamps, ref messages))
+                        {
+                            _Di._orderDetailRepository.UpdateStatusPrint(orderDetailLabelPrints, "PrintLabelStatus");
+                        }
                     }
                 }
 
