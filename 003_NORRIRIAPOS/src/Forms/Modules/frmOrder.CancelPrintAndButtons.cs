@@ -330,6 +330,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     // removal, when a creation date is set.
                     if (_orderEdit.CreatedDate != null) _Di._orderRepository.UpdateInventories(_orderEdit.CreatedDate.Value);
 
+                    SplashScreenManager.CloseDefaultWaitForm();
                     SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Open original order...", "Please waiting...");
                     // The form reopens on the parent order with no reorder id.
                     _orderID = _orderEdit.SplitBillID;
