@@ -34,18 +34,25 @@ namespace NORRIRIA.POS.Forms.Modules
         {
             var categoryForm = DataGlobals.ProductGroups.Where(i => i.Id == _categoryID).Take(1).SingleOrDefault();
             var itemProducts = DataGlobals.ItemProductOrders.Where(i => i.CategoryID.Equals(_categoryID)).ToList();
-            // A category with no cached cells starts with one page. When it has cached cells, the
-            // page count is the highest PageIndex among them.
+            // A category with no cached cells is sized from its product list below. When it has
+            // cached cells, the page count is the highest PageIndex among them.
             var countPage = itemProducts.Any() ? itemProducts.Max(i => i.PageIndex) : 1;
 
             // For alphabetical categories, the stored PageIndex values are ignored. The page count
             // instead comes from the item count and the grid size, rounded up. For example, 13
             // items on a 4x3 grid gives 13/12 + 1 = 2 pages.
-            if (categoryForm.SortByAZ)
+            if (categoryForm.SortByAZ && itemProducts.Any())
             {
                 var countItem = itemProducts.Count;
                 var countSize = DataGlobals.StoreSetting.Grid_SaleItem_Column * DataGlobals.StoreSetting.Grid_SaleItem_Row;
                 countPage = countItem / countSize + (countItem % countSize > 0 ? 1 : 0);
+            }
+            else if (!itemProducts.Any())
+            {
+                var countSize = DataGlobals.StoreSetting.Grid_SaleItem_Column * DataGlobals.StoreSetting.Grid_SaleItem_Row;
+                var newItems = DataGlobals.ProductItems.Where(i => i.Status && i.ProductGroupID.Contains(_categoryID)).ToList();
+                var lastOrder = categoryForm.SortByAZ ? newItems.Count : newItems.Select(i => i.ProductOrderGroups.Where(o => o.ProductGroupID.Equals(_categoryID)).Select(o => o.Order).DefaultIfEmpty(i.Order).First()).DefaultIfEmpty(0).Max();
+                countPage = Math.Max(1, lastOrder / countSize + (lastOrder % countSize > 0 ? 1 : 0));
             }
 
             // The table must be sized for all pages before any control is placed. Otherwise
@@ -391,11 +398,11 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // type is not Discount is skipped by the check further down.
                                 promotion = DataGlobals.Promotions.Where(i => i.ApplyType == "product" && i.Details.Any(d => d.ProductID.Equals(newProduct.ProductID))).Take(1).SingleOrDefault();
                             }
-                            else if (DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "category"))
+                            if (promotion == null && DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "category"))
                             {
-                                promotion = DataGlobals.Promotions.Where(i => i.ApplyType == "category" && i.Details.Any(d => d.CategoryID.Equals(product.ProductGroupID))).Take(1).SingleOrDefault();
+                                promotion = DataGlobals.Promotions.Where(i => i.ApplyType == "category" && i.Details.Any(d => d.CategoryID != null && product.ProductGroupID.Contains(d.CategoryID))).Take(1).SingleOrDefault();
                             }
-                            else if (DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "order"))
+                            if (promotion == null && DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "order"))
                             {
                                 promotion = DataGlobals.Promotions.Where(i => i.ApplyType == "order").Take(1).SingleOrDefault();
                             }
@@ -430,11 +437,11 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
 
                                 // After a discount, the line is recalculated from the discounted
-                                // unit price. The percent tax here uses one unit, while the money
-                                // tax is multiplied by Qty.
+                                // unit price. Tax is stored per unit, and the percent and money
+                                // taxes are both multiplied by Qty, as in CalculatorItem.
                                 var subTotal = (newProduct.Price - newProduct.DiscountMoney) * newProduct.Qty;
                                 newProduct.Tax = Math.Round((newProduct.Price - newProduct.DiscountMoney) * newProduct.TaxPercent, 2);
-                                taxMoney = Math.Round(newProduct.Tax + newProduct.TaxMoney * newProduct.Qty, 2);
+                                taxMoney = Math.Round((newProduct.Tax + newProduct.TaxMoney) * newProduct.Qty, 2);
                                 var amount = subTotal + taxMoney;
 
                                 newProduct.TotalPrice = subTotal;
@@ -482,10 +489,11 @@ namespace NORRIRIA.POS.Forms.Modules
                                 _productPending.Add(popup.Product);
                             }
 
-                            // This assumes popup.Product is set. If it is null, this line throws
-                            // and the exception goes to the catch below.
-                            var currentProduct = _productPending.Where(i => i.TempID.Equals(popup.Product.TempID)).Take(1).SingleOrDefault();
-                            SplitItemByQty(currentProduct);
+                            if (popup.Product != null)
+                            {
+                                var currentProduct = _productPending.Where(i => i.TempID.Equals(popup.Product.TempID)).Take(1).SingleOrDefault();
+                                SplitItemByQty(currentProduct);
+                            }
                         }
 
                     }
