@@ -27,7 +27,9 @@ namespace NORRIRIA.POS.Forms.Modules
             SuspendUpdate.SuspendTN(this);
             // Clearing first makes the method idempotent: calling it again after any edit yields
             // one fresh receipt rather than appended rows.
+            var oldControls = flowLayoutReceipt.Controls.Cast<Control>().ToList();
             flowLayoutReceipt.Controls.Clear();
+            foreach (var oldControl in oldControls) oldControl.Dispose();
             try
             {
                 // Rows start 5 pixels narrower than the panel. All widths are recomputed at the
@@ -120,10 +122,8 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     else
                     {
-                        // When names are hidden the phone is still shown whenever the customer has
-                        // one, and no setting is checked here. The text then begins with " - "
-                        // because it is appended to an empty string.
-                        if (_customer.Cell.HasValue()) customerDetail += " - " + Langs.T("receipt.phone", "Phone") + ": " + _customer.Cell.DecryptPhone().CellPhone();
+                        // With names hidden, the phone is shown alone if its setting allows it.
+                        if (DataGlobals.StoreSetting.OrderShowCusPhone && _customer.Cell.HasValue()) customerDetail += Langs.T("receipt.phone", "Phone") + ": " + _customer.Cell.DecryptPhone().CellPhone();
                     }
                     // If neither name nor phone produced text, no customer row is added.
                     if (customerDetail.HasValue())
@@ -318,10 +318,10 @@ namespace NORRIRIA.POS.Forms.Modules
                 foreach (var item in items)
                 {
                     // Modifiers are matched to their parent by TempID. They are read from
-                    // _productPending, so deleted modifiers are still listed under their parent.
+                    // _productPending, skipping deleted modifiers.
                     // Lines with ModifierNO mark removals and go to the "NO:" section.
-                    var childItems = _productPending.Where(i => i.IsModifier && i.ParentID.Equals(item.TempID) && !i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
-                    var childItemsNoCopy = _productPending.Where(i => i.IsModifier && i.ParentID.Equals(item.TempID) && i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
+                    var childItems = _productPending.Where(i => i.IsModifier && !i.IsDelete && i.ParentID.Equals(item.TempID) && !i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
+                    var childItemsNoCopy = _productPending.Where(i => i.IsModifier && !i.IsDelete && i.ParentID.Equals(item.TempID) && i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
 
                     var itemName = item.Name;
                     if (item.ProductID.HasValue())
@@ -520,8 +520,8 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 foreach (var item in itemsEdit)
                 {
-                    var childItems = _productPending.Where(i => i.IsModifier && i.ParentID.Equals(item.TempID) && !i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
-                    var childItemsNoCopy = _productPending.Where(i => i.IsModifier && i.ParentID.Equals(item.TempID) && i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
+                    var childItems = _productPending.Where(i => i.IsModifier && !i.IsDelete && i.ParentID.Equals(item.TempID) && !i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
+                    var childItemsNoCopy = _productPending.Where(i => i.IsModifier && !i.IsDelete && i.ParentID.Equals(item.TempID) && i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
 
                     var itemName = item.Name;
                     if (item.ProductID.HasValue())
