@@ -47,7 +47,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     productPendings.Where(i => i.Type.Equals("T") && i.Name.Contains("Tips %")).Take(1).SingleOrDefault();
                 // for gift referal
                 var giftReferals =
-                    _productPending.Where(i => i.Type.Equals("GiftRef")).ToList();
+                    _productPending.Where(i => i.Type.Equals("GiftRef") && !i.IsDelete).ToList();
                 var totalAmountGiftRef = giftReferals.Sum(i => i.Price * i.Qty);
                 _giftRefferals = giftReferals.Count;
                 // for automatic promotion
@@ -62,7 +62,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                                       productPendings.Sum(i => (i.Tax + i.TaxMoney) * i.Qty) -
                                                       totalAmountGiftRef, 2);
                         var promotion = DataGlobals.Promotions.Where(
-                            i => i.ApplyType == EnumPromotionApplyTo.Order).Take(1).SingleOrDefault();
+                            i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == EnumPromotionApplyTo.Order).Take(1).SingleOrDefault();
                         if (discounts.Any())
                         {
                             // Existing discount lines are left out of the total, so the promotion
@@ -143,8 +143,9 @@ namespace NORRIRIA.POS.Forms.Modules
                                     Tax = 0
                                 });
                                 // productPendings was built before the auto discount was added, so
-                                // this re-query cannot see the new line. The percent pass
-                                // therefore only reprices it on the next call.
+                                // it is rebuilt here. The percent pass then reprices the new line
+                                // in this same call.
+                                productPendings = _productPending.Where(i => i.IsDelete == false && i.ParentID == "").ToList();
                                 discounts = productPendings.Where(i =>
                                     i.Type.Equals("D") && (i.Name.Contains("Discount %") || i.Name.Contains("Discount $$$")));
                             }
@@ -208,13 +209,6 @@ namespace NORRIRIA.POS.Forms.Modules
                 // The list is re-read because the auto discount may have been added or removed
                 // above. Tips and discounts were also repriced in place.
                 productPendings = _productPending.Where(i => i.IsDelete == false && i.ParentID == "").ToList();
-                // Gift referral rows do not count toward the receipt total or tax. Their value is
-                // only subtracted later for _totalAmount.
-                _receiptTotal = Math.Round(productPendings.Where(i => i.Type.Equals("GiftRef") == false).Sum(i => i.TotalPrice), 2);
-                _receiptTaxKeep =
-                    Math.Round(productPendings.Where(i => i.Type.Equals("GiftRef") == false).Sum(i =>
-                    (i.Tax + i.TaxMoney) * i.Qty), 2);
-                
                 var listDiscount = productPendings.Where(i => i.Type == "D").ToList();
                 var totalMoneyDiscount =
                     listDiscount.Sum(i => (i.TotalPrice * -1));
@@ -257,6 +251,12 @@ namespace NORRIRIA.POS.Forms.Modules
                         i.DiscountTaxBill = discountItem * i.TaxPercent;
                     }
                 });
+                // Gift referral rows do not count toward the receipt total or tax. Their value is
+                // only subtracted later for _totalAmount.
+                _receiptTotal = Math.Round(productPendings.Where(i => i.Type.Equals("GiftRef") == false).Sum(i => i.TotalPrice), 2);
+                _receiptTaxKeep =
+                    Math.Round(productPendings.Where(i => i.Type.Equals("GiftRef") == false).Sum(i =>
+                    (i.Tax + i.TaxMoney) * i.Qty), 2);
                 // The tax on the discounted portion is removed from the kept tax, so tax is
                 // charged only on the post-discount amount.
                 _receiptTaxDiscount = Math.Round(productPendings.Sum(i => i.DiscountTaxBill), 2);
