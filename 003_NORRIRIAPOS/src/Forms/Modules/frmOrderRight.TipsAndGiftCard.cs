@@ -450,6 +450,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // balance of 50 with 20 used gives 30; if 25 is due, 25 is applied.
                 decimal Amount = giftCard.Amount - giftCard.Used;
                 string giftCode = giftCard.Code.DecryptBase64();
+                totalPerPaid += _giftCardPayment.Where(i => i.Code == giftCode).Sum(i => i.Value);
 
                 if (Amount > totalPerPaid)
                 {
