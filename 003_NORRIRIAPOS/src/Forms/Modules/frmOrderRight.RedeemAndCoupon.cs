@@ -201,7 +201,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                         item.Qty = 1;
 
                                         item.UsingRWQty = true;
-                                        item.RWQtyValue = item.TotalPrice;
+                                        item.RWQtyValue = grsSum - itemRewardQty.DiscountMoney;
                                         item.TotalPrice = 0;
                                         item.Amount = 0.00M;
                                         item.Tax = 0.00M;
@@ -331,7 +331,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                                     {
                                                         var rwMDetail = DataGlobals.RewardPoint.Details
                                                             .Where(d => d.ProductID != null
-                                                                && d.ProductID.Equals(_productPending[i].ProductID))
+                                                                && d.ProductID.Equals(modifier.ProductID))
                                                             .Take(1)
                                                             .SingleOrDefault();
                                                         if (rwMDetail != null)
@@ -398,6 +398,12 @@ namespace NORRIRIA.POS.Forms.Modules
                                                 _productPending[i] = this.CalculatorItem(_productPending[i]);
                                             }
                                         }
+                                    }
+                                    else if (!_productPending[i].UsingRWQty && _productPending[i].Type == "P"
+                                            && _productPending[i].ParentID.IsEmpty())
+                                    {
+                                        //CalculatorItem
+                                        _productPending[i] = this.CalculatorItem(_productPending[i]);
                                     }
                                 }
                             }
