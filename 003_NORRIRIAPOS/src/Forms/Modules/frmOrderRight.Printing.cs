@@ -409,11 +409,12 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // to the order lines.
                                 detailsLabelPrint.PrintLabelStatus = true;
                             }
-                            // The result of PrintLabels is not checked. Lines are marked as
-                            // label-printed even when the print fails, and any failures appear
-                            // only through stringErrors.
-                            Templates.PrintLabels(printerSetting, htmlLabels, ref stringErrors);
-                            _Di._orderDetailRepository.UpdateStatusPrint(detailsLabel, "PrintLabelStatus");
+                            // Lines are marked as label-printed only when PrintLabels succeeds;
+                            // failures appear through stringErrors and stay pending.
+                            if (Templates.PrintLabels(printerSetting, htmlLabels, ref stringErrors))
+                            {
+                                _Di._orderDetailRepository.UpdateStatusPrint(detailsLabel, "PrintLabelStatus");
+                            }
                         }
                     }
                 }
@@ -768,9 +769,9 @@ namespace NORRIRIA.POS.Forms.Modules
                             var cookHTML = Templates.ShowCancelHTML(printerSetting, orderTurn, orderDetailPendingsPrint.ToList(), orderDetailPendingsPrint.Key, out orderDetailCancelPrint);
                             if (cookHTML != Prefix.StatusError && cookHTML != Prefix.StatusNone)
                             {
-                                // In "cancel" mode the disabled check looks at the store's receipt
-                                // printer setting, not at the cancel printer's own status.
-                                if (DataGlobals.StoreSetting.PrinterReceipt == Prefix.StatusNone)
+                                // In "cancel" mode the disabled check looks at the cancel
+                                // printer's own status, as in the other sections.
+                                if (printerSetting.Printer == Prefix.StatusDisabled)
                                 {
                                     MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerSetting.Name), this, "");
                                 }
@@ -850,8 +851,10 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 detailsLabelPrint.PrintLabelStatus = true;
                             }
-                            Templates.PrintLabels(printerSetting, htmlLabels, ref stringErrors);
-                            _Di._orderDetailRepository.UpdateStatusPrint(detailsLabel, "PrintLabelStatus");
+                            if (Templates.PrintLabels(printerSetting, htmlLabels, ref stringErrors))
+                            {
+                                _Di._orderDetailRepository.UpdateStatusPrint(detailsLabel, "PrintLabelStatus");
+                            }
                         }
                     }
                 }
@@ -916,8 +919,10 @@ namespace NORRIRIA.POS.Forms.Modules
                                     }
                                     detailsLabelPrint.PrintLabelStatus = true;
                                 }
-                                Templates.PrintLabels(printerSetting, htmlLabels, ref stringErrors);
-                                _Di._orderDetailRepository.UpdateStatusPrint(detailsLabel, "PrintLabelStatus");
+                                if (Templates.PrintLabels(printerSetting, htmlLabels, ref stringErrors))
+                                {
+                                    _Di._orderDetailRepository.UpdateStatusPrint(detailsLabel, "PrintLabelStatus");
+                                }
                             
                         }
                     }
