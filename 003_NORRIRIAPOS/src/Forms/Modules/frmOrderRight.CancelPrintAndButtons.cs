@@ -331,9 +331,10 @@ namespace NORRIRIA.POS.Forms.Modules
                         // CreatedDate.
                         _Di._orderRepository.UpdateInventories(_orderEdit.CreatedDate.GetValueOrDefault());
                     }
-                    // The wait form is shown again to change its caption, and it is closed only
-                    // once after reloading. If an exception occurs before that, the wait form
-                    // stays open.
+                    // The wait form is closed and shown again to change its caption, and it is
+                    // closed again after reloading. If an exception occurs before that, the wait
+                    // form stays open.
+                    SplashScreenManager.CloseDefaultWaitForm();
                     SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Open original order...", "Please waiting...");
                     _orderID = _orderEdit.SplitBillID;
                     _reOrderID = "";
