@@ -28,15 +28,21 @@ namespace NORRIRIA.POS.Forms.Modules
             var productGroup = DataGlobals.ProductGroups.Where(i => i.Id == _categoryID).Take(1).SingleOrDefault();
             var itemProductOrders = DataGlobals.ItemProductOrders.Where(i => i.CategoryID.Equals(_categoryID)).ToList();
             // Without A-Z sorting, the page count is the highest stored PageIndex. If nothing is
-            // cached yet, it defaults to one page.
+            // cached yet, it comes from the highest product Order below.
             var numberPage = itemProductOrders.Any() ? itemProductOrders.Max(i => i.PageIndex) : 1;
             if (productGroup.SortByAZ)
             {
-                var totalItem = itemProductOrders.Count;
+                var totalItem = itemProductOrders.Any() ? itemProductOrders.Count : DataGlobals.ProductItems.Count(i => i.Status && i.ProductGroupID.Contains(_categoryID));
                 var totalItemPage = DataGlobals.StoreSetting.Grid_SaleItem_Column * DataGlobals.StoreSetting.Grid_SaleItem_Row;
                 // Ceiling division of items by cells per page. For example, 10 items on a 3 x 3
                 // grid gives 10 / 9 = 1, plus 1 for the remainder, so 2 pages.
                 numberPage = (totalItem / totalItemPage) + ((totalItem % totalItemPage) > 0 ? 1 : 0);
+            }
+            else if (!itemProductOrders.Any())
+            {
+                var totalItemPage = DataGlobals.StoreSetting.Grid_SaleItem_Column * DataGlobals.StoreSetting.Grid_SaleItem_Row;
+                var lastOrder = DataGlobals.ProductItems.Where(i => i.Status && i.ProductGroupID.Contains(_categoryID)).Select(i => i.ProductOrderGroups.Where(o => o.ProductGroupID.Equals(_categoryID)).Select(o => o.Order).DefaultIfEmpty(i.Order).First()).DefaultIfEmpty(0).Max();
+                numberPage = Math.Max(1, (lastOrder / totalItemPage) + ((lastOrder % totalItemPage) > 0 ? 1 : 0));
             }
 
             InitTableItems(numberPage);
@@ -353,8 +359,9 @@ namespace NORRIRIA.POS.Forms.Modules
                             Position = ++_positionCurrent,
                         };
 
-                        // Only the first promotion kind found in this chain is considered, and at
-                        // most one matching promotion is taken from it.
+                        // While any Buy1GetFree or Buy1GetDiscount promotion exists, none is
+                        // applied here. Otherwise product scope wins over category scope, and
+                        // category scope over order scope.
                         if (DataGlobals.Promotions.Any())
                         {
                             PromotionView prom = null;
@@ -364,19 +371,22 @@ namespace NORRIRIA.POS.Forms.Modules
                             else if (DataGlobals.Promotions.Any(i => i.PromotionType.Equals(EnumPromotionType.Buy1GetDiscount)))
                             {
                             }
-                            else if (DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "product"))
+                            else
                             {
-                                prom = DataGlobals.Promotions.Where(i => i.ApplyType == "product" && i.Details.Any(d => d.ProductID.Equals(newProduct.ProductID))).Take(1).SingleOrDefault();
+                                if (DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "product"))
+                                {
+                                    prom = DataGlobals.Promotions.Where(i => i.ApplyType == "product" && i.Details.Any(d => d.ProductID.Equals(newProduct.ProductID))).Take(1).SingleOrDefault();
 
-                            }
-                            else if (DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "category"))
-                            {
-                                prom = DataGlobals.Promotions.Where(i => i.ApplyType == "category" && i.Details.Any(d => d.CategoryID.Equals(product.ProductGroupID))).Take(1).SingleOrDefault();
+                                }
+                                if (prom == null && DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "category"))
+                                {
+                                    prom = DataGlobals.Promotions.Where(i => i.ApplyType == "category" && i.Details.Any(d => d.CategoryID != null && product.ProductGroupID.Contains(d.CategoryID))).Take(1).SingleOrDefault();
 
-                            }
-                            else if (DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "order"))
-                            {
-                                prom = DataGlobals.Promotions.Where(i => i.ApplyType == "order").Take(1).SingleOrDefault();
+                                }
+                                if (prom == null && DataGlobals.Promotions.Any(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == "order"))
+                                {
+                                    prom = DataGlobals.Promotions.Where(i => i.ApplyType == "order").Take(1).SingleOrDefault();
+                                }
                             }
 
                             if (prom != null)
@@ -413,7 +423,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     // replaced.
                                     var totalPriceNew = (newProduct.Price - newProduct.DiscountMoney) * newProduct.Qty;
                                     newProduct.Tax = Math.Round((newProduct.Price - newProduct.DiscountMoney) * newProduct.TaxPercent, 2);
-                                    taxMoney = Math.Round(newProduct.Tax + newProduct.TaxMoney * newProduct.Qty, 2);
+                                    taxMoney = Math.Round((newProduct.Tax + newProduct.TaxMoney) * newProduct.Qty, 2);
                                     var finalmountNew = totalPriceNew + taxMoney;
                                     newProduct.TotalPrice = totalPriceNew;
                                     newProduct.Amount = finalmountNew;
@@ -463,10 +473,13 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
 
                             //check >2
-                            var itemQty2Split = _productPending.Where(i => i.TempID.Equals(popup.Product.TempID)).Take(1).SingleOrDefault();
-                            // The parent item is taken from the pending list again and handed to
-                            // SplitItemByQty.
-                            SplitItemByQty(itemQty2Split);
+                            if (popup.Product != null)
+                            {
+                                var itemQty2Split = _productPending.Where(i => i.TempID.Equals(popup.Product.TempID)).Take(1).SingleOrDefault();
+                                // The parent item is taken from the pending list again and handed
+                                // to SplitItemByQty.
+                                SplitItemByQty(itemQty2Split);
+                            }
                         }
 
                         //Update History.
