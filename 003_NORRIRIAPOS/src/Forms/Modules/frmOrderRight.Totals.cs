@@ -42,9 +42,9 @@ namespace NORRIRIA.POS.Forms.Modules
 				where i.Type.Equals("D") && (i.Name.Contains("Discount %") || i.Name.Contains("Discount $$$"))
 				select i;
 				ProductOrder tips = source.Where((ProductOrder i) => i.Type.Equals("T") && i.Name.Contains("Tips %")).Take(1).SingleOrDefault();
-				List<ProductOrder> list = _productPending.Where((ProductOrder i) => i.Type.Equals("GiftRef")).ToList();
-				// Gift referral lines are taken from all pending lines, deleted or not, and they
-				// are subtracted from the base that order promotions test against.
+				List<ProductOrder> list = _productPending.Where((ProductOrder i) => i.Type.Equals("GiftRef") && !i.IsDelete).ToList();
+				// Gift referral lines are taken from the pending lines that are not deleted, and
+				// they are subtracted from the base that order promotions test against.
 				decimal referalAmt = list.Sum((ProductOrder i) => i.Price * i.Qty);
 				_giftRefferals = list.Count();
 				if (_productPending.Any() && DataGlobals.Promotions.Any())
@@ -54,9 +54,8 @@ namespace NORRIRIA.POS.Forms.Modules
 						// The promotion base is subtotal plus line tax minus referrals, rounded to
 						// cents.
 						decimal source3 = Math.Round(source.Sum((ProductOrder i) => i.TotalPrice) + source.Sum((ProductOrder i) => (i.Tax + i.TaxMoney) * i.Qty) - referalAmt, 2);
-						// Only the first order-level promotion is used. It need not be the
-						// Discount-type one checked above.
-						PromotionView promotionView = DataGlobals.Promotions.Where((PromotionView i) => i.ApplyType == EnumPromotionApplyTo.Order).Take(1).SingleOrDefault();
+						// Only the first order-level Discount-type promotion is used.
+						PromotionView promotionView = DataGlobals.Promotions.Where((PromotionView i) => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == EnumPromotionApplyTo.Order).Take(1).SingleOrDefault();
 						if (source2.Any())
 						{
 							// When discount lines already exist, they are kept out of the base so
@@ -78,10 +77,10 @@ namespace NORRIRIA.POS.Forms.Modules
 								}
 								else
 								{
-									// Example: base 80.00 at ProValue 10 gives 8.00. The percent
+									// Example: items 80.00 at ProValue 10 gives 8.00. The percent
 									// is written into the line name, because the loop below reads
 									// it back from the name.
-									num = (source3 * (promotionView.ProValue / 100m)).ToTipMoney();
+									num = Math.Round(source.Where((ProductOrder i) => !i.Type.Equals("T") && !i.Type.Equals("D") && !i.Type.Equals("C")).Sum((ProductOrder i) => i.TotalPrice) * (promotionView.ProValue / 100m), 2);
 									text = $"Discount %{promotionView.ProValue}";
 								}
 								_productPending.Add(new ProductOrder
@@ -191,14 +190,12 @@ namespace NORRIRIA.POS.Forms.Modules
 				// This list is taken again because the auto discount may have been added or
 				// removed above.
 				List<ProductOrder> source4 = _productPending.Where((ProductOrder i) => !i.IsDelete && i.ParentID == "").ToList();
-				_receiptTotal = Math.Round(source4.Where((ProductOrder i) => !i.Type.Equals("GiftRef")).Sum((ProductOrder i) => i.TotalPrice), 2);
-				_receiptTaxKeep = Math.Round(source4.Where((ProductOrder i) => !i.Type.Equals("GiftRef")).Sum((ProductOrder i) => (i.Tax + i.TaxMoney) * i.Qty), 2);
 				List<ProductOrder> list2 = source4.Where((ProductOrder i) => i.Type == "D").ToList();
 				decimal totalMoneyDiscount = list2.Sum((ProductOrder i) => i.TotalPrice * -1m);
 				source4.ForEach(delegate(ProductOrder i)
 				{
-					// Lines with no price set yet are filled in here, after _receiptTotal was
-					// summed from them, so they only count on the next recalculation.
+					// Lines with no price set yet are filled in here, before _receiptTotal is
+					// summed from them.
 					if (i.Amount == 0m && i.TotalPrice == 0m)
 					{
 						i.TotalPrice = i.Price * i.Qty;
@@ -228,6 +225,8 @@ namespace NORRIRIA.POS.Forms.Modules
 						i.DiscountTaxBill = discountBill * i.TaxPercent;
 					}
 				});
+				_receiptTotal = Math.Round(source4.Where((ProductOrder i) => !i.Type.Equals("GiftRef")).Sum((ProductOrder i) => i.TotalPrice), 2);
+				_receiptTaxKeep = Math.Round(source4.Where((ProductOrder i) => !i.Type.Equals("GiftRef")).Sum((ProductOrder i) => (i.Tax + i.TaxMoney) * i.Qty), 2);
 				_receiptTaxDiscount = Math.Round(source4.Sum((ProductOrder i) => i.DiscountTaxBill), 2);
 				_receiptTaxKeep -= _receiptTaxDiscount;
 				// Totals are clamped at zero, so a discount larger than the order never produces a
