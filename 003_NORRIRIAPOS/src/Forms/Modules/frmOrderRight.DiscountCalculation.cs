@@ -70,7 +70,7 @@ namespace NORRIRIA.POS.Forms.Modules {
                 if (promotion != null) {
                     // Only top-level product lines covered by the promotion count toward the
                     // quantity; modifiers and discount lines are excluded.
-                    List<ProductOrder> productOrders = _productPending.Where(i => i.ParentID == "" && i.Type.Equals("P") && productApplyDiscountIDs.Contains(i.ProductID)).OrderBy(i => i.No).ToList();
+                    List<ProductOrder> productOrders = _productPending.Where(i => i.UsingRWQty == false && i.ParentID == "" && i.Type.Equals("P") && productApplyDiscountIDs.Contains(i.ProductID)).OrderBy(i => i.No).ToList();
                     decimal totalQty = productOrders.Sum(i => i.Qty);
                     if (promotion.PromotionType == EnumPromotionType.Discount) {
                     } else if (promotion.PromotionType == EnumPromotionType.Buy1GetFree) {
@@ -94,6 +94,7 @@ namespace NORRIRIA.POS.Forms.Modules {
             // With no matching promotion, discounts applied by an earlier promotion pass are
             // cleared, unless the order is already complete.
             if (promotion == null && !(_orderEdit.Complete)) {
+                _productPending.RemoveAll(i => (i.Type).Equals("D") && i.DiscountByPromotion == true);
                 foreach (ProductOrder product in _productPending.Where(i => i.Type == "P")) {
                     if (product.DiscountByPromotion) {
                         product.DiscountPercent = 0;
@@ -101,6 +102,7 @@ namespace NORRIRIA.POS.Forms.Modules {
                         product.DiscountAll = false;
                         product.DiscountType = false;
                         product.DiscountByPromotion = false;
+                        CalculatorItem(product);
                     }
                 }
             }
@@ -115,6 +117,7 @@ namespace NORRIRIA.POS.Forms.Modules {
                             product.DiscountAll = false;
                             product.DiscountType = false;
                             product.DiscountByPromotion = false;
+                            CalculatorItem(product);
                         }
                     }
                 }
