@@ -488,7 +488,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     _Di._orderDetailRepository.RemoveByKey("OrderID", orderView.Order.Id);
                 }
-                var giftCardHistorys = _Di._giftCardHistoryRepository.GetList(" WHERE [OrderID] IN (" + new List<string> { orderView.Order.Id }.JoinSafeSQL() + ") ").ToList();
+                var giftCardHistorys = giftCardHistory;
                 // Each card is credited back what this order spent. A matching history row is
                 // added with Added equal to the spent amount and no order, booked to the system ID
                 // rather than the signed-in employee.
