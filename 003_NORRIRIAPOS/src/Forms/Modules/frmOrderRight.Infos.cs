@@ -34,7 +34,11 @@ namespace NORRIRIA.POS.Forms.Modules
             // repaint one by one. The matching resume sits after the try/catch, so it still runs
             // when an exception is caught and logged.
             SuspendUpdate.SuspendTN(this);
+            var oldRows = flowLayoutReceipt.Controls.Cast<Control>().ToList();
             flowLayoutReceipt.Controls.Clear();
+            foreach (var oldRow in oldRows) {
+                oldRow.Dispose();
+            }
 
             try {
                 int wid = flowLayoutReceipt.Width - 5;
@@ -123,8 +127,8 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                         }
                     } else {
-                        if (_customer.Cell.HasValue()) {
-                            strCustom += " - " + Langs.T("receipt.phone", "Phone") + ": " + _customer.Cell.DecryptPhone().CellPhone();
+                        if (DataGlobals.StoreSetting.OrderShowCusPhone && _customer.Cell.HasValue()) {
+                            strCustom += Langs.T("receipt.phone", "Phone") + ": " + _customer.Cell.DecryptPhone().CellPhone();
                         }
                     }
 
@@ -308,11 +312,11 @@ namespace NORRIRIA.POS.Forms.Modules
                 var fee = modifiers.Where(i => i.Type == "D").ToList();
 
                 foreach (var item in items) {
-                    // Modifiers are looked up in the full _productPending list by ParentID
-                    // matching this item's TempID. modi1 holds the added ones and modi2 the "NO"
-                    // ones, each ordered by Position and then No.
-                    var modi1 = _productPending.Where(i => i.IsModifier && i.ParentID.Equals(item.TempID) && !i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
-                    var modi2 = _productPending.Where(i => i.IsModifier && i.ParentID.Equals(item.TempID) && i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
+                    // Modifiers are looked up in _productPending, skipping deleted ones, by
+                    // ParentID matching this item's TempID. modi1 holds the added ones and modi2
+                    // the "NO" ones, each ordered by Position and then No.
+                    var modi1 = _productPending.Where(i => i.IsModifier && !i.IsDelete && i.ParentID.Equals(item.TempID) && !i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
+                    var modi2 = _productPending.Where(i => i.IsModifier && !i.IsDelete && i.ParentID.Equals(item.TempID) && i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
 
                     var strName = item.Name;
                     if (item.ProductID.HasValue()) {
@@ -497,8 +501,8 @@ namespace NORRIRIA.POS.Forms.Modules
                 foreach (var item in itemsOld) {
                     // Same modifier lookup as for the new items: modi1 holds the added ones and
                     // modi2 the "NO" ones, matched by ParentID to TempID.
-                    var modi1 = _productPending.Where(i => i.IsModifier && i.ParentID.Equals(item.TempID) && !i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
-                    var modi2 = _productPending.Where(i => i.IsModifier && i.ParentID.Equals(item.TempID) && i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
+                    var modi1 = _productPending.Where(i => i.IsModifier && !i.IsDelete && i.ParentID.Equals(item.TempID) && !i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
+                    var modi2 = _productPending.Where(i => i.IsModifier && !i.IsDelete && i.ParentID.Equals(item.TempID) && i.ModifierNO).OrderBy(i => i.Position).ThenBy(i => i.No).ToList();
 
                     var strName = item.Name;
                     if (item.ProductID.HasValue()) {
