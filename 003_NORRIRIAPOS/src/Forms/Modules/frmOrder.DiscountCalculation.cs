@@ -125,9 +125,10 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     promotionDiscount = promotion;
                     // Only top-level ("" ParentID) product lines ("P") that the promotion applies
-                    // to are counted. Modifiers and the order discount line "D" are excluded.
+                    // to are counted. Modifiers, UsingRWQty lines and the order discount line "D"
+                    // are excluded.
                     var orderedList = _productPending
-                        .Where(i => i.ParentID == "" && i.Type.Equals("P") && productApplyDiscountIDs.Contains(i.ProductID))
+                        .Where(i => !i.UsingRWQty && i.ParentID == "" && i.Type.Equals("P") && productApplyDiscountIDs.Contains(i.ProductID))
                         .OrderBy(i => i.No).ToList();
                     var numberItem = orderedList.Sum(i => i.Qty);
 
@@ -163,9 +164,10 @@ namespace NORRIRIA.POS.Forms.Modules
             }
 
             // With no promotion on an open order, discounts set by an earlier run are removed from
-            // product lines. Completed orders keep theirs. The "D" line is not removed here.
+            // product lines. Completed orders keep theirs. The promotion's "D" line is removed too.
             if (promotionDiscount == null && !_orderEdit.Complete)
             {
+                _productPending.RemoveAll(i => i.Type.Equals("D") && i.DiscountByPromotion);
                 foreach (var item in _productPending.Where(i => i.Type == "P"))
                 {
                     if (item.DiscountByPromotion)
@@ -175,6 +177,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         item.DiscountAll = false;
                         item.DiscountType = false;
                         item.DiscountByPromotion = false;
+                        CalculatorItem(item);
                     }
                 }
             }
@@ -195,6 +198,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             item.DiscountAll = false;
                             item.DiscountType = false;
                             item.DiscountByPromotion = false;
+                            CalculatorItem(item);
                         }
                     }
                 }
