@@ -151,7 +151,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     list.Add(new RecallView
                     {
                         Id = l.Id,
-                        Refund = states.Contains("R") ? "refund" : "",
+                        Refund = order.RefundDetails.Any(r => r.Status.Contains("refund")) ? "refund" : "",
                         Ticket = $"#{ticketNo}",
                         TransID = $"#{l.TransID:0}",
 
