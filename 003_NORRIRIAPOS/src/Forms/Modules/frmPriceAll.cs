@@ -278,7 +278,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 ProductPrices = new List<NORRIRIA.Domain.ProductPrice>();
                 foreach (Control control in pnlLanguage.Controls)
                 {
-                    if (control is taiTextMoney)
+                    if (control is taiTextMoney && control.Name.StartsWith("txtValue"))
                     {
                         taiTextMoney tai = (taiTextMoney)control;
                         var orderTypeID = tai.Tag.GetString();
