@@ -358,6 +358,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // ProductGroupID pair is inserted. Later duplicates are skipped.
                                 foreach (var orderGroup in product.Item.ProductOrderGroups)
                                 {
+                                    orderGroup.ProductID = product.Item.Id;
                                     var any = inProductOrderGroups.Where(g => g.ProductID == orderGroup.ProductID && g.ProductGroupID == orderGroup.ProductGroupID).Any();
                                     if (!any)
                                     {
@@ -405,13 +406,6 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                     }
 
-                    // The pending lists are emptied before the repository calls run. If a write
-                    // below throws, the edits are no longer pending even though they may not be
-                    // stored.
-                    _categoryPending.RemoveAll(i => i.Id != "");
-                    _productPending.RemoveAll(i => i.Id != "");
-                    _modifierPending.RemoveAll(i => i.GroupID != "");
-
                     // Groups are written before products, and products before inventory,
                     // modifiers, names, prices and order groups. Each batch refers to IDs that
                     // were created in the loops above.
@@ -439,6 +433,11 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         _Di._productOrderGroupRepository.Inserts(inProductOrderGroups);
                     }
+
+                    // The pending lists are emptied only after the repository calls have run.
+                    _categoryPending.RemoveAll(i => i.Id != "");
+                    _productPending.RemoveAll(i => i.Id != "");
+                    _modifierPending.RemoveAll(i => i.GroupID != "");
 
                     // The shared caches are reloaded only for the kinds of data that were written.
                     // This keeps the globals in step with the database before the form reloads.
