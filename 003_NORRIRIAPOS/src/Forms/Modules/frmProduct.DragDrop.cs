@@ -155,6 +155,8 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // save is still running.
                                 new Thread(() =>
                                 {
+                                    try
+                                    {
                                     // The short delay lets the UI finish laying out the dropped
                                     // button before the shared list is read and written.
                                     Thread.Sleep(200);
@@ -208,10 +210,17 @@ namespace NORRIRIA.POS.Forms.Modules
                                         // the pending item matches what was just saved.
                                         product.Item.GridSize = _product.GridSize;
                                         product.Item.UpdatedDate = _product.UpdatedDate;
+                                    }
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Globals.LogError(ex);
+                                    }
+                                    finally
+                                    {
                                         // The thread cannot touch controls directly, so the Close
-                                        // button is re-enabled on the UI thread. If no shared
-                                        // product is found, this never runs and Close stays
-                                        // disabled.
+                                        // button is re-enabled on the UI thread, whether or not
+                                        // the save succeeded.
                                         Invoke(new MethodInvoker(() =>
                                         {
                                             sbtnClose.Enabled = true;
@@ -376,6 +385,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             {
                                 o.SetMove(pb_CatMouseMove);
                                 o.SetEvent(OnSelectedCategory);
+                                SuspendUpdate.ResumeTN(tableLayoutCategory, 0);
                                 break;
                             }
                             var group = (ProductGroup)o.Tag;
@@ -400,6 +410,8 @@ namespace NORRIRIA.POS.Forms.Modules
                                 sbtnClose.Enabled = false;
                                 new Thread(() =>
                                 {
+                                    try
+                                    {
                                     Thread.Sleep(200);
                                     var _group = DataGlobals.ProductGroups.Where(i => i.Id.Equals(itemID)).Take(1).SingleOrDefault();
                                     if (_group != null)
@@ -430,6 +442,14 @@ namespace NORRIRIA.POS.Forms.Modules
                                         // The Tag is reassigned from the worker thread, and the
                                         // same group object is kept.
                                         btnGroup.Tag = group;
+                                    }
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Globals.LogError(ex);
+                                    }
+                                    finally
+                                    {
                                         Invoke(new MethodInvoker(() =>
                                         {
                                             sbtnClose.Enabled = true;
@@ -582,6 +602,10 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 foreach (var product in productUpdates)
                 {
+                    if (DataGlobals.ProductItems.Any(i => i.Id.Equals(product.Id)))
+                    {
+                        continue;
+                    }
                     DataGlobals.ProductItems.Add(product);
                     // The control view gets a clone, so its button does not share the Product
                     // instance stored in ProductItems.
