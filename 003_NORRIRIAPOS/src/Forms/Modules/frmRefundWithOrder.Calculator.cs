@@ -92,9 +92,12 @@ namespace NORRIRIA.POS.Forms.Modules
                     if (paidNet > total)
                     {
                         layoutControlChange.Text = "Refund:";
+                        paidCash -= refundedCash;
+                        paidGiftCard -= refundedGiftCard;
+                        paidCredit -= refundedCredit;
                         // Overpayment goes back to cash first, then gift card, then credit card.
-                        // Each tender gives back at most what was paid with it, and whatever is
-                        // left carries on to the next tender.
+                        // Each tender gives back at most what was paid with it less what it has
+                        // already refunded, and whatever is left carries on to the next tender.
                         if (change > 0m && _cashPaymentComplete.Any() && paidCash > 0m)
                         {
                             // When the remainder covers all the cash, the full cash amount is
