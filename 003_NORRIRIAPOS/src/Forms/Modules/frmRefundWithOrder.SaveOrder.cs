@@ -269,7 +269,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     RefundID = idTicket, // Id Ticket
                                     OrderID = _orderEdit.Id, // Order Refund
                                     Code = orderPayment.Code,
-                                    Value = orderPayment.Value,
+                                    Value = Math.Min(needRefundGiftCard, orderPayment.Value),
                                     // ----------------
                                     IsRefferal = orderPayment.IsRefferal,
                                     CreatedDate = DateTime.Now,
