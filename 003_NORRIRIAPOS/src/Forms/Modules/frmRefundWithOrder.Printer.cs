@@ -804,11 +804,10 @@ namespace NORRIRIA.POS.Forms.Modules
                         var displayHTML = Templates.ShowCancelHTML(printerView, order, grp.ToList(), grp.Key, out listOrderDetailPrintFail);
                         if (displayHTML != Prefix.StatusError && displayHTML != Prefix.StatusNone)
                         {
-                            // Here the blocking condition is the store's receipt printer being set
-                            // to none, not the kitchen printer's own disabled state as in the
-                            // cancel section under "all". The message still names the kitchen
+                            // As in the cancel section under "all", the blocking condition is the
+                            // kitchen printer's own disabled state. The message names the kitchen
                             // printer.
-                            if (DataGlobals.StoreSetting.PrinterReceipt == Prefix.StatusNone)
+                            if (printerView.Printer == Prefix.StatusDisabled)
                             {
                                 MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                             }
