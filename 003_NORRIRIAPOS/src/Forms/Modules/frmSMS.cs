@@ -100,6 +100,11 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 msg = $"Twilio Error {ex.Code} - {ex.MoreInfo} - {ex.Message}";
             }
+            catch (Exception ex)
+            {
+                Globals.LogError(ex);
+                msg = ex.ToAllMessages();
+            }
             lblMSG.Text = msg;
         }
 
