@@ -581,10 +581,9 @@ namespace NORRIRIA.POS.Forms.Modules
                             var html = Templates.ShowCancelHTML(printerView, order, group.ToList(), group.Key, out ord);
                             if (html != Prefix.StatusError && html != Prefix.StatusNone)
                             {
-                                // Here a receipt printer set to "none" blocks the cancellation
-                                // slip, even though the slip goes to printerView. The message
-                                // still names printerView.
-                                if (DataGlobals.ClientPrinter.PrinterReceipt == Prefix.StatusNone)
+                                // A disabled printerView blocks the cancellation slip, and the
+                                // message names printerView.
+                                if (printerView.Printer == Prefix.StatusDisabled)
                                 {
                                     MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
