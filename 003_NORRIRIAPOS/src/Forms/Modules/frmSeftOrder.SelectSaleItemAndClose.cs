@@ -216,12 +216,13 @@ namespace NORRIRIA.POS.Forms.Modules
                                     // Example: 10 percent of 25 gives 2.5 before ToTipMoney.
                                     newProduct.DiscountMoney = (amount / 100 * newProduct.DiscountPercent).ToTipMoney();
                                 }
-                                // Example: Price 50, discount 5, Qty 2, TaxPercent 0.1 and
-                                // TaxMoney 1 give a total of 90, Tax 4.5, taxMoney 6.5 and Amount
-                                // 96.5.
+                                // Tax stays per unit, as the totals read it ((Tax + TaxMoney) *
+                                // Qty). Example: Price 50, discount 5, Qty 2, TaxPercent 0.1 and
+                                // TaxMoney 1 give a total of 90, Tax 4.5, taxMoney 11 and Amount
+                                // 101.
                                 var totalPrice = (newProduct.Price - newProduct.DiscountMoney) * newProduct.Qty;
                                 newProduct.Tax = Math.Round((newProduct.Price - newProduct.DiscountMoney) * newProduct.TaxPercent, 2);
-                                taxMoney = Math.Round(newProduct.Tax + (newProduct.TaxMoney * newProduct.Qty), 2);
+                                taxMoney = Math.Round((newProduct.Tax + newProduct.TaxMoney) * newProduct.Qty, 2);
                                 var amountD = totalPrice + taxMoney;
                                 newProduct.TotalPrice = totalPrice;
                                 newProduct.Amount = amountD;
@@ -284,6 +285,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 _productPending.Add(item);
                             }
                         }
+                    }
 
                         // calcular promotion
                         if (itemPromotion && itemCheckPromotion != null)
@@ -360,17 +362,16 @@ namespace NORRIRIA.POS.Forms.Modules
                                 {
                                     itemMinPrice.DiscountMoney = (applyPrice / 100 * itemMinPrice.DiscountPercent).ToTipMoney();
                                 }
-                                // Tax is computed on one unit's discounted price. Only the fixed
-                                // TaxMoney is multiplied by Qty.
+                                // Tax is computed on one unit's discounted price, and the unit's
+                                // tax with the fixed TaxMoney is multiplied by Qty.
                                 var totalPriceC = (discountPrice - itemMinPrice.DiscountMoney) * itemMinPrice.Qty;
                                 itemMinPrice.Tax = Math.Round((discountPrice - itemMinPrice.DiscountMoney) * itemMinPrice.TaxPercent, 2);
-                                var taxMoneyC = Math.Round(itemMinPrice.Tax + (itemMinPrice.TaxMoney * itemMinPrice.Qty), 2);
+                                var taxMoneyC = Math.Round((itemMinPrice.Tax + itemMinPrice.TaxMoney) * itemMinPrice.Qty, 2);
                                 decimal amountDC = totalPriceC + taxMoneyC;
                                 itemMinPrice.TotalPrice = totalPriceC;
                                 itemMinPrice.Amount = amountDC;
                             }
                         }
-                    }
 
                     // History records a quantity of 1 and the prices before promotion, whatever
                     // qty was entered, and takes Tax from the store setting.
