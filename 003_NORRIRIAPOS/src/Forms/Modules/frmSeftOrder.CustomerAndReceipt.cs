@@ -210,7 +210,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // Only top-level lines that are not discounts count, so modifiers and the discount
                 // line itself are left out of the base. For example, a base of 20.00 at 10 gives a
                 // value of 2.00, stored as -2.00.
-                decimal sub = _productPending.Where(i => i.ParentID == "" && !i.Type.Equals("D")).Sum(i => i.TotalPrice);//Discount all items without discount
+                decimal sub = _productPending.Where(i => i.ParentID == "" && !i.IsDelete && !i.Type.Equals("D")).Sum(i => i.TotalPrice);//Discount all items without discount
                 value = (sub * (discountValue / 100)).ToTipMoney();
                 name = string.Format("Discount %{0}", discountValue);
                 //
@@ -327,7 +327,9 @@ namespace NORRIRIA.POS.Forms.Modules
             //
             this.SuspendTN();
             //
+            var oldControls = flowLayoutReceipt.Controls.Cast<Control>().ToList();
             flowLayoutReceipt.Controls.Clear();
+            foreach (var oldControl in oldControls) oldControl.Dispose();
             //
             try
             {
