@@ -32,9 +32,9 @@ namespace NORRIRIA.POS.Forms.Modules
                 ProductOrder rewardDiscount = productPending.Where(i => i.Type.Equals(_keyRD)).Take(1).SingleOrDefault();
                 IEnumerable<ProductOrder> DiscountPercent = productPending.Where(i => i.Type.Equals("D") && i.Name.Contains("Discount %"));
                 ProductOrder TipPercent = productPending.Where(i => i.Type.Equals("T") && i.Name.Contains("Tips %")).Take(1).SingleOrDefault();
-                // Gift referral lines are read from the full list, so deleted and child lines are
-                // counted here too. Their value is subtracted from each subtotal below.
-                List<ProductOrder> productGiftRefferals = _productPending.Where(i => i.Type.Equals("GiftRef")).ToList();
+                // Gift referral lines are read from the full list, so child lines are counted here
+                // too; deleted lines are not. Their value is subtracted from each subtotal below.
+                List<ProductOrder> productGiftRefferals = _productPending.Where(i => i.Type.Equals("GiftRef") && i.IsDelete == false).ToList();
                 decimal giftRefferals = productGiftRefferals.Sum(i => i.Price * i.Qty);
                 _giftRefferals = productGiftRefferals.Count;
                 if (_productPending.Any() && DataGlobals.Promotions.Any())
@@ -46,12 +46,13 @@ namespace NORRIRIA.POS.Forms.Modules
                         // times qty, without the _keyR and _keyRD lines, less gift referrals.
                         // Example: items 20.00 with tax 1.60 and a 5.00 gift referral give 16.60.
                         var getSubOrder = Math.Round(productPending.Where(i => !i.Type.Equals(_keyR) && !i.Type.Equals(_keyRD)).Sum(i => i.TotalPrice) + productPending.Where(i => !i.Type.Equals(_keyR) && !i.Type.Equals(_keyRD)).Sum(i => (i.Tax + i.TaxMoney) * i.Qty) - giftRefferals, 2);
-                        // Only the first order-level promotion is used, even when several are
-                        // configured.
-                        var promotion = DataGlobals.Promotions.Where(i => i.ApplyType == EnumPromotionApplyTo.Order).Take(1).SingleOrDefault();
-                        // The automatic discount is added only when no "Discount %" line exists
-                        // yet. This stops a new line being added on every recalculation.
-                        if (!DiscountPercent.Any())
+                        // Only the first order-level discount promotion is used, even when several
+                        // are configured.
+                        var promotion = DataGlobals.Promotions.Where(i => i.PromotionType == EnumPromotionType.Discount && i.ApplyType == EnumPromotionApplyTo.Order).Take(1).SingleOrDefault();
+                        // The automatic discount is added only when no "Discount %" line and no
+                        // automatic discount line exists yet. This stops a new line being added on
+                        // every recalculation.
+                        if (!DiscountPercent.Any() && !productPending.Any(i => i.Type.Equals("D") && i.Description == "Auto Discount"))
                         {
                             // An ApplyMin of 0 means the promotion has no minimum order.
                             if (promotion.ApplyMin == 0 || getSubOrder >= promotion.ApplyMin)
@@ -232,6 +233,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 layoutControlGroupPayment.BeginUpdate();
                 // Displayed totals leave out gift referral lines entirely rather than subtracting
                 // them.
+                productPending = _productPending.Where(i => i.IsDelete == false && i.ParentID == "").ToList();
                 decimal totalSub = Math.Round(productPending.Where(i => !i.Type.Equals("GiftRef")).Sum(i => i.TotalPrice), 2);
                 decimal totalTax = Math.Round(productPending.Where(i => !i.Type.Equals("GiftRef")).Sum(i => (i.Tax + i.TaxMoney) * i.Qty), 2);
                 decimal total = totalSub + totalTax;
