@@ -84,6 +84,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         var name = fr.KeyboardText(this, null, CustomerName, "Customer Name");
                         if (name.HasValue())
                         {
+                            CustomerName = name;
                             SaveOrderPayCash();
                         }
                     }
@@ -118,6 +119,10 @@ namespace NORRIRIA.POS.Forms.Modules
                     Reset("");
                     LoadOrder();
                     LoadInfoEmployee();
+                }
+                else
+                {
+                    modal.Close();
                 }
             }
         }
@@ -272,6 +277,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // With 40.00 left on the card and 15.00 owed, 15.00 is applied.
                 decimal remain = gift.Amount - gift.Used;
                 string giftCode = gift.Code.DecryptBase64();
+                totalPay += _giftCardPayment.Where(i => i.Code == giftCode).Sum(i => i.Value);
                 if (remain > totalPay)
                 {
                     remain = totalPay;
