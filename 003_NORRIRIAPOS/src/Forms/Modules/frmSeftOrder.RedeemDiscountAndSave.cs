@@ -63,11 +63,11 @@ namespace NORRIRIA.POS.Forms.Modules
                         // against; tax is added per unit, as (Tax + TaxMoney) * Qty.
                         var subTotal = Math.Round(_productPending.Where(i => (i.ParentID == "") && (!i.Type.Equals(_keyR) && !i.Type.Equals(_keyRD))).Sum(i => i.TotalPrice) + _productPending.Where(i => (i.ParentID == "") && (!i.Type.Equals(_keyR) && !i.Type.Equals(_keyRD))).Sum(i => (i.Tax + i.TaxMoney) * i.Qty), 2);
                         // The reward is rounded to whole units, then capped at the subtotal
-                        // rounded to whole units: a 25 reward on a 18.40 subtotal gives 18, not
-                        // 18.40.
+                        // rounded down to whole units: a 25 reward on a 18.40 subtotal gives 18,
+                        // not 18.40.
                         var valueTemp = Math.Round(_customer.DiscountPatron, 0);
                         var value = valueTemp;
-                        if(valueTemp > subTotal) { value = Math.Round(subTotal, 0); }
+                        if(valueTemp > subTotal) { value = Math.Floor(subTotal); }
 
                         // Only one reward line is kept; redeeming again overwrites its amount
                         // instead of adding a second line, and the history records it as an edit.
