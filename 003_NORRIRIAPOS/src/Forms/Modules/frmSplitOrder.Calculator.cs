@@ -15,7 +15,7 @@ namespace NORRIRIA.POS.Forms.Modules
             SuspendUpdate.SuspendTN(this);
             try
             {
-                var orderDetail = _orderDetails.Where(i => i.IsDelete && i.ParentID == "").ToList();
+                var orderDetail = _orderDetails.Where(i => !i.IsDelete && i.ParentID == "").ToList();
                 // Take(1) before SingleOrDefault yields the first match or null, so duplicate
                 // lines of this type never throw.
                 var _R = orderDetail.Where(i => i.Type.Equals(_keyR)).Take(1).SingleOrDefault();
