@@ -33,10 +33,10 @@ namespace NORRIRIA.POS.Forms.Modules
             // about the results is shown.
             SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Printing...", "Please waiting...");
 
-            // The order is loaded once and kept in _orderPrint. Later calls reuse this in-memory
-            // copy, including the status flags set below, instead of reading it again. TransID is
-            // read from _orderPrint further down, which is the same object as orderView.
-            var orderView = _orderPrint ?? (_orderPrint = _Di._orderRepository.GetOrder(_orderID));
+            // The order is read again on every call and kept in _orderPrint, so the status flags
+            // saved by earlier prints are seen. TransID is read from _orderPrint further down,
+            // which is the same object as orderView.
+            var orderView = _orderPrint = _Di._orderRepository.GetOrder(_orderID);
             var printerCategorys = DataGlobals.PrinterCategorys ;
 
             var msg_error = new List<string>();
@@ -486,8 +486,10 @@ namespace NORRIRIA.POS.Forms.Modules
 
                             // All labels for one printer are sent as a single list. Errors are
                             // added to the shared msg_error.
+                            var labelErrorCount = msg_error.Count;
                             Templates.PrintLabels(printerView, htmlInList, ref msg_error);
-                            _Di._orderDetailRepository.UpdateStatusPrint(details2, "PrintLabelStatus");
+                            if (msg_error.Count == labelErrorCount)
+                                _Di._orderDetailRepository.UpdateStatusPrint(details2, "PrintLabelStatus");
                         }
                     }
                 }
@@ -959,9 +961,9 @@ namespace NORRIRIA.POS.Forms.Modules
 
                             if (bodyHTML != Prefix.StatusError && bodyHTML != Prefix.StatusNone)
                             {
-                                // This branch decides whether to print from the store's receipt
-                                // printer setting, not from printerView.
-                                if (DataGlobals.StoreSetting.PrinterReceipt == Prefix.StatusNone)
+                                // This branch decides whether to print from printerView, as the
+                                // cancel section of "all" does.
+                                if (printerView.Printer == Prefix.StatusDisabled)
                                 {
                                     MessageDialog.Show(string.Format(Langs.T("printer_cook_disable", "Printer {0} is Disabled, Please enable printer in store setting!"), printerView.Name), this);
                                 }
