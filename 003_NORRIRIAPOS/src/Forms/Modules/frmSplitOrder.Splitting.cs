@@ -119,6 +119,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 foreach(ProductSplitOrder notComplete in notCompletes)
                 {
                     notComplete.IsDelete = false;
+                    notComplete.TicketNo = "";
                 }
                 Calculator();
             }
