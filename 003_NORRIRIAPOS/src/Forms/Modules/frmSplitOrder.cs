@@ -164,11 +164,19 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                 }
 
+                // Layout updates are held while the role-dependent controls are adjusted, so the
+                // screen redraws once at the end instead of after each change.
+                SuspendUpdate.SuspendTN(this);
+                CheckRoleOpen(0);
+                SuspendUpdate.ResumeTN(this);
+
+                LoadOrder();
+
                 // Lines with no owner are given to the employee who is signed in. If nobody is
                 // signed in, the form closes instead of keeping ownerless lines.
                 if (_orderDetails.Count > 0)
                 {
-                    var iDetail = _orderDetails.Where<ProductSplitOrder>(i => i.EmployeeID.Equals(0)).ToList();
+                    var iDetail = _orderDetails.Where<ProductSplitOrder>(i => string.IsNullOrEmpty(i.EmployeeID)).ToList();
                     if (iDetail.Count > 0)
                     {
                         if (DataGlobals.RolesRequiredPassCode.Contains(CheckRoles.OpenTicket.Value))
@@ -200,13 +208,6 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                 }
 
-                // Layout updates are held while the role-dependent controls are adjusted, so the
-                // screen redraws once at the end instead of after each change.
-                SuspendUpdate.SuspendTN(this);
-                CheckRoleOpen(0);
-                SuspendUpdate.ResumeTN(this);
-
-                LoadOrder();
             }
             catch (Exception ex)
             {
