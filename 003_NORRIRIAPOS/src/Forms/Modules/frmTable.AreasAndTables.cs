@@ -604,8 +604,9 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
-                tableLayoutCategory.Controls.Clear();
+                panelService.Controls.Clear();
                 SuspendUpdate.ResumeTN(panelService, 0);
+                this.ResumeLayout();
                 Globals.LogError(ex);
                 MessageDialog.Show(ex.ToAllMessages(), this);
             }
