@@ -358,6 +358,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         else
                         {
                             area.Id = CommonHelper.GenId();
+                            if (groupID == _areaID) _areaID = area.Id;
                             area.CreatedDate = DateTime.Now.TimeNow();
                             Inserts.Add(area);
                         }
@@ -552,6 +553,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 {
                                     btnDragged.SetMove(pb_CatMouseMove);
                                     btnDragged.SetEvent(OnSelectedCategory);
+                                    SuspendUpdate.ResumeTN(tableLayoutCategory, 0);
                                     return;
                                 }
 
