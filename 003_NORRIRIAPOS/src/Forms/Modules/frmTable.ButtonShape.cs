@@ -249,6 +249,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     ptAvatar.ImageLocation = dlg.FileName;
 
                     picBG.Image = ptAvatar.Image;
+                    picBG.Visible = true;
                     // The table panel is placed on the picture box so the photo shows behind the
                     // tables.
                     panelService.Parent = picBG;
