@@ -51,6 +51,10 @@ namespace NORRIRIA.POS.Forms.Modules
                         else
                         {
                             item.Id = CommonHelper.GenId();
+                            if (indexID == _areaID)
+                            {
+                                _areaID = item.Id;
+                            }
                             item.CreatedDate = DateTimeExtensions.TimeNow(DateTime.Now);
                             areaInserts.Add(item);
                         }
@@ -77,7 +81,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 table.CreatedDate = DateTimeExtensions.TimeNow(DateTime.Now);
                                 tableInserts.Add(table);
                             }
-                            if (table.Id == _tableID)
+                            if (indexTableID == _tableID)
                             {
                                 _tableID = table.Id;
                             }
@@ -234,12 +238,13 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // drop at x 1, y 2, the position is 12 + (2*4 + 1 + 1) = 22.
                                 int index = (this._pageAreaCurrent - 1) * this._pageSizeArea + (y * DataGlobals.StoreSetting.Grid_Area_Column + x + 1);
                                 // A drop outside the configured area grid leaves the button where
-                                // it was and only reattaches its handlers. This return also skips
-                                // ResumeTN.
+                                // it was and only reattaches its handlers. Layout updates are
+                                // resumed before this return.
                                 if (x > DataGlobals.StoreSetting.Grid_Area_Column - 1 || y > DataGlobals.StoreSetting.Grid_Area_Row - 1)
                                 {
                                     btn.SetMove(new System.Windows.Forms.MouseEventHandler(this.pb_CatMouseMove));
                                     btn.SetEvent(new System.EventHandler(OnSelectedCategory));
+                                    SuspendUpdate.ResumeTN(tableLayoutCategory);
                                     return;
                                 }
                                 var c = (Domain.Area)btn.Tag;
@@ -403,6 +408,10 @@ namespace NORRIRIA.POS.Forms.Modules
             // This keeps the selected table before ResetForm runs, because the reset and the new
             // temporary id below replace the selection.
             var table = _tablePending.Where(i => i.Id.Equals(_tableID)).Take(1).SingleOrDefault();
+            if (table == null)
+            {
+                return;
+            }
             ResetForm(false);
             // The load flag blocks the editor change handlers while the copy is built, and it is
             // cleared at the end.
