@@ -176,8 +176,8 @@ namespace NORRIRIA.POS.Forms.Modules
 
                     // Area.Order is treated as 1-based and laid out row by row. For example, with
                     // 4 columns, Order 1 goes to (0,0) and Order 6 goes to (1,1).
-                    int col = (area.Order - 1) % DataGlobals.StoreSetting.Grid_Category_Column;
-                    int row = (area.Order - 1) / DataGlobals.StoreSetting.Grid_Category_Column;
+                    int col = (area.Order - 1) % DataGlobals.StoreSetting.Grid_Area_Column;
+                    int row = (area.Order - 1) / DataGlobals.StoreSetting.Grid_Area_Column;
                     var ctrl = tableLayoutArea.GetControlFromPosition(col, row);
                     // If an earlier area already holds this cell, the later one is not shown, but
                     // totalArea still counts it.
@@ -380,10 +380,10 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     foreach (var order in orders)
                     {
-                        // With several orders, each value passed on is the DateDiff hour count
-                        // plus one, not a minute count as in the single-order branch.
-                        long zDate = order.CreatedDate.Value.DateDiff(timeNow, NORRIRIA.Extension.DateInterval.Hour) + 1;
-                        long zDateDiff = zDate;
+                        // With several orders, each value passed on is a minute count rounded
+                        // up, as in the single-order branch.
+                        long zDate = order.CreatedDate.Value.DateDiff(timeNow, NORRIRIA.Extension.DateInterval.Second);
+                        long zDateDiff = zDate / 60 + (zDate % 60 == 0 ? 0 : 1);
 
                         string num_key = order.TicketNo.ToString("00");
                         if (DataGlobals.StoreSetting.RollNumberEnable)
