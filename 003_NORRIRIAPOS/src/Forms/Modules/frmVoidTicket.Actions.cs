@@ -193,10 +193,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                 #region gift card  lay ra các gift card history da dung cood order id
                 // update lai so tien da duoc su dung - used. neu orderid == order id cu
-                var _gifts1 = _Di._giftCardHistoryRepository.GetList(
-                    " WHERE [OrderID] = '" + order.Order.Id + "' ",
-                    ""
-                    ).ToList();
+                var _gifts1 = _gifts.ToList();
                 if (_gifts1.Any())
                 {
                     var employeeId = DataGlobals.SystemID;
@@ -216,6 +213,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         _Di._giftCardRepository.Update(gift);
                         _Di._giftCardHistoryRepository.Insert(new GiftCardHistory
                         {
+                            Id = CommonHelper.GenId(),
                             GiftID = gh.GiftID,
                             OrderID = null,
                             Spent = 0,
@@ -223,6 +221,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             EmployeeID = employeeId,
                             Customer = gh.Customer,
                             LastUsed = DateTime.Now,
+                            CreatedDate = DateTime.Now,
                         });
                     }
                 }
@@ -291,9 +290,10 @@ namespace NORRIRIA.POS.Forms.Modules
                     _Di._orderRepository.UpdateInventories(DateAt);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Globals.LogError(ex);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
