@@ -198,10 +198,14 @@ namespace NORRIRIA.POS.Forms.Modules
                             else
                             {
                                 // If the dialog returns OK but gives no tip response, the method
-                                // also stops and nothing is saved. Note that a result other than
-                                // OK is not caught here, and the order update below still runs.
+                                // also stops and nothing is saved. A result other than OK stops
+                                // the method as well.
                                 return;
                             }
+                        }
+                        else
+                        {
+                            return;
                         }
                     }
                     else if (DataGlobals.StoreSetting.POSLinkEnable)
@@ -260,7 +264,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 // The existing row is matched on the RefNum returned by the
                                 // adjust. If it matches, that row is updated; if not, a new row is
                                 // inserted for the tip.
-                                var p = Items.OrderPayments.Where(i => i.Type.Equals("credit") && i.TransID.Equals(result.RefNum)).Take(1).SingleOrDefault();
+                                var p = Items.OrderPayments.Where(i => i.Type.Equals("credit") && i.TransID.HasValue() && i.TransID.Equals(result.RefNum)).Take(1).SingleOrDefault();
                                 if (p == null)
                                 {
                                     p = new OrderPayment();
