@@ -492,7 +492,7 @@ namespace NORRIRIA.POS.Forms.Modules
             // Shows how many rows are loaded against the number of orders cached for the whole
             // range.
             lblShowing.Text = string.Format("Display {0:#,##0} / {1:#,##0} Transactions",
-                                            _dataSource.Count, _orderAll.Count());
+                                            _dataSource.Count, _orderAll == null ? 0 : _orderAll.Count());
         }
 
         private void sbtnClose_Click(object sender, EventArgs e)
@@ -556,6 +556,8 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         DevExpress.XtraSplashScreen.SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Printing...", "Please waiting...");
 
+                        try
+                        {
                         foreach (var orderId in selectedIds)
                         {
                             var order = _Di._orderRepository.GetOrder(orderId);
@@ -570,7 +572,11 @@ namespace NORRIRIA.POS.Forms.Modules
                             }
                         }
 
-                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseDefaultWaitForm();
+                        }
+                        finally
+                        {
+                            DevExpress.XtraSplashScreen.SplashScreenManager.CloseDefaultWaitForm();
+                        }
 
                         //Check print results
                         if (messages.Any())
