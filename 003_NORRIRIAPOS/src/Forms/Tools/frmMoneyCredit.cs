@@ -73,8 +73,7 @@ namespace NORRIRIA.POS.Forms.Tools
             }
 
             txt4Digit.Text = _Digit;
-            if ((_DigitLabel == Langs.T("enter_4_bumber_check", "Last 4 Number Of Check") && DataGlobals.StoreSetting.PaymentCheckNumber)
-                || (_DigitLabel == Langs.T("enter_4_bumber_cc", "Last 4 Number Of CC") && DataGlobals.StoreSetting.PaymentCreditLast4CC))
+            if (IsDigitRequired())
             {
                 //neu bat check last 4 hoac credict last 4
                 if (_Digit.IsEmpty())
@@ -431,17 +430,19 @@ namespace NORRIRIA.POS.Forms.Tools
                 txtValue.Text = txtValue.Text.Insert(txtValue.Text.Length - 2, ".");
             }
             // Typing an amount exactly equal to _Money accepts it and closes the dialog
-            // immediately, without Enter.
+            // immediately, without Enter, unless required digits are still missing.
             if (_Money > 0)
             {
                 string sAmountAmountReceive = txtValue.Text;
                 if (sAmountAmountReceive.EndsWith("."))
                     sAmountAmountReceive = sAmountAmountReceive.Remove(sAmountAmountReceive.Length - 1, 1);
 
-                if ((decimal)sAmountAmountReceive.ToDouble(0) == _Money)
+                if ((decimal)sAmountAmountReceive.ToDouble(0) == _Money
+                    && !(txt4Digit.Text.Length == 0 && IsDigitRequired()))
                 {
                     _IsOK = true;
                     _Value = _Money;
+                    _Digit = txt4Digit.Text;
                     this.Close();
                 }
             }
@@ -488,9 +489,7 @@ namespace NORRIRIA.POS.Forms.Tools
                 lblTitle.Text = Langs.T("amount_due", "Amount Due:");
                 lblAmount.Text = string.Format("{0:#,##0.00}", _TotalAmount);
             }
-            if (txt4Digit.Text.Length == 0 &&
-                ((_DigitLabel == "Check Number" && DataGlobals.StoreSetting.PaymentCheckNumber)
-                || DataGlobals.StoreSetting.PaymentCreditLast4CC))
+            if (txt4Digit.Text.Length == 0 && IsDigitRequired())
             {
                 txt4Digit.Focus();
             }
@@ -563,9 +562,7 @@ namespace NORRIRIA.POS.Forms.Tools
             // Exact payment puts _Money in the box and then applies the same limits as the
             // quick-amount buttons.
             txtValue.Text = string.Format("{0:##0.00}", _Money);
-            if (txt4Digit.Text.Length == 0 &&
-                ((_DigitLabel == "Check Number" && DataGlobals.StoreSetting.PaymentCheckNumber)
-                || DataGlobals.StoreSetting.PaymentCreditLast4CC))
+            if (txt4Digit.Text.Length == 0 && IsDigitRequired())
             {
                 txt4Digit.Focus();
             }
@@ -592,9 +589,7 @@ namespace NORRIRIA.POS.Forms.Tools
         private void sbtnEnter_Click(object sender, EventArgs e)
         {
             txtValue.Text = txtValue.Text.Replace("$", "");
-            if (txt4Digit.Text.Length == 0 &&
-                ((_DigitLabel == "Check Number" && DataGlobals.StoreSetting.PaymentCheckNumber)
-                || DataGlobals.StoreSetting.PaymentCreditLast4CC))
+            if (txt4Digit.Text.Length == 0 && IsDigitRequired())
             {
                 txt4Digit.Focus();
             }
@@ -653,6 +648,14 @@ namespace NORRIRIA.POS.Forms.Tools
             this.Close();
         }
         #endregion
+
+        private bool IsDigitRequired()
+        {
+            return (_DigitLabel == Langs.T("enter_4_bumber_check", "Last 4 Number Of Check") && DataGlobals.StoreSetting.PaymentCheckNumber)
+                || ((_DigitLabel == Langs.T("enter_4_number_cc", "Last 4 Number Of CC")
+                    || _DigitLabel == Langs.T("enter_4_bumber_cc", "Last 4 Number Of CC"))
+                    && DataGlobals.StoreSetting.PaymentCreditLast4CC);
+        }
 
         private bool IsFoundForm(string formName)
         {
