@@ -1,7 +1,7 @@
 // Stands in for DevExpress (namespace DevExpress.XtraEditors.Mask): mask settings are kept, input is not masked.
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, RegEx }
+    public enum MaskType { None, RegEx, Simple }
 
     public class MaskProperties
     {

@@ -38,7 +38,7 @@ namespace NORRIRIA.POS.Forms.Tools
             {
                 txtValue.EditValue = "_____";
                 txtValue.Properties.Mask.EditMask = "00000";
-                txtValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+                txtValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
                 txtValue.Properties.Mask.UseMaskAsDisplayFormat = true;
                 txtValue.Properties.Mask.IgnoreMaskBlank = false;
                 txtValue.Properties.NullText = "_____";
@@ -47,7 +47,7 @@ namespace NORRIRIA.POS.Forms.Tools
             {
                 txtValue.EditValue = "(___) ___-____";
                 txtValue.Properties.Mask.EditMask = "(999) 000-0000";
-                txtValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+                txtValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
                 txtValue.Properties.Mask.UseMaskAsDisplayFormat = true;
                 txtValue.Properties.Mask.IgnoreMaskBlank = false;
                 txtValue.Properties.NullText = "(___) ___-____";
@@ -56,7 +56,7 @@ namespace NORRIRIA.POS.Forms.Tools
             {
                 txtValue.EditValue = "___-__-____";
                 txtValue.Properties.Mask.EditMask = "000-00-0000";
-                txtValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+                txtValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
                 txtValue.Properties.Mask.UseMaskAsDisplayFormat = true;
                 txtValue.Properties.Mask.IgnoreMaskBlank = false;
                 txtValue.Properties.NullText = "___-__-____";
@@ -194,7 +194,7 @@ namespace NORRIRIA.POS.Forms.Tools
             // Auto-close only applies when the caller set _Title to one of these localized
             // strings, so the comparison depends on Langs returning the same text that the caller
             // used.
-            if (this._Title == Langs.T("enter_4_bumber_check", "Last 4 Number Of Check") || this._Title == Langs.T("enter_4_bumber_cc", "Last 4 Number Of CC"))
+            if (this._Title == Langs.T("enter_4_bumber_check", "Last 4 Number Of Check") || this._Title == Langs.T("enter_4_bumber_cc", "Last 4 Number Of CC") || this._Title == Langs.T("enter_4_number_cc", "Last 4 Number Of CC"))
             {
                 // Text.Length counts the full displayed text. With no mask this is the digit
                 // count, so the fourth digit closes the popup with _IsOK set.
