@@ -96,7 +96,7 @@ namespace NORRIRIA.POS.Forms.Tools
             }
 
             string password = txtValue.Text.EncryptBase64();
-            if (DataGlobals.OwnerSystem.Password == password || DataGlobals.MasterPassword == password)
+            if (DataGlobals.OwnerSystem?.Password == password || DataGlobals.MasterPassword == password)
             {
                 txtValue.Enabled = false;
                 new Thread(() =>
