@@ -295,6 +295,7 @@ namespace NORRIRIA.POS.Forms.UserControls.POSs
             this.btnItem.Size = new System.Drawing.Size(613, 435);
             this.btnItem.TabIndex = 14;
             this.btnItem.TextT = null;
+            this.btnItem.BackgroundImageChanged += new System.EventHandler(this.btnItem_BackgroundImageChanged);
             // 
             // lblName1
             // 
