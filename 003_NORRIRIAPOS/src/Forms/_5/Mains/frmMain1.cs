@@ -113,7 +113,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
             else
             {
                 // Logging out replaces the auth with an empty one and stops the flash timer. It
-                // stays stopped until LoadFirst runs again.
+                // stays stopped until an employee logs in again.
                 DataGlobals.IsAuth = new AuthLoginView(false, false, null);
                 timerReload.Stop();
                 CheckAuth();
@@ -181,6 +181,7 @@ namespace NORRIRIA.POS.Forms._5.Mains
                 sbtnLogin.Appearance.BackColor = UIs.GetColor(DataGlobals.StoreSetting.BackgroundButtonExit);
                 sbtnLogin.Text = Langs.T("btn.logout", "Logout");
                 sbtnLogin.Tag = "logout";
+                timerReload.Start();
 
                 this.sbtnSettings.Visible = auth.InRole("role_store_setting");
                 this.sbtnOpenDrawer.Visible = Globals.LisenceRoleFunction.Contains(NORRIRIA.POS.Helpers.LicenseFunction.OpenDrawer)
@@ -704,10 +705,10 @@ namespace NORRIRIA.POS.Forms._5.Mains
                 {
                     var item = itemAreas;
                     var itemCategory = UIs.MakeButton(item, OnSelectedArea, null, _areaID);
-                    // Cell position comes from the area's 1-based Order and Grid_Category_Column.
+                    // Cell position comes from the area's 1-based Order and Grid_Area_Column.
                     // With 3 columns, Order 1 goes to (0,0) and Order 5 to (1,1).
-                    int _col = (item.Order - 1) % DataGlobals.StoreSetting.Grid_Category_Column;
-                    int _row = (item.Order - 1) / DataGlobals.StoreSetting.Grid_Category_Column;
+                    int _col = (item.Order - 1) % DataGlobals.StoreSetting.Grid_Area_Column;
+                    int _row = (item.Order - 1) / DataGlobals.StoreSetting.Grid_Area_Column;
 
                     // When two areas share a cell, only the first one is placed and later ones are
                     // skipped.
@@ -1149,11 +1150,11 @@ namespace NORRIRIA.POS.Forms._5.Mains
             // This runs every timerReload tick (1000 ms). An area flashes when any pending order
             // at one of its tables was created more than TimeWarning minutes ago. For example,
             // with TimeWarning 15 at 12:30, orders created before 12:15 count.
-            if (OrderPendings.Any())
+            if (OrderPendings != null)
             {
                 var timeCurrent = DateTime.Now.AddMinutes(-1 * DataGlobals.StoreSetting.TimeWarning);
                 var orders = OrderPendings.Where(i => i.TableID.HasValue() && i.CreatedDate.HasValue && i.CreatedDate.Value < timeCurrent).ToList();
-                if (orders.Any())
+                if (orders != null)
                 {
                     var tableIDs = orders.Select(i => i.TableID).ToList();
                     var tables = DataGlobals.Tables.Where(i => tableIDs.Contains(i.Id)).ToList();
