@@ -129,11 +129,12 @@ namespace NORRIRIA.POS
                         m++;
                     }
                     int i;
-                    // With no point parsed, one zero per group is added so X[0] and Y[0] below
-                    // have a value and the image is just the margins around a single pixel.
+                    // With no point parsed, one zero per group (and at least one) is added so
+                    // X[0] and Y[0] below have a value and the image is just the margins around a
+                    // single pixel.
                     if (X.Count == 0)
                     {
-                        for (i = 0; i < array.Length - 1; i++)
+                        for (i = 0; i < Math.Max(array.Length - 1, 1); i++)
                         {
                             Y.Add(0);
                             X.Add(0);
