@@ -228,21 +228,23 @@ namespace NORRIRIA.POS
         {
             try
             {
-                System.Net.Mail.MailMessage mailMessage = new System.Net.Mail.MailMessage(new MailAddress(from, name), new MailAddress(to));
-                mailMessage.Subject = subject;
-                mailMessage.Body = body;
-                mailMessage.IsBodyHtml = true;
-                mailMessage.BodyEncoding = Encoding.UTF8;
-                mailMessage.SubjectEncoding = Encoding.UTF8;
-                Attachment data = new Attachment(file);
-                ContentDisposition disposition = data.ContentDisposition;
-                disposition.CreationDate = System.IO.File.GetCreationTime(file);
-                disposition.ModificationDate = System.IO.File.GetLastWriteTime(file);
-                disposition.ReadDate = System.IO.File.GetLastAccessTime(file);
-                mailMessage.Attachments.Add(data);
+                using (System.Net.Mail.MailMessage mailMessage = new System.Net.Mail.MailMessage(new MailAddress(from, name), new MailAddress(to)))
+                using (Attachment data = new Attachment(file))
+                {
+                    mailMessage.Subject = subject;
+                    mailMessage.Body = body;
+                    mailMessage.IsBodyHtml = true;
+                    mailMessage.BodyEncoding = Encoding.UTF8;
+                    mailMessage.SubjectEncoding = Encoding.UTF8;
+                    ContentDisposition disposition = data.ContentDisposition;
+                    disposition.CreationDate = System.IO.File.GetCreationTime(file);
+                    disposition.ModificationDate = System.IO.File.GetLastWriteTime(file);
+                    disposition.ReadDate = System.IO.File.GetLastAccessTime(file);
+                    mailMessage.Attachments.Add(data);
 
-                smtp.Send(mailMessage);
-                return true;
+                    smtp.Send(mailMessage);
+                    return true;
+                }
             }
             catch (Exception ex)
             {
