@@ -85,7 +85,7 @@ namespace NORRIRIA.POS
 				// The start result is replaced by the exit code check only when waitUntilFinished
 				// is set.
 				if(waitUntilFinished)
-					mbValid = (p.ExitCode == 0);
+					mbValid = p.HasExited && (p.ExitCode == 0);
 
 				p.Close();
 			}
