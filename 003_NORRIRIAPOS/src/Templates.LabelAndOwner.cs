@@ -96,6 +96,10 @@ namespace NORRIRIA.POS
                             htmlTop1 += "<tr><td colspan=\"2\" style=\"text-align:right;\">" + order.TableNo + "</td></tr>";
                         }
                     }
+                    else if (htmlType.IsEmpty())
+                    {
+                        htmlTop1 += "<tr><td colspan=\"2\" style=\"text-align:left;\">" + label + "</td></tr>";
+                    }
                 }
                 else if (DataGlobals.StoreSetting.LabelShowCus && order.CustomerName.HasValue())
                 {
