@@ -306,7 +306,7 @@ namespace NORRIRIA.POS
                     diffX = -10;
                 }
                 var panelScroll = parentPanel.AutoScrollPosition;
-                parentPanel.AutoScrollPosition = new Point(Math.Abs(panelScroll.Y) - diffX, Math.Abs(panelScroll.Y) - diffY);
+                parentPanel.AutoScrollPosition = new Point(Math.Abs(panelScroll.X) - diffX, Math.Abs(panelScroll.Y) - diffY);
                 mouseDownPoint = Cursor.Position;
             }
         }
