@@ -39,14 +39,17 @@ namespace NORRIRIA.POS
             }
         }
         /// <summary>
-        /// A notification fires only once, so this handler subscribes again by reloading. It runs
-        /// on a worker thread, so Act must marshal any control updates.
+        /// A notification fires only once, so this handler subscribes again by reloading when the
+        /// notification reports a change. It runs on a worker thread, so Act must marshal any
+        /// control updates.
         /// </summary>
         private void de_OnChange(object sender, SqlNotificationEventArgs e)
         {
             SqlDependency de = sender as SqlDependency;
             
             de.OnChange -= new OnChangeEventHandler(de_OnChange);// remove event 
+            if (e.Type != SqlNotificationType.Change)
+                return;
             loadData();
         }
         public void Dispose()
