@@ -40,8 +40,8 @@ namespace NORRIRIA.POS
 
         /// <summary>
         /// A notification fires only once and arrives on a worker thread. The handler is detached,
-        /// the event raised, then a new subscription made. Handlers receive the
-        /// SqlNotificationEventArgs and can check Info.
+        /// the event raised, then a new subscription made if the notification reports a change.
+        /// Handlers receive the SqlNotificationEventArgs and can check Info.
         /// </summary>
         private void _sqlWatcher_OnChange(object sender, SqlNotificationEventArgs e)
         {
@@ -50,7 +50,8 @@ namespace NORRIRIA.POS
             _sqlWatcher = null;
             SqlNotificationInfo info = e.Info;
             OnTableChanged(e);
-            StartWatching();
+            if (e.Type == SqlNotificationType.Change)
+                StartWatching();
         }
 
         protected virtual void OnTableChanged(EventArgs e)
