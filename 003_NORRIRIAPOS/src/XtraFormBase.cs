@@ -981,7 +981,7 @@ namespace NORRIRIA.POS
                 {
                     return true;
                 }
-                else if (!DataGlobals.IsAuth.InRole(roleName.Value))
+                else if (roleName != null && !DataGlobals.IsAuth.InRole(roleName.Value))
                 {
                     // The current login is saved first because the password dialog may replace
                     // DataGlobals.IsAuth with the login of whoever typed the passcode. On success
