@@ -128,6 +128,11 @@ namespace NORRIRIA.PrintClient
                         {
                             string sBuffer = Encoding.ASCII.GetString(buffer);
                             int iHttp = sBuffer.IndexOf("HTTP", 1);
+                            if (iHttp < 0)
+                            {
+                                mySocket.Close();
+                                return;
+                            }
                             string sHttpVersion = sBuffer.Substring(iHttp < 0 ? 0 : iHttp, 8); // get the http version
                             string sRequest = sBuffer.Substring(0, iHttp - 1); // get the http request method and page name
                             sRequest.Replace("\\", "/");
