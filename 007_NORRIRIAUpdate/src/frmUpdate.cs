@@ -110,7 +110,14 @@ namespace NORRIRIA.Update
                 else if (btnTryAgainUpdate.Text.Equals("Try Again"))
                 {
                     lblMessage.Text = "Check new version, connecting to server...";
-                    btnCheckSum_Click(null, null);
+                    if (_lastVersion.HasValue())
+                    {
+                        btnCheckSum_Click(null, null);
+                    }
+                    else
+                    {
+                        timersTART.Enabled = true;
+                    }
                 }
             }
             catch (Exception exception)
@@ -187,7 +194,7 @@ namespace NORRIRIA.Update
                     if (!IsInsideRootFolder(localPath))
                     {
                         error = true;
-                        var thrInvalid = new Thread(() => SetTryAgain("Can not download file " + file.FileName));
+                        var thrInvalid = new Thread(() => Invoke(new MethodInvoker(() => SetTryAgain("Can not download file " + file.FileName))));
                         thrInvalid.Start();
                         break;
                     }
@@ -228,7 +235,7 @@ namespace NORRIRIA.Update
                         else
                         {
                             error = true;
-                            var thrUpdate = new Thread(() => SetTryAgain("Can not download file " + file.FileName));
+                            var thrUpdate = new Thread(() => Invoke(new MethodInvoker(() => SetTryAgain("Can not download file " + file.FileName))));
                             thrUpdate.Start();
                             break;
                         }
@@ -237,7 +244,7 @@ namespace NORRIRIA.Update
                     else
                     {
                         error = true;
-                        var thrUpdate = new Thread(() => SetTryAgain("Can not download file " + file.FileName));
+                        var thrUpdate = new Thread(() => Invoke(new MethodInvoker(() => SetTryAgain("Can not download file " + file.FileName))));
                         thrUpdate.Start();
                         break;
                     }
@@ -286,21 +293,30 @@ namespace NORRIRIA.Update
         private void timer_Tick(object sender, EventArgs e)
         {
             timersTART.Enabled = false;
-            _lastVersion = CheckLastVersion(_dbClient.Version.GetString());
-            lblNewVersion.Text = _lastVersion;
-            if (_lastVersion.HasValue())
+            try
             {
+                _lastVersion = CheckLastVersion(_dbClient.Version.GetString());
+                lblNewVersion.Text = _lastVersion;
+                if (_lastVersion.HasValue())
+                {
 
-                btnCheckSum_Click(null, null);
-                
+                    btnCheckSum_Click(null, null);
+                    
+                }
+                else
+                {
+                    btnStart.Visible = true;
+                    btnStart.Text = "Start\nSoftware";
+                    marqueeProgressBarControl.Style = ProgressBarStyle.Blocks;
+                    lblMessage.Text = "No update data";
+                    MessageBox.Show(@"No update data");
+                }
             }
-            else
+            catch (Exception ex)
             {
-                btnStart.Visible = true;
-                btnStart.Text = "Start\nSoftware";
                 marqueeProgressBarControl.Style = ProgressBarStyle.Blocks;
-                lblMessage.Text = "No update data";
-                MessageBox.Show(@"No update data");
+                MessageBox.Show(ex.ToAllMessages());
+                SetTryAgain("Unable to connect server. Please try again.");
             }
         }
 
@@ -445,6 +461,15 @@ namespace NORRIRIA.Update
                 {
                     var pathDir = _folderBackup;
                     var dir = new DirectoryInfo(DirFile.GetRootPath(pathDir));
+                    if (dir.Exists && dir.GetFiles().Length == 0)
+                    {
+                        var lastBackup = dir.GetDirectories().Where(d => d.GetFiles().Length > 0).OrderByDescending(d => d.LastWriteTime).FirstOrDefault();
+                        if (lastBackup != null)
+                        {
+                            pathDir = pathDir + lastBackup.Name + "\\";
+                            dir = lastBackup;
+                        }
+                    }
                     var files = dir.GetFiles();
                     if (files.Length > 0)
                     {
