@@ -76,6 +76,10 @@ namespace NORRIRIA.Repositories
                 {
                     order = " ORDER BY [UserID] ";
                 }
+                else
+                {
+                    order = " ORDER BY (SELECT NULL) ";
+                }
             }
             sqlCount = @"    DECLARE @Total int
 	                                SET @Total=(SELECT	COUNT(*) FROM [" + TableName + "] " + where + " )";
