@@ -55,7 +55,7 @@ namespace NORRIRIA.Repositories
         public string GetContent(string key, string deviceID)
         {
             var configs = GetList("");
-            Config temp = configs.SingleOrDefault(r => r.Key == key);
+            Config temp = configs.SingleOrDefault(r => r.Key == key && r.DeviceID == deviceID);
             if (temp == null)
             {
                 throw new ApiException("error:config_key_not_exist");
