@@ -33,11 +33,11 @@ namespace NORRIRIA.Repositories
                 " CONVERT(DATETIME,CONVERT(VARCHAR(20),GETDATE()))," +
                 " [dbo].[filterSQLInjection](@cusID), " +
                 " [dbo].[filterSQLInjection](@orderID), " +
-                " " + point + "," +
+                " @point," +
                 " @type," +
-                " '" + date + "', " +
+                " @date, " +
                 " 0)";
-            Connection.Execute(query, new { cusID = cusID ?? string.Empty, orderID = orderID ?? string.Empty, type = type ?? string.Empty });
+            Connection.Execute(query, new { cusID = cusID ?? string.Empty, orderID = orderID ?? string.Empty, point, type = type ?? string.Empty, date });
         }
         public void AddReward(string cusID, string orderID, decimal point, string type, DateTime? date)
         {
@@ -47,10 +47,10 @@ namespace NORRIRIA.Repositories
                 " CONVERT(DATETIME,CONVERT(VARCHAR(20),GETDATE()))," +
                 " [dbo].[filterSQLInjection](@cusID), " +
                 " [dbo].[filterSQLInjection](@orderID), " +
-                " " + point + "," +
+                " @point," +
                 " @type," +
-                " '" + date + "', 1)";
-            Connection.Execute(query, new { cusID = cusID ?? string.Empty, orderID = orderID ?? string.Empty, type = type ?? string.Empty });
+                " @date, 1)";
+            Connection.Execute(query, new { cusID = cusID ?? string.Empty, orderID = orderID ?? string.Empty, point, type = type ?? string.Empty, date });
         }
         public void RemoveReward(string orderID)
         {
