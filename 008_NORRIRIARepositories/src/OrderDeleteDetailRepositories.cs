@@ -36,7 +36,10 @@ namespace NORRIRIA.Repositories
             if (!string.IsNullOrEmpty(orderID))
                 query += " AND OrderID = @orderID";
 
-            var list =  Connection.Query<OrderDeleteDetail>(query, new { orderID = orderID }).ToList();
+            if (!string.IsNullOrEmpty(cusID))
+                query += " AND CusID = @cusID";
+
+            var list =  Connection.Query<OrderDeleteDetail>(query, new { orderID = orderID, cusID = cusID }).ToList();
             list = list.Where(w => w.IsDelete == false).ToList();
 
 
