@@ -144,6 +144,8 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 // the one left by InitPOS.
                 result = pg.ProcessTrans();
                 this.Invoke(call);
+                this.Invoke(new MethodInvoker(() =>
+                {
                 if (result.Code == ProcessTransResultCode.OK)
                 {
                     ManageResponse mg = pg.ManageResponse;
@@ -175,6 +177,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }
                 }
                 this.Focus();
+                }));
             }
             catch { }
             // Run2 polls forever and never exits on its own, so it is aborted here once the
@@ -217,13 +220,13 @@ namespace NORRIRIA.AutoBatch.POSLinks
 
                     }
                     // After the loop, i equals the table's row count only when no status code
-                    // matched; that index is past the last row, so the label update reads outside
-                    // the table.
+                    // matched; that index is past the last row, so the raw code is shown instead.
                     if (i >= GlobalPAX.ReportStatus.Length / 2)
                     {
+                        int code = reportStatus;
                         base.BeginInvoke((MethodInvoker)(() =>
                         {
-                            this.lblDesc.Text = GlobalPAX.ReportStatus[i, 1];
+                            this.lblDesc.Text = code.ToString();
                         }));
                     }
                 }
