@@ -158,6 +158,8 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 result = pg.ProcessTrans();
                 Invoke(d1);
 
+                Invoke(new MethodInvoker(() =>
+                {
                 if (result.Code == ProcessTransResultCode.OK)
                 {
                     ManageResponse ret = pg.ManageResponse;
@@ -187,6 +189,7 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     Close();
                 }
                 Focus();
+                }));
             }
             catch { }
             // Run2 loops forever, so it is stopped here once the transaction has ended.
@@ -238,9 +241,10 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     // i reaches the row count only when no row's code equals the reported status.
                     if (i >= GlobalPAX.ReportStatus.Length / 2)
                     {
+                        int code = status;
                         MethodInvoker method = () =>
                         {
-                            lblDesc.Text = GlobalPAX.ReportStatus[i, 1];
+                            lblDesc.Text = code.ToString();
                         };
                         BeginInvoke(method);
                     }
