@@ -198,7 +198,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                     this.txtValue.Text += "0";
                     break;
                 case ".":
-                    if (this.txtValue.Text.Contains(".")) break;
+                    if (radAmount.Checked || this.txtValue.Text.Contains(".")) break;
                     else
                     {
                         if (this.txtValue.Text.Length == 0)
