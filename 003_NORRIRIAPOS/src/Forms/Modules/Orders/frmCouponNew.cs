@@ -98,7 +98,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
                 case "0":
                     txtValue.Text += "0"; break;
                 case ".":
-                    if (txtValue.Text.Contains("."))
+                    if (radAmount.Checked || txtValue.Text.Contains("."))
                         break;
                     else
                     {
