@@ -162,6 +162,7 @@ namespace NORRIRIA.POS.Forms.Mains
                 sbtnLogin.Appearance.BackColor = UIs.GetColor(DataGlobals.StoreSetting.BackgroundButtonExit);
                 sbtnLogin.Text = Langs.T("btn.logout", "Logout");
                 sbtnLogin.Tag = "logout";
+                timerReload.Start();
                 sbtnSettings.Visible = auth.InRole("role_store_setting");
                 sbtnOpenDrawer.Visible = Globals.LisenceRoleFunction.Contains(LicenseFunction.OpenDrawer) && auth.InRole(Roles.CheckRoles.OpenCash.Value);
                 sbtnCustomer.Visible = Globals.LisenceRoleFunction.Contains(LicenseFunction.Customer) && auth.InRole(Roles.CheckRoles.AddEditCustomer.Value);
