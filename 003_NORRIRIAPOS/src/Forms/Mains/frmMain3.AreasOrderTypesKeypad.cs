@@ -42,8 +42,8 @@ namespace NORRIRIA.POS.Forms.Mains
                 foreach (var area in areas)
                 {
                     var item = UIs.MakeButton(area, OnSelectedArea, null, _areaID, null);
-                    var col = (area.Order - 1) % DataGlobals.StoreSetting.Grid_Category_Column;
-                    var row = (area.Order - 1) / DataGlobals.StoreSetting.Grid_Category_Column;
+                    var col = (area.Order - 1) % DataGlobals.StoreSetting.Grid_Area_Column;
+                    var row = (area.Order - 1) / DataGlobals.StoreSetting.Grid_Area_Column;
                     if (tableLayoutArea.GetControlFromPosition(col, row) == null)
                     {
                         tableLayoutArea.Controls.Add(item, col, row);
