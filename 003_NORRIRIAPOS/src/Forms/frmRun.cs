@@ -1438,13 +1438,7 @@ namespace NORRIRIA.POS.Forms
                                             " [CreatedDate] <= '" + string.Format("{0:yyyy-MM-dd HH:mm:ss}", _now) + "' ",
                                             " ORDER BY [CreatedDate] DESC ");
 
-                                        decimal _count = batch.CreditCount.ToDecimal() +
-                                                          batch.DebitCount.ToDecimal() +
-                                                          batch.EBTCount.ToDecimal() +
-                                                          batch.GiftCount.ToDecimal() +
-                                                          batch.LoyaltyCount.ToDecimal() +
-                                                          batch.CashCount.ToDecimal() +
-                                                          batch.CheckCount.ToDecimal();
+                                        decimal _count = batch.CreditCount.ToDecimal();
 
                                         var _paymentPays = _payments.Skip(0).Take((int)_count).ToList();
                                         if (_paymentPays.Any())
