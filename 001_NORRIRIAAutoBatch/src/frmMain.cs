@@ -1235,11 +1235,10 @@ namespace NORRIRIA.AutoBatch
                                     // included. The bound is passed as a formatted string.
                                     var orderPayments = conn.Query<OrderPayment>(sql2, new { CreatedDate = string.Format("{0:yyyy-MM-dd HH:mm:ss}", dateCurrent) });
 
-                                    // The terminal's per-type counts decide how many local
-                                    // payments get marked. Example: Credit 3 and Debit 1 give 4,
-                                    // so the 4 newest unbatched rows are tied to this batch.
-                                    decimal countTotal = batch.CreditCount.ToDecimal(0) + batch.DebitCount.ToDecimal(0) + batch.EBTCount.ToDecimal(0) + batch.GiftCount.ToDecimal(0) + batch.LoyaltyCount.ToDecimal(0)
-                                                        + batch.CashCount.ToDecimal(0) + batch.CheckCount.ToDecimal(0);
+                                    // The terminal's credit count decides how many local credit
+                                    // payments get marked. Example: Credit 3 gives the 3 newest
+                                    // unbatched rows tied to this batch.
+                                    decimal countTotal = batch.CreditCount.ToDecimal(0);
                                     // Rows are ordered newest first. Any unbatched rows beyond the
                                     // terminal's count stay unbatched and are picked up by a later
                                     // batch.
