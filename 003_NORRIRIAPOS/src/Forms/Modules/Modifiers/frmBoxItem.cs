@@ -93,7 +93,7 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             }
             catch (Exception ex)
             {
-                SuspendUpdate.ResumeTN(tableLayoutService);
+                SuspendUpdate.ResumeTN(this);
                 Globals.LogError(ex);
                 MessageDialog.Show(ex.ToAllMessages(), this);
             }
@@ -155,6 +155,8 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                 sbtnClose.Enabled = false;
                                 var thread = new Thread(() =>
                                 {
+                                    try
+                                    {
                                     Thread.Sleep(200);
 
                                     product.Item.Id = CommonHelper.GenId();
@@ -189,6 +191,13 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                         cloneProduct.Button.SetLocation();
                                         sbtnClose.Enabled = true;
                                     });
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Globals.LogError(ex);
+                                        if (IsHandleCreated && !IsDisposed)
+                                            BeginInvoke((MethodInvoker)delegate { sbtnClose.Enabled = true; });
+                                    }
                                 });
                                 thread.Start();
                             }
@@ -232,6 +241,8 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                     sbtnClose.Enabled = false;
                                     var thread = new Thread(() =>
                                     {
+                                        try
+                                        {
                                         Thread.Sleep(200);
 
                                         // The stored copy is looked up by id in ModifierItems,
@@ -254,6 +265,13 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                                 sbtnClose.Enabled = true;
                                             });
                                         }
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Globals.LogError(ex);
+                                            if (IsHandleCreated && !IsDisposed)
+                                                BeginInvoke((MethodInvoker)delegate { sbtnClose.Enabled = true; });
+                                        }
                                     });
                                     thread.Start();
                                 }
@@ -267,7 +285,9 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
             }
             catch (Exception ex)
             {
+                SuspendUpdate.ResumeTN(tableLayoutService);
                 Globals.LogError(ex);
+                MessageDialog.Show(ex.ToAllMessages(), this);
             }
         }
 
