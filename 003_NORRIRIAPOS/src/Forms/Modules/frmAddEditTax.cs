@@ -57,7 +57,7 @@ namespace NORRIRIA.POS.Forms.Modules
             Config item = new Config();
             if (_currentID.HasValue())
             {
-                item = _Di._configRepository.FindById(_currentID);
+                item = _Di._configRepository.FindById(_currentID) ?? new Config();
             }
             item.Key = Prefix.Tax;
             item.Content = txtName.Text;
