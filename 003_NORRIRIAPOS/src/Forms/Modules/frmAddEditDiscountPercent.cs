@@ -70,7 +70,7 @@ namespace NORRIRIA.POS.Forms.Modules
             Config config = new Config();
             if (_currentID.HasValue())
             {
-                config = _Di._configRepository.FindById(Id: this._currentID);
+                config = _Di._configRepository.FindById(Id: this._currentID) ?? new Config();
             }
 
             config.Key = Prefix.DiscountPercent;
