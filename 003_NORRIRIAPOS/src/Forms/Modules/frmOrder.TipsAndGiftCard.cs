@@ -435,6 +435,7 @@ namespace NORRIRIA.POS.Forms.Modules
                 // with 20 already used has 30 left; against a balance of 25, only 25 is applied.
                 decimal money = (selectedGiftCard.Amount - selectedGiftCard.Used);
                 string giftCode = selectedGiftCard.Code.DecryptBase64();
+                totalPay += _giftCardPayment.Where(i => i.Code == giftCode).Sum(i => i.Value);
 
                 if (money > totalPay)
                 {
