@@ -178,15 +178,19 @@ namespace NORRIRIA.POS.Forms.Modules
                                 if (payResponse.ResultCode == "000000")
                                 {
                                     // The refund is charged against the first completed credit
-                                    // payment worth at least the refund. Because of the >= filter,
-                                    // the <= test below passes only when the two are equal, so
-                                    // that payment row is deleted only on an exact match.
+                                    // payment worth at least the refund. That payment row is
+                                    // deleted on an exact match and otherwise cut by the refund.
                                     OrderPayment fixPayment = _creditPaymentComplete.Where(i => i.Value >= _moneyRefundCredit).Take(1).SingleOrDefault();
                                     if (fixPayment != null)
                                     {
                                         if (fixPayment.Value <= _moneyRefundCredit)
                                         {
                                             _Di._orderPaymentRepository.RemoveByID(fixPayment.Id);
+                                        }
+                                        else
+                                        {
+                                            fixPayment.Value -= _moneyRefundCredit;
+                                            _Di._orderPaymentRepository.Update(fixPayment);
                                         }
                                     }
                                     else
@@ -246,19 +250,26 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     if (_moneyRefundCash > 0 && _cashPaymentComplete.Any())
                     {
+                        decimal cashRefundLeft = _moneyRefundCash;
                         foreach (OrderPayment item in _cashPaymentComplete)
                         {
-                            // Each completed cash payment is checked against the whole cash refund
-                            // on its own. A row equal to the refund is deleted; any other row is
-                            // reduced by the full refund amount.
-                            if (item.Value == _moneyRefundCash)
+                            // Each completed cash payment is checked against the cash refund still
+                            // left. A row fully covered is deleted; otherwise it is reduced by
+                            // what is left and the refund is used up.
+                            if (cashRefundLeft <= 0)
                             {
+                                break;
+                            }
+                            if (item.Value <= cashRefundLeft)
+                            {
+                                cashRefundLeft -= item.Value;
                                 _Di._orderPaymentRepository.RemoveByID(item.Id);
                             }
                             else
                             {
-                                item.Value -= _moneyRefundCash;
+                                item.Value -= cashRefundLeft;
                                 _Di._orderPaymentRepository.Update(item);
+                                cashRefundLeft = 0;
                             }
                         }
                     }
@@ -470,9 +481,13 @@ namespace NORRIRIA.POS.Forms.Modules
                         foreach (IGrouping<string, ProductOrder> item in productGroups)
                         {
                             Product product = _Di._productRepository.FindById(item.Key);
+                            // Lines with no catalog product (tips, discounts, deleted products)
+                            // are skipped.
+                            if (product == null)
+                            {
+                                continue;
+                            }
                             decimal qtyOrder = item.Sum(i => i.Qty);
-                            // FindById is assumed to return a product for every ProductID on a
-                            // top-level line.
                             if (qtyOrder > product.Qty)
                             {
                                 msgOutStock += string.Format(Langs.T("product_qty_out_stock", @"Product '{0}': {1} items in stock."), product.Name, product.Qty) + "\n";
@@ -1196,7 +1211,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 GiftID = card.Id,
                                 OrderID = _orderNew.Id,
                                 Spent = 0,
-                                Added = order.Price,
+                                Added = Math.Round(productOrder.Price, 3),
                                 EmployeeID = order.EmployeeID,
                                 Customer = _orderNew.CustomerName,
                                 LastUsed = DateTime.Now,
