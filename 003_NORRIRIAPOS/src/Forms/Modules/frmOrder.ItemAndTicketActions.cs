@@ -446,13 +446,15 @@ namespace NORRIRIA.POS.Forms.Modules {
                                 _Di._giftCardRepository.Update(card);
 
                                 _Di._giftCardHistoryRepository.Insert(new GiftCardHistory() {
+                                    Id = CommonHelper.GenId(),
                                     GiftID = model.GiftID,
                                     OrderID = null,
                                     Spent = 0,
                                     Added = model.Spent,
                                     EmployeeID = employeeId,
                                     Customer = model.Customer,
-                                    LastUsed = DateTime.Now
+                                    LastUsed = DateTime.Now,
+                                    CreatedDate = DateTime.Now
                                 });
                             }
                         }
