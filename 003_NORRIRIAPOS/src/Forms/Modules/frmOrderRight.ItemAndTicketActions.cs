@@ -508,6 +508,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                                 _Di._giftCardHistoryRepository.Insert(new GiftCardHistory
                                 {
+                                    Id = CommonHelper.GenId(),
                                     GiftID = cardHistory.GiftID,
                                     OrderID = null,
                                     Spent = 0,
@@ -515,6 +516,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     EmployeeID = employee,
                                     Customer = cardHistory.Customer,
                                     LastUsed = DateTime.Now,
+                                    CreatedDate = DateTime.Now,
                                 });
                             }
                         }
