@@ -27,14 +27,30 @@ namespace NORRIRIA.Tests
                 Directory.CreateDirectory(Path.Combine(Versions, "1.0.0"));
                 Directory.CreateDirectory(Path.Combine(Versions, "1.0.1"));
                 File.WriteAllText(Path.Combine(Versions, "1.0.1", "UpdateProbe.txt"), "new");
+                Start();
+            }
+
+            public void Start()
+            {
                 var start = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(SmallAppsUi.RepoRoot(), "stubs", "UpdateServer", "start.sh")}\" {new Uri(Url).Port} \"{Versions}\"") { UseShellExecute = false });
                 start.WaitForExit();
                 Assert.Equal(0, start.ExitCode);
             }
 
+            public void Stop()
+            {
+                try
+                {
+                    var server = Process.GetProcessById(int.Parse(File.ReadAllText(Path.Combine(Versions, "server.pid")).Trim()));
+                    server.Kill();
+                    server.WaitForExit();
+                }
+                catch { }
+            }
+
             public void Dispose()
             {
-                try { Process.GetProcessById(int.Parse(File.ReadAllText(Path.Combine(Versions, "server.pid")).Trim())).Kill(); } catch { }
+                Stop();
                 Directory.Delete(Versions, true);
             }
         }
@@ -48,7 +64,7 @@ namespace NORRIRIA.Tests
         /// <summary>
         /// Runs NORRIRIA.Update on a station at version (Files\dbconfig.dat) until it ends or shows until.
         /// </summary>
-        List<string> Run(string version, string until)
+        List<string> Run(string version, string until, Action<frmUpdate> meanwhile = null)
         {
             var config = Root(Path.Combine("Files", "dbconfig.dat"));
             var old = File.Exists(config) ? File.ReadAllBytes(config) : null;
@@ -60,6 +76,7 @@ namespace NORRIRIA.Tests
                 // The program runs from its own Main, so that it is the entry assembly it names itself by.
                 return SmallAppsUi.OnUiThread(() => AppDomain.CurrentDomain.ExecuteAssembly(typeof(frmUpdate).Assembly.Location), onForm: form =>
                 {
+                    if (form is frmUpdate) meanwhile?.Invoke((frmUpdate)form);
                     if (form is frmUpdate && form.Controls.Find("lblMessage", true)[0].Text == until && Application.OpenForms.Count == 1) form.Close();
                 });
             }
@@ -102,6 +119,33 @@ namespace NORRIRIA.Tests
             }
             finally
             {
+                File.Delete(Root("UpdateProbe.txt"));
+            }
+        }
+
+        [Fact]
+        public void Update_WhenTheServerIsDown_OffersTryAgain_WhichChecksOnceItIsBack()
+        {
+            _server.Stop();
+            try
+            {
+                var messages = Run("1.0.1", "No update data", form =>
+                {
+                    var tryAgain = form.Controls.Find("btnTryAgainUpdate", true)[0];
+                    if (form.Controls.Find("lblMessage", true)[0].Text == "Unable to connect server. Please try again." && tryAgain.Visible)
+                    {
+                        _server.Start();
+                        ((Button)tryAgain).PerformClick();
+                    }
+                });
+                Assert.Equal(2, messages.Count);
+                Assert.Equal("No update data", messages[1]);
+                Assert.Equal("old", File.ReadAllText(Root("UpdateProbe.txt")));
+            }
+            finally
+            {
+                _server.Stop();
+                _server.Start();
                 File.Delete(Root("UpdateProbe.txt"));
             }
         }
