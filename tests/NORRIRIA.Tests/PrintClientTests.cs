@@ -119,6 +119,20 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void RequestWithoutHttpVersion_IsClosed_AndTheListenerKeepsAnswering()
+        {
+            using (var client = new System.Net.Sockets.TcpClient("127.0.0.1", 11500))
+            {
+                var stream = client.GetStream();
+                var request = System.Text.Encoding.ASCII.GetBytes("GET /testconnect\r\n\r\n");
+                stream.Write(request, 0, request.Length);
+                stream.ReadTimeout = 10000;
+                Assert.Equal(0, stream.Read(new byte[16], 0, 16));
+            }
+            Assert.Equal("Connect to NORRIRIA.PrintClient sucessfull!", Get("testconnect"));
+        }
+
+        [Fact]
         public void ConnectionString_FromTheWebsite_ListsTheWebStations()
         {
             Connect();
