@@ -127,6 +127,12 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Customer_WithNoCellPhone_IsListedWithTheOthers()
+        {
+            OnStation(station => Assert.Equal("Anna Lee,Bob Ray", station.ListedCustomers()));
+        }
+
+        [Fact]
         public void GiftCard_Sold_BalanceChecked_AndAWrongNumberRefused()
         {
             OnStation(station =>
@@ -566,6 +572,28 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return string.Join(",", _Di._customerNoteRepository.GetList("", "").Select(n => n.Note)) + "|" + listed;
+        }
+
+        /// <summary>
+        /// Customer screen opened on two customers, one stored with a cell phone and one with none;
+        /// returns the names the list shows.
+        /// </summary>
+        public string ListedCustomers()
+        {
+            _Di._customerRepository.Insert(new Customer { Id = CommonHelper.GenId(), FirstName = "Anna", LastName = "Lee", FullName = "Anna Lee", Cell = "(555) 123-4567".EncryptPhone(), CreatedDate = DateTime.Now });
+            _Di._customerRepository.Insert(new Customer { Id = CommonHelper.GenId(), FirstName = "Bob", LastName = "Ray", FullName = "Bob Ray", CreatedDate = DateTime.Now });
+            DataGlobals.InitCustomers();
+            var listed = "";
+            Ui(() =>
+            {
+                var frm = new POS.Forms.Modules.Customers.frmCustomer();
+                frm.Show();
+                var grid = Field<DevExpress.XtraGrid.GridControl>(frm, "gvCustomer");
+                Pump(() => grid.DataSource is List<POS.Models.Entity.CustomerGridView> l && l.Count == 2);
+                listed = string.Join(",", ((grid.DataSource as List<POS.Models.Entity.CustomerGridView>) ?? new List<POS.Models.Entity.CustomerGridView>()).Select(c => c.FullName));
+                frm.Dispose();
+            });
+            return listed;
         }
 
         /// <summary>
