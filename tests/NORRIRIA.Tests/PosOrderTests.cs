@@ -96,6 +96,13 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Totals_AmountDiscountKeyedWithThePointKey_TakesTheKeyedAmountOff()
+        {
+            // 2 . 5 0 on the keypad is 2.50 off 14.50: 12.00 taxed 8% (0.96) is 12.96.
+            OnStation(station => Assert.Equal("12.00|0.96|12.96", station.WithDiscountKeys("2", ".", "5", "0")));
+        }
+
+        [Fact]
         public void PayCard_OnThePAXTerminal_ForTheTotalWithTheTipChosenThere()
         {
             OnStation(station =>
@@ -323,6 +330,33 @@ namespace NORRIRIA.Tests
                     Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
                     Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
                     Field<TextBox>(f, "txtValue").Text = $"{percent:0.00}";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
+                result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>
+        /// The same order, then Discount: amount, the keys pressed on its keypad, Enter; the screen's
+        /// sub, tax and amount.
+        /// </summary>
+        public string WithDiscountKeys(params string[] keys)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                Answer<POS.Forms.Modules.Orders.frmDiscount>(f =>
+                {
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = false;
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = true;
+                    foreach (var key in keys)
+                    {
+                        Call<object>(f, "number_Click", new POS.Forms.UserControls.Editors.taiButtonNumber { Text = key }, EventArgs.Empty);
+                    }
                     Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
                 });
                 Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
