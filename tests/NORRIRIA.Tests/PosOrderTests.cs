@@ -103,6 +103,16 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Tip_AmountKeyedOnThePad_ThenTheDotKey_StaysTheAmountKeyed()
+        {
+            OnStation(station =>
+            {
+                // 1, 2, 5 show $1.25; the dot adds nothing in amount mode: 14.50 + 1.16 + 1.25.
+                Assert.Equal("1.25|16.91", station.WithTipKeyed("1", "2", "5", "."));
+            });
+        }
+
+        [Fact]
         public void PayCard_OnThePAXTerminal_ForTheTotalWithTheTipChosenThere()
         {
             OnStation(station =>
@@ -378,6 +388,28 @@ namespace NORRIRIA.Tests
                     Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
                     Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
                     Field<TextBox>(f, "txtValue").Text = $"{percent:0.00}";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnTip_Click", frm, EventArgs.Empty);
+                var tip = Field<List<ProductOrder>>(frm, "_productPending").Single(i => i.Type == "T");
+                result = $"{tip.TotalPrice:0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>The same order, then Tips: amount, the keys pressed in turn, Enter; the tip line and the amount.</summary>
+        public string WithTipKeyed(params string[] keys)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                Answer<POS.Forms.Modules.Orders.frmAddTip>(f =>
+                {
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = false;
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = true;
+                    foreach (var key in keys) Call<object>(f, "EnterInput", key);
                     Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
                 });
                 Call<object>(frm, "sbtnTip_Click", frm, EventArgs.Empty);
