@@ -164,6 +164,18 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void SelfOrder_AfterANamedGuestsOrder_TheKioskCanBeClosedAgain()
+        {
+            OnStation(station =>
+            {
+                var product = station.AddProduct("Noodles", "Pho", 12.50m);
+
+                // The close corners hide while the name is typed and come back once the order ends.
+                Assert.True(station.KioskOrder("Kim", product));
+            });
+        }
+
+        [Fact]
         public void Zone_TableWithAnOpenTicket_OpensThatTicketOnTheOrderScreen()
         {
             OnStation(station =>
@@ -665,15 +677,18 @@ namespace NORRIRIA.Tests
 
         /// <summary>
         /// Self-order start screen (frmSeftFirst): Order, the guest's name on the keyboard; on the
-        /// self-order screen the item, Pay, and "receipt" on the print question.
+        /// self-order screen the item, Pay, and "receipt" on the print question; whether the start
+        /// screen shows its close corners again afterwards.
         /// </summary>
-        public void KioskOrder(string guest, string productID)
+        public bool KioskOrder(string guest, string productID)
         {
+            var closeShown = false;
             // The store asks guests for a name (Store Setting, "no name required" off).
             DataGlobals.StoreSetting.NoNameRequired = false;
             Ui(() =>
             {
                 var first = new POS.Forms.Modules.Orders.frmSeftFirst();
+                first.Show();
                 Answer<POS.Forms.Tools.frmKeyBoard>(f =>
                 {
                     Field<Control>(f, "txtTextReturn").Text = guest;
@@ -688,8 +703,10 @@ namespace NORRIRIA.Tests
                     f.Close();
                 });
                 Call<object>(first, "sbtnOrderName_Click", first, new EventArgs());
+                closeShown = Field<Control>(first, "lblClose").Visible && Field<Control>(first, "lblCloseRight").Visible;
                 first.Dispose();
             });
+            return closeShown;
         }
 
         /// <summary>The last order's guest name and self-order flag.</summary>
