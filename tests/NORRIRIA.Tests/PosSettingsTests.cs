@@ -64,6 +64,15 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Promotions_ASavedBuyOneGetOneFreeOpensWithItsBuyQuantityShownAndNoValueOrMinimumOrder()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("Always|Never|Never", station.PromotionOpened("Pho deal", "buy1free1"));
+            });
+        }
+
+        [Fact]
         public void SmtpTest_ConnectsAndSendsTheTestMailToTheServer()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
@@ -227,6 +236,28 @@ namespace NORRIRIA.Tests
                 var picker = new NORRIRIA.POS.Forms.UserControls.Editor.taiComBoBoxTimeRange();
                 picker.LoadTimeRange();
                 shown = picker.Text;
+            });
+            return shown;
+        }
+
+        /// <summary>
+        /// A saved promotion of this type opened from the list of frmPromotions (Store Setting's
+        /// Discount): whether the buy quantity, the value and the minimum order are shown.
+        /// </summary>
+        public string PromotionOpened(string name, string type)
+        {
+            _Di._promotionRepository.Insert(new NORRIRIA.Domain.Promotion { Id = CommonHelper.GenId(), Name = name, ProType = "money", PromotionType = type, ApplyType = "order", BuyQty = 1, ModifierQty = 1, Enable = true, CreatedDate = DateTime.Now });
+            var shown = "";
+            OnUi(() =>
+            {
+                var promotions = new NORRIRIA.POS.Forms.Modules.Products.frmPromotions();
+                promotions.Show();
+                Pump(200);
+                var list = (DevExpress.XtraGrid.GridControl)Field(promotions, "gcPromotion");
+                ((DevExpress.XtraGrid.Views.Grid.GridView)list.MainView).SelectRow(0);
+                Call(promotions, "gcPromotion_Click", list, EventArgs.Empty);
+                shown = string.Join("|", new[] { "layBuy1Get1", "tlcValue", "tlcMinOrder" }.Select(item => ((DevExpress.XtraLayout.BaseLayoutItem)Field(promotions, item)).Visibility));
+                promotions.Close();
             });
             return shown;
         }
