@@ -97,6 +97,19 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Delete_DeletedTicketFoundByItsTransactionNumber()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 9, "Pho=12.50");
+                station.AddDeleteReason("Customer left");
+                station.DeleteTicket(id, "Customer left");
+
+                Assert.Equal(new[] { "#09" }, station.DeletedTicketsByTrans(9));
+            });
+        }
+
+        [Fact]
         public void Split_OneLineOfAnOpenTicket_MovesToANewTicket()
         {
             OnStation(station =>
@@ -182,6 +195,22 @@ namespace NORRIRIA.Tests
             {
                 var table = station.AddTable("Patio", "P1");
                 station.AddTable("Patio", "P2");
+                var id = station.AddTicket(DateTime.Now, 12, false, "Pho=12.50");
+                station.SeatTicket(id, table);
+
+                Assert.Matches(@"^P1 T#12, \d+ min, Owner , #1\|P2;" + id + "$", station.OpenTableOrder("Patio", "P1"));
+            });
+        }
+
+        [Fact]
+        public void Zone_TablesListed_WhileATicketWithoutATableIsOpen()
+        {
+            OnStation(station =>
+            {
+                var table = station.AddTable("Patio", "P1");
+                station.AddTable("Patio", "P2");
+                // A to-go ticket, seated at no table.
+                station.AddTicket(DateTime.Now, 11, false, "Tea=3.00");
                 var id = station.AddTicket(DateTime.Now, 12, false, "Pho=12.50");
                 station.SeatTicket(id, table);
 
@@ -748,6 +777,25 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "LoadTicket");
                 var list = (List<POS.Models.Entity.RecallView>)Field<DevExpress.XtraGrid.GridControl>(frm, "gvOrder").DataSource;
                 rows = list.Select(i => string.Join("|", i.Ticket, i.Amount, i.PaymentType, _Di._orderDeleteRepository.FindById(i.Id).DeleteNote)).ToArray();
+                frm.Dispose();
+            });
+            return rows;
+        }
+
+        /// <summary>Deleted tickets (frmDeleteOrder): By Trans, the number typed, Enter; the tickets it lists.</summary>
+        public string[] DeletedTicketsByTrans(int transID)
+        {
+            var rows = new string[0];
+            Ui(() =>
+            {
+                var frm = new frmDeleteOrder();
+                Answer<POS.Forms.Tools.frmNumber>(f =>
+                {
+                    Field<Control>(f, "txtValue").Text = transID.ToString();
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnByTrans_Click", frm, EventArgs.Empty);
+                rows = ((List<POS.Models.Entity.RecallView>)Field<DevExpress.XtraGrid.GridControl>(frm, "gvOrder").DataSource).Select(i => i.Ticket).ToArray();
                 frm.Dispose();
             });
             return rows;
