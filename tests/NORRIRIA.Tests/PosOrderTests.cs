@@ -113,6 +113,18 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void PayCash_AnOrderWithATip_IsSavedAsPaid()
+        {
+            OnStation(station =>
+            {
+                // Coffee 3.50 + tax 0.28 + a 2.00 tip = 5.78. With selling out of stock turned off,
+                // checkout checks the stock of each product; the tip line names none.
+                var id = station.CoffeeWithTipPaidCash(2m, 20m);
+                Assert.Equal("True|cash:5.78:14.22", station.Payments(id));
+            });
+        }
+
+        [Fact]
         public void PayCard_OnThePAXTerminal_ForTheTotalWithTheTipChosenThere()
         {
             OnStation(station =>
@@ -427,6 +439,34 @@ namespace NORRIRIA.Tests
             Call<object>(frm, "SelectSaleItem", _burger);
             Call<object>(frm, "SelectSaleItem", _coffee);
             return frm;
+        }
+
+        /// <summary>
+        /// Selling out of stock turned off; Coffee, Tips: the amount, Enter; then Pay Cash, the
+        /// money handed over, Enter.
+        /// </summary>
+        public string CoffeeWithTipPaidCash(decimal tip, decimal money)
+        {
+            DataGlobals.StoreSetting.TicketSoldOut = false;
+            Ui(() =>
+            {
+                var frm = OpenOrderScreen(false, "");
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Answer<POS.Forms.Modules.Orders.frmAddTip>(f =>
+                {
+                    Field<TextBox>(f, "txtValue").Text = $"{tip:0.00}";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnTip_Click", frm, EventArgs.Empty);
+                Answer<POS.Forms.Tools.frmMoney>(f =>
+                {
+                    Field<TextBox>(f, "txtValue").Text = $"{money:0.00}";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnPayCash_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+            return LastOrderID();
         }
 
         /// <summary>
