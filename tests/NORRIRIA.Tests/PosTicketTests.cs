@@ -67,6 +67,23 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Refund_TwoLinesOneAfterTheOther_OfATicketPaidByCashAndCard_GivesEachTenderBackAtMostWhatItPaid()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 8, 3.00m, "Pho=12.50", "Tea=3.00");
+
+                // Cash first, then the card: the 3.00 cash and 9.50 of the card's 12.50.
+                station.RefundLines(id, "Pho");
+                Assert.Equal("cash|3.00,credit|9.50", station.RefundTotals(id));
+
+                // The cash is all given back, so the next line goes back to the card.
+                station.RefundLines(id, "Tea");
+                Assert.Equal("cash|3.00,credit|12.50", station.RefundTotals(id));
+            });
+        }
+
+        [Fact]
         public void Delete_TicketWithAReason_LeavesTheTickets_AndShowsInTheDeletedList()
         {
             OnStation(station =>
@@ -356,6 +373,32 @@ namespace NORRIRIA.Tests
             return order.Id;
         }
 
+        /// <summary>
+        /// A ticket paid partly in cash and the rest by card on the PAX terminal (the terminal
+        /// stand-in, which also takes the card refunds); returns its id.
+        /// </summary>
+        public string AddPaidTicket(DateTime at, int ticketNo, decimal cash, params string[] items)
+        {
+            var setting = DataGlobals.StoreSetting;
+            setting.POSLinkEnable = true;
+            setting.POSLinkCommType = "TCP";
+            setting.POSLinkDestIP = "127.0.0.1";
+            setting.POSLinkDestPort = "10009";
+            setting.POSLinkTimeOut = "60";
+            setting.POSLinkRequestSignature = false;
+            var id = AddTicket(at, ticketNo, true, items);
+            var payment = _Di._orderPaymentRepository.FindByKey("OrderID", id);
+            var card = payment.Value - cash;
+            payment.Value = payment.AmountPay = cash;
+            _Di._orderPaymentRepository.Update(payment);
+            _Di._orderPaymentRepository.Insert(new OrderPayment
+            {
+                Id = CommonHelper.GenId(), OrderID = id, Type = EnumPayment.Credit, Name = "Credit", Code = "1234", Value = card,
+                AmountPay = card, Complete = true, EmployeeID = DataGlobals.OwnerSystem.Id, CreatedDate = at
+            });
+            return id;
+        }
+
         /// <summary>Transaction screen as it opens (today): the tickets it lists.</summary>
         public string[] TicketsOfToday()
         {
@@ -423,6 +466,16 @@ namespace NORRIRIA.Tests
                 var payments = db.Query<RefundPayment>("SELECT p.* FROM [RefundPayments] p JOIN [Refunds] r ON r.[Id] = p.[RefundID] WHERE r.[OrderID] = @orderID", new { orderID });
                 return string.Join(",", details.Select(d => $"{d.ProductName}|{d.Qualtity:0.##}|{d.Status}")) + ";"
                      + string.Join(",", payments.Select(p => $"{p.Type}|{p.Value:0.00}"));
+            }
+        }
+
+        /// <summary>All refunds of a ticket, summed per tender: type|value, by type.</summary>
+        public string RefundTotals(string orderID)
+        {
+            using (var db = Db())
+            {
+                var payments = db.Query<RefundPayment>("SELECT p.* FROM [RefundPayments] p JOIN [Refunds] r ON r.[Id] = p.[RefundID] WHERE r.[OrderID] = @orderID", new { orderID });
+                return string.Join(",", payments.GroupBy(p => p.Type).OrderBy(g => g.Key).Select(g => $"{g.Key}|{g.Sum(p => p.Value):0.00}"));
             }
         }
 
