@@ -206,6 +206,18 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void SelfOrder_BuyOneGetOneFree_TheSecondItemWithoutModifiersIsFree()
+        {
+            OnStation(station =>
+            {
+                var product = station.AddProduct("Noodles", "Pho", 12.50m);
+                station.AddBuyOneGetOneFree(product);
+
+                Assert.Equal("$ 12.50", station.KioskTotal("Kim", product, product));
+            });
+        }
+
+        [Fact]
         public void Zone_TableWithAnOpenTicket_OpensThatTicketOnTheOrderScreen()
         {
             OnStation(station =>
@@ -789,6 +801,48 @@ namespace NORRIRIA.Tests
                 first.Dispose();
             });
             return closeShown;
+        }
+
+        /// <summary>A running "buy one, get one free" promotion on the product.</summary>
+        public void AddBuyOneGetOneFree(string productID)
+        {
+            var promotion = new Promotion
+            {
+                Id = CommonHelper.GenId(), Name = "BOGO", PromotionType = "buy1free1", ApplyType = "product", ProType = "percent", ProValue = 100,
+                BuyQty = 1, Enable = true, CreatedDate = DateTime.Now
+            };
+            _Di._promotionRepository.Insert(promotion);
+            _Di._promotionDetailRepository.Insert(new PromotionDetail { Id = CommonHelper.GenId(), PromotionID = promotion.Id, ProductID = productID, CreatedDate = DateTime.Now });
+            DataGlobals.InitPromotion();
+        }
+
+        /// <summary>
+        /// Self-order start screen: Order, the guest's name on the keyboard; on the self-order
+        /// screen the items in turn. Returns the total shown.
+        /// </summary>
+        public string KioskTotal(string guest, params string[] productIDs)
+        {
+            DataGlobals.StoreSetting.NoNameRequired = false;
+            var total = "";
+            Ui(() =>
+            {
+                var first = new POS.Forms.Modules.Orders.frmSeftFirst();
+                Answer<POS.Forms.Tools.frmKeyBoard>(f =>
+                {
+                    Field<Control>(f, "txtTextReturn").Text = guest;
+                    Call<object>(f, "sbtnClose_Click", f, EventArgs.Empty);
+                });
+                Answer<frmSeftOrder>(f =>
+                {
+                    Pump(() => Field<Control>(f, "tableLayoutCategory").Controls.Count > 0);
+                    foreach (var id in productIDs) f.SelectSaleItem(id);
+                    total = Field<Control>(f, "lblTotal").Text;
+                    f.Close();
+                });
+                Call<object>(first, "sbtnOrderName_Click", first, new EventArgs());
+                first.Dispose();
+            });
+            return total;
         }
 
         /// <summary>The last order's guest name and self-order flag.</summary>
