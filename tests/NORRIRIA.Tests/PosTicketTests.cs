@@ -140,6 +140,20 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Split_PartOfALineMovedAndCancelled_ThenTheRestMovedWhole_KeepsTheQuantity()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddTicket(DateTime.Now, 11, false, "Pho=12.50", "Tea=3.00");
+                station.SetQty(id, "Pho", 2);
+
+                station.SplitPartCancelThenWhole(id, "Pho", "1");
+
+                Assert.Equal(2, station.Qty("Pho"));
+            });
+        }
+
+        [Fact]
         public void Customer_Added_FoundByPhone_AndGivenRewardPoints()
         {
             OnStation(station =>
@@ -528,6 +542,54 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "sbtnDone_Click", frm, EventArgs.Empty);
                 frm.Dispose();
             });
+        }
+
+        /// <summary>
+        /// Split screen of a ticket: New Order, tick the line, tap the new receipt and move part of
+        /// it; Cancel; tick the line again, tap the same receipt (the rest moves whole), Done.
+        /// </summary>
+        public void SplitPartCancelThenWhole(string orderID, string name, string part)
+        {
+            Ui(() =>
+            {
+                var frm = new frmSplitOrder(orderID);
+                frm.Show();
+                Pump(() => Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails").Any());
+                var line = Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails").First(i => i.Name == name);
+                Call<object>(frm, "sbtnNewOrder_Click", frm, EventArgs.Empty);
+                var receipt = Field<FlowLayoutPanel>(frm, "flpNewOrder").Controls[0];
+                Answer<POS.Forms.Tools.frmNumber>(f =>
+                {
+                    Field<Control>(f, "txtValue").Text = part;
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                frm._selectedIDs.Add(line.TempID);
+                Call<object>(frm, "flNewReceipt_Click", receipt, new EventArgs());
+                Call<object>(frm, "sbtnSplitCancel_Click", frm, EventArgs.Empty);
+                frm._selectedIDs.Add(line.TempID);
+                Call<object>(frm, "flNewReceipt_Click", receipt, new EventArgs());
+                Call<object>(frm, "sbtnDone_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>Sets the quantity of a ticket's line, its totals with it.</summary>
+        public void SetQty(string orderID, string name, decimal qty)
+        {
+            using (var db = Db())
+            {
+                db.Execute("UPDATE [OrderDetails] SET [Qualtity] = @qty, [TotalPrice] = [Price] * @qty, [Amount] = [Price] * @qty WHERE [OrderID] = @orderID AND [ProductName] = @name", new { orderID, name, qty });
+                db.Execute("UPDATE [Orders] SET [Total] = (SELECT SUM([Amount]) FROM [OrderDetails] WHERE [OrderID] = @orderID) WHERE [Id] = @orderID", new { orderID });
+            }
+        }
+
+        /// <summary>The quantity of the named item over every ticket's lines.</summary>
+        public decimal Qty(string name)
+        {
+            using (var db = Db())
+            {
+                return db.Query<decimal>("SELECT [Qualtity] FROM [OrderDetails] WHERE [ProductName] = @name AND [IsDelete] = 0", new { name }).Sum();
+            }
         }
 
         /// <summary>Every ticket with its lines: complete|total|names.</summary>
