@@ -100,6 +100,22 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Delete_TicketPaidWithAGiftCard_GivesTheSpentAmountBackToTheCard()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 9, "Pho=12.50");
+                station.AddGiftCard("600100", 50, 12.50m, id);
+                station.AddDeleteReason("Customer left");
+
+                station.DeleteTicket(id, "Customer left");
+
+                Assert.Equal(new[] { "#09|12.50|C|Customer left" }, station.DeletedTickets());
+                Assert.StartsWith("600100|50.00|50.00|", station.CheckGiftCard("600100"));
+            });
+        }
+
+        [Fact]
         public void Delete_ReasonDialogClosed_KeepsTheTicket()
         {
             OnStation(station =>
@@ -789,13 +805,16 @@ namespace NORRIRIA.Tests
             return line;
         }
 
-        /// <summary>A card as a paid order leaves it: sold for amount, then used for used.</summary>
-        public void AddGiftCard(string code, decimal amount, decimal used)
+        /// <summary>
+        /// A card as a paid order leaves it: sold for amount, then used for used (on the ticket
+        /// orderID, when given).
+        /// </summary>
+        public void AddGiftCard(string code, decimal amount, decimal used, string orderID = null)
         {
             var card = new GiftCard { Id = CommonHelper.GenId(), Code = code.EncryptBase64(), Amount = amount, Used = used, EmployeeID = DataGlobals.OwnerSystem.Id, LastUsed = DateTime.Now, CreatedDate = DateTime.Now.AddDays(-1) };
             _Di._giftCardRepository.Insert(card);
             _Di._giftCardHistoryRepository.Insert(new GiftCardHistory { Id = CommonHelper.GenId(), GiftID = card.Id, Added = amount, EmployeeID = card.EmployeeID, LastUsed = DateTime.Now, CreatedDate = DateTime.Now.AddDays(-1) });
-            _Di._giftCardHistoryRepository.Insert(new GiftCardHistory { Id = CommonHelper.GenId(), GiftID = card.Id, Spent = used, EmployeeID = card.EmployeeID, LastUsed = DateTime.Now, CreatedDate = DateTime.Now });
+            _Di._giftCardHistoryRepository.Insert(new GiftCardHistory { Id = CommonHelper.GenId(), GiftID = card.Id, OrderID = orderID, Spent = used, EmployeeID = card.EmployeeID, LastUsed = DateTime.Now, CreatedDate = DateTime.Now });
         }
 
         /// <summary>
