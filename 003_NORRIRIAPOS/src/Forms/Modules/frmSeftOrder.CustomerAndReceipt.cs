@@ -392,11 +392,10 @@ namespace NORRIRIA.POS.Forms.Modules
                     }
                     else
                     {
-                        // When names are hidden, the text starts with " - ", so the phone line
-                        // keeps a leading separator.
-                        if (_customer.Cell.HasValue())
+                        // With names hidden, the phone is shown alone if its setting allows it.
+                        if (DataGlobals.StoreSetting.OrderShowCusPhone && _customer.Cell.HasValue())
                         {
-                            loyalty += " - " + Langs.T("receipt.phone", "Phone") + ": " + _customer.Cell.DecryptPhone();
+                            loyalty += Langs.T("receipt.phone", "Phone") + ": " + _customer.Cell.DecryptPhone();
                         }
                     }
 
