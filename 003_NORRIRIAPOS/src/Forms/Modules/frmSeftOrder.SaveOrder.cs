@@ -412,8 +412,8 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     // When TicketSoldOut is off, the sale is checked against stock per product
                     // across all top-level lines. If it is short, the user may still confirm and
-                    // sell. This assumes every ProductID exists, because p is read without a null
-                    // check.
+                    // sell. Lines with no catalog product (discounts, deleted products) are
+                    // skipped.
                     if (!DataGlobals.StoreSetting.TicketSoldOut)
                     {
                         string text = "";
@@ -422,6 +422,10 @@ namespace NORRIRIA.POS.Forms.Modules
                         foreach (var i in lstGroup)
                         {
                             var p = _Di._productRepository.FindById(i.Key);
+                            if (p == null)
+                            {
+                                continue;
+                            }
                             decimal qty = i.Sum(item => item.Qty);
                             if (qty > p.Qualtity)
                             {
