@@ -314,6 +314,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     // Gift card history
                                     _Di._giftCardHistoryRepository.Insert(new GiftCardHistory()
                                     {
+                                        Id = CommonHelper.GenId(),
                                         GiftID = giftObj.Id,
                                         RefundID = idTicket,
                                         OrderID = _orderEdit.Id,
@@ -321,7 +322,8 @@ namespace NORRIRIA.POS.Forms.Modules
                                         Added = valRefund,
                                         EmployeeID = DataGlobals.SystemID,
                                         Customer = _orderEdit.CustomerName,
-                                        LastUsed = DateTime.Now
+                                        LastUsed = DateTime.Now,
+                                        CreatedDate = DateTime.Now
                                     });
                                 }
                                 // ------------------------------------------------
