@@ -96,6 +96,35 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Totals_AmountDiscountKeyedWithThePointKey_TakesTheKeyedAmountOff()
+        {
+            // 2 . 5 0 on the keypad is 2.50 off 14.50: 12.00 taxed 8% (0.96) is 12.96.
+            OnStation(station => Assert.Equal("12.00|0.96|12.96", station.WithDiscountKeys("2", ".", "5", "0")));
+        }
+
+        [Fact]
+        public void Tip_AmountKeyedOnThePad_ThenTheDotKey_StaysTheAmountKeyed()
+        {
+            OnStation(station =>
+            {
+                // 1, 2, 5 show $1.25; the dot adds nothing in amount mode: 14.50 + 1.16 + 1.25.
+                Assert.Equal("1.25|16.91", station.WithTipKeyed("1", "2", "5", "."));
+            });
+        }
+
+        [Fact]
+        public void PayCash_AnOrderWithATip_IsSavedAsPaid()
+        {
+            OnStation(station =>
+            {
+                // Coffee 3.50 + tax 0.28 + a 2.00 tip = 5.78. With selling out of stock turned off,
+                // checkout checks the stock of each product; the tip line names none.
+                var id = station.CoffeeWithTipPaidCash(2m, 20m);
+                Assert.Equal("True|cash:5.78:14.22", station.Payments(id));
+            });
+        }
+
+        [Fact]
         public void PayCard_OnThePAXTerminal_ForTheTotalWithTheTipChosenThere()
         {
             OnStation(station =>
@@ -332,6 +361,33 @@ namespace NORRIRIA.Tests
             return result;
         }
 
+        /// <summary>
+        /// The same order, then Discount: amount, the keys pressed on its keypad, Enter; the screen's
+        /// sub, tax and amount.
+        /// </summary>
+        public string WithDiscountKeys(params string[] keys)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                Answer<POS.Forms.Modules.Orders.frmDiscount>(f =>
+                {
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = false;
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = true;
+                    foreach (var key in keys)
+                    {
+                        Call<object>(f, "number_Click", new POS.Forms.UserControls.Editors.taiButtonNumber { Text = key }, EventArgs.Empty);
+                    }
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
+                result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
         /// <summary>The same order, then Tips: percent, the value, Enter; the tip line and the amount.</summary>
         public string WithTipPercent(decimal percent)
         {
@@ -354,6 +410,28 @@ namespace NORRIRIA.Tests
             return result;
         }
 
+        /// <summary>The same order, then Tips: amount, the keys pressed in turn, Enter; the tip line and the amount.</summary>
+        public string WithTipKeyed(params string[] keys)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                Answer<POS.Forms.Modules.Orders.frmAddTip>(f =>
+                {
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = false;
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = true;
+                    foreach (var key in keys) Call<object>(f, "EnterInput", key);
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnTip_Click", frm, EventArgs.Empty);
+                var tip = Field<List<ProductOrder>>(frm, "_productPending").Single(i => i.Type == "T");
+                result = $"{tip.TotalPrice:0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
         Form FilledOrder()
         {
             var frm = OpenOrderScreen(false, "");
@@ -361,6 +439,34 @@ namespace NORRIRIA.Tests
             Call<object>(frm, "SelectSaleItem", _burger);
             Call<object>(frm, "SelectSaleItem", _coffee);
             return frm;
+        }
+
+        /// <summary>
+        /// Selling out of stock turned off; Coffee, Tips: the amount, Enter; then Pay Cash, the
+        /// money handed over, Enter.
+        /// </summary>
+        public string CoffeeWithTipPaidCash(decimal tip, decimal money)
+        {
+            DataGlobals.StoreSetting.TicketSoldOut = false;
+            Ui(() =>
+            {
+                var frm = OpenOrderScreen(false, "");
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Answer<POS.Forms.Modules.Orders.frmAddTip>(f =>
+                {
+                    Field<TextBox>(f, "txtValue").Text = $"{tip:0.00}";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnTip_Click", frm, EventArgs.Empty);
+                Answer<POS.Forms.Tools.frmMoney>(f =>
+                {
+                    Field<TextBox>(f, "txtValue").Text = $"{money:0.00}";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnPayCash_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+            return LastOrderID();
         }
 
         /// <summary>

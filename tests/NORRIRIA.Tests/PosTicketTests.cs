@@ -67,6 +67,23 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Refund_TwoLinesOneAfterTheOther_OfATicketPaidByCashAndCard_GivesEachTenderBackAtMostWhatItPaid()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 8, 3.00m, "Pho=12.50", "Tea=3.00");
+
+                // Cash first, then the card: the 3.00 cash and 9.50 of the card's 12.50.
+                station.RefundLines(id, "Pho");
+                Assert.Equal("cash|3.00,credit|9.50", station.RefundTotals(id));
+
+                // The cash is all given back, so the next line goes back to the card.
+                station.RefundLines(id, "Tea");
+                Assert.Equal("cash|3.00,credit|12.50", station.RefundTotals(id));
+            });
+        }
+
+        [Fact]
         public void Delete_TicketWithAReason_LeavesTheTickets_AndShowsInTheDeletedList()
         {
             OnStation(station =>
@@ -79,6 +96,22 @@ namespace NORRIRIA.Tests
 
                 Assert.Equal(new[] { "#10" }, station.TicketsOfToday());
                 Assert.Equal(new[] { "#09|12.50|C|Customer left" }, station.DeletedTickets());
+            });
+        }
+
+        [Fact]
+        public void Delete_TicketPaidWithAGiftCard_GivesTheSpentAmountBackToTheCard()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 9, "Pho=12.50");
+                station.AddGiftCard("600100", 50, 12.50m, id);
+                station.AddDeleteReason("Customer left");
+
+                station.DeleteTicket(id, "Customer left");
+
+                Assert.Equal(new[] { "#09|12.50|C|Customer left" }, station.DeletedTickets());
+                Assert.StartsWith("600100|50.00|50.00|", station.CheckGiftCard("600100"));
             });
         }
 
@@ -97,6 +130,19 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Delete_DeletedTicketFoundByItsTransactionNumber()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 9, "Pho=12.50");
+                station.AddDeleteReason("Customer left");
+                station.DeleteTicket(id, "Customer left");
+
+                Assert.Equal(new[] { "#09" }, station.DeletedTicketsByTrans(9));
+            });
+        }
+
+        [Fact]
         public void Split_OneLineOfAnOpenTicket_MovesToANewTicket()
         {
             OnStation(station =>
@@ -106,6 +152,20 @@ namespace NORRIRIA.Tests
                 station.SplitLine(id, "Tea");
 
                 Assert.Equal(new[] { "False|12.50|Pho", "False|3.00|Tea" }, station.OpenTickets());
+            });
+        }
+
+        [Fact]
+        public void Split_PartOfALineMovedAndCancelled_ThenTheRestMovedWhole_KeepsTheQuantity()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddTicket(DateTime.Now, 11, false, "Pho=12.50", "Tea=3.00");
+                station.SetQty(id, "Pho", 2);
+
+                station.SplitPartCancelThenWhole(id, "Pho", "1");
+
+                Assert.Equal(2, station.Qty("Pho"));
             });
         }
 
@@ -124,6 +184,12 @@ namespace NORRIRIA.Tests
         public void Customer_NoteTypedAfterAddNote_IsSavedAndListed()
         {
             OnStation(station => Assert.Equal("Call after 5pm|Call after 5pm", station.AddCustomerNote("Call after 5pm")));
+        }
+
+        [Fact]
+        public void Customer_WithNoCellPhone_IsListedWithTheOthers()
+        {
+            OnStation(station => Assert.Equal("Anna Lee,Bob Ray", station.ListedCustomers()));
         }
 
         [Fact]
@@ -158,12 +224,52 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void SelfOrder_AfterANamedGuestsOrder_TheKioskCanBeClosedAgain()
+        {
+            OnStation(station =>
+            {
+                var product = station.AddProduct("Noodles", "Pho", 12.50m);
+
+                // The close corners hide while the name is typed and come back once the order ends.
+                Assert.True(station.KioskOrder("Kim", product));
+            });
+        }
+
+        [Fact]
+        public void SelfOrder_BuyOneGetOneFree_TheSecondItemWithoutModifiersIsFree()
+        {
+            OnStation(station =>
+            {
+                var product = station.AddProduct("Noodles", "Pho", 12.50m);
+                station.AddBuyOneGetOneFree(product);
+
+                Assert.Equal("$ 12.50", station.KioskTotal("Kim", product, product));
+            });
+        }
+
+        [Fact]
         public void Zone_TableWithAnOpenTicket_OpensThatTicketOnTheOrderScreen()
         {
             OnStation(station =>
             {
                 var table = station.AddTable("Patio", "P1");
                 station.AddTable("Patio", "P2");
+                var id = station.AddTicket(DateTime.Now, 12, false, "Pho=12.50");
+                station.SeatTicket(id, table);
+
+                Assert.Matches(@"^P1 T#12, \d+ min, Owner , #1\|P2;" + id + "$", station.OpenTableOrder("Patio", "P1"));
+            });
+        }
+
+        [Fact]
+        public void Zone_TablesListed_WhileATicketWithoutATableIsOpen()
+        {
+            OnStation(station =>
+            {
+                var table = station.AddTable("Patio", "P1");
+                station.AddTable("Patio", "P2");
+                // A to-go ticket, seated at no table.
+                station.AddTicket(DateTime.Now, 11, false, "Tea=3.00");
                 var id = station.AddTicket(DateTime.Now, 12, false, "Pho=12.50");
                 station.SeatTicket(id, table);
 
@@ -309,6 +415,32 @@ namespace NORRIRIA.Tests
             return order.Id;
         }
 
+        /// <summary>
+        /// A ticket paid partly in cash and the rest by card on the PAX terminal (the terminal
+        /// stand-in, which also takes the card refunds); returns its id.
+        /// </summary>
+        public string AddPaidTicket(DateTime at, int ticketNo, decimal cash, params string[] items)
+        {
+            var setting = DataGlobals.StoreSetting;
+            setting.POSLinkEnable = true;
+            setting.POSLinkCommType = "TCP";
+            setting.POSLinkDestIP = "127.0.0.1";
+            setting.POSLinkDestPort = "10009";
+            setting.POSLinkTimeOut = "60";
+            setting.POSLinkRequestSignature = false;
+            var id = AddTicket(at, ticketNo, true, items);
+            var payment = _Di._orderPaymentRepository.FindByKey("OrderID", id);
+            var card = payment.Value - cash;
+            payment.Value = payment.AmountPay = cash;
+            _Di._orderPaymentRepository.Update(payment);
+            _Di._orderPaymentRepository.Insert(new OrderPayment
+            {
+                Id = CommonHelper.GenId(), OrderID = id, Type = EnumPayment.Credit, Name = "Credit", Code = "1234", Value = card,
+                AmountPay = card, Complete = true, EmployeeID = DataGlobals.OwnerSystem.Id, CreatedDate = at
+            });
+            return id;
+        }
+
         /// <summary>Transaction screen as it opens (today): the tickets it lists.</summary>
         public string[] TicketsOfToday()
         {
@@ -379,6 +511,16 @@ namespace NORRIRIA.Tests
             }
         }
 
+        /// <summary>All refunds of a ticket, summed per tender: type|value, by type.</summary>
+        public string RefundTotals(string orderID)
+        {
+            using (var db = Db())
+            {
+                var payments = db.Query<RefundPayment>("SELECT p.* FROM [RefundPayments] p JOIN [Refunds] r ON r.[Id] = p.[RefundID] WHERE r.[OrderID] = @orderID", new { orderID });
+                return string.Join(",", payments.GroupBy(p => p.Type).OrderBy(g => g.Key).Select(g => $"{g.Key}|{g.Sum(p => p.Value):0.00}"));
+            }
+        }
+
         /// <summary>Runs the UI thread's messages until the condition holds (forms that load late).</summary>
         protected static void Pump(Func<bool> until)
         {
@@ -416,6 +558,54 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "sbtnDone_Click", frm, EventArgs.Empty);
                 frm.Dispose();
             });
+        }
+
+        /// <summary>
+        /// Split screen of a ticket: New Order, tick the line, tap the new receipt and move part of
+        /// it; Cancel; tick the line again, tap the same receipt (the rest moves whole), Done.
+        /// </summary>
+        public void SplitPartCancelThenWhole(string orderID, string name, string part)
+        {
+            Ui(() =>
+            {
+                var frm = new frmSplitOrder(orderID);
+                frm.Show();
+                Pump(() => Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails").Any());
+                var line = Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails").First(i => i.Name == name);
+                Call<object>(frm, "sbtnNewOrder_Click", frm, EventArgs.Empty);
+                var receipt = Field<FlowLayoutPanel>(frm, "flpNewOrder").Controls[0];
+                Answer<POS.Forms.Tools.frmNumber>(f =>
+                {
+                    Field<Control>(f, "txtValue").Text = part;
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                frm._selectedIDs.Add(line.TempID);
+                Call<object>(frm, "flNewReceipt_Click", receipt, new EventArgs());
+                Call<object>(frm, "sbtnSplitCancel_Click", frm, EventArgs.Empty);
+                frm._selectedIDs.Add(line.TempID);
+                Call<object>(frm, "flNewReceipt_Click", receipt, new EventArgs());
+                Call<object>(frm, "sbtnDone_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>Sets the quantity of a ticket's line, its totals with it.</summary>
+        public void SetQty(string orderID, string name, decimal qty)
+        {
+            using (var db = Db())
+            {
+                db.Execute("UPDATE [OrderDetails] SET [Qualtity] = @qty, [TotalPrice] = [Price] * @qty, [Amount] = [Price] * @qty WHERE [OrderID] = @orderID AND [ProductName] = @name", new { orderID, name, qty });
+                db.Execute("UPDATE [Orders] SET [Total] = (SELECT SUM([Amount]) FROM [OrderDetails] WHERE [OrderID] = @orderID) WHERE [Id] = @orderID", new { orderID });
+            }
+        }
+
+        /// <summary>The quantity of the named item over every ticket's lines.</summary>
+        public decimal Qty(string name)
+        {
+            using (var db = Db())
+            {
+                return db.Query<decimal>("SELECT [Qualtity] FROM [OrderDetails] WHERE [ProductName] = @name AND [IsDelete] = 0", new { name }).Sum();
+            }
         }
 
         /// <summary>Every ticket with its lines: complete|total|names.</summary>
@@ -569,6 +759,28 @@ namespace NORRIRIA.Tests
         }
 
         /// <summary>
+        /// Customer screen opened on two customers, one stored with a cell phone and one with none;
+        /// returns the names the list shows.
+        /// </summary>
+        public string ListedCustomers()
+        {
+            _Di._customerRepository.Insert(new Customer { Id = CommonHelper.GenId(), FirstName = "Anna", LastName = "Lee", FullName = "Anna Lee", Cell = "(555) 123-4567".EncryptPhone(), CreatedDate = DateTime.Now });
+            _Di._customerRepository.Insert(new Customer { Id = CommonHelper.GenId(), FirstName = "Bob", LastName = "Ray", FullName = "Bob Ray", CreatedDate = DateTime.Now });
+            DataGlobals.InitCustomers();
+            var listed = "";
+            Ui(() =>
+            {
+                var frm = new POS.Forms.Modules.Customers.frmCustomer();
+                frm.Show();
+                var grid = Field<DevExpress.XtraGrid.GridControl>(frm, "gvCustomer");
+                Pump(() => grid.DataSource is List<POS.Models.Entity.CustomerGridView> l && l.Count == 2);
+                listed = string.Join(",", ((grid.DataSource as List<POS.Models.Entity.CustomerGridView>) ?? new List<POS.Models.Entity.CustomerGridView>()).Select(c => c.FullName));
+                frm.Dispose();
+            });
+            return listed;
+        }
+
+        /// <summary>
         /// Sell/Recharge Gift Card, Sell: the new card's number, Enter, the amount, OK; returns the
         /// order line it hands back (type|name|amount).
         /// </summary>
@@ -593,13 +805,16 @@ namespace NORRIRIA.Tests
             return line;
         }
 
-        /// <summary>A card as a paid order leaves it: sold for amount, then used for used.</summary>
-        public void AddGiftCard(string code, decimal amount, decimal used)
+        /// <summary>
+        /// A card as a paid order leaves it: sold for amount, then used for used (on the ticket
+        /// orderID, when given).
+        /// </summary>
+        public void AddGiftCard(string code, decimal amount, decimal used, string orderID = null)
         {
             var card = new GiftCard { Id = CommonHelper.GenId(), Code = code.EncryptBase64(), Amount = amount, Used = used, EmployeeID = DataGlobals.OwnerSystem.Id, LastUsed = DateTime.Now, CreatedDate = DateTime.Now.AddDays(-1) };
             _Di._giftCardRepository.Insert(card);
             _Di._giftCardHistoryRepository.Insert(new GiftCardHistory { Id = CommonHelper.GenId(), GiftID = card.Id, Added = amount, EmployeeID = card.EmployeeID, LastUsed = DateTime.Now, CreatedDate = DateTime.Now.AddDays(-1) });
-            _Di._giftCardHistoryRepository.Insert(new GiftCardHistory { Id = CommonHelper.GenId(), GiftID = card.Id, Spent = used, EmployeeID = card.EmployeeID, LastUsed = DateTime.Now, CreatedDate = DateTime.Now });
+            _Di._giftCardHistoryRepository.Insert(new GiftCardHistory { Id = CommonHelper.GenId(), GiftID = card.Id, OrderID = orderID, Spent = used, EmployeeID = card.EmployeeID, LastUsed = DateTime.Now, CreatedDate = DateTime.Now });
         }
 
         /// <summary>
@@ -637,15 +852,18 @@ namespace NORRIRIA.Tests
 
         /// <summary>
         /// Self-order start screen (frmSeftFirst): Order, the guest's name on the keyboard; on the
-        /// self-order screen the item, Pay, and "receipt" on the print question.
+        /// self-order screen the item, Pay, and "receipt" on the print question; whether the start
+        /// screen shows its close corners again afterwards.
         /// </summary>
-        public void KioskOrder(string guest, string productID)
+        public bool KioskOrder(string guest, string productID)
         {
+            var closeShown = false;
             // The store asks guests for a name (Store Setting, "no name required" off).
             DataGlobals.StoreSetting.NoNameRequired = false;
             Ui(() =>
             {
                 var first = new POS.Forms.Modules.Orders.frmSeftFirst();
+                first.Show();
                 Answer<POS.Forms.Tools.frmKeyBoard>(f =>
                 {
                     Field<Control>(f, "txtTextReturn").Text = guest;
@@ -660,8 +878,52 @@ namespace NORRIRIA.Tests
                     f.Close();
                 });
                 Call<object>(first, "sbtnOrderName_Click", first, new EventArgs());
+                closeShown = Field<Control>(first, "lblClose").Visible && Field<Control>(first, "lblCloseRight").Visible;
                 first.Dispose();
             });
+            return closeShown;
+        }
+
+        /// <summary>A running "buy one, get one free" promotion on the product.</summary>
+        public void AddBuyOneGetOneFree(string productID)
+        {
+            var promotion = new Promotion
+            {
+                Id = CommonHelper.GenId(), Name = "BOGO", PromotionType = "buy1free1", ApplyType = "product", ProType = "percent", ProValue = 100,
+                BuyQty = 1, Enable = true, CreatedDate = DateTime.Now
+            };
+            _Di._promotionRepository.Insert(promotion);
+            _Di._promotionDetailRepository.Insert(new PromotionDetail { Id = CommonHelper.GenId(), PromotionID = promotion.Id, ProductID = productID, CreatedDate = DateTime.Now });
+            DataGlobals.InitPromotion();
+        }
+
+        /// <summary>
+        /// Self-order start screen: Order, the guest's name on the keyboard; on the self-order
+        /// screen the items in turn. Returns the total shown.
+        /// </summary>
+        public string KioskTotal(string guest, params string[] productIDs)
+        {
+            DataGlobals.StoreSetting.NoNameRequired = false;
+            var total = "";
+            Ui(() =>
+            {
+                var first = new POS.Forms.Modules.Orders.frmSeftFirst();
+                Answer<POS.Forms.Tools.frmKeyBoard>(f =>
+                {
+                    Field<Control>(f, "txtTextReturn").Text = guest;
+                    Call<object>(f, "sbtnClose_Click", f, EventArgs.Empty);
+                });
+                Answer<frmSeftOrder>(f =>
+                {
+                    Pump(() => Field<Control>(f, "tableLayoutCategory").Controls.Count > 0);
+                    foreach (var id in productIDs) f.SelectSaleItem(id);
+                    total = Field<Control>(f, "lblTotal").Text;
+                    f.Close();
+                });
+                Call<object>(first, "sbtnOrderName_Click", first, new EventArgs());
+                first.Dispose();
+            });
+            return total;
         }
 
         /// <summary>The last order's guest name and self-order flag.</summary>
@@ -703,6 +965,25 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "LoadTicket");
                 var list = (List<POS.Models.Entity.RecallView>)Field<DevExpress.XtraGrid.GridControl>(frm, "gvOrder").DataSource;
                 rows = list.Select(i => string.Join("|", i.Ticket, i.Amount, i.PaymentType, _Di._orderDeleteRepository.FindById(i.Id).DeleteNote)).ToArray();
+                frm.Dispose();
+            });
+            return rows;
+        }
+
+        /// <summary>Deleted tickets (frmDeleteOrder): By Trans, the number typed, Enter; the tickets it lists.</summary>
+        public string[] DeletedTicketsByTrans(int transID)
+        {
+            var rows = new string[0];
+            Ui(() =>
+            {
+                var frm = new frmDeleteOrder();
+                Answer<POS.Forms.Tools.frmNumber>(f =>
+                {
+                    Field<Control>(f, "txtValue").Text = transID.ToString();
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnByTrans_Click", frm, EventArgs.Empty);
+                rows = ((List<POS.Models.Entity.RecallView>)Field<DevExpress.XtraGrid.GridControl>(frm, "gvOrder").DataSource).Select(i => i.Ticket).ToArray();
                 frm.Dispose();
             });
             return rows;
