@@ -193,11 +193,10 @@ namespace NORRIRIA.POS.Forms.Modules
 
                 #region gift card  lay ra các gift card history da dung cood order id
                 // update lai so tien da duoc su dung - used. neu orderid == order id cu
-                var _gifts1 = _gifts.ToList();
-                if (_gifts1.Any())
+                if (_gifts.Any())
                 {
                     var employeeId = DataGlobals.SystemID;
-                    foreach (GiftCardHistory gh in _gifts1)
+                    foreach (GiftCardHistory gh in _gifts)
                     {
                         // History rows without a gift card, or whose card is no longer found, are
                         // skipped.
