@@ -488,14 +488,13 @@ namespace NORRIRIA.POS.Forms.Modules
                 {
                     _Di._orderDetailRepository.RemoveByKey("OrderID", orderView.Order.Id);
                 }
-                var giftCardHistorys = giftCardHistory;
                 // Each card is credited back what this order spent. A matching history row is
                 // added with Added equal to the spent amount and no order, booked to the system ID
                 // rather than the signed-in employee.
-                if (giftCardHistorys.Any())
+                if (giftCardHistory.Any())
                 {
                     var employee = DataGlobals.SystemID;
-                    foreach (GiftCardHistory cardHistory in giftCardHistorys)
+                    foreach (GiftCardHistory cardHistory in giftCardHistory)
                     {
                         if (cardHistory.GiftID.HasValue())
                         {
