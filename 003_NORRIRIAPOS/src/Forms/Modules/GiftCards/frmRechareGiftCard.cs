@@ -171,13 +171,6 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
         {
             if (this.txtMoney.Enabled)
             {
-                // The point is placed automatically two digits from the right, so the point key
-                // leaves the amount as it is.
-                if (textValue == ".")
-                {
-                    this.txtMoney.Focus();
-                    return;
-                }
                 // A zero amount such as "0.00" is emptied first, so the first digit starts a fresh
                 // entry.
                 if (this.txtMoney.Text.ToDouble(0) == 0)
@@ -226,14 +219,14 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
                         this.txtMoney.Text += "00";
                         break;
                     case ".":
+                        // The point is placed two digits from the right below, so the point key
+                        // adds no point of its own.
                         if (this.txtMoney.Text.Contains(".") == false)
                         {
                             if (this.txtMoney.Text.Length == 0)
                             {
-                                this.txtMoney.Text += "0.";
+                                this.txtMoney.Text += "0";
                             }
-                            else
-                                this.txtMoney.Text += ".";
                         }
                         break;
                 }
