@@ -320,5 +320,30 @@ namespace NORRIRIA.Tests
             catch (SocketException) { }
             catch (ObjectDisposedException) { }
         }
+
+        [Fact]
+        public void BatchClose_InitFailingAfterAnEarlierInit_ClosesWithTheErrorAndSendsNoBatch()
+        {
+            OnUiThread(messages =>
+            {
+                var main = StartStation(messages);
+                Assert.True(Globals.PaxDevice.Init);
+                var setting = new frmCommSetting();
+                Field<Control>(setting, "RT_CB_CommType").Text = "TCP";
+                Field<Control>(setting, "RT_TB_DestIP").Text = "127.0.0.1";
+                Field<Control>(setting, "RT_TB_DestPort").Text = "";
+                Call(setting, "sbtnSave_Click", null, EventArgs.Empty);
+
+                var batch = new frmBatchClose();
+                batch.ShowDialog(main);
+                Pump(() => false, 3);
+
+                Assert.Contains("Connect to PAX error.\nConnect error: the terminal address is not set.", messages);
+                Assert.DoesNotContain(messages, m => m.StartsWith("Error Processing Manage"));
+                Assert.Null(Field<Thread>(batch, "process1"));
+                Assert.Null(batch._response);
+                main.Close();
+            });
+        }
     }
 }

@@ -216,9 +216,9 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         this.Close();
                     }));
                 }
-                // Reads the global init flag that InitPOS sets, rather than the result string
-                // checked above.
-                if (Globals.PaxDevice.Init)
+                // Only after an init without error: reads the global init flag that InitPOS sets,
+                // which an earlier session may have left true.
+                else if (Globals.PaxDevice.Init)
                 {
                     this.Invoke(new MethodInvoker(
                     () =>
