@@ -84,6 +84,16 @@ namespace NORRIRIA.Tests
                 Assert.Contains("Subject: Test config", mail[1]);
             });
         }
+
+        [Fact]
+        public void BatchClose_InitFailingAfterAnEarlierInit_ClosesWithTheErrorAndSendsNoBatch()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("BATCH 1 CLOSED|no batch;Connect to PAX error.\nConnect error: the terminal address is not set.",
+                    station.BatchCloseThenPortCleared(new Random().Next(20000, 60000).ToString()));
+            });
+        }
     }
 
     /// <summary>
@@ -325,6 +335,33 @@ namespace NORRIRIA.Tests
             server.Join(5000);
             listener.Stop();
             return new[] { output, received.ToString() };
+        }
+
+        /// <summary>
+        /// Batch close (frmBatchClose) on the PAX terminal at this port, then again once the port
+        /// was cleared from the store setting: for each, the terminal's message or whether a
+        /// batch was sent; then the messages shown.
+        /// </summary>
+        public string BatchCloseThenPortCleared(string port)
+        {
+            var results = new List<string>();
+            var messages = OnUi(() =>
+            {
+                var setting = DataGlobals.StoreSetting;
+                setting.POSLinkEnable = true;
+                setting.POSLinkCommType = "TCP";
+                setting.POSLinkDestIP = "127.0.0.1";
+                setting.POSLinkTimeOut = "60";
+                foreach (var destPort in new[] { port, "" })
+                {
+                    setting.POSLinkDestPort = destPort;
+                    var batch = new NORRIRIA.POS.Forms.Modules.POSLinks.frmBatchClose();
+                    batch.ShowDialog();
+                    Pump(2000);
+                    results.Add(batch._response != null ? batch._response.Message : Field(batch, "process1") != null ? "batch sent" : "no batch");
+                }
+            });
+            return string.Join("|", results) + ";" + string.Join(";", messages);
         }
     }
 }

@@ -254,10 +254,9 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                         this.Close();
                     }));
                 }
-
-                // After a failed init the shared flag may still be true from an earlier session,
-                // so the batch can still be attempted.
-                if (DataGlobals.PaxDevice.Init)
+                // Only after an init without error: the shared flag may still be true from an
+                // earlier session, so a failed init must not reach the batch.
+                else if (DataGlobals.PaxDevice.Init)
                 {
                     Invoke((MethodInvoker)(() =>
                     {
