@@ -189,14 +189,14 @@ namespace NORRIRIA.AutoBatch.POSLinks
             pg.PaymentRequest = paymentRequest;
             // Run1 blocks on the transaction while Run2 polls the terminal status, so prompts
             // update during the sale.
-            ThreadStart start = new ThreadStart(Run1);
-            Thread process = new Thread(start);
-            process.IsBackground = true;
-            process.Start();
             ThreadStart start2 = new ThreadStart(Run2);
             process2 = new Thread(start2);
             process2.IsBackground = true;
             process2.Start();
+            ThreadStart start = new ThreadStart(Run1);
+            Thread process = new Thread(start);
+            process.IsBackground = true;
+            process.Start();
         }
 
         private void Run1()

@@ -138,15 +138,15 @@ namespace NORRIRIA.AutoBatch.POSLinks
             pg.ManageRequest = GetManageRequest();
             // Run1 blocks inside ProcessTrans while Run2 polls the reported status in parallel.
             // Both are background threads, so they do not keep the process alive.
-            ThreadStart threadDelegate = new ThreadStart(Run1);
-            Thread newThread = new Thread(threadDelegate);
-            newThread.IsBackground = true;
-            newThread.Start();
-
             ThreadStart t2 = new ThreadStart(Run2);
             process2 = new Thread(t2);
             process2.IsBackground = true;
             process2.Start();
+
+            ThreadStart threadDelegate = new ThreadStart(Run1);
+            Thread newThread = new Thread(threadDelegate);
+            newThread.IsBackground = true;
+            newThread.Start();
         }
 
         private void Run1()

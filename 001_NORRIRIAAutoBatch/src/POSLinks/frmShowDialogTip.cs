@@ -128,16 +128,16 @@ namespace NORRIRIA.AutoBatch.POSLinks
             Control.CheckForIllegalCrossThreadCalls = false;
             lblDesc.Text = "POSLink Is Processing, Please Wait";
             pg.ManageRequest = GetManageRequest();
+            ThreadStart job1 = new ThreadStart(Run2);
+            process2 = new Thread(job1);
+            process2.IsBackground = true;
+            process2.Start();
             #region process
             ThreadStart job = new ThreadStart(Run1);
             Thread thread = new Thread(job);
             thread.IsBackground = true;
             thread.Start();
             #endregion
-            ThreadStart job1 = new ThreadStart(Run2);
-            process2 = new Thread(job1);
-            process2.IsBackground = true;
-            process2.Start();
         }
         private delegate void myDelegate1();
         /// <summary>

@@ -129,14 +129,14 @@ namespace NORRIRIA.AutoBatch.POSLinks
             // Must be assigned before Run1 starts, because ProcessTrans sends whatever
             // pg.ManageRequest holds.
             pg.ManageRequest = GetManageRequest();
-            ThreadStart myThread1 = new ThreadStart(Run1);
-            Thread thread1 = new Thread(myThread1);
-            thread1.IsBackground = true;
-            thread1.Start();
             ThreadStart myThread2 = new ThreadStart(Run2);
             process2 = new Thread(myThread2);
             process2.IsBackground = true;
             process2.Start();
+            ThreadStart myThread1 = new ThreadStart(Run1);
+            Thread thread1 = new Thread(myThread1);
+            thread1.IsBackground = true;
+            thread1.Start();
         }
         /// <summary>
         /// Blocks on ProcessTrans for the whole signature exchange. _response is set only when the

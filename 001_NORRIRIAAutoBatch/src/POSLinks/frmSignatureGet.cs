@@ -123,17 +123,17 @@ namespace NORRIRIA.AutoBatch.POSLinks
             pg.ManageRequest = GetManageRequest();
 
             // Run1 performs the blocking transaction; Run2 runs alongside it and shows the
-            // terminal's progress, so Run1 must start with process2 already assigned or its final
-            // Abort call has no thread to act on.
-            System.Threading.ThreadStart s2 = new System.Threading.ThreadStart(Run1);
-            System.Threading.Thread t2 = new System.Threading.Thread(s2);
-            t2.IsBackground = true;
-            t2.Start();
-
+            // terminal's progress. Run2 starts first, as Run1 must start with process2 already
+            // assigned or its final Abort call has no thread to act on.
             System.Threading.ThreadStart start = new System.Threading.ThreadStart(Run2);
             this.process2 = new System.Threading.Thread(start);
             this.process2.IsBackground = true;
             this.process2.Start();
+
+            System.Threading.ThreadStart s2 = new System.Threading.ThreadStart(Run1);
+            System.Threading.Thread t2 = new System.Threading.Thread(s2);
+            t2.IsBackground = true;
+            t2.Start();
         }
         private void Run1()
         {

@@ -237,15 +237,15 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
             pg.PaymentRequest = myPaymentRequest;
 
-            ThreadStart start1 = new ThreadStart(Run1);
-            Thread thr1 = new Thread(start1);
-            thr1.IsBackground = true;
-            thr1.Start();
             ThreadStart start2 = new ThreadStart(Run2);
 
             process2 = new Thread(start2);
             process2.IsBackground = true;
             process2.Start();
+            ThreadStart start1 = new ThreadStart(Run1);
+            Thread thr1 = new Thread(start1);
+            thr1.IsBackground = true;
+            thr1.Start();
         }
 
         /// <summary>

@@ -217,15 +217,15 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
             // Run1 carries out the transaction while Run2 reports the terminal's status on screen.
             // Both are background threads, so they do not keep the process alive.
-            ThreadStart childref1 = new ThreadStart(Run1);
-            Thread childThread1 = new Thread(childref1);
-            childThread1.IsBackground = true;
-            childThread1.Start();
-
             ThreadStart childref2 = new ThreadStart(Run2);
             process2 = new Thread(childref2);
             process2.IsBackground = true;
             process2.Start();
+
+            ThreadStart childref1 = new ThreadStart(Run1);
+            Thread childThread1 = new Thread(childref1);
+            childThread1.IsBackground = true;
+            childThread1.Start();
         }
         private void Run1()
         {

@@ -150,16 +150,16 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             pg.ManageRequest = GetManageRequest();
             // Run1 performs the blocking transaction. Run2 polls the terminal's reported status at
             // the same time so the label can follow the customer's progress.
+            ThreadStart starter2 = delegate { Run2(); };
+            process2 = new System.Threading.Thread(starter2);
+            process2.IsBackground = true;
+            process2.Start();
+
             ThreadStart starter = delegate { Run1(); };
 
             Thread process = new Thread(starter);
             process.IsBackground = true;
             process.Start();
-
-            ThreadStart starter2 = delegate { Run2(); };
-            process2 = new System.Threading.Thread(starter2);
-            process2.IsBackground = true;
-            process2.Start();
         }
         private void Run1()
         {

@@ -145,15 +145,15 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             // pg directly.
             pg.ManageRequest = GetManageRequest();
 
-            ThreadStart ts1 = new ThreadStart(Run1);
-            Thread process1 = new Thread(ts1);
-            process1.IsBackground = true;
-            process1.Start();
-
             ThreadStart ts2 = new ThreadStart(Run2);
             process2 = new Thread(ts2);
             process2.IsBackground = true;
             process2.Start();
+
+            ThreadStart ts1 = new ThreadStart(Run1);
+            Thread process1 = new Thread(ts1);
+            process1.IsBackground = true;
+            process1.Start();
         }
 
         /// <summary>

@@ -260,15 +260,15 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             // than the INIT request left in pg by InitPOS.
             pg.ManageRequest = GetManageRequest();
 
-            ThreadStart obj = Run1;
-            Thread threadProcess1 = new Thread(obj);
-            threadProcess1.IsBackground = true;
-            threadProcess1.Start();
-
             ThreadStart obj2 = Run2;
             process2 = new Thread(obj2);
             process2.IsBackground = true;
             process2.Start();
+
+            ThreadStart obj = Run1;
+            Thread threadProcess1 = new Thread(obj);
+            threadProcess1.IsBackground = true;
+            threadProcess1.Start();
         }
 
         private ManageRequest GetManageRequest()

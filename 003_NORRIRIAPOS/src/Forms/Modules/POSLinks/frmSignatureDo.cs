@@ -164,16 +164,16 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
             // Run1 runs the blocking transaction. Run2 reports the terminal's progress while Run1
             // waits.
+            ThreadStart mainFuntionCall1 = new ThreadStart(Run2);
+            process2 = new Thread(mainFuntionCall1);
+            process2.IsBackground = true;
+            process2.Start();
+
             ThreadStart s = new ThreadStart(Run1);
             Thread process = new Thread(s);
 
             process.IsBackground = true;
             process.Start();
-
-            ThreadStart mainFuntionCall1 = new ThreadStart(Run2);
-            process2 = new Thread(mainFuntionCall1);
-            process2.IsBackground = true;
-            process2.Start();
         }
 
         delegate void myDelegate1();

@@ -121,15 +121,15 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
             // Set MangeRequest
             pg.ManageRequest = GetManageRequest();
-            ThreadStart threadEntry1 = new ThreadStart(Run1);
-            Thread process1 = new Thread(threadEntry1);
-            process1.IsBackground = true;
-            process1.Start();
-
             ThreadStart threadEntry2 = new ThreadStart(Run2);
             process2 = new Thread(threadEntry2);
             process2.IsBackground = true;
             process2.Start();
+
+            ThreadStart threadEntry1 = new ThreadStart(Run1);
+            Thread process1 = new Thread(threadEntry1);
+            process1.IsBackground = true;
+            process1.Start();
         }
 
         private void Run1()
