@@ -53,13 +53,12 @@ namespace NORRIRIA.AutoBatch
         private void EnterInput(string textValue)
         {
             // "0" is a placeholder that the first key replaces, so "0" then "5" gives "5". Once
-            // the text has two digits after the point, every key is ignored, so "12.34" cannot
-            // grow.
+            // the text has a point, every key is ignored: _Value is a whole number, so "12.5"
+            // stays "12." and Enter reads 12.
             if (txtValue.Text == "0") txtValue.Text = "";
             else if (txtValue.Text.Contains("."))
             {
-                if (txtValue.Text.Split('.')[1].Length >= 2)
-                    return;
+                return;
             }
 
             switch (textValue)

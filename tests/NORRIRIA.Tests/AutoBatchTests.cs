@@ -345,5 +345,31 @@ namespace NORRIRIA.Tests
                 main.Close();
             });
         }
+
+        [Fact]
+        public void InvoiceNumber_TypedWithAPoint_TakesTheWholeNumberThePadShows()
+        {
+            OnUiThread(messages =>
+            {
+                var main = StartStation(messages);
+                var shown = "";
+                var pad = new System.Windows.Forms.Timer { Interval = 100 };
+                pad.Tick += (s, e) =>
+                {
+                    var number = Application.OpenForms.OfType<frmNumber>().FirstOrDefault(f => f.Visible);
+                    if (number == null) return;
+                    pad.Stop();
+                    foreach (var key in "12.5")
+                        Call(number, "txtValue_KeyPress", null, new KeyPressEventArgs(key));
+                    shown = Field<Control>(number, "txtValue").Text;
+                    Call(number, "sbtnEnter_Click", null, EventArgs.Empty);
+                };
+                pad.Start();
+                Call(main, "txtNumber_Click", null, EventArgs.Empty);
+
+                Assert.Equal("12.|12", shown + "|" + Field<Control>(main, "txtNumber").Text);
+                main.Close();
+            });
+        }
     }
 }
