@@ -276,6 +276,19 @@ namespace NORRIRIA.Tests
                 Assert.Matches(@"^P1 T#12, \d+ min, Owner , #1\|P2;" + id + "$", station.OpenTableOrder("Patio", "P1"));
             });
         }
+
+        [Fact]
+        public void Delete_DeletedTicketFoundByTransactionNumberTypedWithAPoint_TakesTheWholeNumberThePadShows()
+        {
+            OnStation(station =>
+            {
+                var id = station.AddPaidTicket(DateTime.Now, 12, "Pho=12.50");
+                station.AddDeleteReason("Customer left");
+                station.DeleteTicket(id, "Customer left");
+
+                Assert.Equal("12.|#12", station.DeletedTicketsByTransTyped("12.5"));
+            });
+        }
     }
 
     /// <summary>
@@ -998,6 +1011,31 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "sbtnPrintBill_Click", frm, EventArgs.Empty);
                 frm.Dispose();
             });
+        }
+
+        /// <summary>
+        /// Deleted tickets (frmDeleteOrder): By Trans, the keys typed on the keyboard, Enter; the
+        /// number the pad showed and the tickets listed.
+        /// </summary>
+        public string DeletedTicketsByTransTyped(string keys)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = new frmDeleteOrder();
+                Answer<POS.Forms.Tools.frmNumber>(f =>
+                {
+                    foreach (var key in keys)
+                        Call<object>(f, "txtValue_KeyPress", f, new KeyPressEventArgs(key));
+                    result = Field<Control>(f, "txtValue").Text;
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnByTrans_Click", frm, EventArgs.Empty);
+                var rows = Field<DevExpress.XtraGrid.GridControl>(frm, "gvOrder").DataSource as List<POS.Models.Entity.RecallView>;
+                result += "|" + string.Join(",", (rows ?? new List<POS.Models.Entity.RecallView>()).Select(i => i.Ticket));
+                frm.Dispose();
+            });
+            return result;
         }
     }
 }

@@ -57,9 +57,9 @@ namespace NORRIRIA.POS.Forms.Tools
                 txtValue.Text = "";
             else if (txtValue.Text.Contains("."))
             {
-                // Once two digits follow the dot, every further key is ignored: "1.25" stays
-                // "1.25".
-                if (!(txtValue.Text.Split('.')[1].Length < 2)) return;
+                // Once the text has a dot, every further key is ignored: _Value is a whole
+                // number, so "12.5" stays "12." and Enter reads 12.
+                return;
             }
             switch (textValue)
             {
