@@ -165,7 +165,12 @@ namespace NORRIRIA.PrintClient
                                 }
                                 else if (item.Contains("url="))
                                 {
-                                    _domain = item.Split('=')[1];
+                                    // The host to fetch the connection string from is taken only from a request made on
+                                    // this machine (the Self-Order website opened in its browser), not from the network.
+                                    if (IPAddress.IsLoopback(((IPEndPoint)mySocket.RemoteEndPoint).Address))
+                                    {
+                                        _domain = item.Split('=')[1];
+                                    }
                                 }
                                 else if (item.Contains("printer="))
                                 {
