@@ -84,6 +84,15 @@ namespace NORRIRIA.Tests
                 Assert.Contains("Subject: Test config", mail[1]);
             });
         }
+
+        [Fact]
+        public void TableEditors_ASavedTableRenamedIsOfferedForSavingOnClose_AndStoredWithItsNewName()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("Do you want to save the edited data?;Update Table Successfull!|Window 2", station.TableRenamed("Window 1", "Window 2"));
+            });
+        }
     }
 
     /// <summary>
@@ -325,6 +334,30 @@ namespace NORRIRIA.Tests
             server.Join(5000);
             listener.Stop();
             return new[] { output, received.ToString() };
+        }
+
+        /// <summary>
+        /// A saved table of a saved area picked in the table editor (frmTable) and renamed, then
+        /// Close with its save question answered yes: the messages, and the name stored.
+        /// </summary>
+        public string TableRenamed(string name, string newName)
+        {
+            var area = new NORRIRIA.Domain.Area { Id = CommonHelper.GenId(), Name = "Patio", PageIndex = 1, Order = 1, CreatedDate = DateTime.Now };
+            var table = new NORRIRIA.Domain.Table { Id = CommonHelper.GenId(), AreaID = area.Id, Name = name, Path = "100,100", PageIndex = 1, Order = 15, CreatedDate = DateTime.Now };
+            _Di._areaRepository.Insert(area);
+            _Di._tableRepository.Insert(table);
+            var messages = OnUi(() =>
+            {
+                var form = new frmTable();
+                form.Show();
+                Pump(300);
+                Call(form, "SelectCategory", area.Id);
+                Pump(300);
+                Call(form, "SelectSaleItem", table.Id);
+                ((Control)Field(form, "txtItemName")).Text = newName;
+                Call(form, "sbtnClose_Click", null, EventArgs.Empty);
+            });
+            return string.Join(";", messages) + "|" + _Di._tableRepository.GetList($" WHERE [Id] = '{table.Id}' ", "").Single().Name;
         }
     }
 }

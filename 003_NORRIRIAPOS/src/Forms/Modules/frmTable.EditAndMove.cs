@@ -33,9 +33,10 @@ namespace NORRIRIA.POS.Forms.Modules
                     if (id.IsID())
                     {
                         item = _tableAll.Where(i => i.Id.Equals(id)).Take(1).SingleOrDefault();
-                        // The stored table is added to the pending list on first selection, so
-                        // later edits are tracked and saved.
-                        if (item != null) _tablePending.Add(item);
+                        // A clone of the stored table is added to the pending list on first
+                        // selection, so later edits are tracked and saved while the loaded copy
+                        // stays the baseline that HasChange compares against.
+                        if (item != null) _tablePending.Add(item.Clone<Table>());
                     }
                 }
                 if (item == null)

@@ -480,7 +480,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
         /// <summary>
         /// Loads a table into the editor and switches the panel to table mode. A table from the
-        /// loaded list is added to pending by reference here, unlike areas, which are cloned.
+        /// loaded list is cloned into pending here, as areas are.
         /// </summary>
         public void SelectSaleItem(string id)
         {
@@ -494,7 +494,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     if (CommonHelper.IsID(id))
                     {
                         table = _tableAll.Where(i => i.Id.Equals(id)).Take(1).SingleOrDefault();
-                        if(table != null) _tablePending.Add(table);
+                        if(table != null) _tablePending.Add(table.Clone<Table>());
                     }
                 }
 
