@@ -233,6 +233,7 @@ namespace NORRIRIA.POS.Forms.Modules
             frmMo.Show(this);
 
             var frmSellRechargeGiftCard = new Orders.frmSellRechargeGiftCard();
+            frmSellRechargeGiftCard._customer = _customer;
             frmSellRechargeGiftCard.showOnScreen();
             if (frmSellRechargeGiftCard.ShowDialog((XtraForm)frmMo) == DialogResult.OK)
             {
