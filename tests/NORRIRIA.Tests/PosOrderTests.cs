@@ -156,6 +156,16 @@ namespace NORRIRIA.Tests
                 Assert.Equal(new[] { "Burger", "Cheese", "Coffee" }, station.SecondScreenLines());
             });
         }
+
+        [Fact]
+        public void ReferralCard_SoldToTheOrdersCustomer_IsGivenWithoutChangingTheAmountDue()
+        {
+            OnStation(station =>
+            {
+                // Coffee 3.50 + tax 0.28 = 3.78; the 10.00 referral card is given, not charged.
+                Assert.Equal("GiftRef#600200|3.78|3.78", station.CoffeeWithReferralCard("600200", "10"));
+            });
+        }
     }
 
     /// <summary>
@@ -551,6 +561,36 @@ namespace NORRIRIA.Tests
                 second.Close();
             });
             return lines;
+        }
+
+        /// <summary>
+        /// Receipt on the right: Coffee, the customer Ann, then Gift Card, Sell: the card number,
+        /// Referral, the amount, OK; the referral line, the amount shown and the amount due.
+        /// </summary>
+        public string CoffeeWithReferralCard(string code, string amount)
+        {
+            var result = "";
+            _Di._customerRepository.Insert(new Customer { Id = "cust-ann", FullName = "Ann", CreatedDate = DateTime.Now });
+            Ui(() =>
+            {
+                var frm = OpenOrderScreen(true, "");
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Call<object>(frm, "LoadCustomer", "cust-ann", true);
+                Answer<POS.Forms.Modules.Orders.frmSellRechargeGiftCard>(f => Call<object>(f, "sbtnSellGiftCard_Click", f, EventArgs.Empty));
+                Answer<POS.Forms.Modules.GiftCards.frmNewGiftCard>(f =>
+                {
+                    Field<Control>(f, "txtBarcode").Text = code;
+                    Call<object>(f, "sbtnOK_Click", f, EventArgs.Empty);
+                    Field<DevExpress.XtraEditors.CheckEdit>(f, "chkReffers").Checked = true;
+                    Field<Control>(f, "txtMoney").Text = amount;
+                    Call<object>(f, "sbtnOK_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnSellGiftCard_Click", frm, EventArgs.Empty);
+                var line = Field<List<ProductOrder>>(frm, "_productPending").SingleOrDefault(i => i.Type == "GiftRef");
+                result = $"{line?.Name}|{Field<decimal>(frm, "_receiptAmount"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
         }
     }
 }

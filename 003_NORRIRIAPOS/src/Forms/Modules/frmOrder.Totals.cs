@@ -251,8 +251,8 @@ namespace NORRIRIA.POS.Forms.Modules
                         i.DiscountTaxBill = discountItem * i.TaxPercent;
                     }
                 });
-                // Gift referral rows do not count toward the receipt total or tax. Their value is
-                // only subtracted later for _totalAmount.
+                // Gift referral rows do not count toward the receipt total or tax, so neither
+                // toward _totalAmount.
                 _receiptTotal = Math.Round(productPendings.Where(i => i.Type.Equals("GiftRef") == false).Sum(i => i.TotalPrice), 2);
                 _receiptTaxKeep =
                     Math.Round(productPendings.Where(i => i.Type.Equals("GiftRef") == false).Sum(i =>
@@ -496,8 +496,8 @@ namespace NORRIRIA.POS.Forms.Modules
                     ? DataGlobals.StoreSetting.RewardEnable ||
                       DataGlobals.StoreSetting.RewardGetFreeEnable
                     : false;
-                // _totalAmount excludes gift referral value from the amount due.
-                _totalAmount = _receiptAmount - totalAmountGiftRef;
+                // _receiptAmount already leaves gift referral value out, so it is the amount due.
+                _totalAmount = _receiptAmount;
             }
             catch (Exception ex)
             {

@@ -389,8 +389,8 @@ namespace NORRIRIA.POS.Forms.Modules
 				lblRefundCredit.Text = $"$ {_moneyRefundCredit:#,##0.00}";
 				lblRefundGiftCard.Text = $"$ {_moneyRefundGiftCard:#,##0.00}";
 				_hasReem = (((object)customer != null) ? (DataGlobals.StoreSetting.RewardEnable || DataGlobals.StoreSetting.RewardGetFreeEnable) : false);
-				// This total excludes gift referral value, while _receiptAmount includes it.
-				_totalAmount = _receiptAmount - referalAmt;
+				// _receiptAmount already leaves gift referral lines out, so it is the amount due.
+				_totalAmount = _receiptAmount;
 			}
 			catch (Exception exception)
 			{
