@@ -166,6 +166,16 @@ namespace NORRIRIA.Tests
                 Assert.Equal("GiftRef#600200|3.78|3.78", station.CoffeeWithReferralCard("600200", "10"));
             });
         }
+
+        [Fact]
+        public void ReferralCard_SoldAndPaidCash_IsIssuedUnderItsNumberToTheCustomer()
+        {
+            OnStation(station =>
+            {
+                station.CoffeeWithReferralCard("600200", "10", 5m);
+                Assert.Equal("10.00|cust-ann|True", station.ReferralCard("600200"));
+            });
+        }
     }
 
     /// <summary>
@@ -567,7 +577,7 @@ namespace NORRIRIA.Tests
         /// Receipt on the right: Coffee, the customer Ann, then Gift Card, Sell: the card number,
         /// Referral, the amount, OK; the referral line, the amount shown and the amount due.
         /// </summary>
-        public string CoffeeWithReferralCard(string code, string amount)
+        public string CoffeeWithReferralCard(string code, string amount, decimal? cash = null)
         {
             var result = "";
             _Di._customerRepository.Insert(new Customer { Id = "cust-ann", FullName = "Ann", CreatedDate = DateTime.Now });
@@ -588,9 +598,26 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "sbtnSellGiftCard_Click", frm, EventArgs.Empty);
                 var line = Field<List<ProductOrder>>(frm, "_productPending").SingleOrDefault(i => i.Type == "GiftRef");
                 result = $"{line?.Name}|{Field<decimal>(frm, "_receiptAmount"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                if (cash != null)
+                {
+                    // Then Pay Cash, the money handed over, Enter.
+                    Answer<POS.Forms.Tools.frmMoney>(f =>
+                    {
+                        Field<TextBox>(f, "txtValue").Text = $"{cash:0.00}";
+                        Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                    });
+                    Call<object>(frm, "sbtnPayCash_Click", frm, EventArgs.Empty);
+                }
                 frm.Dispose();
             });
             return result;
+        }
+
+        /// <summary>The gift card of this number: its amount, customer and referral mark.</summary>
+        public string ReferralCard(string code)
+        {
+            var card = _Di._giftCardRepository.FindByKey("Code", code.EncryptBase64());
+            return card == null ? "" : $"{card.Amount:0.00}|{card.CustomerID}|{card.IsReferral}";
         }
     }
 }

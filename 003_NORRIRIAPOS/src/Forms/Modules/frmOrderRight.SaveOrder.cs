@@ -1158,7 +1158,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         if (productOrder.Type == "GiftRef")
                         {
 
-                            string code = order.ProductName.Replace("GiftRef#", "").EncryptBase64();
+                            string code = productOrder.Name.Replace("GiftRef#", "").EncryptBase64();
                             GiftCard card = _Di._giftCardRepository.FindByKey(@"Code", code);
                             if (card == null)
                             {
