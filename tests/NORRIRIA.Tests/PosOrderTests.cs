@@ -156,6 +156,22 @@ namespace NORRIRIA.Tests
                 Assert.Equal(new[] { "Burger", "Cheese", "Coffee" }, station.SecondScreenLines());
             });
         }
+
+        [Fact]
+        public void CustomerDiscount_GoesWithTheVipCustomer_WhenReplacedOrCleared_OnBothLayouts()
+        {
+            OnStation(station =>
+            {
+                foreach (var right in new[] { false, true })
+                {
+                    // VIP 10% off 14.50 is 1.45 (13.05|1.04|14.09); a customer with no discount,
+                    // or none, pays the full 14.50|1.16|15.66; a member 5% off is 0.72.
+                    Assert.Equal(new[] { "13.05|1.04|14.09", "14.50|1.16|15.66", "13.05|1.04|14.09", "14.50|1.16|15.66", "13.78|1.10|14.88" },
+                        station.CustomerDiscountTotals(right));
+                }
+            });
+        }
+
     }
 
     /// <summary>
@@ -432,9 +448,9 @@ namespace NORRIRIA.Tests
             return result;
         }
 
-        Form FilledOrder()
+        Form FilledOrder(bool right = false)
         {
-            var frm = OpenOrderScreen(false, "");
+            var frm = OpenOrderScreen(right, "");
             AnswerCheese();
             Call<object>(frm, "SelectSaleItem", _burger);
             Call<object>(frm, "SelectSaleItem", _coffee);
@@ -551,6 +567,47 @@ namespace NORRIRIA.Tests
                 second.Close();
             });
             return lines;
+        }
+        /// <summary>
+        /// VIP 10% and membership 5% customer discounts on; Burger with Cheese and Coffee, then in
+        /// turn: a VIP customer, a customer with no discount, the VIP again, Clear customer, the VIP
+        /// again and a member; the screen's sub, tax and amount after each but the last VIP.
+        /// </summary>
+        public string[] CustomerDiscountTotals(bool right)
+        {
+            var setting = DataGlobals.StoreSetting;
+            setting.DiscountVIP = true;
+            setting.DiscountVIPValue = 10m;
+            setting.DiscountMemberShip = true;
+            setting.DiscountMemberShipValue = 5m;
+            Func<string, bool, string, string> customer = (name, vip, code) =>
+            {
+                var item = new Customer { Id = CommonHelper.GenId(), FirstName = name, LastName = "", FullName = name, Code = code, VIP = vip, CreatedDate = DateTime.Now };
+                _Di._customerRepository.Insert(item);
+                return item.Id;
+            };
+            var vipID = customer("Vip", true, "");
+            var plainID = customer("Plain", false, "");
+            var memberID = customer("Member", false, "M1");
+            var totals = new List<string>();
+            Ui(() =>
+            {
+                var frm = FilledOrder(right);
+                Action take = () => totals.Add($"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}");
+                Call<object>(frm, "LoadCustomer", vipID, true);
+                take();
+                Call<object>(frm, "LoadCustomer", plainID, true);
+                take();
+                Call<object>(frm, "LoadCustomer", vipID, true);
+                take();
+                Call<object>(frm, "sbtnClearCus_Click", frm, EventArgs.Empty);
+                take();
+                Call<object>(frm, "LoadCustomer", vipID, true);
+                Call<object>(frm, "LoadCustomer", memberID, true);
+                take();
+                frm.Dispose();
+            });
+            return totals.ToArray();
         }
     }
 }

@@ -126,6 +126,8 @@ namespace NORRIRIA.POS.Forms.Modules
         private void sbtnClearCus_Click(object sender, EventArgs e)
         {
             _customer = null;
+            // The customer's discount line goes with the customer.
+            _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Discount Customer");
             sbtnClearCus.Visible = false;
             sbtnAddCustomer.Text = Langs.T("btn.addcustomer", "Add\nCustomer");
             Calculator();
@@ -146,12 +148,13 @@ namespace NORRIRIA.POS.Forms.Modules
                 sbtnCustomerName.Tag = "";
             }
 
-            // Typing a free-text name detaches any linked customer record, so the two never
-            // coexist.
+            // Typing a free-text name detaches any linked customer record and its discount line,
+            // so the two never coexist.
             if (_customer != null)
             {
                 sbtnClearCus.Visible = false;
                 _customer = null;
+                _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Discount Customer");
             }
 
             Calculator();

@@ -104,11 +104,14 @@ namespace NORRIRIA.POS.Forms.Modules {
 					RewardPoint = DiscountPatron;
 
 					// A VIP discount takes precedence. The membership discount applies only when
-					// the customer has a code and no VIP discount applied.
+					// the customer has a code and no VIP discount applied. A customer with neither
+					// drops the discount line an earlier customer left.
 					if (DataGlobals.StoreSetting.DiscountVIP && _customer.VIP && DataGlobals.StoreSetting.DiscountVIPValue > 0) {
 						DiscountCustomer(DataGlobals.StoreSetting.DiscountVIPValue);
 					} else if (DataGlobals.StoreSetting.DiscountMemberShip && _customer.Code.HasValue() && DataGlobals.StoreSetting.DiscountMemberShipValue > 0) {
 						DiscountCustomer(DataGlobals.StoreSetting.DiscountMemberShipValue);
+					} else {
+						_productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Discount Customer");
 					}
 					_hasReem = DataGlobals.StoreSetting.RewardEnable || DataGlobals.StoreSetting.RewardGetFreeEnable;
 					// The typed customer name is cleared because the attached customer now
@@ -181,8 +184,9 @@ namespace NORRIRIA.POS.Forms.Modules {
 				disc = (totalProduct * (discountValue / 100)).ToTipMoney();
 				discName = string.Format("Discount %{0}", discountValue);
 
-				// At most one discount row is kept. An existing one is overwritten in place so
-				// that switching customers replaces the discount rather than stacking another.
+				// At most one discount row is kept. An existing one is overwritten in place, its
+				// name and description too, so that switching customers replaces the discount
+				// rather than stacking another.
 				var dis = _productPending.Where(i => i.Type.Equals("D")).Take(1).SingleOrDefault();
 				if (dis == null) {
 					// The discount is stored as a negative-price line so it subtracts from the
@@ -232,6 +236,8 @@ namespace NORRIRIA.POS.Forms.Modules {
 						Tax = 0
 					});
 				} else {
+					dis.Name = discName;
+					dis.Description = "Discount Customer";
 					dis.Qty = 1;
 					dis.Price = disc * -1;
 					dis.TotalPrice = disc * -1;

@@ -126,6 +126,8 @@ namespace NORRIRIA.POS.Forms.Modules
         private void sbtnClearCus_Click(object sender, EventArgs e)
         {
             _customer = null;
+            // The customer's discount line goes with the customer.
+            _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Discount Customer");
             sbtnClearCus.Visible = false;
             sbtnAddCustomer.Text = Langs.T("btn.addcustomer", "Add\nCustomer");
             Calculator();
@@ -151,6 +153,7 @@ namespace NORRIRIA.POS.Forms.Modules
             {
                 sbtnClearCus.Visible = false;
                 _customer = null;
+                _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Discount Customer");
             }
             Calculator();
         }

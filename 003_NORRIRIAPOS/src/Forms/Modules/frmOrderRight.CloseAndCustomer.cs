@@ -109,7 +109,8 @@ namespace NORRIRIA.POS.Forms.Modules
                     this.RewardPoint = discountPatron;
                     // VIP takes precedence over membership, and only one customer discount is
                     // applied; membership needs a non-empty customer Code, and a value of zero or
-                    // less turns either discount off.
+                    // less turns either discount off, dropping the discount line an earlier
+                    // customer left.
                     if (DataGlobals.StoreSetting.DiscountVIP && this._customer.VIP && DataGlobals.StoreSetting.DiscountVIPValue > decimal.Zero)
                     {
                         this.DiscountCustomer(DataGlobals.StoreSetting.DiscountVIPValue);
@@ -117,6 +118,10 @@ namespace NORRIRIA.POS.Forms.Modules
                     else if (DataGlobals.StoreSetting.DiscountMemberShip && this._customer.Code.HasValue() && DataGlobals.StoreSetting.DiscountMemberShipValue > decimal.Zero)
                     {
                         this.DiscountCustomer(DataGlobals.StoreSetting.DiscountMemberShipValue);
+                    }
+                    else
+                    {
+                        this._productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Discount Customer");
                     }
                     this._hasReem = (DataGlobals.StoreSetting.RewardEnable || DataGlobals.StoreSetting.RewardGetFreeEnable);
                     // The typed walk-in name is cleared once a real customer is attached, so the
@@ -279,8 +284,11 @@ namespace NORRIRIA.POS.Forms.Modules
                     });
                     return;
                 }
-                // The existing discount line is reset to quantity 1 and the new negative amount;
-                // an "edit" entry is logged so the change shows in the order history.
+                // The existing discount line takes this name and description, quantity 1 and the
+                // new negative amount; an "edit" entry is logged so the change shows in the order
+                // history.
+                productOrder.Name = name;
+                productOrder.Description = "Discount Customer";
                 productOrder.Qty = 1;
                 productOrder.Price = value * -1;
                 productOrder.TotalPrice = value * -1;
