@@ -172,6 +172,17 @@ namespace NORRIRIA.Tests
             });
         }
 
+        [Fact]
+        public void CustomerDiscount_OfAVipCustomer_CountsOnceWhenTheOrderIsReopened()
+        {
+            OnStation(station =>
+            {
+                // VIP 10% off 14.50 is 1.45, saved as 13.05|1.04|14.09; the reopened screen shows the same.
+                var id = station.VipOrderSaved();
+                Assert.Equal("13.05|1.04|14.09", station.Totals(id));
+                Assert.Equal("13.05|1.04|14.09", station.ReopenedTotals(id));
+            });
+        }
     }
 
     /// <summary>
@@ -608,6 +619,36 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return totals.ToArray();
+        }
+
+        /// <summary>VIP 10% discount on; Burger with Cheese and Coffee for a VIP customer, Save &amp; Print; the order's id.</summary>
+        public string VipOrderSaved()
+        {
+            DataGlobals.StoreSetting.DiscountVIP = true;
+            DataGlobals.StoreSetting.DiscountVIPValue = 10m;
+            var vip = new Customer { Id = CommonHelper.GenId(), FirstName = "Vip", LastName = "", FullName = "Vip", Code = "", VIP = true, CreatedDate = DateTime.Now };
+            _Di._customerRepository.Insert(vip);
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                Call<object>(frm, "LoadCustomer", vip.Id, true);
+                Call<object>(frm, "sbtnSavePrint_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+            return LastOrderID();
+        }
+
+        /// <summary>The ticket reopened on the order screen: its sub, tax and amount.</summary>
+        public string ReopenedTotals(string orderID)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = OpenOrderScreen(false, orderID);
+                result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
         }
     }
 }

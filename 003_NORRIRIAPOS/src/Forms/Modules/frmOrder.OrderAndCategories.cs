@@ -330,6 +330,12 @@ namespace NORRIRIA.POS.Forms.Modules
                         Position = orderDetail.Position,
                     });
                 }
+                // LoadCustomer above added the customer's discount line before the saved lines
+                // were read; a saved discount line takes its place, so it is not counted twice.
+                if (orderDetails.Any(i => i.Type == "D"))
+                {
+                    _productPending.RemoveAll(i => i.Type.Equals("D") && !i.TempID.IsID());
+                }
 
                 // Numbering of added items continues from the highest existing No, or from 0 when
                 // the ticket has no items.
