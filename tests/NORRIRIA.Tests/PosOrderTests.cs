@@ -183,6 +183,13 @@ namespace NORRIRIA.Tests
                 Assert.Equal("13.05|1.04|14.09", station.ReopenedTotals(id));
             });
         }
+
+        [Fact]
+        public void Totals_PercentDiscountEnteredAgain_TakesTheNewRate()
+        {
+            // 5% off 14.50 is 0.72 (13.78|1.10|14.88); 10% entered after it is 1.45: 13.05|1.04|14.09.
+            OnStation(station => Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercents(5m, 10m)));
+        }
     }
 
     /// <summary>
@@ -645,6 +652,33 @@ namespace NORRIRIA.Tests
             Ui(() =>
             {
                 var frm = OpenOrderScreen(false, orderID);
+                result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>
+        /// Burger with Cheese and Coffee, then Discount: percent, the value, Enter, for each value
+        /// in turn; the screen's sub, tax and amount.
+        /// </summary>
+        public string WithDiscountPercents(params decimal[] percents)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                foreach (var percent in percents)
+                {
+                    Answer<POS.Forms.Modules.Orders.frmDiscount>(f =>
+                    {
+                        Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
+                        Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
+                        Field<TextBox>(f, "txtValue").Text = $"{percent:0.00}";
+                        Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                    });
+                    Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
+                }
                 result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
                 frm.Dispose();
             });

@@ -128,6 +128,10 @@ namespace NORRIRIA.POS.Forms.Modules
 					}
 					else
 					{
+						// The line takes the new name, which Calculator reprices a percent from,
+						// and is no longer a customer's or automatic discount.
+						product.Name = name;
+						product.Description = "";
 						product.Qty = 1;
 						product.Price = number * -1;
 						product.TotalPrice = number * -1;
