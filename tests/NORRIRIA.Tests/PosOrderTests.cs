@@ -168,6 +168,21 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void CustomerDiscount_GoesWithTheVipCustomer_WhenReplacedOrCleared_OnBothLayouts()
+        {
+            OnStation(station =>
+            {
+                foreach (var right in new[] { false, true })
+                {
+                    // VIP 10% off 14.50 is 1.45 (13.05|1.04|14.09); a customer with no discount,
+                    // or none, pays the full 14.50|1.16|15.66; a member 5% off is 0.72.
+                    Assert.Equal(new[] { "13.05|1.04|14.09", "14.50|1.16|15.66", "13.05|1.04|14.09", "14.50|1.16|15.66", "13.78|1.10|14.88" },
+                        station.CustomerDiscountTotals(right));
+                }
+            });
+        }
+
+        [Fact]
         public void ReferralCard_SoldAndPaidCash_IsIssuedUnderItsNumberToTheCustomer()
         {
             OnStation(station =>
@@ -175,6 +190,25 @@ namespace NORRIRIA.Tests
                 station.CoffeeWithReferralCard("600200", "10", 5m);
                 Assert.Equal("10.00|cust-ann|True", station.ReferralCard("600200"));
             });
+        }
+
+        [Fact]
+        public void CustomerDiscount_OfAVipCustomer_CountsOnceWhenTheOrderIsReopened()
+        {
+            OnStation(station =>
+            {
+                // VIP 10% off 14.50 is 1.45, saved as 13.05|1.04|14.09; the reopened screen shows the same.
+                var id = station.VipOrderSaved();
+                Assert.Equal("13.05|1.04|14.09", station.Totals(id));
+                Assert.Equal("13.05|1.04|14.09", station.ReopenedTotals(id));
+            });
+        }
+
+        [Fact]
+        public void Totals_PercentDiscountEnteredAgain_TakesTheNewRate()
+        {
+            // 5% off 14.50 is 0.72 (13.78|1.10|14.88); 10% entered after it is 1.45: 13.05|1.04|14.09.
+            OnStation(station => Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercents(5m, 10m)));
         }
     }
 
@@ -452,9 +486,9 @@ namespace NORRIRIA.Tests
             return result;
         }
 
-        Form FilledOrder()
+        Form FilledOrder(bool right = false)
         {
-            var frm = OpenOrderScreen(false, "");
+            var frm = OpenOrderScreen(right, "");
             AnswerCheese();
             Call<object>(frm, "SelectSaleItem", _burger);
             Call<object>(frm, "SelectSaleItem", _coffee);
@@ -613,11 +647,110 @@ namespace NORRIRIA.Tests
             return result;
         }
 
+        /// <summary>
+        /// VIP 10% and membership 5% customer discounts on; Burger with Cheese and Coffee, then in
+        /// turn: a VIP customer, a customer with no discount, the VIP again, Clear customer, the VIP
+        /// again and a member; the screen's sub, tax and amount after each but the last VIP.
+        /// </summary>
+        public string[] CustomerDiscountTotals(bool right)
+        {
+            var setting = DataGlobals.StoreSetting;
+            setting.DiscountVIP = true;
+            setting.DiscountVIPValue = 10m;
+            setting.DiscountMemberShip = true;
+            setting.DiscountMemberShipValue = 5m;
+            Func<string, bool, string, string> customer = (name, vip, code) =>
+            {
+                var item = new Customer { Id = CommonHelper.GenId(), FirstName = name, LastName = "", FullName = name, Code = code, VIP = vip, CreatedDate = DateTime.Now };
+                _Di._customerRepository.Insert(item);
+                return item.Id;
+            };
+            var vipID = customer("Vip", true, "");
+            var plainID = customer("Plain", false, "");
+            var memberID = customer("Member", false, "M1");
+            var totals = new List<string>();
+            Ui(() =>
+            {
+                var frm = FilledOrder(right);
+                Action take = () => totals.Add($"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}");
+                Call<object>(frm, "LoadCustomer", vipID, true);
+                take();
+                Call<object>(frm, "LoadCustomer", plainID, true);
+                take();
+                Call<object>(frm, "LoadCustomer", vipID, true);
+                take();
+                Call<object>(frm, "sbtnClearCus_Click", frm, EventArgs.Empty);
+                take();
+                Call<object>(frm, "LoadCustomer", vipID, true);
+                Call<object>(frm, "LoadCustomer", memberID, true);
+                take();
+                frm.Dispose();
+            });
+            return totals.ToArray();
+        }
+
+        /// <summary>VIP 10% discount on; Burger with Cheese and Coffee for a VIP customer, Save &amp; Print; the order's id.</summary>
+        public string VipOrderSaved()
+        {
+            DataGlobals.StoreSetting.DiscountVIP = true;
+            DataGlobals.StoreSetting.DiscountVIPValue = 10m;
+            var vip = new Customer { Id = CommonHelper.GenId(), FirstName = "Vip", LastName = "", FullName = "Vip", Code = "", VIP = true, CreatedDate = DateTime.Now };
+            _Di._customerRepository.Insert(vip);
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                Call<object>(frm, "LoadCustomer", vip.Id, true);
+                Call<object>(frm, "sbtnSavePrint_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+            return LastOrderID();
+        }
+
+        /// <summary>The ticket reopened on the order screen: its sub, tax and amount.</summary>
+        public string ReopenedTotals(string orderID)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = OpenOrderScreen(false, orderID);
+                result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
         /// <summary>The gift card of this number: its amount, customer and referral mark.</summary>
         public string ReferralCard(string code)
         {
             var card = _Di._giftCardRepository.FindByKey("Code", code.EncryptBase64());
             return card == null ? "" : $"{card.Amount:0.00}|{card.CustomerID}|{card.IsReferral}";
+        }
+
+        /// <summary>
+        /// Burger with Cheese and Coffee, then Discount: percent, the value, Enter, for each value
+        /// in turn; the screen's sub, tax and amount.
+        /// </summary>
+        public string WithDiscountPercents(params decimal[] percents)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                foreach (var percent in percents)
+                {
+                    Answer<POS.Forms.Modules.Orders.frmDiscount>(f =>
+                    {
+                        Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
+                        Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
+                        Field<TextBox>(f, "txtValue").Text = $"{percent:0.00}";
+                        Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                    });
+                    Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
+                }
+                result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
         }
     }
 }
