@@ -71,7 +71,8 @@ namespace NORRIRIA.Extension
         {
             if (value is double d) return d;
             double result;
-            var text = value.GetString().Trim();
+            // The percent pads read their text as it is shown, e.g. "10%".
+            var text = value.GetString().Trim().TrimEnd('%');
             return double.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out result)
                 || double.TryParse(text, NumberStyles.Any, EnUS, out result) ? result : defaultValue;
         }

@@ -405,7 +405,7 @@ namespace NORRIRIA.Tests
                 {
                     Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
                     Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
-                    Field<TextBox>(f, "txtValue").Text = $"{percent:0.00}";
+                    Field<TextBox>(f, "txtValue").Text = $"{percent:0.##}%";
                     Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
                 });
                 Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
@@ -453,7 +453,7 @@ namespace NORRIRIA.Tests
                 {
                     Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
                     Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
-                    Field<TextBox>(f, "txtValue").Text = $"{percent:0.00}";
+                    Field<TextBox>(f, "txtValue").Text = $"{percent:0.##}%";
                     Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
                 });
                 Call<object>(frm, "sbtnTip_Click", frm, EventArgs.Empty);
@@ -742,7 +742,7 @@ namespace NORRIRIA.Tests
                     {
                         Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
                         Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
-                        Field<TextBox>(f, "txtValue").Text = $"{percent:0.00}";
+                        Field<TextBox>(f, "txtValue").Text = $"{percent:0.##}%";
                         Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
                     });
                     Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
