@@ -276,6 +276,20 @@ namespace NORRIRIA.Tests
                 Assert.Matches(@"^P1 T#12, \d+ min, Owner , #1\|P2;" + id + "$", station.OpenTableOrder("Patio", "P1"));
             });
         }
+
+        [Fact]
+        public void SelfOrder_LineRemovedFromATicketPaidByCard_RefundsTheCard_AndItsPaymentKeepsTheRest()
+        {
+            OnStation(station =>
+            {
+                // 15.50 paid all by card (no cash); Tea 3.00 taken off gives 3.00 back on the terminal.
+                var id = station.AddPaidTicket(DateTime.Now, 8, 0m, "Pho=12.50", "Tea=3.00");
+
+                station.KioskRefundLine(id, "Tea");
+
+                Assert.Equal("cash|0.00,credit|12.50", station.PaymentRows(id));
+            });
+        }
     }
 
     /// <summary>
@@ -987,6 +1001,30 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return rows;
+        }
+
+        /// <summary>
+        /// Self-order screen on a paid ticket: the line's delete button, Yes, then Refund Money.
+        /// </summary>
+        public void KioskRefundLine(string orderID, string name)
+        {
+            DataGlobals.StoreSetting.OrderNameRequired = false;
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder(orderID);
+                frm.Show();
+                Pump(() => Field<List<POS.Models.Entity.ProductOrder>>(frm, "_productPending").Any());
+                var line = Field<List<POS.Models.Entity.ProductOrder>>(frm, "_productPending").First(i => i.Name == name);
+                Call<object>(frm, "OnDeletedItem", new DevExpress.XtraEditors.SimpleButton { Tag = line }, EventArgs.Empty);
+                Call<object>(frm, "sbtnRefundMoney_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>A ticket's payments as type|value, by type.</summary>
+        public string PaymentRows(string orderID)
+        {
+            return string.Join(",", _Di._orderPaymentRepository.GetList($" WHERE [OrderID] = '{orderID}' ").OrderBy(p => p.Type).Select(p => $"{p.Type}|{p.Value:0.00}"));
         }
 
         public void Reprint(string orderID)

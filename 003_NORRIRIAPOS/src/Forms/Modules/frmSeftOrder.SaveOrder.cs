@@ -105,16 +105,20 @@ namespace NORRIRIA.POS.Forms.Modules
                                 if (result.ResultCode == "000000")
                                 {
                                     // Takes the first card payment whose value alone covers the
-                                    // refund. The check below removes it only when its value is
-                                    // exactly equal to the refund, since the query already
-                                    // guarantees it is not smaller. A larger covering payment is
-                                    // left unchanged.
+                                    // refund. It is removed when its value is exactly equal to the
+                                    // refund, since the query already guarantees it is not smaller,
+                                    // and a larger covering payment is reduced by the refund.
                                     var partialAmountRefund = _creditPaymentComplete.Where(i => i.Value >= _moneyRefundCredit).Take(1).SingleOrDefault();
                                     if (!(partialAmountRefund is null))
                                     {
                                         if (partialAmountRefund.Value <= _moneyRefundCredit)
                                         {
                                             _Di._orderPaymentRepository.RemoveByID(partialAmountRefund.Id);
+                                        }
+                                        else
+                                        {
+                                            partialAmountRefund.Value -= _moneyRefundCredit;
+                                            _Di._orderPaymentRepository.Update(partialAmountRefund);
                                         }
                                     }
                                     else
