@@ -290,6 +290,21 @@ namespace NORRIRIA.Tests
                 Assert.Equal("cash|0.00,credit|12.50", station.PaymentRows(id));
             });
         }
+
+        [Fact]
+        public void Split_IntoMoreTicketsThanLettersLeft_IsRefused_AndTheTicketKeepsItsLines()
+        {
+            OnStation(station =>
+            {
+                // 25 lines, each to a receipt of its own; the letters are A to Z without O and W (24).
+                var id = station.AddTicket(DateTime.Now, 11, false, Enumerable.Range(1, 25).Select(i => $"Item{i:00}=1.00").ToArray());
+
+                station.SplitEachLineToAReceiptOfItsOwn(id);
+
+                Assert.StartsWith("False|25.00|", Assert.Single(station.OpenTickets()));
+                Assert.Contains("No ticket letter is left for another split ticket!", station.Messages);
+            });
+        }
     }
 
     /// <summary>
@@ -598,6 +613,35 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "sbtnSplitCancel_Click", frm, EventArgs.Empty);
                 frm._selectedIDs.Add(line.TempID);
                 Call<object>(frm, "flNewReceipt_Click", receipt, new EventArgs());
+                Call<object>(frm, "sbtnDone_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>
+        /// Split screen of a ticket: New Order once per line (past the last letter the screen
+        /// reports an error and the cashier goes on), each line ticked and tapped onto a receipt
+        /// of its own, Done.
+        /// </summary>
+        public void SplitEachLineToAReceiptOfItsOwn(string orderID)
+        {
+            Ui(() =>
+            {
+                var frm = new frmSplitOrder(orderID);
+                frm.Show();
+                Pump(() => Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails").Any());
+                var lines = Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails").ToList();
+                foreach (var line in lines)
+                {
+                    try { Call<object>(frm, "sbtnNewOrder_Click", frm, EventArgs.Empty); }
+                    catch (TargetInvocationException ex) { Messages.Add(ex.InnerException.Message); }
+                }
+                var receipts = Field<FlowLayoutPanel>(frm, "flpNewOrder").Controls;
+                for (var i = 0; i < lines.Count; i++)
+                {
+                    frm._selectedIDs.Add(lines[i].TempID);
+                    Call<object>(frm, "flNewReceipt_Click", receipts[i], EventArgs.Empty);
+                }
                 Call<object>(frm, "sbtnDone_Click", frm, EventArgs.Empty);
                 frm.Dispose();
             });

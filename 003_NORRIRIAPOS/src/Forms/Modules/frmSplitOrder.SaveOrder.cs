@@ -25,6 +25,14 @@ namespace NORRIRIA.POS.Forms.Modules
             SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Split Order, Processing...", "Please waiting...");
             try
             {
+                // Each new ticket takes one of the letters that no earlier split of this order
+                // used, so with more tickets than letters left nothing is written.
+                if (this._orderDetails.Where(i => i.IsDelete).Select(i => i.TicketNo).Distinct().Count() > "ABCDEFGHIJKLMNPQRSTUVXYZ".Count(c => !this._keyExist.Contains(c.GetString())))
+                {
+                    SplashScreenManager.CloseForm(false);
+                    MessageDialog.Show(Langs.T("split_order_no_ticket_letter", "No ticket letter is left for another split ticket!"), this, "");
+                    return false;
+                }
                 string employeeEditID = DataGlobals.IsAuth.EmployeeID;
                 string employeeID = DataGlobals.IsAuth.EmployeeID;
                 List<NORRIRIA.Domain.OrderDetail> mainDetails = new List<NORRIRIA.Domain.OrderDetail>();
@@ -248,9 +256,8 @@ namespace NORRIRIA.POS.Forms.Modules
                     // Each split group takes the letter at its sorted index after the letters
                     // already in _keyExist are removed. For example, if "A" and "B" are used, the
                     // first group gets "C" and the second gets "D". The alphabet has no "O" or
-                    // "W", so it holds 24 letters. If there are more groups than letters left,
-                    // this index throws, the catch block shows the error, and the method returns
-                    // false after some rows have already been written.
+                    // "W", so it holds 24 letters; the check at the top keeps the groups within
+                    // the letters left.
                     string ticketKey = keys[index].GetString();
                     decimal splitSubTotal = Math.Round(groupItems.Where((NORRIRIA.POS.Models.Entity.ProductSplitOrder i) => !i.Type.Equals("GiftRef")).Sum((NORRIRIA.POS.Models.Entity.ProductSplitOrder i) => i.TotalPrice), 2);
                     decimal splitTaxKeep = Math.Round(groupItems.Where((NORRIRIA.POS.Models.Entity.ProductSplitOrder i) => !i.Type.Equals("GiftRef")).Sum((NORRIRIA.POS.Models.Entity.ProductSplitOrder i) => (i.Tax + i.TaxMoney) * i.Qty), 2);
