@@ -305,6 +305,21 @@ namespace NORRIRIA.Tests
                 Assert.Contains("No ticket letter is left for another split ticket!", station.Messages);
             });
         }
+
+        [Fact]
+        public void SelfOrder_LineRemovedFromATicketPaidInTwoCashPayments_TakesTheRefundOffOnce()
+        {
+            OnStation(station =>
+            {
+                // 15.50 paid in cash as 10.00 and 5.50; Tea 3.00 taken off leaves 12.50 kept.
+                var id = station.AddPaidTicket(DateTime.Now, 8, "Pho=12.50", "Tea=3.00");
+                station.SecondCashPayment(id, 5.50m);
+
+                station.KioskRefundLine(id, "Tea");
+
+                Assert.Equal("cash|12.50", station.PaymentRows(id));
+            });
+        }
     }
 
     /// <summary>
@@ -1065,10 +1080,23 @@ namespace NORRIRIA.Tests
             });
         }
 
-        /// <summary>A ticket's payments as type|value, by type.</summary>
+        /// <summary>A ticket's payments summed per tender: type|value, by type.</summary>
         public string PaymentRows(string orderID)
         {
-            return string.Join(",", _Di._orderPaymentRepository.GetList($" WHERE [OrderID] = '{orderID}' ").OrderBy(p => p.Type).Select(p => $"{p.Type}|{p.Value:0.00}"));
+            return string.Join(",", _Di._orderPaymentRepository.GetList($" WHERE [OrderID] = '{orderID}' ").GroupBy(p => p.Type).OrderBy(g => g.Key).Select(g => $"{g.Key}|{g.Sum(p => p.Value):0.00}"));
+        }
+
+        /// <summary>Takes part of a ticket's cash payment as a second cash payment.</summary>
+        public void SecondCashPayment(string orderID, decimal part)
+        {
+            var payment = _Di._orderPaymentRepository.FindByKey("OrderID", orderID);
+            payment.Value = payment.AmountPay = payment.Value - part;
+            _Di._orderPaymentRepository.Update(payment);
+            _Di._orderPaymentRepository.Insert(new OrderPayment
+            {
+                Id = CommonHelper.GenId(), OrderID = orderID, Type = EnumPayment.Cash, Name = "Cash", Value = part,
+                AmountPay = part, Complete = true, EmployeeID = DataGlobals.OwnerSystem.Id, CreatedDate = payment.CreatedDate
+            });
         }
 
         public void Reprint(string orderID)

@@ -178,21 +178,28 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         }
                     }
-                    // Every completed cash payment is reduced by the full cash refund, or removed
-                    // when it equals it. With more than one cash payment, each one is reduced by
-                    // the whole amount.
+                    // The cash refund is taken off the completed cash payments in turn: a payment
+                    // the refund still left covers is removed, otherwise it is reduced by what is
+                    // left and the refund is used up.
                     if (_moneyRefundCash > 0 && _cashPaymentComplete.Any())
                     {
+                        decimal cashRefundLeft = _moneyRefundCash;
                         foreach (var c in _cashPaymentComplete)
                         {
-                            if (c.Value == _moneyRefundCash)
+                            if (cashRefundLeft <= 0)
                             {
+                                break;
+                            }
+                            if (c.Value <= cashRefundLeft)
+                            {
+                                cashRefundLeft -= c.Value;
                                 _Di._orderPaymentRepository.RemoveByID(c.Id);
                             }
                             else
                             {
-                                c.Value -= _moneyRefundCash;
+                                c.Value -= cashRefundLeft;
                                 _Di._orderPaymentRepository.Update(c);
+                                cashRefundLeft = 0;
                             }
                         }
                     }
