@@ -289,6 +289,50 @@ namespace NORRIRIA.Tests
                 Assert.Equal("12.|#12", station.DeletedTicketsByTransTyped("12.5"));
             });
         }
+
+        [Fact]
+        public void SelfOrder_LineRemovedFromATicketPaidByCard_RefundsTheCard_AndItsPaymentKeepsTheRest()
+        {
+            OnStation(station =>
+            {
+                // 15.50 paid all by card (no cash); Tea 3.00 taken off gives 3.00 back on the terminal.
+                var id = station.AddPaidTicket(DateTime.Now, 8, 0m, "Pho=12.50", "Tea=3.00");
+
+                station.KioskRefundLine(id, "Tea");
+
+                Assert.Equal("cash|0.00,credit|12.50", station.PaymentRows(id));
+            });
+        }
+
+        [Fact]
+        public void Split_IntoMoreTicketsThanLettersLeft_IsRefused_AndTheTicketKeepsItsLines()
+        {
+            OnStation(station =>
+            {
+                // 25 lines, each to a receipt of its own; the letters are A to Z without O and W (24).
+                var id = station.AddTicket(DateTime.Now, 11, false, Enumerable.Range(1, 25).Select(i => $"Item{i:00}=1.00").ToArray());
+
+                station.SplitEachLineToAReceiptOfItsOwn(id);
+
+                Assert.StartsWith("False|25.00|", Assert.Single(station.OpenTickets()));
+                Assert.Contains("No ticket letter is left for another split ticket!", station.Messages);
+            });
+        }
+
+        [Fact]
+        public void SelfOrder_LineRemovedFromATicketPaidInTwoCashPayments_TakesTheRefundOffOnce()
+        {
+            OnStation(station =>
+            {
+                // 15.50 paid in cash as 10.00 and 5.50; Tea 3.00 taken off leaves 12.50 kept.
+                var id = station.AddPaidTicket(DateTime.Now, 8, "Pho=12.50", "Tea=3.00");
+                station.SecondCashPayment(id, 5.50m);
+
+                station.KioskRefundLine(id, "Tea");
+
+                Assert.Equal("cash|12.50", station.PaymentRows(id));
+            });
+        }
     }
 
     /// <summary>
@@ -597,6 +641,35 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "sbtnSplitCancel_Click", frm, EventArgs.Empty);
                 frm._selectedIDs.Add(line.TempID);
                 Call<object>(frm, "flNewReceipt_Click", receipt, new EventArgs());
+                Call<object>(frm, "sbtnDone_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>
+        /// Split screen of a ticket: New Order once per line (past the last letter the screen
+        /// reports an error and the cashier goes on), each line ticked and tapped onto a receipt
+        /// of its own, Done.
+        /// </summary>
+        public void SplitEachLineToAReceiptOfItsOwn(string orderID)
+        {
+            Ui(() =>
+            {
+                var frm = new frmSplitOrder(orderID);
+                frm.Show();
+                Pump(() => Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails").Any());
+                var lines = Field<List<POS.Models.Entity.ProductSplitOrder>>(frm, "_orderDetails").ToList();
+                foreach (var line in lines)
+                {
+                    try { Call<object>(frm, "sbtnNewOrder_Click", frm, EventArgs.Empty); }
+                    catch (TargetInvocationException ex) { Messages.Add(ex.InnerException.Message); }
+                }
+                var receipts = Field<FlowLayoutPanel>(frm, "flpNewOrder").Controls;
+                for (var i = 0; i < lines.Count; i++)
+                {
+                    frm._selectedIDs.Add(lines[i].TempID);
+                    Call<object>(frm, "flNewReceipt_Click", receipts[i], EventArgs.Empty);
+                }
                 Call<object>(frm, "sbtnDone_Click", frm, EventArgs.Empty);
                 frm.Dispose();
             });
@@ -1000,6 +1073,43 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return rows;
+        }
+
+        /// <summary>
+        /// Self-order screen on a paid ticket: the line's delete button, Yes, then Refund Money.
+        /// </summary>
+        public void KioskRefundLine(string orderID, string name)
+        {
+            DataGlobals.StoreSetting.OrderNameRequired = false;
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder(orderID);
+                frm.Show();
+                Pump(() => Field<List<POS.Models.Entity.ProductOrder>>(frm, "_productPending").Any());
+                var line = Field<List<POS.Models.Entity.ProductOrder>>(frm, "_productPending").First(i => i.Name == name);
+                Call<object>(frm, "OnDeletedItem", new DevExpress.XtraEditors.SimpleButton { Tag = line }, EventArgs.Empty);
+                Call<object>(frm, "sbtnRefundMoney_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>A ticket's payments summed per tender: type|value, by type.</summary>
+        public string PaymentRows(string orderID)
+        {
+            return string.Join(",", _Di._orderPaymentRepository.GetList($" WHERE [OrderID] = '{orderID}' ").GroupBy(p => p.Type).OrderBy(g => g.Key).Select(g => $"{g.Key}|{g.Sum(p => p.Value):0.00}"));
+        }
+
+        /// <summary>Takes part of a ticket's cash payment as a second cash payment.</summary>
+        public void SecondCashPayment(string orderID, decimal part)
+        {
+            var payment = _Di._orderPaymentRepository.FindByKey("OrderID", orderID);
+            payment.Value = payment.AmountPay = payment.Value - part;
+            _Di._orderPaymentRepository.Update(payment);
+            _Di._orderPaymentRepository.Insert(new OrderPayment
+            {
+                Id = CommonHelper.GenId(), OrderID = orderID, Type = EnumPayment.Cash, Name = "Cash", Value = part,
+                AmountPay = part, Complete = true, EmployeeID = DataGlobals.OwnerSystem.Id, CreatedDate = payment.CreatedDate
+            });
         }
 
         public void Reprint(string orderID)

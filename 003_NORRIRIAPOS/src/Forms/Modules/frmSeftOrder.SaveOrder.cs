@@ -105,16 +105,20 @@ namespace NORRIRIA.POS.Forms.Modules
                                 if (result.ResultCode == "000000")
                                 {
                                     // Takes the first card payment whose value alone covers the
-                                    // refund. The check below removes it only when its value is
-                                    // exactly equal to the refund, since the query already
-                                    // guarantees it is not smaller. A larger covering payment is
-                                    // left unchanged.
+                                    // refund. It is removed when its value is exactly equal to the
+                                    // refund, since the query already guarantees it is not smaller,
+                                    // and a larger covering payment is reduced by the refund.
                                     var partialAmountRefund = _creditPaymentComplete.Where(i => i.Value >= _moneyRefundCredit).Take(1).SingleOrDefault();
                                     if (!(partialAmountRefund is null))
                                     {
                                         if (partialAmountRefund.Value <= _moneyRefundCredit)
                                         {
                                             _Di._orderPaymentRepository.RemoveByID(partialAmountRefund.Id);
+                                        }
+                                        else
+                                        {
+                                            partialAmountRefund.Value -= _moneyRefundCredit;
+                                            _Di._orderPaymentRepository.Update(partialAmountRefund);
                                         }
                                     }
                                     else
@@ -174,21 +178,28 @@ namespace NORRIRIA.POS.Forms.Modules
 
                         }
                     }
-                    // Every completed cash payment is reduced by the full cash refund, or removed
-                    // when it equals it. With more than one cash payment, each one is reduced by
-                    // the whole amount.
+                    // The cash refund is taken off the completed cash payments in turn: a payment
+                    // the refund still left covers is removed, otherwise it is reduced by what is
+                    // left and the refund is used up.
                     if (_moneyRefundCash > 0 && _cashPaymentComplete.Any())
                     {
+                        decimal cashRefundLeft = _moneyRefundCash;
                         foreach (var c in _cashPaymentComplete)
                         {
-                            if (c.Value == _moneyRefundCash)
+                            if (cashRefundLeft <= 0)
                             {
+                                break;
+                            }
+                            if (c.Value <= cashRefundLeft)
+                            {
+                                cashRefundLeft -= c.Value;
                                 _Di._orderPaymentRepository.RemoveByID(c.Id);
                             }
                             else
                             {
-                                c.Value -= _moneyRefundCash;
+                                c.Value -= cashRefundLeft;
                                 _Di._orderPaymentRepository.Update(c);
+                                cashRefundLeft = 0;
                             }
                         }
                     }
