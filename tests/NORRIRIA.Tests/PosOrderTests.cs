@@ -210,6 +210,16 @@ namespace NORRIRIA.Tests
             // 5% off 14.50 is 0.72 (13.78|1.10|14.88); 10% entered after it is 1.45: 13.05|1.04|14.09.
             OnStation(station => Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercents(5m, 10m)));
         }
+
+        [Fact]
+        public void ReferralCard_SoldOnTheLeftLayout_IsGivenToTheOrdersCustomer()
+        {
+            OnStation(station =>
+            {
+                // Coffee 3.50 + tax 0.28 = 3.78; the 10.00 referral card is given, not charged.
+                Assert.Equal("GiftRef#600200|3.78|3.78", station.CoffeeWithReferralCard("600200", "10", right: false));
+            });
+        }
     }
 
     /// <summary>
@@ -608,16 +618,16 @@ namespace NORRIRIA.Tests
         }
 
         /// <summary>
-        /// Receipt on the right: Coffee, the customer Ann, then Gift Card, Sell: the card number,
-        /// Referral, the amount, OK; the referral line, the amount shown and the amount due.
+        /// Receipt on the right (or left): Coffee, the customer Ann, then Gift Card, Sell: the card
+        /// number, Referral, the amount, OK; the referral line, the amount shown and the amount due.
         /// </summary>
-        public string CoffeeWithReferralCard(string code, string amount, decimal? cash = null)
+        public string CoffeeWithReferralCard(string code, string amount, decimal? cash = null, bool right = true)
         {
             var result = "";
             _Di._customerRepository.Insert(new Customer { Id = "cust-ann", FullName = "Ann", CreatedDate = DateTime.Now });
             Ui(() =>
             {
-                var frm = OpenOrderScreen(true, "");
+                var frm = OpenOrderScreen(right, "");
                 Call<object>(frm, "SelectSaleItem", _coffee);
                 Call<object>(frm, "LoadCustomer", "cust-ann", true);
                 Answer<POS.Forms.Modules.Orders.frmSellRechargeGiftCard>(f => Call<object>(f, "sbtnSellGiftCard_Click", f, EventArgs.Empty));

@@ -234,6 +234,7 @@ namespace NORRIRIA.POS.Forms.Modules
             frmOverlay.Show(this);
 
             var frm = new frmSellRechargeGiftCard();
+            frm._customer = _customer;
             frm.showOnScreen();
             if (frm.ShowDialog(frmOverlay) == DialogResult.OK)
             {
