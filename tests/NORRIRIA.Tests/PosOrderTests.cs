@@ -216,8 +216,10 @@ namespace NORRIRIA.Tests
         {
             OnStation(station =>
             {
-                // Coffee 3.50 + tax 0.28 = 3.78; the 10.00 referral card is given, not charged.
-                Assert.Equal("GiftRef#600200|3.78|3.78", station.CoffeeWithReferralCard("600200", "10", right: false));
+                // Coffee 3.50 + tax 0.28 = 3.78; the 10.00 referral card is given, not charged;
+                // paid in cash, the card is issued under its number.
+                Assert.Equal("GiftRef#600200|3.78|3.78", station.CoffeeWithReferralCard("600200", "10", 5m, false));
+                Assert.Equal("10.00|cust-ann|True", station.ReferralCard("600200"));
             });
         }
     }

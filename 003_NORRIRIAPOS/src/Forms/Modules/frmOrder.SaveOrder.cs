@@ -1147,7 +1147,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     // Referral cards use the "GiftRef#" prefix and are tied to the
                                     // order's customer through CustomerID. This is why checkout
                                     // above refuses a GiftRef line when no customer is selected.
-                                    var gifCode = orderDetail.ProductName.Replace("GiftRef#", "").EncryptBase64();
+                                    var gifCode = productOrder.Name.Replace("GiftRef#", "").EncryptBase64();
                                     var finded = _Di._giftCardRepository.FindByKey("Code", gifCode);
                                     if (finded == null)
                                     {
