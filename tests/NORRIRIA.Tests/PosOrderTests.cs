@@ -207,8 +207,13 @@ namespace NORRIRIA.Tests
         [Fact]
         public void Totals_PercentDiscountEnteredAgain_TakesTheNewRate()
         {
-            // 5% off 14.50 is 0.72 (13.78|1.10|14.88); 10% entered after it is 1.45: 13.05|1.04|14.09.
-            OnStation(station => Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercents(5m, 10m)));
+            // 5% off 14.50 is 0.72 (13.78|1.10|14.88); 10% entered after it is 1.45: 13.05|1.04|14.09,
+            // on both layouts.
+            OnStation(station =>
+            {
+                foreach (var right in new[] { false, true })
+                    Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercents(right, 5m, 10m));
+            });
         }
 
         [Fact]
@@ -742,12 +747,12 @@ namespace NORRIRIA.Tests
         /// Burger with Cheese and Coffee, then Discount: percent, the value, Enter, for each value
         /// in turn; the screen's sub, tax and amount.
         /// </summary>
-        public string WithDiscountPercents(params decimal[] percents)
+        public string WithDiscountPercents(bool right, params decimal[] percents)
         {
             var result = "";
             Ui(() =>
             {
-                var frm = FilledOrder();
+                var frm = FilledOrder(right);
                 foreach (var percent in percents)
                 {
                     Answer<POS.Forms.Modules.Orders.frmDiscount>(f =>

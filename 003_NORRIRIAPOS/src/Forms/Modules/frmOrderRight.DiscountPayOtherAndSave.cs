@@ -127,6 +127,10 @@ namespace NORRIRIA.POS.Forms.Modules
                         }
                         else
                         {
+                            // The line takes the new name, which Calculator reprices a percent
+                            // from, and is no longer a customer's or automatic discount.
+                            discountPending.Name = name;
+                            discountPending.Description = "";
                             discountPending.Qty = 1;
                             discountPending.Price = dValue * -1;
                             discountPending.TotalPrice = dValue * -1;
