@@ -201,6 +201,8 @@ namespace NORRIRIA.Tests
                 var id = station.VipOrderSaved();
                 Assert.Equal("13.05|1.04|14.09", station.Totals(id));
                 Assert.Equal("13.05|1.04|14.09", station.ReopenedTotals(id));
+                Assert.Equal("13.05|1.04|14.09", station.ReopenedTotals(id, true));
+                Assert.Equal("$ 13.05", station.ReopenedOnTheSelfOrderScreen(id));
             });
         }
 
@@ -723,14 +725,30 @@ namespace NORRIRIA.Tests
             return LastOrderID();
         }
 
-        /// <summary>The ticket reopened on the order screen: its sub, tax and amount.</summary>
-        public string ReopenedTotals(string orderID)
+        /// <summary>The ticket reopened on the order screen (receipt on the left or right): its sub, tax and amount.</summary>
+        public string ReopenedTotals(string orderID, bool right = false)
         {
             var result = "";
             Ui(() =>
             {
-                var frm = OpenOrderScreen(false, orderID);
+                var frm = OpenOrderScreen(right, orderID);
                 result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>The ticket reopened on the self-order screen: the subtotal it shows.</summary>
+        public string ReopenedOnTheSelfOrderScreen(string orderID)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder(orderID);
+                frm.Show();
+                // The ticket is loaded a moment after the screen shows.
+                Pump(() => Field<List<ProductOrder>>(frm, "_productPending").Any());
+                result = Field<Control>(frm, "lblSubTotal").Text;
                 frm.Dispose();
             });
             return result;

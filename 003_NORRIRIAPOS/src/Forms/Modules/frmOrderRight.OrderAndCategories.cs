@@ -323,6 +323,12 @@ namespace NORRIRIA.POS.Forms.Modules
                         Position = item.Position,
                     });
                 }
+                // LoadCustomer above added the customer's discount line before the saved lines
+                // were read; a saved discount line takes its place, so it is not counted twice.
+                if (orderDetails.Any(i => i.Type == "D"))
+                {
+                    _productPending.RemoveAll(i => i.Type.Equals("D") && !i.TempID.IsID());
+                }
                 // New lines continue numbering after the highest existing No. For example, if the
                 // lines are numbered 1, 2 and 5, the next line added is number 6. An empty order
                 // starts from 0.

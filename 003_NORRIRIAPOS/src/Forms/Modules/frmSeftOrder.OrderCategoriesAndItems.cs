@@ -89,6 +89,12 @@ namespace NORRIRIA.POS.Forms.Modules
             PrintLabelStatus = p.PrintLabelStatus,
             PrintOwnerStatus = p.PrintOwnerStatus
           });
+        // LoadCustomer above added the customer's discount line before the saved lines were read;
+        // a saved discount line takes its place, so it is not counted twice.
+        if (orderDetailList.Any(i => i.Type == "D"))
+        {
+          _productPending.RemoveAll(i => i.Type.Equals("D") && !i.TempID.IsID());
+        }
         // New items continue numbering after the highest existing No. For example, rows numbered
         // 1, 2 and 5 give 5, so the next item gets 6. With no rows it is 0.
         _numberItemInGrid = orderDetailList.Any() ? orderDetailList.Max(i => i.No) : 0;
