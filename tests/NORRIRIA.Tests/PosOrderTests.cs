@@ -229,6 +229,16 @@ namespace NORRIRIA.Tests
                 Assert.Equal("10.00|cust-ann|True", station.ReferralCard("600200"));
             });
         }
+
+        [Fact]
+        public void CustomerDiscount_OnTheSelfOrderScreen_FollowsTheEditedCustomer()
+        {
+            OnStation(station =>
+            {
+                // Two Coffees, 7.00: VIP 10% off is 0.70, member 5% off 0.35, neither none.
+                Assert.Equal(new[] { "$ 6.30", "$ 6.65", "$ 7.00" }, station.SelfOrderCustomerEdited());
+            });
+        }
     }
 
     /// <summary>
@@ -752,6 +762,46 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return result;
+        }
+
+        /// <summary>
+        /// VIP 10% and membership 5% customer discounts on; on the self-order screen, Coffee twice
+        /// for a VIP customer, then Edit customer, OK, with the customer made a member, then again
+        /// with the customer made neither; the subtotal shown after each.
+        /// </summary>
+        public string[] SelfOrderCustomerEdited()
+        {
+            var setting = DataGlobals.StoreSetting;
+            setting.DiscountVIP = true;
+            setting.DiscountVIPValue = 10m;
+            setting.DiscountMemberShip = true;
+            setting.DiscountMemberShipValue = 5m;
+            var customer = new Customer { Id = CommonHelper.GenId(), FirstName = "Vip", LastName = "", FullName = "Vip", Code = "", VIP = true, CreatedDate = DateTime.Now };
+            _Di._customerRepository.Insert(customer);
+            var totals = new List<string>();
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder("");
+                frm.Show();
+                // The new ticket is set up a moment after the screen shows.
+                Pump(() => Field<string>(frm, "OrderNo").HasValue());
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Call<object>(frm, "LoadCustomer", customer.Id, true);
+                totals.Add(Field<Control>(frm, "lblSubTotal").Text);
+                // Edit customer reloads the customer after the edit dialog's OK.
+                customer.VIP = false;
+                customer.Code = "M1";
+                _Di._customerRepository.Update(customer);
+                Call<object>(frm, "LoadCustomer", customer.Id, true);
+                totals.Add(Field<Control>(frm, "lblSubTotal").Text);
+                customer.Code = "";
+                _Di._customerRepository.Update(customer);
+                Call<object>(frm, "LoadCustomer", customer.Id, true);
+                totals.Add(Field<Control>(frm, "lblSubTotal").Text);
+                frm.Dispose();
+            });
+            return totals.ToArray();
         }
 
         /// <summary>The gift card of this number: its amount, customer and referral mark.</summary>

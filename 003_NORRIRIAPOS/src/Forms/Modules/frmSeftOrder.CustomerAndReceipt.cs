@@ -44,7 +44,8 @@ namespace NORRIRIA.POS.Forms.Modules
                     decimal rewardPoint = _customer.DiscountPatron;
                     RewardPoint = rewardPoint;
                     // VIP takes priority over membership, so at most one percentage discount is
-                    // applied. A discount value of zero or below skips the discount entirely.
+                    // applied. A discount value of zero or below skips the discount entirely, and
+                    // a customer with neither drops the discount line an earlier customer left.
                     if (DataGlobals.StoreSetting.DiscountVIP && _customer.VIP && DataGlobals.StoreSetting.DiscountVIPValue > 0)
                     {
                         DiscountCustomer(DataGlobals.StoreSetting.DiscountVIPValue);
@@ -52,6 +53,10 @@ namespace NORRIRIA.POS.Forms.Modules
                     else if (DataGlobals.StoreSetting.DiscountMemberShip && _customer.Code.HasValue() && DataGlobals.StoreSetting.DiscountMemberShipValue > 0)
                     {
                         DiscountCustomer(DataGlobals.StoreSetting.DiscountMemberShipValue);
+                    }
+                    else
+                    {
+                        _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Discount Customer");
                     }
 
                     // The totals here are taken after the discount line has been added or updated,
@@ -264,8 +269,11 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
-                    // An existing discount line is recomputed in place and its quantity reset to
-                    // 1, because the amount is already the full figure.
+                    // An existing discount line is recomputed in place, its name and description
+                    // too, and its quantity reset to 1, because the amount is already the full
+                    // figure.
+                    dis.Name = name;
+                    dis.Description = "Discount Customer";
                     dis.Qty = 1;
                     dis.Price = value * -1;
                     dis.TotalPrice = value * -1;
