@@ -239,6 +239,20 @@ namespace NORRIRIA.Tests
                 Assert.Equal(new[] { "$ 6.30", "$ 6.65", "$ 7.00" }, station.SelfOrderCustomerEdited());
             });
         }
+
+        [Fact]
+        public void Totals_PercentDiscountUnderAnOrderPromotionsMinimum_IsTakenOff_OnBothLayouts()
+        {
+            OnStation(station =>
+            {
+                // An order promotion of 10% from 50.00 takes its 10% off Coffee as it is taken
+                // (3.15); with Burger and Cheese 11.00 that is 14.15, under the minimum. The
+                // cashier's 5% off is 0.71: 13.44 taxed 8% (1.07) is 14.51.
+                station.OrderPromotion(10m, 50m);
+                foreach (var right in new[] { false, true })
+                    Assert.Equal("13.44|1.07|14.51", station.WithDiscountPercents(right, 5m));
+            });
+        }
     }
 
     /// <summary>
@@ -762,6 +776,17 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return result;
+        }
+
+        /// <summary>An order discount promotion of this percent from this minimum, running.</summary>
+        public void OrderPromotion(decimal percent, decimal minimum)
+        {
+            _Di._promotionRepository.Insert(new Promotion
+            {
+                Id = CommonHelper.GenId(), Name = "Order", PromotionType = EnumPromotionType.Discount, ApplyType = EnumPromotionApplyTo.Order,
+                ProType = "percent", ProValue = percent, ApplyMin = minimum, Enable = true, CreatedDate = DateTime.Now
+            });
+            DataGlobals.InitPromotion();
         }
 
         /// <summary>

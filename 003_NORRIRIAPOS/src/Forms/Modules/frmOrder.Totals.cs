@@ -156,7 +156,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // removed. Manual discounts stay because their Description differs.
                             if (totalPehding < promotion.ApplyMin)
                             {
-                                _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description.Equals("Auto Discount"));
+                                _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Auto Discount");
                                 discounts = productPendings.Where(i =>
                                     i.Type.Equals("D") && (i.Name.Contains("Discount %") || i.Name.Contains("Discount $$$")));
                             }

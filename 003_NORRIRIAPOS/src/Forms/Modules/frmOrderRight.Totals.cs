@@ -139,7 +139,7 @@ namespace NORRIRIA.POS.Forms.Modules
 						{
 							// Only lines marked "Auto Discount" are removed. Discounts added by
 							// hand stay even when the minimum is no longer met.
-							_productPending.RemoveAll((ProductOrder i) => i.Type.Equals("D") && i.Description.Equals("Auto Discount"));
+							_productPending.RemoveAll((ProductOrder i) => i.Type.Equals("D") && i.Description == "Auto Discount");
 							source2 = from i in source
 							where i.Type.Equals("D") && (i.Name.Contains("Discount %") || i.Name.Contains("Discount $$$"))
 							select i;
