@@ -201,14 +201,57 @@ namespace NORRIRIA.Tests
                 var id = station.VipOrderSaved();
                 Assert.Equal("13.05|1.04|14.09", station.Totals(id));
                 Assert.Equal("13.05|1.04|14.09", station.ReopenedTotals(id));
+                Assert.Equal("13.05|1.04|14.09", station.ReopenedTotals(id, true));
+                Assert.Equal("$ 13.05", station.ReopenedOnTheSelfOrderScreen(id));
             });
         }
 
         [Fact]
         public void Totals_PercentDiscountEnteredAgain_TakesTheNewRate()
         {
-            // 5% off 14.50 is 0.72 (13.78|1.10|14.88); 10% entered after it is 1.45: 13.05|1.04|14.09.
-            OnStation(station => Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercents(5m, 10m)));
+            // 5% off 14.50 is 0.72 (13.78|1.10|14.88); 10% entered after it is 1.45: 13.05|1.04|14.09,
+            // on both layouts.
+            OnStation(station =>
+            {
+                foreach (var right in new[] { false, true })
+                    Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercents(right, 5m, 10m));
+            });
+        }
+
+        [Fact]
+        public void ReferralCard_SoldOnTheLeftLayout_IsGivenToTheOrdersCustomer()
+        {
+            OnStation(station =>
+            {
+                // Coffee 3.50 + tax 0.28 = 3.78; the 10.00 referral card is given, not charged;
+                // paid in cash, the card is issued under its number.
+                Assert.Equal("GiftRef#600200|3.78|3.78", station.CoffeeWithReferralCard("600200", "10", 5m, false));
+                Assert.Equal("10.00|cust-ann|True", station.ReferralCard("600200"));
+            });
+        }
+
+        [Fact]
+        public void CustomerDiscount_OnTheSelfOrderScreen_FollowsTheEditedCustomer()
+        {
+            OnStation(station =>
+            {
+                // Two Coffees, 7.00: VIP 10% off is 0.70, member 5% off 0.35, neither none.
+                Assert.Equal(new[] { "$ 6.30", "$ 6.65", "$ 7.00" }, station.SelfOrderCustomerEdited());
+            });
+        }
+
+        [Fact]
+        public void Totals_PercentDiscountUnderAnOrderPromotionsMinimum_IsTakenOff_OnBothLayouts()
+        {
+            OnStation(station =>
+            {
+                // An order promotion of 10% from 50.00 takes its 10% off Coffee as it is taken
+                // (3.15); with Burger and Cheese 11.00 that is 14.15, under the minimum. The
+                // cashier's 5% off is 0.71: 13.44 taxed 8% (1.07) is 14.51.
+                station.OrderPromotion(10m, 50m);
+                foreach (var right in new[] { false, true })
+                    Assert.Equal("13.44|1.07|14.51", station.WithDiscountPercents(right, 5m));
+            });
         }
     }
 
@@ -608,16 +651,16 @@ namespace NORRIRIA.Tests
         }
 
         /// <summary>
-        /// Receipt on the right: Coffee, the customer Ann, then Gift Card, Sell: the card number,
-        /// Referral, the amount, OK; the referral line, the amount shown and the amount due.
+        /// Receipt on the right (or left): Coffee, the customer Ann, then Gift Card, Sell: the card
+        /// number, Referral, the amount, OK; the referral line, the amount shown and the amount due.
         /// </summary>
-        public string CoffeeWithReferralCard(string code, string amount, decimal? cash = null)
+        public string CoffeeWithReferralCard(string code, string amount, decimal? cash = null, bool right = true)
         {
             var result = "";
             _Di._customerRepository.Insert(new Customer { Id = "cust-ann", FullName = "Ann", CreatedDate = DateTime.Now });
             Ui(() =>
             {
-                var frm = OpenOrderScreen(true, "");
+                var frm = OpenOrderScreen(right, "");
                 Call<object>(frm, "SelectSaleItem", _coffee);
                 Call<object>(frm, "LoadCustomer", "cust-ann", true);
                 Answer<POS.Forms.Modules.Orders.frmSellRechargeGiftCard>(f => Call<object>(f, "sbtnSellGiftCard_Click", f, EventArgs.Empty));
@@ -706,17 +749,84 @@ namespace NORRIRIA.Tests
             return LastOrderID();
         }
 
-        /// <summary>The ticket reopened on the order screen: its sub, tax and amount.</summary>
-        public string ReopenedTotals(string orderID)
+        /// <summary>The ticket reopened on the order screen (receipt on the left or right): its sub, tax and amount.</summary>
+        public string ReopenedTotals(string orderID, bool right = false)
         {
             var result = "";
             Ui(() =>
             {
-                var frm = OpenOrderScreen(false, orderID);
+                var frm = OpenOrderScreen(right, orderID);
                 result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
                 frm.Dispose();
             });
             return result;
+        }
+
+        /// <summary>The ticket reopened on the self-order screen: the subtotal it shows.</summary>
+        public string ReopenedOnTheSelfOrderScreen(string orderID)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder(orderID);
+                frm.Show();
+                // The ticket is loaded a moment after the screen shows.
+                Pump(() => Field<List<ProductOrder>>(frm, "_productPending").Any());
+                result = Field<Control>(frm, "lblSubTotal").Text;
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>An order discount promotion of this percent from this minimum, running.</summary>
+        public void OrderPromotion(decimal percent, decimal minimum)
+        {
+            _Di._promotionRepository.Insert(new Promotion
+            {
+                Id = CommonHelper.GenId(), Name = "Order", PromotionType = EnumPromotionType.Discount, ApplyType = EnumPromotionApplyTo.Order,
+                ProType = "percent", ProValue = percent, ApplyMin = minimum, Enable = true, CreatedDate = DateTime.Now
+            });
+            DataGlobals.InitPromotion();
+        }
+
+        /// <summary>
+        /// VIP 10% and membership 5% customer discounts on; on the self-order screen, Coffee twice
+        /// for a VIP customer, then Edit customer, OK, with the customer made a member, then again
+        /// with the customer made neither; the subtotal shown after each.
+        /// </summary>
+        public string[] SelfOrderCustomerEdited()
+        {
+            var setting = DataGlobals.StoreSetting;
+            setting.DiscountVIP = true;
+            setting.DiscountVIPValue = 10m;
+            setting.DiscountMemberShip = true;
+            setting.DiscountMemberShipValue = 5m;
+            var customer = new Customer { Id = CommonHelper.GenId(), FirstName = "Vip", LastName = "", FullName = "Vip", Code = "", VIP = true, CreatedDate = DateTime.Now };
+            _Di._customerRepository.Insert(customer);
+            var totals = new List<string>();
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder("");
+                frm.Show();
+                // The new ticket is set up a moment after the screen shows.
+                Pump(() => Field<string>(frm, "OrderNo").HasValue());
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Call<object>(frm, "LoadCustomer", customer.Id, true);
+                totals.Add(Field<Control>(frm, "lblSubTotal").Text);
+                // Edit customer reloads the customer after the edit dialog's OK.
+                customer.VIP = false;
+                customer.Code = "M1";
+                _Di._customerRepository.Update(customer);
+                Call<object>(frm, "LoadCustomer", customer.Id, true);
+                totals.Add(Field<Control>(frm, "lblSubTotal").Text);
+                customer.Code = "";
+                _Di._customerRepository.Update(customer);
+                Call<object>(frm, "LoadCustomer", customer.Id, true);
+                totals.Add(Field<Control>(frm, "lblSubTotal").Text);
+                frm.Dispose();
+            });
+            return totals.ToArray();
         }
 
         /// <summary>The gift card of this number: its amount, customer and referral mark.</summary>
@@ -730,12 +840,12 @@ namespace NORRIRIA.Tests
         /// Burger with Cheese and Coffee, then Discount: percent, the value, Enter, for each value
         /// in turn; the screen's sub, tax and amount.
         /// </summary>
-        public string WithDiscountPercents(params decimal[] percents)
+        public string WithDiscountPercents(bool right, params decimal[] percents)
         {
             var result = "";
             Ui(() =>
             {
-                var frm = FilledOrder();
+                var frm = FilledOrder(right);
                 foreach (var percent in percents)
                 {
                     Answer<POS.Forms.Modules.Orders.frmDiscount>(f =>
