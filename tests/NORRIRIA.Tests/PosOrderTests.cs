@@ -241,6 +241,20 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void SelfOrder_PercentDiscountEnteredAgain_TakesTheNewRate_AlsoUnderAnOrderPromotionsMinimum()
+        {
+            OnStation(station =>
+            {
+                // Two Coffees, 7.00: 5% off, then 10% off is 0.70.
+                Assert.Equal("$ 6.30|", station.SelfOrderWithDiscountPercents(5m, 10m));
+                // An order promotion of 10% from 50.00 takes its 10% off each Coffee as it is
+                // taken (6.30, under the minimum); the cashier's 10% off is 0.63.
+                station.OrderPromotion(10m, 50m);
+                Assert.Equal("$ 5.67|", station.SelfOrderWithDiscountPercents(5m, 10m));
+            });
+        }
+
+        [Fact]
         public void Totals_PercentDiscountUnderAnOrderPromotionsMinimum_IsTakenOff_OnBothLayouts()
         {
             OnStation(station =>
@@ -827,6 +841,38 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return totals.ToArray();
+        }
+
+        /// <summary>
+        /// Self-order screen: two Coffees, then Discount: percent, the value, Enter, for each
+        /// value in turn; the subtotal shown, then the messages.
+        /// </summary>
+        public string SelfOrderWithDiscountPercents(params decimal[] percents)
+        {
+            var result = "";
+            Messages.Clear();
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder("");
+                frm.Show();
+                Pump(() => Field<string>(frm, "OrderNo").HasValue());
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                foreach (var percent in percents)
+                {
+                    Answer<POS.Forms.Modules.Orders.frmDiscount>(f =>
+                    {
+                        Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
+                        Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
+                        Field<TextBox>(f, "txtValue").Text = $"{percent:0.##}%";
+                        Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                    });
+                    Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
+                }
+                result = Field<Control>(frm, "lblSubTotal").Text + "|" + string.Join(";", Messages);
+                frm.Dispose();
+            });
+            return result;
         }
 
         /// <summary>The gift card of this number: its amount, customer and referral mark.</summary>

@@ -467,8 +467,8 @@ namespace NORRIRIA.POS.Forms.Modules
                     productName = string.Format("Discount %{0}", f._Value);
                 }
                 var emp = IsAuth.EmployeeLogin ?? new Employee();
-                // Only one "D" line is kept; a new discount replaces the amount of the existing
-                // one.
+                // Only one "D" line is kept; a new discount replaces the name and amount of the
+                // existing one.
                 var discountItem = _productPending.Where(i => i.Type.Equals("D")).Take(1).SingleOrDefault();
                 if (discountItem == null)
                 {
@@ -517,6 +517,10 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 else
                 {
+                    // The line takes the new name, which Calculator reprices a percent from,
+                    // and is no longer a customer's or automatic discount.
+                    discountItem.Name = productName;
+                    discountItem.Description = "";
                     discountItem.Qty = 1;
                     discountItem.Price = discountMoney * -1;
                     discountItem.TotalPrice = discountMoney * -1;

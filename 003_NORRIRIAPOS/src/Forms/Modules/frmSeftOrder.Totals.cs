@@ -132,7 +132,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // description stay.
                             if (getSubOrder < promotion.ApplyMin)
                             {
-                                _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description.Equals("Auto Discount"));
+                                _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Auto Discount");
                                 DiscountPercent = productPending.Where(i => i.Type.Equals("D") && i.Name.Contains("Discount %"));
                             }
                         }
