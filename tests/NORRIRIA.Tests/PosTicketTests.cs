@@ -147,11 +147,14 @@ namespace NORRIRIA.Tests
         {
             OnStation(station =>
             {
-                var id = station.AddTicket(DateTime.Now, 11, false, "Pho=12.50", "Tea=3.00");
+                var id = station.AddTicket(DateTime.Now, 11, false, "Pho=12.50", "Tea=3.00", "Rice=2.00");
 
                 station.SplitLine(id, "Tea");
+                // Split again: the second new ticket takes the next letter, not the first again.
+                station.SplitLine(id, "Rice");
 
-                Assert.Equal(new[] { "False|12.50|Pho", "False|3.00|Tea" }, station.OpenTickets());
+                Assert.Equal(new[] { "False|12.50|Pho", "False|2.00|Rice", "False|3.00|Tea" }, station.OpenTickets());
+                Assert.Equal(3, station.TicketKeys().Distinct().Count());
             });
         }
 
@@ -695,6 +698,12 @@ namespace NORRIRIA.Tests
         }
 
         /// <summary>Every ticket with its lines: complete|total|names.</summary>
+        public string[] TicketKeys()
+        {
+            using (var db = Db())
+                return db.Query<string>("SELECT [TicketKey] FROM [Orders]").ToArray();
+        }
+
         public string[] OpenTickets()
         {
             using (var db = Db())

@@ -295,9 +295,10 @@ namespace NORRIRIA.POS.Forms.Modules
                 RollNo = order.RollNumber.ToString("0");
 
                 // Collects the ticket keys of orders whose note marks them as splits of this
-                // order's TransID. Single quotes are doubled so a quote in the id stays inside the
-                // SQL string literal instead of ending it.
-                _keyExist = _Di._orderRepository.GetList(" WHERE [TicketNote] LIKE 'Split Order - Original #" + ("" + order.TransID).Replace("'", "''") + "' ").Select(i => i.TicketKey).ToList();
+                // order's TransID, written padded as in SaveOrder ("#0001"). Single quotes are
+                // doubled so a quote in the id stays inside the SQL string literal instead of
+                // ending it.
+                _keyExist = _Di._orderRepository.GetList(" WHERE [TicketNote] LIKE 'Split Order - Original #" + order.TransID.ToString("0000").Replace("'", "''") + "' ").Select(i => i.TicketKey).ToList();
             }
 
             // The action buttons are enabled only when there is at least one line to split.
