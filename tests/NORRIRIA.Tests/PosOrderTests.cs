@@ -89,7 +89,7 @@ namespace NORRIRIA.Tests
             OnStation(station =>
             {
                 // 10% off 14.50 is 1.45: 13.05 taxed 8% (1.04) is 14.09.
-                Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercent(10m));
+                Assert.Equal("13.05|1.04|14.09", station.WithDiscountPercents(false, 10m));
                 // A 15% tip of the food (14.50) is 2.18, outside the tax: 14.50 + 1.16 + 2.18.
                 Assert.Equal("2.18|17.84", station.WithTipPercent(15m));
             });
@@ -446,30 +446,6 @@ namespace NORRIRIA.Tests
             var order = _Di._orderRepository.FindById(orderID);
             var payments = _Di._orderPaymentRepository.GetList($" WHERE [OrderID] = '{orderID}' ");
             return order.Complete + "|" + string.Join(",", payments.Select(p => $"{p.Type}:{p.Value:0.00}:{p.Change:0.00}"));
-        }
-
-        /// <summary>
-        /// Burger with Cheese and Coffee, then Discount: percent, the value, Enter; the screen's
-        /// sub, tax and amount.
-        /// </summary>
-        public string WithDiscountPercent(decimal percent)
-        {
-            var result = "";
-            Ui(() =>
-            {
-                var frm = FilledOrder();
-                Answer<POS.Forms.Modules.Orders.frmDiscount>(f =>
-                {
-                    Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
-                    Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
-                    Field<TextBox>(f, "txtValue").Text = $"{percent:0.##}%";
-                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
-                });
-                Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
-                result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
-                frm.Dispose();
-            });
-            return result;
         }
 
         /// <summary>
