@@ -96,6 +96,16 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void CloverBatchClose_StoresTheTotalInCentsAsThePaxBatchDoes()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("2300|Are you sure send BathClose Request?;Send Batch Close Request: Batch closed\nTotal Card: 1\nTotal Amount: $23.00",
+                    station.CloverBatchClose(2300));
+            });
+        }
+
+        [Fact]
         public void TableEditors_ASavedTableRenamedIsOfferedForSavingOnClose_AndStoredWithItsNewName()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
@@ -371,6 +381,28 @@ namespace NORRIRIA.Tests
                 }
             });
             return string.Join("|", results) + ";" + string.Join(";", messages);
+        }
+
+        /// <summary>
+        /// A sale of these cents on a Clover terminal, then frmBatchRequest's Clover batch close on it:
+        /// the credit amount the batch row stores, then the messages shown.
+        /// </summary>
+        public string CloverBatchClose(long cents)
+        {
+            var clover = DataGlobals.CloverConfig;
+            clover.RemotePayEnable = true;
+            clover.WsUSBPayDisplay = false;
+            clover.WsEndpoint = "ws://127.0.0.1:12345/remote_pay";
+            new com.clover.remotepay.sdk.CloverConnector(clover.WsEndpoint).Sale(new com.clover.remotepay.sdk.SaleRequest { Amount = cents });
+            var messages = OnUi(() =>
+            {
+                var form = new NORRIRIA.POS.Forms.Modules.POSLinks.frmBatchRequest();
+                form.Show();
+                Pump(200);
+                Call(form, "sbtnBatchClover_Click", null, EventArgs.Empty);
+                form.Close();
+            });
+            return _Di._paxBathRequestRepository.GetList(" WHERE [DeviceName] = 'clover' ", "").Single().CreditAmount + "|" + string.Join(";", messages);
         }
 
         /// <summary>

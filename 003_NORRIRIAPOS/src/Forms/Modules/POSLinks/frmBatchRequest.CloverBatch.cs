@@ -84,7 +84,7 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                                         ResultCode = ret.Batch.id,
                                         ResultTxt = $"{ret.Batch.firstGatewayTxId}_{ret.Batch.lastGatewayTxId}",
                                         CreditCount = $"{ret.Batch.txCount:#,##0}",
-                                        CreditAmount = $"{ret.Batch.totalBatchAmount:C}",
+                                        CreditAmount = $"{ret.Batch.totalBatchAmount}",
                                         DebitCount = "",
                                         DebitAmount = "",
                                         EBTCount = "",
@@ -153,10 +153,8 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                                        + batch.LoyaltyCount.ToDecimal() + batch.CashCount.ToDecimal()
                                        + batch.CheckCount.ToDecimal();
 
-                                    // Divided by 100 on the assumption that the amounts are in
-                                    // cents. CreditAmount, however, was stored with the currency
-                                    // format "C", so it depends on whether ToDecimal can parse a
-                                    // currency string.
+                                    // Divided by 100 because the amounts are stored in cents, as
+                                    // the terminal reports them.
                                     var totalBatchAmount = (batch.CreditAmount.ToDecimal() + batch.DebitAmount.ToDecimal()
                                         + batch.EBTAmount.ToDecimal() + batch.GiftAmount.ToDecimal()
                                         + batch.LoyaltyAmount.ToDecimal() + batch.CashAmount.ToDecimal()
