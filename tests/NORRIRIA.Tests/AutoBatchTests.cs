@@ -216,6 +216,40 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void TestSale_ClosePressedWhileTheTerminalRunsIt_WaitsForTheAnswer_AndWritesThePayment()
+        {
+            OnUiThread(messages =>
+            {
+                var main = StartStation(messages);
+                var before = Payments().Select(p => p.Id).ToList();
+                // The terminal is busy with another program of the folder when the sale is sent.
+                var terminal = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "POSLinkTerminal");
+                Directory.CreateDirectory(terminal);
+                var busy = new FileStream(Path.Combine(terminal, "TCP_127_0_0_1_" + Globals.PaxSetting().DestPort + ".txt"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                var pressed = false;
+                var cashier = new System.Windows.Forms.Timer { Interval = 300 };
+                cashier.Tick += (s, e) =>
+                {
+                    var pay = Application.OpenForms.OfType<frmPayment>().FirstOrDefault(f => f.Visible && Field<Thread>(f, "process2") != null);
+                    if (pay != null && !pressed) { pressed = true; Call(pay, "sbtnClose_Click", null, EventArgs.Empty); }
+                    else if (pressed) busy.Dispose();
+                };
+                cashier.Start();
+                Field<Control>(main, "txtAmount").Text = "$12.34";
+                Call(main, "sbtnPay_Click", null, EventArgs.Empty);
+                cashier.Stop();
+                busy.Dispose();
+
+                Assert.True(pressed);
+                Assert.Contains(messages, m => m.StartsWith("PAYMENT SUCCESS") && m.Contains("Approved Amount: $12.34"));
+                var paid = Payments().Single(p => !before.Contains(p.Id));
+                Assert.Equal(12.34m, paid.Value);
+                using (var conn = Db()) conn.Execute("DELETE FROM [OrderPayments] WHERE [Id] = @Id", paid);
+                main.Close();
+            });
+        }
+
+        [Fact]
         public void SendBatchRequest_WritesBatch_MarksPayments_AndMailsTheResult()
         {
             var mails = new List<string>();

@@ -96,6 +96,15 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void PaxSale_ClosePressedWhileTheTerminalRunsIt_WaitsForTheAnswer()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("pressed|1234", station.PaxSaleClosedWhileBusy(new Random().Next(20000, 60000).ToString(), 12.34m));
+            });
+        }
+
+        [Fact]
         public void CloverBatchClose_StoresTheTotalInCentsAsThePaxBatchDoes()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
@@ -381,6 +390,42 @@ namespace NORRIRIA.Tests
                 }
             });
             return string.Join("|", results) + ";" + string.Join(";", messages);
+        }
+
+        /// <summary>
+        /// A PAX sale (POSLinks.frmPayment) sent while the terminal at this port is busy with another
+        /// program of the folder, with the dialog's close pressed meanwhile: whether it was pressed,
+        /// then the approved amount the caller reads from the dialog, or none.
+        /// </summary>
+        public string PaxSaleClosedWhileBusy(string port, decimal amount)
+        {
+            var result = "";
+            OnUi(() =>
+            {
+                var setting = DataGlobals.StoreSetting;
+                setting.POSLinkEnable = true;
+                setting.POSLinkCommType = "TCP";
+                setting.POSLinkDestIP = "127.0.0.1";
+                setting.POSLinkDestPort = port;
+                setting.POSLinkTimeOut = "60";
+                var terminal = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "POSLinkTerminal");
+                Directory.CreateDirectory(terminal);
+                var busy = new FileStream(Path.Combine(terminal, "TCP_127_0_0_1_" + port + ".txt"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                var pay = new NORRIRIA.POS.Forms.Modules.POSLinks.frmPayment("1") { TotalPay = amount };
+                var pressed = "";
+                var cashier = new System.Windows.Forms.Timer { Interval = 300 };
+                cashier.Tick += (s, e) =>
+                {
+                    if (pressed == "" && pay.Visible && Field(pay, "process2") != null) { pressed = "pressed"; Call(pay, "sbtnClose_Click", null, EventArgs.Empty); }
+                    else if (pressed != "") busy.Dispose();
+                };
+                cashier.Start();
+                pay.ShowDialog();
+                cashier.Stop();
+                busy.Dispose();
+                result = pressed + "|" + (pay._response != null ? pay._response.ApprovedAmount : "none");
+            });
+            return result;
         }
 
         /// <summary>

@@ -279,6 +279,9 @@ namespace NORRIRIA.AutoBatch.POSLinks
         private delegate void myDelegate1();
         private void sbtnClose_Click(object sender, EventArgs e)
         {
+            // While the sale runs on the terminal (Run2 polls it until Run1 has the answer), the
+            // dialog stays open: Run1 closes it with the answer the caller reads in _response.
+            if (process2 != null && process2.IsAlive) return;
             Close();
         }
 
