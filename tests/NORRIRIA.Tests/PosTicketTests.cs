@@ -84,6 +84,24 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Labels_WhileTheLabelPrinterIsOffline_StayToBePrinted_FromPrintBillAndRefund()
+        {
+            OnStation(station =>
+            {
+                var reprinted = station.AddPaidTicket(DateTime.Now, 9, "Pho=12.50");
+                var refunded = station.AddPaidTicket(DateTime.Now, 10, "Pho=12.50", "Tea=3.00");
+                station.LabelPrinterOffline(reprinted, refunded);
+
+                station.ReprintLabels(reprinted);
+                station.RefundLinesAndPrint(refunded, "Tea");
+
+                Assert.Contains(station.Messages, m => m.Contains("Label-Printer"));
+                Assert.Equal("Pho|False", station.LabelsPrinted(reprinted));
+                Assert.Equal("Pho|False,Tea|False", station.LabelsPrinted(refunded));
+            });
+        }
+
+        [Fact]
         public void Delete_TicketWithAReason_LeavesTheTickets_AndShowsInTheDeletedList()
         {
             OnStation(station =>
@@ -542,7 +560,12 @@ namespace NORRIRIA.Tests
         /// <summary>
         /// Refund screen of a ticket: ticks the named lines and presses Refund.
         /// </summary>
-        public void RefundLines(string orderID, params string[] names)
+        public void RefundLines(string orderID, params string[] names) => Refund(orderID, "sbtnRefundMoney_Click", names);
+
+        /// <summary>Refund screen of a ticket: ticks the named lines and presses Save and Print.</summary>
+        public void RefundLinesAndPrint(string orderID, params string[] names) => Refund(orderID, "sbtnSavePrint_Click", names);
+
+        void Refund(string orderID, string button, string[] names)
         {
             Ui(() =>
             {
@@ -554,7 +577,7 @@ namespace NORRIRIA.Tests
                 {
                     box.Checked = true;
                 }
-                Call<object>(frm, "sbtnRefundMoney_Click", frm, EventArgs.Empty);
+                Call<object>(frm, button, frm, EventArgs.Empty);
                 frm.Dispose();
             });
         }
@@ -1130,6 +1153,47 @@ namespace NORRIRIA.Tests
                 Call<object>(frm, "sbtnPrintBill_Click", frm, EventArgs.Empty);
                 frm.Dispose();
             });
+        }
+
+        /// <summary>
+        /// A label printer that every line of the tickets goes to, while the printers are offline
+        /// (the printer stand-in's folder cannot be made, so every print job fails).
+        /// </summary>
+        public void LabelPrinterOffline(params string[] orderIDs)
+        {
+            var label = new Config { Id = CommonHelper.GenId(), Key = Prefix.Printer, Content = "Label", Description = "Label-Printer", Type = "label", CreatedDate = DateTime.Now };
+            _Di._configRepository.Insert(label);
+            DataGlobals.InitPrinters();
+            using (var db = Db())
+            {
+                foreach (var orderID in orderIDs)
+                    db.Execute("UPDATE [OrderDetails] SET [PrinterLabel] = @label WHERE [OrderID] = @orderID", new { label = label.Id, orderID });
+            }
+            var offline = _printed + "-offline";
+            File.WriteAllText(offline, "");
+            Environment.SetEnvironmentVariable("NORRIRIA_PRINTER_DIR", Path.Combine(offline, "Printed"));
+        }
+
+        /// <summary>Print Bill of a one-line ticket (the line is selected as it opens): Label All.</summary>
+        public void ReprintLabels(string orderID)
+        {
+            Ui(() =>
+            {
+                var frm = new POS.Forms.Modules.Orders.frmPrintBill { OrderID = orderID };
+                Call<object>(frm, "frmPrintBill_Load", frm, EventArgs.Empty);
+                Call<object>(frm, "sbtnPrintLabelAll_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>Each line of a ticket: name|label printed.</summary>
+        public string LabelsPrinted(string orderID)
+        {
+            using (var db = Db())
+            {
+                return string.Join(",", db.Query<OrderDetail>("SELECT * FROM [OrderDetails] WHERE [OrderID] = @orderID ORDER BY [No]", new { orderID })
+                                          .Select(d => $"{d.ProductName}|{d.PrintLabelStatus}"));
+            }
         }
 
         /// <summary>

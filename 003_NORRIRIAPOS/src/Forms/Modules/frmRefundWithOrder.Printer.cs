@@ -407,11 +407,10 @@ namespace NORRIRIA.POS.Forms.Modules
                                 d.PrintLabelStatus = true;
                             }
 
-                            // The print result is not checked here. The label flags are saved even
-                            // if sending fails, and any problem only appears through strPrint.
-                            Templates.PrintLabels(printerView, htmlInList, ref strPrint);
-
-                            _Di._orderDetailRepository.UpdateStatusPrint(newListOrderDetailPendingPrint, "PrintLabelStatus");
+                            // The label flags are saved only when sending succeeds; a failure
+                            // appears through strPrint and the labels stay pending.
+                            if (Templates.PrintLabels(printerView, htmlInList, ref strPrint))
+                                _Di._orderDetailRepository.UpdateStatusPrint(newListOrderDetailPendingPrint, "PrintLabelStatus");
                         }
                     }
                 }
@@ -888,9 +887,8 @@ namespace NORRIRIA.POS.Forms.Modules
                             d.PrintLabelStatus = true;
                         }
 
-                        Templates.PrintLabels(printerView, htmlInList, ref strPrint);
-
-                        _Di._orderDetailRepository.UpdateStatusPrint(newListOrderDetailPendingPrint, "PrintLabelStatus");
+                        if (Templates.PrintLabels(printerView, htmlInList, ref strPrint))
+                            _Di._orderDetailRepository.UpdateStatusPrint(newListOrderDetailPendingPrint, "PrintLabelStatus");
                     }
                 }
                 #endregion label
@@ -948,9 +946,8 @@ namespace NORRIRIA.POS.Forms.Modules
                             d.PrintLabelStatus = true;
                         }
 
-                        Templates.PrintLabels(printerView, htmlInList, ref strPrint);
-
-                        _Di._orderDetailRepository.UpdateStatusPrint(newListOrderDetailPendingPrint, "PrintLabelStatus");
+                        if (Templates.PrintLabels(printerView, htmlInList, ref strPrint))
+                            _Di._orderDetailRepository.UpdateStatusPrint(newListOrderDetailPendingPrint, "PrintLabelStatus");
                     }
                 }
                 #endregion label

@@ -1066,8 +1066,10 @@ namespace NORRIRIA.POS.Forms.Modules
                                     i.PrintLabelStatus = true;
                                 }
 
+                                var labelErrorCount = msg_error.Count;
                                 Templates.PrintLabels(printerView, htmlInList, ref msg_error);
-                                _Di._orderDetailRepository.UpdateStatusPrint(details2, "PrintLabelStatus");
+                                if (msg_error.Count == labelErrorCount)
+                                    _Di._orderDetailRepository.UpdateStatusPrint(details2, "PrintLabelStatus");
                             }
                         }
                     }
@@ -1153,8 +1155,10 @@ namespace NORRIRIA.POS.Forms.Modules
                                     i.PrintLabelStatus = true;
                                 }
 
+                                var labelErrorCount = msg_error.Count;
                                 Templates.PrintLabels(printerView, htmlInList, ref msg_error);
-                                _Di._orderDetailRepository.UpdateStatusPrint(details2, "PrintLabelStatus");
+                                if (msg_error.Count == labelErrorCount)
+                                    _Di._orderDetailRepository.UpdateStatusPrint(details2, "PrintLabelStatus");
                             }
                         }
                     }

@@ -433,13 +433,12 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
                             // The flag is set on the copy, not on the order detail in the grid. It
                             // reaches storage only through UpdateStatusPrint below, which runs
-                            // whether or not PrintLabels reported a problem.
+                            // only when PrintLabels succeeds.
                             orderDetailPendingSend.PrintLabelStatus = true;
                         }
 
-                        Templates.PrintLabels(printer, labels, ref result);
-
-                        _Di._orderDetailRepository.UpdateStatusPrint(orderDetailsPendingSend, "PrintLabelStatus");
+                        if (Templates.PrintLabels(printer, labels, ref result))
+                            _Di._orderDetailRepository.UpdateStatusPrint(orderDetailsPendingSend, "PrintLabelStatus");
 
                         #endregion [Check Printer]
                     }
