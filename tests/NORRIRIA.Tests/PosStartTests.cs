@@ -81,6 +81,16 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Start_OfADatabaseFromBeforeTheTrackingDeviceModule_KeepsTheGroupsLeftOutOfReports()
+        {
+            OnStation(station =>
+            {
+                station.Start();
+                Assert.Equal("Drinks|False,Staff meals|True|migrated", station.NoneReportAfterTheTrackingDeviceModuleMigration());
+            });
+        }
+
+        [Fact]
         public void StoreSetting_DeviceRowWins_UnsetModesStayOff()
         {
             OnStation(station =>
@@ -207,6 +217,35 @@ namespace NORRIRIA.Tests
                 logo.Dispose();
             });
             return result;
+        }
+
+        /// <summary>
+        /// The database as a store had it before the tracking device module (TrackingDevices
+        /// without Module, its migration not recorded), with product groups Staff meals left out
+        /// of reports and Drinks not; then a start's InitSQL. Each group's Name|NoneReport, and
+        /// whether the migration is recorded.
+        /// </summary>
+        public string NoneReportAfterTheTrackingDeviceModuleMigration()
+        {
+            using (var db = Db())
+            {
+                db.Execute("ALTER TABLE [TrackingDevices] DROP COLUMN [Module]");
+                db.Execute("DELETE FROM [_Migration] WHERE [Key] = 'add_modulke_tracking_device2'");
+            }
+            _Di._productGroupRepository.Insert(new ProductGroup { Id = CommonHelper.GenId(), Name = "Staff meals", Type = "C", ParentID = "", Status = true, NoneReport = true });
+            _Di._productGroupRepository.Insert(new ProductGroup { Id = CommonHelper.GenId(), Name = "Drinks", Type = "C", ParentID = "", Status = true });
+            OnUiThread(() =>
+            {
+                var logo = new frmLogoStart();
+                Call<string>(logo, "InitSQL");
+                logo.Dispose();
+            });
+            using (var db = Db())
+            {
+                var groups = db.Query<ProductGroup>("SELECT * FROM [ProductGroups] ORDER BY [Name]").Select(g => g.Name + "|" + g.NoneReport);
+                var migrated = db.ExecuteScalar<int>("SELECT COUNT(*) FROM [_Migration] WHERE [Key] = 'add_modulke_tracking_device2'") == 1;
+                return string.Join(",", groups) + (migrated ? "|migrated" : "");
+            }
         }
 
         /// <summary>

@@ -614,7 +614,7 @@ namespace NORRIRIA.POS.Forms
                                           ALTER TABLE [TrackingDevices] ADD [Module] nvarchar(255);";
                     ExecuteSQL(sqlQuery, myConn3);
 
-                    sqlQuery = @"UPDATE [ProductGroups] SET [NoneReport] = 0; ";
+                    sqlQuery = @"UPDATE [ProductGroups] SET [NoneReport] = 0 WHERE [NoneReport] IS NULL; ";
                     ExecuteSQL(sqlQuery, myConn3);
                 }
 
