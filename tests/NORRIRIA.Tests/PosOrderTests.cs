@@ -103,6 +103,21 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Keypads_PercentKeyedWithThePointKey_KeepsTheFraction_InDiscountTipAndCoupon()
+        {
+            OnStation(station =>
+            {
+                // 1, 2, the point and 5 are 12.5% of 14.50 (1.8125), not 125% capped to 100%.
+                Assert.Equal("Discount %12.5|-1.81|13.71", station.WithPercentKeys("Discount", "1", "2", ".", "5"));
+                // The point first is 0.5%, not 5%: 0.07 off.
+                Assert.Equal("Discount %0.5|-0.07|15.58", station.WithPercentKeys("Discount", ".", "5"));
+                Assert.Equal("Tips %12.5|1.81|17.47", station.WithPercentKeys("Tip", "1", "2", ".", "5"));
+                // A percent coupon is rounded to whole units: 2.00 off 14.50 + 1.16.
+                Assert.Equal("Coupon %12.5|-2.00|13.66", station.WithPercentKeys("Coupon", "1", "2", ".", "5"));
+            });
+        }
+
+        [Fact]
         public void Tip_AmountKeyedOnThePad_ThenTheDotKey_StaysTheAmountKeyed()
         {
             OnStation(station =>
@@ -470,6 +485,35 @@ namespace NORRIRIA.Tests
                 });
                 Call<object>(frm, "sbtnDiscount_Click", frm, EventArgs.Empty);
                 result = $"{Field<decimal>(frm, "_receiptTotal"):0.00}|{Field<decimal>(frm, "_receiptTax"):0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>
+        /// The same order, then the pad's button (Discount, Tips or Coupon): Percent, the keys
+        /// pressed on its keypad, Enter; the line it added (name|total) and the screen's amount.
+        /// </summary>
+        public string WithPercentKeys(string pad, params string[] keys)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = FilledOrder();
+                Answer(pad == "Tip" ? "frmAddTip" : pad == "Coupon" ? "frmCouponNew" : "frmDiscount", f =>
+                {
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
+                    Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
+                    Call<object>(f, "radPercent_Click", f, EventArgs.Empty);
+                    foreach (var key in keys)
+                    {
+                        Call<object>(f, "number_Click", new POS.Forms.UserControls.Editors.taiButtonNumber { Text = key }, EventArgs.Empty);
+                    }
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtn" + pad + "_Click", frm, EventArgs.Empty);
+                var line = Field<List<ProductOrder>>(frm, "_productPending").Last(i => i.ParentID == "");
+                result = $"{line.Name}|{line.TotalPrice:0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
                 frm.Dispose();
             });
             return result;

@@ -58,21 +58,21 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         }// number_DoubleClick
         /// <summary>
         /// Rebuilds the display from the current text plus one key. Amount mode keeps the form
-        /// "$d.dd"; percent mode keeps a whole number with a trailing "%".
+        /// "$d.dd"; percent mode keeps the number typed, point included, with a trailing "%".
         /// </summary>
         private void EnterInput(string textValue)
         {
             txtValue.Text = txtValue.Text.Replace("$", "").Replace("%", "");
 
-            if (txtValue.Text.ToDouble() == 0)
+            if (txtValue.Text.ToDouble() == 0 && !txtValue.Text.EndsWith("."))
             {
                 txtValue.Text = "";
             }
 
             // In amount mode the dot is stripped and the text is kept as a string of cents; the
             // dot is put back below, two digits from the right. Example: "$1.25" then key 5 gives
-            // "1255", shown as "$12.55".
-            if (txtValue.Text.Contains("."))
+            // "1255", shown as "$12.55". A percent keeps its dot, so 1, 2, "." and 5 give 12.5.
+            if (radAmount.Checked && txtValue.Text.Contains("."))
             {
                 txtValue.Text = txtValue.Text.Replace(".", "");
             }

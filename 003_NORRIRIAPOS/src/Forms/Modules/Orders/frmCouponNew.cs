@@ -56,22 +56,23 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         }
 
         /// <summary>
-        /// Each digit is appended to a cents string: the "$", "%" and "." marks are stripped, the
-        /// digit is added, and in amount mode the point is put back before the last two digits.
-        /// With "$1.25", pressing 7 gives "1257", which is shown as "$12.57".
+        /// Each digit is appended to a cents string: the "$", "%" and, in amount mode, "." marks
+        /// are stripped, the digit is added, and in amount mode the point is put back before the
+        /// last two digits. With "$1.25", pressing 7 gives "1257", which is shown as "$12.57".
+        /// A percent keeps its point, so 1, 2, "." and 5 give 12.5.
         /// </summary>
         private void EnterInput(string textValue)
         {
             txtValue.Text = txtValue.Text.Replace("$", "").Replace("%", "");
             // A zero display such as "0.00" is emptied first, so the first digit replaces it
-            // rather than adding to leading zeros.
-            if (txtValue.Text.ToDouble() == 0)
+            // rather than adding to leading zeros; a percent's "0." is kept for the digit after it.
+            if (txtValue.Text.ToDouble() == 0 && !txtValue.Text.EndsWith("."))
             {
                 txtValue.Text = "";
             }
-            // In amount mode the decimal point is only a display mark. Removing it here means the
-            // "." key case below only ever sees text without a point.
-            if (txtValue.Text.Contains("."))
+            // In amount mode the decimal point is only a display mark and is removed here. A
+            // percent keeps its point, which the "." key case below checks for.
+            if (radAmount.Checked && txtValue.Text.Contains("."))
             {
                 txtValue.Text = txtValue.Text.Replace(".", "");
             }

@@ -156,11 +156,12 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         {
             this.txtValue.Text = this.txtValue.Text.Replace("$", "").Replace("%", "");
             // A zero value is emptied so leading zeros do not pile up in front of the first digit
-            // typed.
-            if (this.txtValue.Text.ToDouble() == 0) this.txtValue.Text = "";
-            // The decimal point is removed so the amount branch can treat the text as a plain
-            // string of cent digits and put the point back in afterwards.
-            if (this.txtValue.Text.Contains("."))
+            // typed; a percent's "0." is kept for the digit after it.
+            if (this.txtValue.Text.ToDouble() == 0 && !this.txtValue.Text.EndsWith(".")) this.txtValue.Text = "";
+            // In amount mode the decimal point is removed so the amount branch can treat the text
+            // as a plain string of cent digits and put the point back in afterwards. A percent
+            // keeps its point, so 1, 2, "." and 5 give 12.5.
+            if (radAmount.Checked && this.txtValue.Text.Contains("."))
             {
                 this.txtValue.Text = this.txtValue.Text.Replace(".", "");
             }
