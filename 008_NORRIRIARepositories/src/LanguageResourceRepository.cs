@@ -50,7 +50,7 @@ namespace NORRIRIA.Repositories
             {
                 throw new ArgumentNullException("rootKey");
             }
-            string sql = string.Format("DELETE [LanguageResource] Where {0} = @key", keyIsRootKey ? "RootKey" : "{0}Key");
+            string sql = string.Format("DELETE [LanguageResource] Where {0} = @key", keyIsRootKey ? "RootKey" : "[Key]");
 
             return this.ExecuteSQL(sql, new { key = key });
         }
