@@ -84,20 +84,23 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
-        public void Labels_WhileTheLabelPrinterIsOffline_StayToBePrinted_FromPrintBillAndRefund()
+        public void Labels_WhileTheLabelPrinterIsOffline_StayToBePrinted_FromPrintBillRefundAndSelfOrder()
         {
             OnStation(station =>
             {
                 var reprinted = station.AddPaidTicket(DateTime.Now, 9, "Pho=12.50");
                 var refunded = station.AddPaidTicket(DateTime.Now, 10, "Pho=12.50", "Tea=3.00");
-                station.LabelPrinterOffline(reprinted, refunded);
+                var kiosk = station.AddPaidTicket(DateTime.Now, 11, "Pho=12.50");
+                station.LabelPrinterOffline(reprinted, refunded, kiosk);
 
                 station.ReprintLabels(reprinted);
                 station.RefundLinesAndPrint(refunded, "Tea");
+                station.KioskLabelsAll(kiosk);
 
                 Assert.Contains(station.Messages, m => m.Contains("Label-Printer"));
                 Assert.Equal("Pho|False", station.LabelsPrinted(reprinted));
                 Assert.Equal("Pho|False,Tea|False", station.LabelsPrinted(refunded));
+                Assert.Equal("Pho|False", station.LabelsPrinted(kiosk));
             });
         }
 
@@ -1182,6 +1185,24 @@ namespace NORRIRIA.Tests
                 var frm = new POS.Forms.Modules.Orders.frmPrintBill { OrderID = orderID };
                 Call<object>(frm, "frmPrintBill_Load", frm, EventArgs.Empty);
                 Call<object>(frm, "sbtnPrintLabelAll_Click", frm, EventArgs.Empty);
+                frm.Dispose();
+            });
+        }
+
+        /// <summary>
+        /// The self-order screen on a ticket prints Label All to this station's label printer
+        /// (the label size setting only has to name a stored config).
+        /// </summary>
+        public void KioskLabelsAll(string orderID)
+        {
+            var label = _Di._configRepository.GetList($" WHERE [Key] = '{Prefix.Printer}' AND [Type] = 'label' ").First();
+            DataGlobals.ClientPrinter.PrinterLabel = DataGlobals.StoreSetting.LabelSize = label.Id;
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder(orderID);
+                frm.Show();
+                Pump(() => Field<List<POS.Models.Entity.ProductOrder>>(frm, "_productPending").Any());
+                Call<object>(frm, "Printer", "labelall", false);
                 frm.Dispose();
             });
         }

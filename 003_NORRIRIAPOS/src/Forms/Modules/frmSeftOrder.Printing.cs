@@ -275,11 +275,10 @@ namespace NORRIRIA.POS.Forms.Modules
                                 foreach (var oDetail in ordersPrint)
                                 {
                                     var html = Templates.ShowDetailLabelHTML(printerLabelView, order, oDetail, oDetail.No, ordersPrint.Count);
-                                    Templates.PrintLabels(printerLabelView, new List<string> { html }, ref messageResult);
-                                    // The label flag is set however PrintLabels fared. A failed
-                                    // label is not retried automatically; use "labelall" to
-                                    // reprint.
-                                    oDetail.PrintLabelStatus = true;
+                                    // The label flag is set only when PrintLabels succeeded, so a
+                                    // failed label stays pending and prints again.
+                                    if (Templates.PrintLabels(printerLabelView, new List<string> { html }, ref messageResult))
+                                        oDetail.PrintLabelStatus = true;
                                 }
                                 // All label flags are saved in one call after the loop finishes.
                                 _Di._orderDetailRepository.Updates(ordersPrint);
@@ -637,8 +636,8 @@ namespace NORRIRIA.POS.Forms.Modules
                                 foreach (var oDetail in ordersPrint)
                                 {
                                     var html = Templates.ShowDetailLabelHTML(printerLabelView, order, oDetail, oDetail.No, ordersPrint.Count);
-                                    Templates.PrintLabels(printerLabelView, new List<string> { html }, ref messageResult);
-                                    oDetail.PrintLabelStatus = true;
+                                    if (Templates.PrintLabels(printerLabelView, new List<string> { html }, ref messageResult))
+                                        oDetail.PrintLabelStatus = true;
                                 }
                                 _Di._orderDetailRepository.Updates(ordersPrint);
                             }
@@ -674,8 +673,8 @@ namespace NORRIRIA.POS.Forms.Modules
                                 foreach (var oDetail in ordersPrint)
                                 {
                                     var html = Templates.ShowDetailLabelHTML(printerLabelView, order, oDetail, oDetail.No, ordersPrint.Count);
-                                    Templates.PrintLabels(printerLabelView, new List<string> { html }, ref messageResult);
-                                    oDetail.PrintLabelStatus = true;
+                                    if (Templates.PrintLabels(printerLabelView, new List<string> { html }, ref messageResult))
+                                        oDetail.PrintLabelStatus = true;
                                 }
                                 _Di._orderDetailRepository.Updates(ordersPrint);
                             }
