@@ -96,11 +96,13 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
-        public void PaxSale_ClosePressedWhileTheTerminalRunsIt_WaitsForTheAnswer()
+        public void PaxSaleAndTipAdjust_ClosePressedWhileTheTerminalRunsThem_WaitForTheAnswer()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
             {
-                Assert.Equal("pressed|1234", station.PaxSaleClosedWhileBusy(new Random().Next(20000, 60000).ToString(), 12.34m));
+                var terminal = new Random().Next(20000, 60000).ToString();
+                Assert.Equal("pressed|1234", station.PaxSaleClosedWhileBusy(terminal, 12.34m));
+                Assert.Equal("pressed|000000", station.PaxAdjustClosedWhileBusy(terminal, 2m));
             });
         }
 
@@ -397,7 +399,16 @@ namespace NORRIRIA.Tests
         /// program of the folder, with the dialog's close pressed meanwhile: whether it was pressed,
         /// then the approved amount the caller reads from the dialog, or none.
         /// </summary>
-        public string PaxSaleClosedWhileBusy(string port, decimal amount)
+        public string PaxSaleClosedWhileBusy(string port, decimal amount) =>
+            PaxClosedWhileBusy(port, () => new NORRIRIA.POS.Forms.Modules.POSLinks.frmPayment("1") { TotalPay = amount },
+                               pay => ((NORRIRIA.POS.Forms.Modules.POSLinks.frmPayment)pay)._response?.ApprovedAmount);
+
+        /// <summary>The same with a tip adjust of this amount on the terminal's first sale: pressed|the adjust's result code.</summary>
+        public string PaxAdjustClosedWhileBusy(string port, decimal tip) =>
+            PaxClosedWhileBusy(port, () => new NORRIRIA.POS.Forms.Modules.POSLinks.frmAdjust { OrigRefNum = "1", TipPay = tip },
+                               adjust => ((NORRIRIA.POS.Forms.Modules.POSLinks.frmAdjust)adjust)._response?.ResultCode);
+
+        string PaxClosedWhileBusy(string port, Func<System.Windows.Forms.Form> dialog, Func<System.Windows.Forms.Form, string> answer)
         {
             var result = "";
             OnUi(() =>
@@ -411,7 +422,7 @@ namespace NORRIRIA.Tests
                 var terminal = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "POSLinkTerminal");
                 Directory.CreateDirectory(terminal);
                 var busy = new FileStream(Path.Combine(terminal, "TCP_127_0_0_1_" + port + ".txt"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
-                var pay = new NORRIRIA.POS.Forms.Modules.POSLinks.frmPayment("1") { TotalPay = amount };
+                var pay = dialog();
                 var pressed = "";
                 var cashier = new System.Windows.Forms.Timer { Interval = 300 };
                 cashier.Tick += (s, e) =>
@@ -423,7 +434,7 @@ namespace NORRIRIA.Tests
                 pay.ShowDialog();
                 cashier.Stop();
                 busy.Dispose();
-                result = pressed + "|" + (pay._response != null ? pay._response.ApprovedAmount : "none");
+                result = pressed + "|" + (answer(pay) ?? "none");
             });
             return result;
         }

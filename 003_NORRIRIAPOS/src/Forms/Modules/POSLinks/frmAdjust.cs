@@ -372,6 +372,9 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
 
         private void sbtnClose_Click(object sender, EventArgs e)
         {
+            // While the adjust runs on the terminal (Run2 polls it until Run1 has the answer), the
+            // window stays open: Run1 closes it with the answer the caller reads in _response.
+            if (process2 != null && process2.IsAlive) return;
             Close();
         }
 
