@@ -377,13 +377,17 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers {
                                     });
                                 }
                             }
-                            _categoryPending.Add(cat.Clone<ProductGroup>());
+                            if (cat != null) {
+                                _categoryPending.Add(cat.Clone<ProductGroup>());
+                            }
                         }
                     }
 
                     if (cat == null) {
                         MessageDialog.Show(Langs.T("modifier_group_not_exist", "Không tìm thấy nhóm bổ sung"), this);
-                        // This return leaves layout suspended and _isLoadData set to true.
+                        // Layout is resumed and _isLoadData cleared before this return, as at the end.
+                        SuspendUpdate.ResumeTN(this);
+                        _isLoadData = false;
                         return;
                     }
 
