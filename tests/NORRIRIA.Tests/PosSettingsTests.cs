@@ -96,6 +96,15 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void ModifierEditor_AGroupNotFoundLeavesNoLoadHanging_AGroupSentToTheBoxListsItsStoredOptionOnce()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("Không tìm thấy nhóm bổ sung|False|1|1", station.ModifierEditorGroupMissingThenBoxed("Sauces", "Chili"));
+            });
+        }
+
+        [Fact]
         public void TableEditors_ASavedTableRenamedIsOfferedForSavingOnClose_AndStoredWithItsNewName()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
@@ -371,6 +380,39 @@ namespace NORRIRIA.Tests
                 }
             });
             return string.Join("|", results) + ";" + string.Join(";", messages);
+        }
+
+        /// <summary>
+        /// The modifier editor (Modifiers.frmModifier) asked for a group that is in neither its
+        /// pending nor the stored groups: the messages, and whether it is still held as loading;
+        /// then a stored group's stored option opened and the group sent to the holding box (as
+        /// frmBoxGroup reports it): how often the option is then in the modifier lists.
+        /// </summary>
+        public string ModifierEditorGroupMissingThenBoxed(string groupName, string optionName)
+        {
+            var group = new NORRIRIA.Domain.ProductGroup { Id = CommonHelper.GenId(), Name = groupName, Type = Prefix.Modifier, Status = true, Order = 1, PageIndex = 1, ParentID = "", CreatedDate = DateTime.Now };
+            var option = new NORRIRIA.Domain.Product { Id = CommonHelper.GenId(), Name = optionName, Type = Prefix.Modifier, ProductGroupID = group.Id, Status = true, Order = 1, PageIndex = 1, Price = 1m, ParentID = "", CreatedDate = DateTime.Now };
+            _Di._productGroupRepository.Insert(group);
+            _Di._productRepository.Insert(option);
+            DataGlobals.InitModifier();
+            DataGlobals.InitModifierControl();
+            var loading = "";
+            var counts = "";
+            var messages = OnUi(() =>
+            {
+                var form = new NORRIRIA.POS.Forms.Modules.Modifiers.frmModifier();
+                form.Show();
+                Pump(300);
+                Call(form, "SelectCategory", CommonHelper.GenId());
+                loading = Field(form, "_isLoadData").ToString();
+                Call(form, "SelectCategory", group.Id);
+                Pump(300);
+                Call(form, "SelectSaleItem", option.Id);
+                Call(form, "BoxCatRemovePending", group.Id, EventArgs.Empty);
+                counts = DataGlobals.ModifierItems.Count(i => i.Id == option.Id) + "|" + DataGlobals.ModifierItemControls.Count(i => i.Id == option.Id);
+                form.Close();
+            });
+            return string.Join(";", messages) + "|" + loading + "|" + counts;
         }
 
         /// <summary>

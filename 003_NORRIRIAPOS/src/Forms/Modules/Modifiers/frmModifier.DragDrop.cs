@@ -483,12 +483,16 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                 _Di._productRepository.Inserts(adds);
             }
 
-            // Both updated and added options are appended to the global lists with a cloned
-            // control view, so the global lists can hold the same id twice after an update.
+            // Updated options that the global lists already hold are skipped; the others and the
+            // added options are appended with a cloned control view.
             if (updates.Any() || adds.Any())
             {
                 foreach (Product i in updates)
                 {
+                    if (DataGlobals.ModifierItems.Any(m => m.Id.Equals(i.Id)))
+                    {
+                        continue;
+                    }
                     DataGlobals.ModifierItems.Add(i);
                     Product clone = i.Clone<Product>();
                     DataGlobals.ModifierItemControls.Add(new ProductControlView(clone)
