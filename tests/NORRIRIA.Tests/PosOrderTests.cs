@@ -267,6 +267,25 @@ namespace NORRIRIA.Tests
                     Assert.Equal("13.44|1.07|14.51", station.WithDiscountPercents(right, 5m));
             });
         }
+
+        [Fact]
+        public void SelfOrder_LinesTheTotalsAddOrDrop_CountInTheSamePass()
+        {
+            OnStation(station =>
+            {
+                // Two Coffees, 7.00 (7.56 taxed); 2.00 reward redeemed and a 10% reward discount
+                // (of 5.56) is 0.56: 4.44. One Coffee taken off, 3.78 is under the store's 5.00
+                // minimum: the 2.00 goes and the reward discount is 10% of 3.78, 0.38: 3.12.
+                Assert.Equal(new[] { "$ 7.00", "$ 4.44", "$ 3.12" }, station.SelfOrderRedeemedThenLineOff(true));
+                // An order promotion of 10% from 5.00 (and 10% off each Coffee as it is taken):
+                // 6.30 less 10% is 5.67, as the next pass takes it. One Coffee taken off is under
+                // the minimum, the promotion's line goes: 3.15 less a reward discount of 10% of
+                // the Coffee's 3.50 and its tax 0.25, 0.38: 2.77.
+                station.OrderPromotion(10m, 5m);
+                var totals = station.SelfOrderRedeemedThenLineOff(false);
+                Assert.Equal(new[] { "$ 5.67", "$ 2.77" }, new[] { totals[0], totals[2] });
+            });
+        }
     }
 
     /// <summary>
@@ -849,6 +868,48 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return result;
+        }
+
+        /// <summary>
+        /// Reward discount of 10% on (from 1.00 spent), store minimum 5.00; on the self-order
+        /// screen two Coffees, a customer with 2.00 of reward and 20.00 spent, Redeem: the reward
+        /// discount and, when asked, the reward, Enter; then one Coffee's delete button. The
+        /// subtotal shown after the Coffees, after Redeem and after the delete.
+        /// </summary>
+        public string[] SelfOrderRedeemedThenLineOff(bool reward)
+        {
+            var setting = DataGlobals.StoreSetting;
+            setting.RewardDiscountEnable = setting.RewardDiscountPercent = true;
+            setting.RewardDiscountPoint = 10m;
+            setting.RewardDiscountMoney = 1m;
+            setting.OrderMinAmount = 5m;
+            var customer = new Customer { Id = CommonHelper.GenId(), FirstName = "Ann", LastName = "", FullName = "Ann", Code = "", DiscountPatron = 2m, TotalMonenRewardDiscount = 20m, CreatedDate = DateTime.Now };
+            _Di._customerRepository.Insert(customer);
+            _Di._customerRewardRepository.Insert(new CustomerReward { Id = CommonHelper.GenId(), CustomerID = customer.Id, Type = Prefix.RewardPoint, Point = 2m, CreatedDate = DateTime.Now });
+            var totals = new List<string>();
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder("");
+                frm.Show();
+                Pump(() => Field<string>(frm, "OrderNo").HasValue());
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                totals.Add(Field<Control>(frm, "lblSubTotal").Text);
+                Call<object>(frm, "LoadCustomer", customer.Id, true);
+                Answer<POS.Forms.Modules.Orders.frmRedeemDiscount>(f =>
+                {
+                    Call<object>(f, "sbtnDiscount_Click", f, EventArgs.Empty);
+                    if (reward) Call<object>(f, "sbtnRedeem_Click", f, EventArgs.Empty);
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "sbtnRedeem_Click", frm, EventArgs.Empty);
+                totals.Add(Field<Control>(frm, "lblSubTotal").Text);
+                var line = Field<List<ProductOrder>>(frm, "_productPending").First(i => i.Name == "Coffee");
+                Call<object>(frm, "OnDeletedItem", new DevExpress.XtraEditors.SimpleButton { Tag = line }, EventArgs.Empty);
+                totals.Add(Field<Control>(frm, "lblSubTotal").Text);
+                frm.Dispose();
+            });
+            return totals.ToArray();
         }
 
         /// <summary>The gift card of this number: its amount, customer and referral mark.</summary>

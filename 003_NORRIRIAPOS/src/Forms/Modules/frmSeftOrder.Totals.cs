@@ -20,8 +20,8 @@ namespace NORRIRIA.POS.Forms.Modules
             try
             {
                 // Works on top-level, non-deleted lines only. Modifier lines (non-empty ParentID)
-                // and deleted lines stay out of every sum that uses this list. Lines added to
-                // _productPending later in this pass are not in this snapshot.
+                // and deleted lines stay out of every sum that uses this list. It is taken again
+                // where this pass adds or removes a line, so the later sums see that change.
                 List<ProductOrder> productPending = _productPending
                                                 .Where(i => i.IsDelete == false && i.ParentID == "")
                                                 .ToList();
@@ -122,6 +122,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     Tax = 0,
                                     CreatedDate = DateTime.Now
                                 });
+                                productPending = _productPending.Where(i => i.IsDelete == false && i.ParentID == "").ToList();
                                 DiscountPercent = productPending.Where(i => i.Type.Equals("D") && i.Name.Contains("Discount %"));
                             }
                         }
@@ -133,6 +134,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             if (getSubOrder < promotion.ApplyMin)
                             {
                                 _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Auto Discount");
+                                productPending = _productPending.Where(i => i.IsDelete == false && i.ParentID == "").ToList();
                                 DiscountPercent = productPending.Where(i => i.Type.Equals("D") && i.Name.Contains("Discount %"));
                             }
                         }
@@ -185,6 +187,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             // The redemption line is removed outright when the order is below the
                             // store minimum. It is not reduced instead.
                             _productPending.Remove(productPurpet);
+                            productPending.Remove(productPurpet);
                         }
                     }
                     if (rewardDiscount != null)
