@@ -286,6 +286,18 @@ namespace NORRIRIA.Tests
                 Assert.Equal(new[] { "$ 5.67", "$ 2.77" }, new[] { totals[0], totals[2] });
             });
         }
+
+        [Fact]
+        public void SelfOrder_GiftCardEnteredAgain_KeepsWhatItPays()
+        {
+            OnStation(station =>
+            {
+                // Coffee, 3.78 with tax; a card with 2.00 left pays 2.00, and entered again it
+                // still pays 2.00, not the 1.78 left to pay after it.
+                station.AddGiftCard("600300", 5m, 3m);
+                Assert.Equal("$ 2.00", station.SelfOrderPaidByGiftCardTwice("600300"));
+            });
+        }
     }
 
     /// <summary>
@@ -910,6 +922,35 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return totals.ToArray();
+        }
+
+        /// <summary>
+        /// Self-order screen: Coffee, then twice Gift Card: the code typed, Enter, OK; the gift
+        /// card amount shown.
+        /// </summary>
+        public string SelfOrderPaidByGiftCardTwice(string code)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder("");
+                frm.Show();
+                Pump(() => Field<string>(frm, "OrderNo").HasValue());
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                for (var i = 0; i < 2; i++)
+                {
+                    Answer<POS.Forms.Modules.GiftCards.frmPayGiftCard>(f =>
+                    {
+                        Field<TextBox>(f, "txtBarcode").Text = code;
+                        Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                        Call<object>(f, "btnOK_Click", f, EventArgs.Empty);
+                    });
+                    Call<object>(frm, "sbtnPayGift_Click", frm, EventArgs.Empty);
+                }
+                result = Field<Control>(frm, "lblGift").Text;
+                frm.Dispose();
+            });
+            return result;
         }
 
         /// <summary>The gift card of this number: its amount, customer and referral mark.</summary>
