@@ -126,6 +126,15 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void ProductAndTableEditors_AGroupOrAreaNotFound_ShowTheMessage_AndLeaveNoLoadHanging()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("Không tìm thấy nhóm sản phẩm|False;Zone/Area not found|False", station.EditorsAskedForAMissingGroup());
+            });
+        }
+
+        [Fact]
         public void TableEditors_ASavedTableRenamedIsOfferedForSavingOnClose_AndStoredWithItsNewName()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
@@ -507,6 +516,30 @@ namespace NORRIRIA.Tests
         /// A saved table of a saved area picked in the table editor (frmTable) and renamed, then
         /// Close with its save question answered yes: the messages, and the name stored.
         /// </summary>
+        /// <summary>
+        /// The product editor (frmProduct) and the table editor (frmTable) asked for a group or area with a stored-form id that is nowhere: per form, the messages and
+        /// whether it is still held as loading.
+        /// </summary>
+        public string EditorsAskedForAMissingGroup()
+        {
+            var results = new List<string>();
+            foreach (var create in new Func<Form>[] { () => new frmProduct(), () => new frmTable() })
+            {
+                var loading = "";
+                var messages = OnUi(() =>
+                {
+                    var form = create();
+                    form.Show();
+                    Pump(300);
+                    Call(form, "SelectCategory", CommonHelper.GenId());
+                    loading = Field(form, "_isLoadData").ToString();
+                    form.Dispose();
+                });
+                results.Add(string.Join(",", messages) + "|" + loading);
+            }
+            return string.Join(";", results);
+        }
+
         public string TableRenamed(string name, string newName)
         {
             var area = new NORRIRIA.Domain.Area { Id = CommonHelper.GenId(), Name = "Patio", PageIndex = 1, Order = 1, CreatedDate = DateTime.Now };

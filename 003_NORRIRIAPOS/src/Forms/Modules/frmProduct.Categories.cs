@@ -168,13 +168,16 @@ namespace NORRIRIA.POS.Forms.Modules
                         if (id.IsID())
                         {
                             dataCategory = DataGlobals.ProductGroups.Where(i => i.Id.Equals(id)).Take(1).SingleOrDefault();
-                            _categoryPending.Add(dataCategory.Clone<ProductGroup>());
+                            if (dataCategory != null)
+                                _categoryPending.Add(dataCategory.Clone<ProductGroup>());
                         }
                     }
                     if (dataCategory == null)
                     {
                         MessageDialog.Show(Langs.T("product_group_not_exist", "Không tìm thấy nhóm sản phẩm"), this);
-                        // This return skips ResumeTN and leaves _isLoadData set.
+                        // Layout is resumed and _isLoadData cleared before this return, as at the end.
+                        SuspendUpdate.ResumeTN(this);
+                        _isLoadData = false;
                         return;
                     }
 

@@ -155,12 +155,14 @@ namespace NORRIRIA.POS.Forms.Modules
                         if (id.IsID())
                         {
                             area = _areaAll.Where(i => i.Id.Equals(id)).Take(1).SingleOrDefault();
-                            _areaPending.Add(area.Clone<Area>());
+                            if (area != null)
+                                _areaPending.Add(area.Clone<Area>());
                         }
                     }
                     if (area == null)
                     {
                         MessageDialog.Show(Langs.T("area_not_exist", "Zone/Area not found"), this);
+                        _isLoadData = false;
                         return;
                     }
                     txtCategory.Text = area.Name;
@@ -223,9 +225,8 @@ namespace NORRIRIA.POS.Forms.Modules
                 Globals.LogError(ex);
                 MessageDialog.Show(ex.ToAllMessages(), this);
             }
-            // Cleared on every path, including the early return for a missing area, because the
-            // finally-like reset sits outside the try only for the non-returning paths; on that
-            // return the flag stays set.
+            // Cleared on the paths that reach here; the early return for a missing area clears it
+            // itself.
             _isLoadData = false;
         }
         private void SetActiveCategory(taiButtonItem controlActive)

@@ -63,13 +63,16 @@ namespace NORRIRIA.POS.Forms.Modules
                         if (CommonHelper.IsID(id))
                         {
                             area = _areaAll.Where(i => i.Id.Equals(id)).Take(1).SingleOrDefault();
-                            _areaPending.Add(area.Clone<Area>());
+                            if (area != null)
+                                _areaPending.Add(area.Clone<Area>());
                         }
                     }
 
                     if (area == null)
                     {
                         MessageDialog.Show(Langs.T("area_not_exist", "Zone/Area not found"), this);
+                        this.ResumeTN();
+                        _isLoadData = false;
                         return;
                     }
 
@@ -106,7 +109,7 @@ namespace NORRIRIA.POS.Forms.Modules
             }
 
             // This runs after both the normal path and the catch. The early return for a missing
-            // area skips it, along with ResumeTN.
+            // area does the same, along with ResumeTN, itself.
             _isLoadData = false;
         }
 
