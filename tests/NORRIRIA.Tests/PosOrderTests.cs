@@ -303,6 +303,22 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Totals_TipThatTakesTheOrderOverOrUnderAnOrderPromotionsMinimum_IsFiguredAfterItsLine_OnBothLayouts()
+        {
+            OnStation(station =>
+            {
+                // Burger and Cheese 11.00, Coffee 3.15 (the promotion's 10% off as it is taken),
+                // tax 1.13: 15.28, under an order promotion of 10% from 16.00, whose base counts
+                // the tip. A 15% tip (2.12) takes it over: 1.42 off, and the tip is 15% of 12.73,
+                // 1.91. A 5% tip then of 12.73 (0.64) takes it under: the 1.42 goes, and the tip
+                // is 5% of 14.15, 0.71.
+                station.OrderPromotion(10m, 16m);
+                foreach (var right in new[] { false, true })
+                    Assert.Equal(new[] { "1.91|15.66", "0.71|15.99" }, station.WithTipPercents(right, 15m, 5m));
+            });
+        }
+
+        [Fact]
         public void SelfOrder_GiftCardEnteredAgain_KeepsWhatItPays()
         {
             OnStation(station =>
@@ -551,25 +567,34 @@ namespace NORRIRIA.Tests
         }
 
         /// <summary>The same order, then Tips: percent, the value, Enter; the tip line and the amount.</summary>
-        public string WithTipPercent(decimal percent)
+        public string WithTipPercent(decimal percent) => WithTipPercents(false, percent)[0];
+
+        /// <summary>
+        /// The same order (receipt on the left or right), then Tips: percent, the value, Enter, for
+        /// each value in turn; the tip line and the amount after each.
+        /// </summary>
+        public string[] WithTipPercents(bool right, params decimal[] percents)
         {
-            var result = "";
+            var results = new List<string>();
             Ui(() =>
             {
-                var frm = FilledOrder();
-                Answer<POS.Forms.Modules.Orders.frmAddTip>(f =>
+                var frm = FilledOrder(right);
+                foreach (var percent in percents)
                 {
-                    Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
-                    Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
-                    Field<TextBox>(f, "txtValue").Text = $"{percent:0.##}%";
-                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
-                });
-                Call<object>(frm, "sbtnTip_Click", frm, EventArgs.Empty);
-                var tip = Field<List<ProductOrder>>(frm, "_productPending").Single(i => i.Type == "T");
-                result = $"{tip.TotalPrice:0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}";
+                    Answer<POS.Forms.Modules.Orders.frmAddTip>(f =>
+                    {
+                        Field<DevExpress.XtraEditors.CheckButton>(f, "radAmount").Checked = false;
+                        Field<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true;
+                        Field<TextBox>(f, "txtValue").Text = $"{percent:0.##}%";
+                        Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                    });
+                    Call<object>(frm, "sbtnTip_Click", frm, EventArgs.Empty);
+                    var tip = Field<List<ProductOrder>>(frm, "_productPending").Single(i => i.Type == "T");
+                    results.Add($"{tip.TotalPrice:0.00}|{Field<decimal>(frm, "_totalAmount"):0.00}");
+                }
                 frm.Dispose();
             });
-            return result;
+            return results.ToArray();
         }
 
         /// <summary>The same order, then Tips: amount, the keys pressed in turn, Enter; the tip line and the amount.</summary>

@@ -157,6 +157,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             if (totalPehding < promotion.ApplyMin)
                             {
                                 _productPending.RemoveAll(i => i.Type.Equals("D") && i.Description == "Auto Discount");
+                                productPendings = _productPending.Where(i => i.IsDelete == false && i.ParentID == "").ToList();
                                 discounts = productPendings.Where(i =>
                                     i.Type.Equals("D") && (i.Name.Contains("Discount %") || i.Name.Contains("Discount $$$")));
                             }

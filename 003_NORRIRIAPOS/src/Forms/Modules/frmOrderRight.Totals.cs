@@ -128,8 +128,9 @@ namespace NORRIRIA.POS.Forms.Modules
 									PC = 0m,
 									Tax = 0m
 								});
-								// This query runs over the list taken before the Add, so the new
-								// auto discount line is not in it during this pass.
+								// The list is taken again after the Add, so the new auto discount
+								// line is repriced and counts in the tip base during this pass.
+								source = _productPending.Where((ProductOrder i) => !i.IsDelete && i.ParentID == "").ToList();
 								source2 = from i in source
 								where i.Type.Equals("D") && (i.Name.Contains("Discount %") || i.Name.Contains("Discount $$$"))
 								select i;
@@ -140,6 +141,7 @@ namespace NORRIRIA.POS.Forms.Modules
 							// Only lines marked "Auto Discount" are removed. Discounts added by
 							// hand stay even when the minimum is no longer met.
 							_productPending.RemoveAll((ProductOrder i) => i.Type.Equals("D") && i.Description == "Auto Discount");
+							source = _productPending.Where((ProductOrder i) => !i.IsDelete && i.ParentID == "").ToList();
 							source2 = from i in source
 							where i.Type.Equals("D") && (i.Name.Contains("Discount %") || i.Name.Contains("Discount $$$"))
 							select i;
