@@ -486,9 +486,7 @@ namespace NORRIRIA.POS.Forms.Modules
 
                             // All labels for one printer are sent as a single list. Errors are
                             // added to the shared msg_error.
-                            var labelErrorCount = msg_error.Count;
-                            Templates.PrintLabels(printerView, htmlInList, ref msg_error);
-                            if (msg_error.Count == labelErrorCount)
+                            if (Templates.PrintLabels(printerView, htmlInList, ref msg_error))
                                 _Di._orderDetailRepository.UpdateStatusPrint(details2, "PrintLabelStatus");
                         }
                     }
@@ -1066,9 +1064,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     i.PrintLabelStatus = true;
                                 }
 
-                                var labelErrorCount = msg_error.Count;
-                                Templates.PrintLabels(printerView, htmlInList, ref msg_error);
-                                if (msg_error.Count == labelErrorCount)
+                                if (Templates.PrintLabels(printerView, htmlInList, ref msg_error))
                                     _Di._orderDetailRepository.UpdateStatusPrint(details2, "PrintLabelStatus");
                             }
                         }
@@ -1155,9 +1151,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                     i.PrintLabelStatus = true;
                                 }
 
-                                var labelErrorCount = msg_error.Count;
-                                Templates.PrintLabels(printerView, htmlInList, ref msg_error);
-                                if (msg_error.Count == labelErrorCount)
+                                if (Templates.PrintLabels(printerView, htmlInList, ref msg_error))
                                     _Di._orderDetailRepository.UpdateStatusPrint(details2, "PrintLabelStatus");
                             }
                         }
