@@ -90,10 +90,14 @@ namespace NORRIRIA.Tests
         readonly Client _client;
         public PrintClientTests(Client client) { _client = client; }
 
+        /// <summary>The client answers "keep-alive" and then closes, so no connection is kept for the next request.</summary>
         static string Get(string pathAndQuery)
         {
-            using (var web = new WebClient())
-                return web.DownloadString("http://127.0.0.1:11500/" + pathAndQuery);
+            var request = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:11500/" + pathAndQuery);
+            request.KeepAlive = false;
+            using (var response = request.GetResponse())
+            using (var reader = new StreamReader(response.GetResponseStream()))
+                return reader.ReadToEnd();
         }
 
         List<ClientPrinterView> Stations() =>
