@@ -50,7 +50,7 @@ namespace NORRIRIA.Repositories
             {
                 throw new ArgumentNullException("rootKey");
             }
-            string sql = string.Format("DELETE [LanguageResource] Where {0} = @key", keyIsRootKey ? "RootKey" : "[Key]");
+            string sql = string.Format("DELETE [LanguageResources] Where {0} = @key", keyIsRootKey ? "RootKey" : "[ResourceName]");
 
             return this.ExecuteSQL(sql, new { key = key });
         }
@@ -100,6 +100,7 @@ namespace NORRIRIA.Repositories
         public virtual IEnumerable<LanguageResource> All(string languageId)
         {
             var query = from l in GetList("")
+                        where string.IsNullOrEmpty(languageId) || l.LanguageId == languageId
                         orderby l.Id
                         select l;
 
@@ -113,7 +114,7 @@ namespace NORRIRIA.Repositories
         public virtual List<LanguageResource> GetResourcesByPattern(string pattern, string languageId)
         {
             List<LanguageResource> result = new List<LanguageResource>();
-            foreach (LanguageResource LanguageResource in All(null))
+            foreach (LanguageResource LanguageResource in All(languageId))
             {
                 if (LanguageResource.ResourceName.CleanQuote().Contains(pattern))
                 {
@@ -165,7 +166,7 @@ namespace NORRIRIA.Repositories
             }
             result = defaultValue;
 
-            string query = @"SELECT * FROM [LanguageResources] WHERE KeyID = @languageId AND [Key] = @resourceKey";
+            string query = @"SELECT * FROM [LanguageResources] WHERE [LanguageId] = @languageId AND [ResourceName] = @resourceKey";
             LanguageResource languageResource = _connectionFactory.GetConnection.Query<LanguageResource>(query, new { languageId = languageId ?? string.Empty, resourceKey = resourceKey }).FirstOrDefault();
 
             if (languageResource != null)
