@@ -706,11 +706,11 @@ namespace NORRIRIA.POS.Forms
                 {
                     string sqlQuery = @"
                                           ALTER TABLE [OrderCombines] ADD [DiscountAll] bit NULL DEFAULT 0;
-                                          ALTER TABLE [OrderCombines] ADD [PrintCancelStatus] [bit] NOT NULL;
-                                          ALTER TABLE [OrderCombines] ADD [PrintStatus] [bit] NOT NULL;
-	                                      ALTER TABLE [OrderCombines] ADD [PrintNumber] [int] NOT NULL;
+                                          ALTER TABLE [OrderCombines] ADD [PrintCancelStatus] [bit] NOT NULL DEFAULT 0;
+                                          ALTER TABLE [OrderCombines] ADD [PrintStatus] [bit] NOT NULL DEFAULT 0;
+	                                      ALTER TABLE [OrderCombines] ADD [PrintNumber] [int] NOT NULL DEFAULT 0;
 	                                      ALTER TABLE [OrderCombines] ADD [PrinterName] [nvarchar](max) NULL;
-	                                      ALTER TABLE [OrderCombines] ADD [IsDelete] [bit] NOT NULL;
+	                                      ALTER TABLE [OrderCombines] ADD [IsDelete] [bit] NOT NULL DEFAULT 0;
 	                                      ALTER TABLE [OrderCombines] ADD [Description] [ntext] NULL;
 	                                      ALTER TABLE [OrderCombines] ADD [PrinterCheckList] [nvarchar](max) NULL;
 	                                      ALTER TABLE [OrderCombines] ADD [PrinterOwner] [nvarchar](max) NULL;
