@@ -125,6 +125,9 @@ namespace NORRIRIA.Restore
                                                     ALTER DATABASE [{0}] SET ONLINE", safeName);
                         command = new SqlCommand(sqlRestore, con);
                         command.Parameters.AddWithValue("@path", dialog.FileName);
+                        // No timeout either: a restore that ran past the default would be cut off
+                        // after SET OFFLINE, before the SET ONLINE at the end of its batch.
+                        command.CommandTimeout = 0;
                         command.ExecuteNonQuery();
                     }
                     catch
@@ -149,6 +152,7 @@ namespace NORRIRIA.Restore
                                                         ALTER DATABASE [{0}] SET ONLINE;", safeName);
                             command = new SqlCommand(sqlRestore, con);
                             command.Parameters.AddWithValue("@path", dialog.FileName);
+                            command.CommandTimeout = 0;
                             // These are the logical names read from the file list, which MOVE
                             // needs to relocate each file.
                             command.Parameters.AddWithValue("@dataName", mdfData);
@@ -171,6 +175,7 @@ namespace NORRIRIA.Restore
                                                         ALTER DATABASE [{0}] SET ONLINE;", safeName);
                             command = new SqlCommand(sqlRestore, con);
                             command.Parameters.AddWithValue("@path", dialog.FileName);
+                            command.CommandTimeout = 0;
                             command.Parameters.AddWithValue("@dataName", mdfData);
                             command.Parameters.AddWithValue("@dataFile", moveFilePath + "_" + dbName + ".mdf");
                             command.Parameters.AddWithValue("@logName", mdfLog);
