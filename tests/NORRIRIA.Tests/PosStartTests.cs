@@ -91,6 +91,26 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Start_OfADatabaseWithCombinedLinesFromBeforeTheirPrintColumns_AddsThem()
+        {
+            OnStation(station =>
+            {
+                station.Start();
+                Assert.Equal("False|False|0|False|migrated", station.CombineColumnsAfterTheirMigration());
+            });
+        }
+
+        [Fact]
+        public void LanguageResources_FoundInTheAskedLanguage_AndDeletedByName()
+        {
+            OnStation(station =>
+            {
+                station.Start();
+                Assert.Equal("Hello|Hola|2|0", station.LanguageResourceLookups());
+            });
+        }
+
+        [Fact]
         public void StoreSetting_DeviceRowWins_UnsetModesStayOff()
         {
             OnStation(station =>
@@ -246,6 +266,54 @@ namespace NORRIRIA.Tests
                 var migrated = db.ExecuteScalar<int>("SELECT COUNT(*) FROM [_Migration] WHERE [Key] = 'add_modulke_tracking_device2'") == 1;
                 return string.Join(",", groups) + (migrated ? "|migrated" : "");
             }
+        }
+
+        /// <summary>
+        /// The database as a store had it before the combined order lines took their print columns
+        /// (those columns dropped, that migration not recorded), with one combined line in it;
+        /// then a start's InitSQL. The line's PrintCancelStatus|PrintStatus|PrintNumber|IsDelete,
+        /// and whether the migration is recorded.
+        /// </summary>
+        public string CombineColumnsAfterTheirMigration()
+        {
+            _Di._orderCombineRepository.Insert(new OrderCombine { Id = CommonHelper.GenId(), OrderID = CommonHelper.GenId(), ProductName = "Tea", Price = 2, Qualtity = 1 });
+            using (var db = Db())
+            {
+                db.Execute("ALTER TABLE [OrderCombines] DROP COLUMN [PrintCancelStatus], [PrintStatus], [PrintNumber], [IsDelete]");
+                db.Execute("DELETE FROM [_Migration] WHERE [Key] = 'add_column_to_order_combine'");
+            }
+            OnUiThread(() =>
+            {
+                var logo = new frmLogoStart();
+                Call<string>(logo, "InitSQL");
+                logo.Dispose();
+            });
+            using (var db = Db())
+            {
+                var line = (IDictionary<string, object>)db.Query("SELECT * FROM [OrderCombines]").Single();
+                var values = new[] { "PrintCancelStatus", "PrintStatus", "PrintNumber", "IsDelete" }.Select(c => line.TryGetValue(c, out var v) ? Convert.ToString(v) : "missing");
+                var migrated = db.ExecuteScalar<int>("SELECT COUNT(*) FROM [_Migration] WHERE [Key] = 'add_column_to_order_combine'") == 1;
+                return string.Join("|", values) + (migrated ? "|migrated" : "");
+            }
+        }
+
+        /// <summary>
+        /// One resource name in two languages: what the repository's pattern search finds in the
+        /// first, what GetResource reads in the second, how many rows the delete by name removes
+        /// and how many of them are left (an error's type name in place of a step that fails).
+        /// </summary>
+        public string LanguageResourceLookups()
+        {
+            string first = CommonHelper.GenId(), second = CommonHelper.GenId();
+            var repository = _Di._languageResourceRepository;
+            repository.Insert(new LanguageResource { Id = CommonHelper.GenId(), LanguageId = first, ResourceName = "test.greeting", ResourceValue = "Hello", CreatedDate = DateTime.Now });
+            repository.Insert(new LanguageResource { Id = CommonHelper.GenId(), LanguageId = second, ResourceName = "test.greeting", ResourceValue = "Hola", CreatedDate = DateTime.Now });
+            string Step(Func<object> step) { try { return Convert.ToString(step()); } catch (Exception ex) { return ex.GetType().Name; } }
+            return string.Join("|",
+                Step(() => string.Join(",", repository.GetResourcesByPattern("test.greet", first).Select(r => r.ResourceValue))),
+                Step(() => repository.GetResource("test.greeting", second)),
+                Step(() => repository.DeleteLanguageResources("test.greeting", false)),
+                Step(() => repository.All(null).Count(r => r.ResourceName == "test.greeting")));
         }
 
         /// <summary>
