@@ -104,6 +104,8 @@ namespace NORRIRIA.POS.Forms.Modules
             }
             catch (Exception ex)
             {
+                // Layout is resumed here too, so a failed fill does not leave the form frozen.
+                this.ResumeTN();
                 Globals.LogError(ex);
                 MessageDialog.Show(ex.ToAllMessages(), this);
             }

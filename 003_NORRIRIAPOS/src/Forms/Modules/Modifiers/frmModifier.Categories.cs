@@ -449,6 +449,8 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers {
 
                 SuspendUpdate.ResumeTN(this);
             } catch (Exception ex) {
+                // Layout is resumed here too, so a failed fill does not leave the form frozen.
+                SuspendUpdate.ResumeTN(this);
                 Globals.LogError(ex);
                 MessageDialog.Show(ex.ToAllMessages(), this);
             }
