@@ -316,6 +316,8 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                 new Thread(() =>
                                 {
                                     Thread.Sleep(200);
+                                    try
+                                    {
                                     ProductGroup objItem = DataGlobals.ModifierGroups.Where(i => i.Id.Equals(itemID)).Take(1).SingleOrDefault();
                                     if (objItem != null)
                                     {
@@ -343,6 +345,16 @@ namespace NORRIRIA.POS.Forms.Modules.Modifiers
                                         // The worker thread assigns Tag on the new button
                                         // directly, not through Invoke.
                                         btnGroup.Tag = group;
+                                    }
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Globals.LogError(ex, "");
+                                    }
+                                    finally
+                                    {
+                                        // Close is re-enabled whether or not the group was found
+                                        // and saved, as for a dropped option.
                                         Invoke(new MethodInvoker(() => { sbtnClose.Enabled = true; }));
                                     }
                                 }).Start();
