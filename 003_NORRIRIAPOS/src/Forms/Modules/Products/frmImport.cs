@@ -266,6 +266,15 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                                 });
                             }
                         }
+                        // A stored order-type price row (the view gives an empty Id where there is
+                        // none, and then the item's price shows) takes the imported price too.
+                        foreach (var price in prices.Where(i => i.ProductID == product.Id && i.Id.HasValue()))
+                        {
+                            var dbData = _Di._productPriceRepository.FindById(price.Id);
+                            dbData.Price = product.Price;
+                            dbData.UpdatedDate = DateTime.Now;
+                            productPricesUpdate.Add(dbData);
+                        }
                     }
 
                     // The link is moved from the temporary import id to the stored item id, so
@@ -377,6 +386,14 @@ namespace NORRIRIA.POS.Forms.Modules.Products
                         product.Price = modifierName.Price;
                         product.Status = true;
                         product.UpdatedDate = DateTime.Now;
+                        // Its stored order-type price rows take the new price too, as an item's do.
+                        foreach (var price in product.ProductPrices.Where(i => i.Id.HasValue()))
+                        {
+                            var dbData = _Di._productPriceRepository.FindById(price.Id);
+                            dbData.Price = product.Price;
+                            dbData.UpdatedDate = DateTime.Now;
+                            productPricesUpdate.Add(dbData);
+                        }
 
                         var modPerPage = DataGlobals.StoreSetting.Grid_SaleItem_Column * DataGlobals.StoreSetting.Grid_SaleItem_Row;
                         var pageIndex = (product.Order) / modPerPage + (product.Order % modPerPage > 0 ? 1 : 0);
@@ -391,6 +408,8 @@ namespace NORRIRIA.POS.Forms.Modules.Products
             _Di._productGroupRepository.Inserts(modifierGroupsInsert);
             _Di._productRepository.Updates(modifierItemsUpdate);
             _Di._productRepository.Inserts(modifierItemsInsert);
+            // The stored order-type prices of both the items and the modifiers.
+            _Di._productPriceRepository.Updates(productPricesUpdate);
 
             foreach (var modifier in _modifiers)
             {
