@@ -135,6 +135,25 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void ModifierAndProductEditors_AFailedGroupFillLeavesNoLayoutHeld_AGroupDroppedThatIsNotSharedGivesCloseBack()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("False;False", station.EditorsFailingAGroupFill());
+                Assert.Equal("True;True", station.EditorsDroppingAnUnsharedGroup());
+            });
+        }
+
+        [Fact]
+        public void ProductImport_AnItemAndAModifierImportedAgainWithANewPrice_TakeItInTheirOrderTypePrices()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("Import items successful!|3.00|1.50", station.ImportedAgainWithANewPrice(2m, 3m, 1m, 1.5m));
+            });
+        }
+
+        [Fact]
         public void TableEditors_ASavedTableRenamedIsOfferedForSavingOnClose_AndStoredWithItsNewName()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
@@ -513,10 +532,6 @@ namespace NORRIRIA.Tests
         }
 
         /// <summary>
-        /// A saved table of a saved area picked in the table editor (frmTable) and renamed, then
-        /// Close with its save question answered yes: the messages, and the name stored.
-        /// </summary>
-        /// <summary>
         /// The product editor (frmProduct) and the table editor (frmTable) asked for a group or area with a stored-form id that is nowhere: per form, the messages and
         /// whether it is still held as loading.
         /// </summary>
@@ -540,6 +555,99 @@ namespace NORRIRIA.Tests
             return string.Join(";", results);
         }
 
+        /// <summary>
+        /// The modifier editor and the product editor asked for a group while a pending group
+        /// without an id makes the fill throw: per form, whether its layout is still held.
+        /// </summary>
+        public string EditorsFailingAGroupFill()
+        {
+            var held = typeof(SuspendUpdate).GetField("_suspended", BindingFlags.Static | BindingFlags.NonPublic);
+            var results = new List<string>();
+            foreach (var create in new Func<Form>[] { () => new NORRIRIA.POS.Forms.Modules.Modifiers.frmModifier(), () => new frmProduct() })
+            {
+                OnUi(() =>
+                {
+                    var form = create();
+                    form.Show();
+                    Pump(300);
+                    ((List<NORRIRIA.Domain.ProductGroup>)Field(form, "_categoryPending")).Add(new NORRIRIA.Domain.ProductGroup());
+                    Call(form, "SelectCategory", CommonHelper.GenId());
+                    results.Add(((HashSet<Control>)held.GetValue(null)).Contains(form).ToString());
+                    form.Dispose();
+                });
+            }
+            return string.Join(";", results);
+        }
+
+        /// <summary>
+        /// The modifier editor and the product editor given a drop, on the first group cell, of a
+        /// group with a stored-form id that is not in the shared group list: per form, whether
+        /// Close is enabled again once the save thread is done.
+        /// </summary>
+        public string EditorsDroppingAnUnsharedGroup()
+        {
+            var results = new List<string>();
+            foreach (var create in new Func<Form>[] { () => new NORRIRIA.POS.Forms.Modules.Modifiers.frmModifier(), () => new frmProduct() })
+            {
+                OnUi(() =>
+                {
+                    var form = create();
+                    form.Show();
+                    Pump(300);
+                    var group = new NORRIRIA.Domain.ProductGroup { Id = CommonHelper.GenId(), Name = "Lost", Status = false };
+                    var layout = (Control)Field(form, "tableLayoutCategory");
+                    Call(form, "BuildCatCellRects");
+                    var cell = ((Dictionary<System.Drawing.Point, System.Drawing.Rectangle>)Field(form, "CellCatRects"))[new System.Drawing.Point(0, 0)];
+                    var at = layout.PointToScreen(new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+                    var data = new DataObject("MyData", group.MakeButton());
+                    Call(form, "tableLayoutCategory_DragDrop", layout, new DragEventArgs(data, 0, at.X, at.Y, DragDropEffects.All, DragDropEffects.All));
+                    Pump(800);
+                    results.Add(((Control)Field(form, "sbtnClose")).Enabled.ToString());
+                    form.Dispose();
+                });
+            }
+            return string.Join(";", results);
+        }
+
+        /// <summary>
+        /// A stored item and a stored modifier, each with a stored price row per order type,
+        /// imported again (frmImport, as read from a sheet) with a new price: the messages, then
+        /// the prices their order-type rows then hold.
+        /// </summary>
+        public string ImportedAgainWithANewPrice(decimal itemPrice, decimal newItemPrice, decimal modifierPrice, decimal newModifierPrice)
+        {
+            var group = new NORRIRIA.Domain.ProductGroup { Id = CommonHelper.GenId(), Name = "Teas", Type = Prefix.Product, Status = true, Order = 1, PageIndex = 1, ParentID = "", CreatedDate = DateTime.Now };
+            var item = new NORRIRIA.Domain.Product { Id = CommonHelper.GenId(), Name = "Green tea", Type = Prefix.Product, ProductGroupID = group.Id, Status = true, Order = 1, PageIndex = 1, Price = itemPrice, ParentID = "", CreatedDate = DateTime.Now };
+            var modifierGroup = new NORRIRIA.Domain.ProductGroup { Id = CommonHelper.GenId(), Name = "Cup sizes", Type = Prefix.Modifier, Status = true, Order = 1, PageIndex = 1, ParentID = "", CreatedDate = DateTime.Now };
+            var modifier = new NORRIRIA.Domain.Product { Id = CommonHelper.GenId(), Name = "Large cup", Type = Prefix.Modifier, ProductGroupID = modifierGroup.Id, Status = true, Order = 1, PageIndex = 1, Price = modifierPrice, ParentID = "", CreatedDate = DateTime.Now };
+            _Di._productGroupRepository.Insert(group);
+            _Di._productRepository.Insert(item);
+            _Di._productGroupRepository.Insert(modifierGroup);
+            _Di._productRepository.Insert(modifier);
+            foreach (var orderType in DataGlobals.OrderTypes)
+            {
+                _Di._productPriceRepository.Insert(new NORRIRIA.Domain.ProductPrice { Id = CommonHelper.GenId(), ProductID = item.Id, OrderTypeID = orderType.Id, Price = itemPrice, CreatedDate = DateTime.Now });
+                _Di._productPriceRepository.Insert(new NORRIRIA.Domain.ProductPrice { Id = CommonHelper.GenId(), ProductID = modifier.Id, OrderTypeID = orderType.Id, Price = modifierPrice, CreatedDate = DateTime.Now });
+            }
+            DataGlobals.InitProduct();
+            DataGlobals.InitModifier();
+            var messages = OnUi(() =>
+            {
+                var form = new NORRIRIA.POS.Forms.Modules.Products.frmImport();
+                ((List<NORRIRIA.Domain.ProductGroup>)Field(form, "_productGroups")).Add(new NORRIRIA.Domain.ProductGroup { Id = "g1", Name = group.Name });
+                ((List<NORRIRIA.Domain.Product>)Field(form, "_products")).Add(new NORRIRIA.Domain.Product { Id = "p1", ProductGroupID = "g1", Name = item.Name, Price = newItemPrice });
+                ((List<NORRIRIA.Domain.ProductGroup>)Field(form, "_modifierGroups")).Add(new NORRIRIA.Domain.ProductGroup { Id = "g2", Name = modifierGroup.Name });
+                ((List<NORRIRIA.Domain.Product>)Field(form, "_modifierItems")).Add(new NORRIRIA.Domain.Product { Id = "m1", ProductGroupID = "g2", Name = modifier.Name, Price = newModifierPrice });
+                Call(form, "sbtnSave_Click", null, EventArgs.Empty);
+            });
+            Func<string, string> prices = id => string.Join(",", _Di._productPriceRepository.GetList($" WHERE [ProductID] = '{id}' ", "").Select(i => i.Price.ToString("0.00")).Distinct());
+            return string.Join(";", messages) + "|" + prices(item.Id) + "|" + prices(modifier.Id);
+        }
+
+        /// <summary>
+        /// A saved table of a saved area picked in the table editor (frmTable) and renamed, then
+        /// Close with its save question answered yes: the messages, and the name stored.
+        /// </summary>
         public string TableRenamed(string name, string newName)
         {
             var area = new NORRIRIA.Domain.Area { Id = CommonHelper.GenId(), Name = "Patio", PageIndex = 1, Order = 1, CreatedDate = DateTime.Now };
