@@ -357,6 +357,22 @@ namespace NORRIRIA.Tests
                 Assert.Equal("cash|12.50", station.PaymentRows(id));
             });
         }
+
+        [Fact]
+        public void OrderScreens_TicketLeftOpenByAnotherStationOverFifteenMinutesAgo_TheCashierWhoOpensItTakesItsLock()
+        {
+            OnStation(station =>
+            {
+                station.AddCashier("5555", "role_edit_ticket");
+                station.Passcode("role_edit_ticket", "5555");
+
+                // Receipt on the left (frmOrder), then on the right (frmOrderRight).
+                Assert.Equal("True|this", station.OpenTicketLockedElsewhere(false, 20));
+                Assert.Equal("True|this", station.OpenTicketLockedElsewhere(true, 20));
+                Assert.Empty(station.Messages);
+            });
+        }
+
     }
 
     /// <summary>
@@ -1241,5 +1257,31 @@ namespace NORRIRIA.Tests
             });
             return result;
         }
+
+        /// <summary>
+        /// An open ticket that another station opened minutesAgo; the logged-in user opens it on
+        /// the order screen (receipt on the left or right). Returns the ticket's stored lock while
+        /// the screen is open: open|"this" when it names this station, else the station named.
+        /// </summary>
+        public string OpenTicketLockedElsewhere(bool right, int minutesAgo)
+        {
+            DataGlobals.StoreSetting.RolesPassCode = "";
+            var id = AddTicket(DateTime.Now, 14, false, "Pho=12.50");
+            using (var db = Db())
+                db.Execute("UPDATE [Orders] SET [IsOpen] = 1, [OpenedDate] = @at, [OpenedDeviceID] = 'other-station' WHERE [Id] = @id", new { at = DateTime.Now.AddMinutes(-minutesAgo), id });
+            var result = "";
+            Ui(() =>
+            {
+                var typeID = DataGlobals.OrderTypes.First().Id;
+                Form frm = right ? (Form)new frmOrderRight(id, typeID, "") : new frmOrder(id, typeID, "");
+                frm.Show();
+                Pump(() => Field<Order>(frm, "_orderEdit") != null);
+                var order = _Di._orderRepository.FindById(id);
+                result = order.IsOpen + "|" + (order.OpenedDeviceID == Globals.DeviceID ? "this" : order.OpenedDeviceID);
+                frm.Dispose();
+            });
+            return result;
+        }
+
     }
 }

@@ -202,7 +202,7 @@ namespace NORRIRIA.POS.Forms.Modules
                     if (order.OpenedDate.HasValue && order.OpenedDeviceID != Globals.DeviceID)
                     {
                         // For example, a ticket opened by another device at 10:00 blocks others
-                        // until 10:15.
+                        // until 10:15; the device that opens it after that takes it over.
                         var dtOpen = order.OpenedDate.Value.AddMinutes(15);
                         if (dtOpen > DateTime.Now)
                         {
@@ -210,6 +210,8 @@ namespace NORRIRIA.POS.Forms.Modules
                             Close();
                             return;
                         }
+                        order.OpenedDate = DateTime.Now;
+                        order.OpenedDeviceID = Globals.DeviceID;
                     }
                     else
                     {

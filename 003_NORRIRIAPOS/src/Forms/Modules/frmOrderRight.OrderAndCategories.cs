@@ -188,15 +188,16 @@ namespace NORRIRIA.POS.Forms.Modules
                 }
                 this.OrderNo = orderNo;
                 // Owners skip the lock check and always take the order over. Any other user takes
-                // it only when the order is not open, has no open date, or was opened by this
-                // device.
+                // it when the order is not open, has no open date, was opened by this device, or
+                // holds another device's lock that has expired.
                 if (order.IsOpen && !IsAuth.IsOwner)
                 {
                     if (order.OpenedDate.HasValue && order.OpenedDeviceID != Globals.DeviceID)
                     {
                         // The edit lock expires 15 minutes after OpenedDate. Another device is
                         // refused only while it holds a lock younger than that. For example, if
-                        // the order was opened at 10:00, other terminals are refused until 10:15.
+                        // the order was opened at 10:00, other terminals are refused until 10:15,
+                        // and the terminal that opens it after that claims the lock.
                         var tt = order.OpenedDate.Value.AddMinutes(15);
                         if (tt > DateTime.Now)
                         {
@@ -204,6 +205,8 @@ namespace NORRIRIA.POS.Forms.Modules
                             Close();
                             return;
                         }
+                        order.OpenedDate = DateTime.Now;
+                        order.OpenedDeviceID = Globals.DeviceID;
                     }
                     else
                     {
