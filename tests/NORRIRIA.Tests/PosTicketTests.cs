@@ -373,6 +373,20 @@ namespace NORRIRIA.Tests
             });
         }
 
+        [Fact]
+        public void SelfOrder_GiftOrReferralCardOnACompletedOrder_IsStoredUnderItsNumber_WithWhatItAdded()
+        {
+            // Each on a station of its own, so each is the first card the store sells (no in-stock
+            // counter row yet).
+            foreach (var line in new[] { "GiftCard#600100", "GiftRef#600200" })
+            {
+                OnStation(station =>
+                {
+                    Assert.Equal("25.00|25.00", station.KioskCardSold(line, 25m));
+                    Assert.Empty(station.Messages);
+                });
+            }
+        }
     }
 
     /// <summary>
@@ -1283,5 +1297,32 @@ namespace NORRIRIA.Tests
             return result;
         }
 
+        /// <summary>
+        /// Self-order screen: the customer, a card line as Sell Gift Card hands it over
+        /// ("GiftCard#" or "GiftRef#" and the number), the order saved complete. Returns the card
+        /// found by its number: amount|what its history says was added, or "" when none is found.
+        /// </summary>
+        public string KioskCardSold(string name, decimal amount)
+        {
+            var code = name.Substring(name.IndexOf('#') + 1);
+            DataGlobals.StoreSetting.OrderNameRequired = false;
+            var customer = new Customer { Id = CommonHelper.GenId(), FirstName = "Ann", FullName = "Ann", CreatedDate = DateTime.Now };
+            _Di._customerRepository.Insert(customer);
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder("", false, "Ann");
+                frm.Show();
+                Call<object>(frm, "LoadCustomer", customer.Id, true);
+                Field<List<POS.Models.Entity.ProductOrder>>(frm, "_productPending").Add(new POS.Models.Entity.ProductOrder
+                {
+                    TempID = CommonHelper.GenIdTemp(), Name = name, ParentID = "", ProductID = "", Qty = 1, Type = name.StartsWith("GiftRef") ? "GiftRef" : "Gift",
+                    Price = amount, TotalPrice = amount, Amount = amount, EmployeeID = "", EmployeeName = ""
+                });
+                Call<bool>(frm, "SaveOrder", true);
+                frm.Dispose();
+            });
+            var card = _Di._giftCardRepository.FindByKey("Code", code.EncryptBase64());
+            return card == null ? "" : $"{card.Amount:0.00}|" + string.Join(",", _Di._giftCardHistoryRepository.GetList($" WHERE [GiftID] = '{card.Id}' ").Select(h => $"{h.Added:0.00}"));
+        }
     }
 }

@@ -1018,7 +1018,8 @@ namespace NORRIRIA.POS.Forms.Modules
                                 {
                                     cf = new Config
                                     {
-                                        Content = "0"
+                                        Content = "0",
+                                        Key = "giftCard_InStock"
                                     };
                                 }
                                 cf.Content = (cf.Content.ToDecimal(0) - 1).ToString("0");
@@ -1055,7 +1056,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         // requires on completion. Its amount is rounded to 3 decimals.
                         if (productOrder.Type == "GiftRef")
                         {
-                            string codeGift = order.ProductName.Replace("GiftRef#", "").EncryptBase64();
+                            string codeGift = productOrder.Name.Replace("GiftRef#", "").EncryptBase64();
                             var giftCard = _Di._giftCardRepository.FindByKey("Code", codeGift);
                             if (giftCard is null)
                             {
@@ -1085,7 +1086,8 @@ namespace NORRIRIA.POS.Forms.Modules
                                 {
                                     cf = new Config
                                     {
-                                        Content = "0"
+                                        Content = "0",
+                                        Key = "giftCard_InStock"
                                     };
                                 }
                                 cf.Content = (cf.Content.ToDecimal(0) - 1).ToString("0");
@@ -1110,7 +1112,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 GiftID = giftCard.Id,
                                 OrderID = _orderNew.Id,
                                 Spent = 0,
-                                Added = order.Price,
+                                Added = Math.Round(productOrder.Price, 3),
                                 EmployeeID = order.EmployeeID,
                                 Customer = _orderNew.CustomerName,
                                 LastUsed = DateTime.Now,
