@@ -149,7 +149,7 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    MessageDialog.Show("Error : " + CloverForm.RefundPaymentResponse.Message, this);
+                                    MessageDialog.Show("Error : " + CloverForm.RefundPaymentResponse?.Message, this);
                                     return false;
                                 }
 
