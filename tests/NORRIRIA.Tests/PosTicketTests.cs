@@ -357,6 +357,36 @@ namespace NORRIRIA.Tests
                 Assert.Equal("cash|12.50", station.PaymentRows(id));
             });
         }
+
+        [Fact]
+        public void OrderScreens_TicketLeftOpenByAnotherStationOverFifteenMinutesAgo_TheCashierWhoOpensItTakesItsLock()
+        {
+            OnStation(station =>
+            {
+                station.AddCashier("5555", "role_edit_ticket");
+                station.Passcode("role_edit_ticket", "5555");
+
+                // Receipt on the left (frmOrder), then on the right (frmOrderRight).
+                Assert.Equal("True|this", station.OpenTicketLockedElsewhere(false, 20));
+                Assert.Equal("True|this", station.OpenTicketLockedElsewhere(true, 20));
+                Assert.Empty(station.Messages);
+            });
+        }
+
+        [Fact]
+        public void SelfOrder_GiftOrReferralCardOnACompletedOrder_IsStoredUnderItsNumber_WithWhatItAdded()
+        {
+            // Each on a station of its own, so each is the first card the store sells (no in-stock
+            // counter row yet).
+            foreach (var line in new[] { "GiftCard#600100", "GiftRef#600200" })
+            {
+                OnStation(station =>
+                {
+                    Assert.Equal("25.00|25.00", station.KioskCardSold(line, 25m));
+                    Assert.Empty(station.Messages);
+                });
+            }
+        }
     }
 
     /// <summary>
@@ -1240,6 +1270,59 @@ namespace NORRIRIA.Tests
                 frm.Dispose();
             });
             return result;
+        }
+
+        /// <summary>
+        /// An open ticket that another station opened minutesAgo; the logged-in user opens it on
+        /// the order screen (receipt on the left or right). Returns the ticket's stored lock while
+        /// the screen is open: open|"this" when it names this station, else the station named.
+        /// </summary>
+        public string OpenTicketLockedElsewhere(bool right, int minutesAgo)
+        {
+            DataGlobals.StoreSetting.RolesPassCode = "";
+            var id = AddTicket(DateTime.Now, 14, false, "Pho=12.50");
+            using (var db = Db())
+                db.Execute("UPDATE [Orders] SET [IsOpen] = 1, [OpenedDate] = @at, [OpenedDeviceID] = 'other-station' WHERE [Id] = @id", new { at = DateTime.Now.AddMinutes(-minutesAgo), id });
+            var result = "";
+            Ui(() =>
+            {
+                var typeID = DataGlobals.OrderTypes.First().Id;
+                Form frm = right ? (Form)new frmOrderRight(id, typeID, "") : new frmOrder(id, typeID, "");
+                frm.Show();
+                Pump(() => Field<Order>(frm, "_orderEdit") != null);
+                var order = _Di._orderRepository.FindById(id);
+                result = order.IsOpen + "|" + (order.OpenedDeviceID == Globals.DeviceID ? "this" : order.OpenedDeviceID);
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>
+        /// Self-order screen: the customer, a card line as Sell Gift Card hands it over
+        /// ("GiftCard#" or "GiftRef#" and the number), the order saved complete. Returns the card
+        /// found by its number: amount|what its history says was added, or "" when none is found.
+        /// </summary>
+        public string KioskCardSold(string name, decimal amount)
+        {
+            var code = name.Substring(name.IndexOf('#') + 1);
+            DataGlobals.StoreSetting.OrderNameRequired = false;
+            var customer = new Customer { Id = CommonHelper.GenId(), FirstName = "Ann", FullName = "Ann", CreatedDate = DateTime.Now };
+            _Di._customerRepository.Insert(customer);
+            Ui(() =>
+            {
+                var frm = new frmSeftOrder("", false, "Ann");
+                frm.Show();
+                Call<object>(frm, "LoadCustomer", customer.Id, true);
+                Field<List<POS.Models.Entity.ProductOrder>>(frm, "_productPending").Add(new POS.Models.Entity.ProductOrder
+                {
+                    TempID = CommonHelper.GenIdTemp(), Name = name, ParentID = "", ProductID = "", Qty = 1, Type = name.StartsWith("GiftRef") ? "GiftRef" : "Gift",
+                    Price = amount, TotalPrice = amount, Amount = amount, EmployeeID = "", EmployeeName = ""
+                });
+                Call<bool>(frm, "SaveOrder", true);
+                frm.Dispose();
+            });
+            var card = _Di._giftCardRepository.FindByKey("Code", code.EncryptBase64());
+            return card == null ? "" : $"{card.Amount:0.00}|" + string.Join(",", _Di._giftCardHistoryRepository.GetList($" WHERE [GiftID] = '{card.Id}' ").Select(h => $"{h.Added:0.00}"));
         }
     }
 }
