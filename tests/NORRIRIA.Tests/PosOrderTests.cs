@@ -319,6 +319,23 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void OrderPromotionsPercentLine_IsFirstPricedAndLoggedOnTheGoodsWithoutTax_OnAllThreeScreens()
+        {
+            OnStation(station =>
+            {
+                // An order promotion of 10% from 5.00 (and 10% off each Coffee as it is taken).
+                // Burger and Cheese, 11.00 and 0.88 tax, take the order over the minimum: its line
+                // is logged as 10% of the 11.00, -1.10, as the next pass prices it, not of the
+                // 11.88 with tax (-1.19); with Coffee (3.15) the line is -1.42. Two Coffees on the
+                // self-order screen, 6.30: -0.63 (not -0.68 of 6.80).
+                station.OrderPromotion(10m, 5m);
+                Assert.Equal("-1.10|-1.42", station.OrderPromotionsLine("left"));
+                Assert.Equal("-1.10|-1.42", station.OrderPromotionsLine("right"));
+                Assert.Equal("-0.63|-0.63", station.OrderPromotionsLine("self"));
+            });
+        }
+
+        [Fact]
         public void SelfOrder_GiftCardEnteredAgain_KeepsWhatItPays()
         {
             OnStation(station =>
@@ -1017,6 +1034,39 @@ namespace NORRIRIA.Tests
                     Call<object>(frm, "sbtnPayGift_Click", frm, EventArgs.Empty);
                 }
                 result = Field<Control>(frm, "lblGift").Text;
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>
+        /// On the order screen (receipt on the "left" or "right"): Burger with Cheese, then Coffee;
+        /// on the "self"-order screen: two Coffees. The price the history logged when the order
+        /// promotion's line was added, and the line's total at the end.
+        /// </summary>
+        public string OrderPromotionsLine(string screen)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                Form frm;
+                if (screen == "self")
+                {
+                    frm = new frmSeftOrder("");
+                    frm.Show();
+                    Pump(() => Field<string>(frm, "OrderNo").HasValue());
+                    Call<object>(frm, "SelectSaleItem", _coffee);
+                }
+                else
+                {
+                    frm = OpenOrderScreen(screen == "right", "");
+                    AnswerCheese();
+                    Call<object>(frm, "SelectSaleItem", _burger);
+                }
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                var logged = Field<List<OrderHistory>>(frm, "_productHistory").Single(i => i.ProductName == "Discount");
+                var line = Field<List<ProductOrder>>(frm, "_productPending").Single(i => i.Description == "Auto Discount");
+                result = $"{logged.Price:0.00}|{line.TotalPrice:0.00}";
                 frm.Dispose();
             });
             return result;

@@ -92,8 +92,9 @@ namespace NORRIRIA.POS.Forms.Modules
                                     // A percent promotion stores its rate in the line name, for
                                     // example "Discount %10". The percent-discount pass below
                                     // reads the rate back from that name and reprices the line on
-                                    // every recalculation.
-                                    amount = (totalPehding * (promotion.ProValue / 100)).ToTipMoney();
+                                    // every recalculation, on the same base as here: the goods
+                                    // without tax, tips, discounts and "C" lines.
+                                    amount = Math.Round(productPendings.Where(i => !i.Type.Equals("T") && !i.Type.Equals("D") && !i.Type.Equals("C")).Sum(i => i.TotalPrice) * (promotion.ProValue / 100), 2);
                                     name = $"Discount %{promotion.ProValue}";
                                 }
 

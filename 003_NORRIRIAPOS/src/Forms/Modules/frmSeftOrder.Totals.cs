@@ -66,9 +66,10 @@ namespace NORRIRIA.POS.Forms.Modules
                                 }
                                 else
                                 {
-                                    // Percentage promotions are taken from the tax-inclusive
-                                    // subtotal. Example: 16.60 at 10 gives 1.66 before ToTipMoney.
-                                    valueDiscount = (getSubOrder * (promotion.ProValue / 100)).ToTipMoney();
+                                    // Percentage promotions are taken on the base the percent
+                                    // pass below reprices them on: the goods without tax, tips,
+                                    // discounts and "C" lines. Example: 16.00 at 10 gives 1.60.
+                                    valueDiscount = Math.Round(productPending.Where(i => !i.Type.Equals("T") && !i.Type.Equals("D") && !i.Type.Equals("C")).Sum(i => i.TotalPrice) * (promotion.ProValue / 100), 2);
                                     // The name carries the percent, and it is parsed back out of
                                     // the name further down. Changing this format breaks that
                                     // recalculation.
