@@ -336,6 +336,17 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Totals_ProductTakenTwiceAtOnce_IsTaxedOnceForEachUnit_OnAllThreeScreens()
+        {
+            OnStation(station =>
+            {
+                // Coffee asks its quantity: 2 is 7.00, taxed 8% (0.28 a unit) 0.56, not 1.12.
+                foreach (var screen in new[] { "left", "right", "self" })
+                    Assert.Equal("0.56", station.CoffeeTakenTwiceAtOnceTax(screen));
+            });
+        }
+
+        [Fact]
         public void SelfOrder_GiftCardEnteredAgain_KeepsWhatItPays()
         {
             OnStation(station =>
@@ -1067,6 +1078,38 @@ namespace NORRIRIA.Tests
                 var logged = Field<List<OrderHistory>>(frm, "_productHistory").Single(i => i.ProductName == "Discount");
                 var line = Field<List<ProductOrder>>(frm, "_productPending").Single(i => i.Description == "Auto Discount");
                 result = $"{logged.Price:0.00}|{line.TotalPrice:0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>
+        /// Coffee set to ask its quantity; on the order screen (receipt on the "left" or "right")
+        /// or the "self"-order screen: Coffee, 2 typed on the pad, Enter; the tax the screen shows.
+        /// </summary>
+        public string CoffeeTakenTwiceAtOnceTax(string screen)
+        {
+            var coffee = _Di._productRepository.FindById(_coffee);
+            coffee.PopupQty = true;
+            _Di._productRepository.Update(coffee);
+            var result = "";
+            Ui(() =>
+            {
+                Form frm;
+                if (screen == "self")
+                {
+                    frm = new frmSeftOrder("");
+                    frm.Show();
+                    Pump(() => Field<string>(frm, "OrderNo").HasValue());
+                }
+                else frm = OpenOrderScreen(screen == "right", "");
+                Answer<POS.Forms.Tools.frmNumber2>(f =>
+                {
+                    Field<TextBox>(f, "txtValue").Text = "2";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                result = screen == "self" ? Field<Control>(frm, "lblTax").Text.Replace("$ ", "") : $"{Field<decimal>(frm, "_receiptTax"):0.00}";
                 frm.Dispose();
             });
             return result;

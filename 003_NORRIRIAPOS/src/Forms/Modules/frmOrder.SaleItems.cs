@@ -341,7 +341,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         DiscountTaxBill = 0,
                         DiscountPercent = 0,
                         DiscountMoney = 0,
-                        Tax = Math.Round(orgPrice * qty * taxPercent, 2),
+                        Tax = Math.Round(orgPrice * taxPercent, 2),
                         TaxPercent = taxPercent,
                         TaxMoney = taxMoney,
                         TaxArray = product.TaxArray,

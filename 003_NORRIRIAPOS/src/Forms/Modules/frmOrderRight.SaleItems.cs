@@ -313,7 +313,8 @@ namespace NORRIRIA.POS.Forms.Modules
                         var taxPercent = taxs.Where(i => i.Type.Equals("percent")).Sum(i => i.Value) / 100;
                         var taxMoney = taxs.Where(i => i.Type.Equals("money")).Sum(i => i.Value);
                         // Example: price 10, qty 2, tax fraction 0.13 and money tax 1 give
-                        // TotalPrice 20 and Amount 20 + round(2.6 + 1, 2) = 23.6.
+                        // TotalPrice 20 and Amount 20 + round(2.6 + 1, 2) = 23.6. Tax is kept per
+                        // unit (1.30), as the totals read it: (Tax + TaxMoney) * Qty.
                         var newProduct = new ProductOrder
                         {
                             TempID = CommonHelper.GenIdTemp(),
@@ -328,7 +329,7 @@ namespace NORRIRIA.POS.Forms.Modules
                             DiscountTaxBill = 0,
                             DiscountPercent = 0,
                             DiscountMoney = 0,
-                            Tax = Math.Round(productPrice * productQtyDecimal * taxPercent, 2),
+                            Tax = Math.Round(productPrice * taxPercent, 2),
                             TaxPercent = taxPercent,
                             TaxMoney = taxMoney,
                             TaxArray = product.TaxArray,

@@ -103,7 +103,7 @@ namespace NORRIRIA.POS.Forms.Modules
                         DiscountBill = 0,
                         DiscountPercent = 0,
                         DiscountMoney = 0,
-                        Tax = amount * qty * taxPercent,
+                        Tax = amount * taxPercent,
                         TaxPercent = taxPercent,
                         TaxMoney = taxMoney,
                         TaxArray = product.TaxArray,
