@@ -347,6 +347,19 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void Keypads_ADoubleTap_LosesNoLaterTap_InDiscountTipAndCoupon()
+        {
+            OnStation(station =>
+            {
+                // A double tap on 1 (its two Clicks, then its DoubleClick), the point and 5 are
+                // 11.5% of 14.50 (1.6675), not 115% (the point lost) capped to 100%.
+                Assert.Equal("Discount %11.5|-1.67|13.86", station.WithPercentKeys("Discount", "1", "1", "DoubleClick", ".", "5"));
+                Assert.Equal("Tips %11.5|1.67|17.33", station.WithPercentKeys("Tip", "1", "1", "DoubleClick", ".", "5"));
+                Assert.Equal("Coupon %11.5|-2.00|13.66", station.WithPercentKeys("Coupon", "1", "1", "DoubleClick", ".", "5"));
+            });
+        }
+
+        [Fact]
         public void SelfOrder_GiftCardEnteredAgain_KeepsWhatItPays()
         {
             OnStation(station =>
@@ -567,7 +580,8 @@ namespace NORRIRIA.Tests
 
         /// <summary>
         /// The same order, then the pad's button (Discount, Tips or Coupon): Percent, the keys
-        /// pressed on its keypad, Enter; the line it added (name|total) and the screen's amount.
+        /// pressed on its keypad (a key's DoubleClick for "DoubleClick"), Enter; the line it added
+        /// (name|total) and the screen's amount.
         /// </summary>
         public string WithPercentKeys(string pad, params string[] keys)
         {
@@ -582,7 +596,7 @@ namespace NORRIRIA.Tests
                     Call<object>(f, "radPercent_Click", f, EventArgs.Empty);
                     foreach (var key in keys)
                     {
-                        Call<object>(f, "number_Click", new POS.Forms.UserControls.Editors.taiButtonNumber { Text = key }, EventArgs.Empty);
+                        Call<object>(f, key == "DoubleClick" ? "number_DoubleClick" : "number_Click", new POS.Forms.UserControls.Editors.taiButtonNumber { Text = key }, EventArgs.Empty);
                     }
                     Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
                 });

@@ -40,8 +40,8 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         {
             try
             {
-                // A double-click arrives as Click, DoubleClick, Click; the flag makes the second
-                // Click do nothing, so one double tap enters the digit only once.
+                // A double-click arrives as its Click(s), then DoubleClick; no Click follows the
+                // DoubleClick, so it leaves the flag clear rather than skip the next tap.
                 if (_isDoubleClicking == true)
                     _isDoubleClicking = false;
                 else
@@ -54,7 +54,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         }// number_Click
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }// number_DoubleClick
         /// <summary>
         /// Rebuilds the display from the current text plus one key. Amount mode keeps the form

@@ -36,9 +36,9 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         {
             try
             {
-                // A double-click raises a Click event and then a DoubleClick event. This flag
-                // makes the Click event that follows the DoubleClick be skipped, so a double tap
-                // enters the digit once and not twice.
+                // A double tap raises its Click event(s) and then a DoubleClick event, and no
+                // Click comes after the DoubleClick. The flag is therefore never left set by the
+                // DoubleClick, which would skip the next separate tap.
                 if (_isDoubleClicking)
                     _isDoubleClicking = false;
                 else
@@ -52,7 +52,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         /// <summary>

@@ -41,8 +41,8 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         /// </summary>
         public string _Type = "";
         /// <summary>
-        /// Set by a double click so that the next Click on a digit button adds nothing, which stops
-        /// a double tap from entering the digit twice.
+        /// Skips one Click on a digit button while set. A double click leaves it clear: its Clicks
+        /// come before it, so the next Click is a separate tap.
         /// </summary>
         bool _isDoubleClicking;
         #endregion
@@ -129,8 +129,8 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
         {
             try
             {
-                // Consumes the flag once: the Click after a DoubleClick is ignored, and the
-                // following ones are handled again.
+                // Consumes the flag once. No Click of a double tap comes after its DoubleClick,
+                // so the DoubleClick leaves the flag clear rather than skip the next tap.
                 if (_isDoubleClicking) _isDoubleClicking = false;
                 else
                 {
@@ -145,7 +145,7 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         /// <summary>
