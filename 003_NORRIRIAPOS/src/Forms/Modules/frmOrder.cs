@@ -417,7 +417,9 @@ namespace NORRIRIA.POS.Forms.Modules
             // The receipt panel is suspended separately, so removing every receipt row does not
             // repaint once per control.
             SuspendUpdate.SuspendTN(flowLayoutReceipt);
+            var oldRows = flowLayoutReceipt.Controls.Cast<Control>().ToList();
             flowLayoutReceipt.Controls.Clear();
+            foreach (var oldRow in oldRows) oldRow.Dispose();
             SuspendUpdate.ResumeTN(flowLayoutReceipt, 0);
 
             // An empty person count becomes "1". A caller passing "" still gets one person, and

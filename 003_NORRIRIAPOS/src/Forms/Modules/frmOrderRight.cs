@@ -381,7 +381,9 @@ namespace NORRIRIA.POS.Forms.Modules
             // The receipt panel has its own suspend and resume around the clear, nested inside the
             // form-level suspend.
             SuspendUpdate.SuspendTN(flowLayoutReceipt);
+            var oldRows = flowLayoutReceipt.Controls.Cast<Control>().ToList();
             flowLayoutReceipt.Controls.Clear();
+            foreach (var oldRow in oldRows) oldRow.Dispose();
             SuspendUpdate.ResumeTN(flowLayoutReceipt);
             Person = person.Equals("") ? "1" : person;
             // Amounts use "$" followed by a thousands separator and two decimals, so zero is shown

@@ -218,7 +218,9 @@ namespace NORRIRIA.POS.Forms.Modules
             // order is printed must handle null.
             _orderPrint = null;
             SuspendUpdate.SuspendTN(flowLayoutReceipt);
+            var oldRows = flowLayoutReceipt.Controls.Cast<Control>().ToList();
             flowLayoutReceipt.Controls.Clear();
+            foreach (var oldRow in oldRows) oldRow.Dispose();
             SuspendUpdate.ResumeTN(flowLayoutReceipt);
             // A new ticket starts with a party size of one.
             Person = "1";
