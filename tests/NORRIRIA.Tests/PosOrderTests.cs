@@ -319,6 +319,47 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void OrderPromotionsPercentLine_IsFirstPricedAndLoggedOnTheGoodsWithoutTax_OnAllThreeScreens()
+        {
+            OnStation(station =>
+            {
+                // An order promotion of 10% from 5.00 (and 10% off each Coffee as it is taken).
+                // Burger and Cheese, 11.00 and 0.88 tax, take the order over the minimum: its line
+                // is logged as 10% of the 11.00, -1.10, as the next pass prices it, not of the
+                // 11.88 with tax (-1.19); with Coffee (3.15) the line is -1.42. Two Coffees on the
+                // self-order screen, 6.30: -0.63 (not -0.68 of 6.80).
+                station.OrderPromotion(10m, 5m);
+                Assert.Equal("-1.10|-1.42", station.OrderPromotionsLine("left"));
+                Assert.Equal("-1.10|-1.42", station.OrderPromotionsLine("right"));
+                Assert.Equal("-0.63|-0.63", station.OrderPromotionsLine("self"));
+            });
+        }
+
+        [Fact]
+        public void Totals_ProductTakenTwiceAtOnce_IsTaxedOnceForEachUnit_OnAllThreeScreens()
+        {
+            OnStation(station =>
+            {
+                // Coffee asks its quantity: 2 is 7.00, taxed 8% (0.28 a unit) 0.56, not 1.12.
+                foreach (var screen in new[] { "left", "right", "self" })
+                    Assert.Equal("0.56", station.CoffeeTakenTwiceAtOnceTax(screen));
+            });
+        }
+
+        [Fact]
+        public void Keypads_ADoubleTap_LosesNoLaterTap_InDiscountTipAndCoupon()
+        {
+            OnStation(station =>
+            {
+                // A double tap on 1 (its two Clicks, then its DoubleClick), the point and 5 are
+                // 11.5% of 14.50 (1.6675), not 115% (the point lost) capped to 100%.
+                Assert.Equal("Discount %11.5|-1.67|13.86", station.WithPercentKeys("Discount", "1", "1", "DoubleClick", ".", "5"));
+                Assert.Equal("Tips %11.5|1.67|17.33", station.WithPercentKeys("Tip", "1", "1", "DoubleClick", ".", "5"));
+                Assert.Equal("Coupon %11.5|-2.00|13.66", station.WithPercentKeys("Coupon", "1", "1", "DoubleClick", ".", "5"));
+            });
+        }
+
+        [Fact]
         public void SelfOrder_GiftCardEnteredAgain_KeepsWhatItPays()
         {
             OnStation(station =>
@@ -539,7 +580,8 @@ namespace NORRIRIA.Tests
 
         /// <summary>
         /// The same order, then the pad's button (Discount, Tips or Coupon): Percent, the keys
-        /// pressed on its keypad, Enter; the line it added (name|total) and the screen's amount.
+        /// pressed on its keypad (a key's DoubleClick for "DoubleClick"), Enter; the line it added
+        /// (name|total) and the screen's amount.
         /// </summary>
         public string WithPercentKeys(string pad, params string[] keys)
         {
@@ -554,7 +596,7 @@ namespace NORRIRIA.Tests
                     Call<object>(f, "radPercent_Click", f, EventArgs.Empty);
                     foreach (var key in keys)
                     {
-                        Call<object>(f, "number_Click", new POS.Forms.UserControls.Editors.taiButtonNumber { Text = key }, EventArgs.Empty);
+                        Call<object>(f, key == "DoubleClick" ? "number_DoubleClick" : "number_Click", new POS.Forms.UserControls.Editors.taiButtonNumber { Text = key }, EventArgs.Empty);
                     }
                     Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
                 });
@@ -1017,6 +1059,71 @@ namespace NORRIRIA.Tests
                     Call<object>(frm, "sbtnPayGift_Click", frm, EventArgs.Empty);
                 }
                 result = Field<Control>(frm, "lblGift").Text;
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>
+        /// On the order screen (receipt on the "left" or "right"): Burger with Cheese, then Coffee;
+        /// on the "self"-order screen: two Coffees. The price the history logged when the order
+        /// promotion's line was added, and the line's total at the end.
+        /// </summary>
+        public string OrderPromotionsLine(string screen)
+        {
+            var result = "";
+            Ui(() =>
+            {
+                Form frm;
+                if (screen == "self")
+                {
+                    frm = new frmSeftOrder("");
+                    frm.Show();
+                    Pump(() => Field<string>(frm, "OrderNo").HasValue());
+                    Call<object>(frm, "SelectSaleItem", _coffee);
+                }
+                else
+                {
+                    frm = OpenOrderScreen(screen == "right", "");
+                    AnswerCheese();
+                    Call<object>(frm, "SelectSaleItem", _burger);
+                }
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                var logged = Field<List<OrderHistory>>(frm, "_productHistory").Single(i => i.ProductName == "Discount");
+                var line = Field<List<ProductOrder>>(frm, "_productPending").Single(i => i.Description == "Auto Discount");
+                result = $"{logged.Price:0.00}|{line.TotalPrice:0.00}";
+                frm.Dispose();
+            });
+            return result;
+        }
+
+        /// <summary>
+        /// Coffee set to ask its quantity; on the order screen (receipt on the "left" or "right")
+        /// or the "self"-order screen: Coffee, 2 typed on the pad, Enter; the tax the screen shows.
+        /// </summary>
+        public string CoffeeTakenTwiceAtOnceTax(string screen)
+        {
+            var coffee = _Di._productRepository.FindById(_coffee);
+            coffee.PopupQty = true;
+            _Di._productRepository.Update(coffee);
+            var result = "";
+            Ui(() =>
+            {
+                Form frm;
+                if (screen == "self")
+                {
+                    frm = new frmSeftOrder("");
+                    frm.Show();
+                    Pump(() => Field<string>(frm, "OrderNo").HasValue());
+                }
+                else frm = OpenOrderScreen(screen == "right", "");
+                Answer<POS.Forms.Tools.frmNumber2>(f =>
+                {
+                    Field<TextBox>(f, "txtValue").Text = "2";
+                    Call<object>(f, "sbtnEnter_Click", f, EventArgs.Empty);
+                });
+                Call<object>(frm, "SelectSaleItem", _coffee);
+                result = screen == "self" ? Field<Control>(frm, "lblTax").Text.Replace("$ ", "") : $"{Field<decimal>(frm, "_receiptTax"):0.00}";
                 frm.Dispose();
             });
             return result;
