@@ -38,8 +38,9 @@ namespace NORRIRIA.AutoBatch
         {
             try
             {
-                // After a DoubleClick, the next Click is swallowed once and the flag reset, so
-                // that tap enters no digit.
+                // A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+                // DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+                // separate tap.
                 if (_isDoubleClicking)
                     _isDoubleClicking = false;
                 else
@@ -54,7 +55,7 @@ namespace NORRIRIA.AutoBatch
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         /// <summary>

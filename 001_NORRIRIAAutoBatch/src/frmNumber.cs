@@ -31,9 +31,9 @@ namespace NORRIRIA.AutoBatch
         {
             try
             {
-                // A DoubleClick on a digit button sets this flag, and the next Click is then
-                // dropped and clears it, so a touch registered twice adds one digit. The "00"
-                // button has no DoubleClick handler, so it is never filtered.
+                // A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+                // DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+                // separate tap.
                 if (_isDoubleClicking)
                     _isDoubleClicking = false; //avoid double click because touch sensitive
                 else
@@ -47,7 +47,7 @@ namespace NORRIRIA.AutoBatch
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         private void EnterInput(string textValue)

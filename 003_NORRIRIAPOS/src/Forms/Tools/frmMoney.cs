@@ -239,8 +239,9 @@ namespace NORRIRIA.POS.Forms.Tools
         }
 
         /// <summary>
-        /// A double click also raises Click; this flag makes the Click that follows a double click
-        /// add no digit.
+        /// A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+        /// DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+        /// separate tap.
         /// </summary>
         bool _isDoubleClicking = false;
         private void number_Click(object sender, EventArgs e)
@@ -260,7 +261,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         /// <summary>

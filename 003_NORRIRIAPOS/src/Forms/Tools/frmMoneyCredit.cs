@@ -319,8 +319,9 @@ namespace NORRIRIA.POS.Forms.Tools
         #region [number]      
 
         /// <summary>
-        /// The next Click after a DoubleClick is skipped once, so a fast double tap does not enter
-        /// the digit a third time.
+        /// A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+        /// DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+        /// separate tap.
         /// </summary>
         private void number_Click(object sender, EventArgs e)
         {
@@ -341,7 +342,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         /// <summary>

@@ -32,9 +32,9 @@ namespace NORRIRIA.POS.Forms.Tools
         {
             try
             {
-                // A double tap raises DoubleClick, which sets this flag, so the next Click on a
-                // digit only resets it and adds nothing. sbtn00 has no DoubleClick handler and is
-                // never skipped this way.
+                // A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+                // DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+                // separate tap.
                 if (_isDoubleClicking) _isDoubleClicking = false;
                 else EnterInput((sender as UserControls.Editors.taiButtonNumber).Text);
             }
@@ -46,7 +46,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         void EnterInput(string textValue)

@@ -36,8 +36,9 @@ namespace NORRIRIA.POS.Forms.Tools
         }
 
         /// <summary>
-        /// Set by DoubleClick so that the next Click on a number button is ignored. The 00 button
-        /// has no DoubleClick handler, so this never applies to it.
+        /// A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+        /// DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+        /// separate tap.
         /// </summary>
         bool _isDoubleClicking = false;
         private void number_Click(object sender, EventArgs e)
@@ -55,7 +56,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         /// <summary>

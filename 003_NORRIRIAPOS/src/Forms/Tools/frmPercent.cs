@@ -79,8 +79,9 @@ namespace NORRIRIA.POS.Forms.Tools
         {
             try
             {
-                // After a DoubleClick, the next Click is skipped once, so that click does not
-                // enter the digit again.
+                // A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+                // DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+                // separate tap.
                 if (_isDoubleClicking)
                 {
                     _isDoubleClicking = false;
@@ -100,7 +101,7 @@ namespace NORRIRIA.POS.Forms.Tools
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         /// <summary>

@@ -350,8 +350,9 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
         bool _isDoubleClicking = false;
 
         /// <summary>
-        /// A click that follows a double-click is swallowed by this flag, so a fast double tap on a
-        /// keypad digit enters it once, not twice.
+        /// A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+        /// DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+        /// separate tap.
         /// </summary>
         private void price_Click(object sender, EventArgs e)
 
@@ -383,7 +384,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
 
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
 

@@ -40,8 +40,9 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
         public List<OrderPayment> _OrderPayment = new List<OrderPayment>();
 
         /// <summary>
-        /// A double click also raises Click events. The DoubleClick handler sets a flag, and the
-        /// next Click consumes it and appends nothing, so that click adds no digit.
+        /// A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+        /// DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+        /// separate tap.
         /// </summary>
         void number_Click(object sender, EventArgs e)
         {
@@ -63,7 +64,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
         bool _isDoubleClicking = false;
         void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         /// <summary>

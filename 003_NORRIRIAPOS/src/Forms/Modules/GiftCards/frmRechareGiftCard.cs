@@ -61,8 +61,9 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
         {
             try
             {
-                // The click that follows a double click is skipped so a double tap does not enter
-                // the digit twice.
+                // A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+                // DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+                // separate tap.
                 if (_isDoubleClicking)
                 {
                     _isDoubleClicking = false;
@@ -78,7 +79,7 @@ namespace NORRIRIA.POS.Forms.Modules.GiftCards
         }
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
 
         private void EnterInput(string textValue)

@@ -45,12 +45,13 @@ namespace NORRIRIA.POS.Forms.Modules.Orders
             }
         }
         /// <summary>
-        /// Sets the flag read by number_Click. sbtn00 has no DoubleClick handler, so this never
-        /// applies to it.
+        /// A double tap raises its Click(s) and then DoubleClick, and no Click follows the
+        /// DoubleClick, so the DoubleClick leaves this flag clear rather than skip the next,
+        /// separate tap.
         /// </summary>
         private void number_DoubleClick(object sender, EventArgs e)
         {
-            _isDoubleClicking = true;
+            _isDoubleClicking = false;
         }
         #endregion
         #region Private
