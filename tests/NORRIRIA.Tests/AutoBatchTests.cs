@@ -381,6 +381,33 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void TerminalDialogs_TheTerminalCallThrowing_CloseWithTheError()
+        {
+            OnUiThread(messages =>
+            {
+                var main = StartStation(messages);
+                // The terminal stays busy with another program of the folder past the time a request waits for it.
+                var terminal = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "POSLinkTerminal");
+                Directory.CreateDirectory(terminal);
+                var results = new List<string>();
+                using (new FileStream(Path.Combine(terminal, "TCP_127_0_0_1_" + Globals.PaxSetting().DestPort + ".txt"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None))
+                    foreach (var dialog in new Form[] { new frmBatchClose(), new frmPayment("1") { TotalPay = 12.34m }, new frmSignatureDo { HRefNum = "1" }, new frmSignatureGet() })
+                    {
+                        var shown = messages.Count;
+                        var stuck = new System.Windows.Forms.Timer { Interval = 15000 };
+                        stuck.Tick += (s, e) => { stuck.Stop(); dialog.Close(); };
+                        stuck.Start();
+                        dialog.ShowDialog(main);
+                        results.Add((stuck.Enabled ? "closed" : "stuck") + ": " + string.Join(",", messages.Skip(shown).Select(m => m.Split('\n')[0])));
+                        stuck.Stop();
+                    }
+
+                Assert.Equal(new[] { "closed: Error Processing Manage: ", "closed: Error Processing Payment: ", "closed: Error Processing Payment: ", "closed: Error Processing Payment: " }, results);
+                main.Close();
+            });
+        }
+
+        [Fact]
         public void InvoiceNumber_TypedWithAPoint_TakesTheWholeNumberThePadShows()
         {
             OnUiThread(messages =>

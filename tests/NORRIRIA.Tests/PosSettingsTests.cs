@@ -107,6 +107,16 @@ namespace NORRIRIA.Tests
         }
 
         [Fact]
+        public void PaxDialogs_TheTerminalCallThrowing_CloseWithTheError()
+        {
+            PosReportTests.OnStation<PosSettingsStation>(station =>
+            {
+                Assert.Equal("closed|closed|closed|closed|closed;Error Processing Manage: ;Error Processing Payment: ;Error Processing Payment: ;Error Processing Payment: ;Error Processing Payment: ",
+                    station.PaxDialogsWhileBusyPastTheWait(new Random().Next(20000, 60000).ToString()));
+            });
+        }
+
+        [Fact]
         public void CloverBatchClose_StoresTheTotalInCentsAsThePaxBatchDoes()
         {
             PosReportTests.OnStation<PosSettingsStation>(station =>
@@ -455,6 +465,39 @@ namespace NORRIRIA.Tests
                 result = pressed + "|" + (answer(pay) ?? "none");
             });
             return result;
+        }
+
+        /// <summary>
+        /// Batch close, sale, tip adjust, signature and signature fetch on the PAX terminal at this port
+        /// while it stays busy with another program of the folder past the time a request waits for it:
+        /// for each dialog, whether it closed itself (else the test closes it); then the first lines shown.
+        /// </summary>
+        public string PaxDialogsWhileBusyPastTheWait(string port)
+        {
+            var results = new List<string>();
+            var messages = OnUi(() =>
+            {
+                var setting = DataGlobals.StoreSetting;
+                setting.POSLinkEnable = true;
+                setting.POSLinkCommType = "TCP";
+                setting.POSLinkDestIP = "127.0.0.1";
+                setting.POSLinkDestPort = port;
+                setting.POSLinkTimeOut = "60";
+                var terminal = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "POSLinkTerminal");
+                Directory.CreateDirectory(terminal);
+                using (new FileStream(Path.Combine(terminal, "TCP_127_0_0_1_" + port + ".txt"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None))
+                    foreach (var dialog in new Form[] { new NORRIRIA.POS.Forms.Modules.POSLinks.frmBatchClose(), new NORRIRIA.POS.Forms.Modules.POSLinks.frmPayment("1") { TotalPay = 12.34m },
+                        new NORRIRIA.POS.Forms.Modules.POSLinks.frmAdjust { OrigRefNum = "1", TipPay = 2m }, new NORRIRIA.POS.Forms.Modules.POSLinks.frmSignatureDo { HRefNum = "1" }, new NORRIRIA.POS.Forms.Modules.POSLinks.frmSignatureGet() })
+                    {
+                        var stuck = new System.Windows.Forms.Timer { Interval = 15000 };
+                        stuck.Tick += (s, e) => { stuck.Stop(); dialog.Close(); };
+                        stuck.Start();
+                        dialog.ShowDialog();
+                        results.Add(stuck.Enabled ? "closed" : "stuck");
+                        stuck.Stop();
+                    }
+            });
+            return string.Join("|", results) + ";" + string.Join(";", messages.Select(m => m.Split('\n')[0]));
         }
 
         /// <summary>

@@ -178,6 +178,15 @@ namespace NORRIRIA.AutoBatch.POSLinks
             catch (Exception ex)
             {
                 Globals.LogError(ex);
+                // FormClosing aborts this thread once the form closes; any other error closes
+                // the form as a failed batch, as the branches above do.
+                if (!(ex is ThreadAbortException))
+                    this.Invoke(new MethodInvoker(
+                    () =>
+                    {
+                        MessageDialog.Show(this, $"Error Processing Manage: \n" + ex.Message, "Error");
+                        this.Close();
+                    }));
             }
         }
         private delegate void myDelegate1();
@@ -244,6 +253,12 @@ namespace NORRIRIA.AutoBatch.POSLinks
             catch (Exception ex)
             {
                 Globals.LogError(ex);
+                this.Invoke(new MethodInvoker(
+                () =>
+                {
+                    MessageDialog.Show(this, "Connect to PAX error.\n" + ex.Message, "Error");
+                    this.Close();
+                }));
             }
         }
 

@@ -243,7 +243,20 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 }
                 Focus();
             }
-            catch {}
+            catch (Exception ex)
+            {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show(this, "Error Processing Payment: \n" + ex.Message, "Error");
+                        Close();
+                    }));
+                }
+                catch { }
+            }
             process2.Abort();
         }
 
@@ -335,7 +348,12 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }));
                 }
             }
-            catch (Exception){
+            catch (Exception ex){
+                Invoke(new MethodInvoker(delegate ()
+                {
+                    MessageDialog.Show(this, "Connect to PAX error.\n" + ex.Message, "Error");
+                    Close();
+                }));
             }
         }
 

@@ -191,7 +191,20 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 Focus();
                 }));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show(this, "Error Processing Payment: \n" + ex.Message, "Error");
+                        Close();
+                    }));
+                }
+                catch { }
+            }
             // Run2 loops forever, so it is stopped here once the transaction has ended.
             process2.Abort();
         }
@@ -520,8 +533,13 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }));
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Invoke(new MethodInvoker(() =>
+                {
+                    MessageDialog.Show(this, "Connect to PAX error.\n" + ex.Message, "Error");
+                    Close();
+                }));
             }
         }
     }

@@ -182,8 +182,19 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 Focus();
                 }));
             }
-            catch
+            catch (Exception ex)
             {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show(this, "Error Processing Payment: \n" + ex.Message, "Error");
+                        Close();
+                    }));
+                }
+                catch { }
             }
             // Stops the status polling once the transaction has returned.
             process2.Abort();
@@ -492,6 +503,11 @@ namespace NORRIRIA.AutoBatch.POSLinks
             }
             catch (Exception ex)
             {
+                Invoke(new MethodInvoker(() =>
+                {
+                    MessageDialog.Show(this, "Connect to PAX error.\n" + ex.Message, "Error");
+                    Close();
+                }));
             }
         }
     }

@@ -185,8 +185,19 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 this.Focus();
                 }));
             }
-            catch
+            catch (Exception ex)
             {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show(this, "Error Processing Payment: \n" + ex.Message, "Error");
+                        Close();
+                    }));
+                }
+                catch { }
             }
             // Run2 loops with no exit of its own, so the poller is ended here once the transaction
             // has returned.
@@ -484,7 +495,14 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }));
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                Invoke(new MethodInvoker(() =>
+                {
+                    MessageDialog.Show(this, "Connect to PAX error.\n" + ex.Message, "Error");
+                    this.Close();
+                }));
+            }
         }
         #endregion
 

@@ -179,7 +179,20 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 this.Focus();
                 }));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show(this, "Error Processing Payment: \n" + ex.Message, "Error");
+                        Close();
+                    }));
+                }
+                catch { }
+            }
             // Run2 polls forever and never exits on its own, so it is aborted here once the
             // transaction has returned, whether it succeeded, failed or threw.
             this.process2.Abort();
@@ -472,9 +485,13 @@ namespace NORRIRIA.AutoBatch.POSLinks
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                this.Invoke((MethodInvoker)(() =>
+                {
+                    MessageDialog.Show(this, "Connect to PAX error.\n" + ex.Message, "Error");
+                    this.Close();
+                }));
             }
         }
     }

@@ -293,7 +293,20 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 Focus();
                 }));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show("Error Processing Payment: \n" + ex.Message, this);
+                        Close();
+                    }));
+                }
+                catch { }
+            }
             // Run2 loops forever, so this abort is the only thing that stops it, and it runs even
             // when the code above threw.
             process2.Abort();
@@ -434,6 +447,11 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             catch (Exception ex)
             {
                 Globals.LogNothing(ex);
+                Invoke(new MethodInvoker(() =>
+                {
+                    MessageDialog.Show("Connect to PAX error.\n" + ex.Message, this);
+                    this.Close();
+                }));
             }
         }
 

@@ -215,6 +215,14 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             catch (Exception ex)
             {
                 Globals.LogError(ex);
+                // FormClosing aborts this thread once the form closes; any other error closes
+                // the form as a failed batch, as the branches above do.
+                if (!(ex is ThreadAbortException))
+                    Invoke((MethodInvoker)(() =>
+                    {
+                        MessageDialog.Show("Error Processing Manage: \n" + ex.Message, this);
+                        Close();
+                    }));
             }
         }
         #endregion
@@ -278,6 +286,11 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             catch (Exception ex)
             {
                 Globals.LogError(ex);
+                Invoke((MethodInvoker)(() =>
+                {
+                    MessageDialog.Show("Connect to PAX error.\n" + ex.Message, this);
+                    this.Close();
+                }));
             }
         }
 

@@ -285,9 +285,19 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     this.Focus();
                 }));
             }
-            catch
+            catch (Exception ex)
             {
-
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show("Error Processing Payment: \n" + ex.Message, this);
+                        Close();
+                    }));
+                }
+                catch { }
             }
             // After the result has been handled, the status thread is stopped so it no longer
             // touches the closed form.
@@ -413,8 +423,13 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             }
             catch (Exception ex)
             {
-                // Exceptions here are only logged, and the window stays as it is.
+                // An exception here ends the window as a failed connection does.
                 Globals.LogNothing(ex);
+                Invoke(new MethodInvoker(() =>
+                {
+                    MessageDialog.Show("Connect to PAX error.\n" + ex.Message, this);
+                    this.Close();
+                }));
             }
         }
     }

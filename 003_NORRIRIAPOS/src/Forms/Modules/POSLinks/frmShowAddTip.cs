@@ -224,11 +224,22 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                             this.Focus();
                         }));
             }
-            catch
+            catch (Exception ex)
             {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show("Error Processing Payment: \n" + ex.Message, this);
+                        Close();
+                    }));
+                }
+                catch { }
             }
-            // Reached whatever the outcome, because the catch above swallows errors. It stops the
-            // status poller once the transaction has ended.
+            // Reached whatever the outcome, because the catch above takes every error. It stops
+            // the status poller once the transaction has ended.
             process2.Abort();
         }
         /// <summary>
@@ -530,8 +541,13 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             }
             catch (Exception ex)
             {
-                // Any exception is logged, and the form stays open.
+                // An exception here ends the form as a failed connection does.
                 Globals.LogNothing(ex);
+                Invoke(new MethodInvoker(() =>
+                {
+                    MessageDialog.Show("Connect to PAX error.\n" + ex.Message, this);
+                    this.Close();
+                }));
             }
         }
     }

@@ -86,9 +86,19 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                 }));
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show("Error Processing Payment: \n" + ex.Message, this);
+                        Close();
+                    }));
+                }
+                catch { }
             }
             // Ends the status-polling thread once the transaction finished. Run2 loops forever and
             // has no exit of its own.
@@ -556,6 +566,11 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             catch (Exception ex)
             {
                 Globals.LogNothing(ex);
+                Invoke(new MethodInvoker(() =>
+                {
+                    MessageDialog.Show("Connect to PAX error.\n" + ex.Message, this);
+                    this.Close();
+                }));
             }
         }
     }

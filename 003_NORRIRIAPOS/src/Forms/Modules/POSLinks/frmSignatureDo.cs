@@ -233,9 +233,22 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     Focus();
                 }));
             }
-            catch { }
-            // Run2 polls without end, so this Abort is what stops it. The empty catch above means
-            // it is reached even when the transaction or a UI call throws.
+            catch (Exception ex)
+            {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show("Error Processing Payment: \n" + ex.Message, this);
+                        Close();
+                    }));
+                }
+                catch { }
+            }
+            // Run2 polls without end, so this Abort is what stops it. The catch above takes every
+            // error, so it is reached even when the transaction or a UI call throws.
             process2.Abort();
         }
 
@@ -533,8 +546,13 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             }
             catch(Exception ex)
             {
-                // Exceptions from the worker are only logged. The form does not close on them.
+                // An exception from the worker ends the form as a failed connection does.
                 Globals.LogNothing(ex);
+                Invoke(new MethodInvoker(() =>
+                {
+                    MessageDialog.Show("Connect to PAX error.\n" + ex.Message, this);
+                    Close();
+                }));
             }
         }
 

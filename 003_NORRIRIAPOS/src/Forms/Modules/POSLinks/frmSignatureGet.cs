@@ -190,8 +190,19 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
                     this.Focus();
                 });
             }
-            catch
+            catch (Exception ex)
             {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show("Error Processing Payment: \n" + ex.Message, this);
+                        Close();
+                    }));
+                }
+                catch { }
             }
 
             // Runs whether the transaction succeeded, failed or threw, so the status poller is
@@ -487,6 +498,11 @@ namespace NORRIRIA.POS.Forms.Modules.POSLinks
             catch(Exception ex)
             {
                 Globals.LogNothing(ex);
+                Invoke(new MethodInvoker(() =>
+                {
+                    MessageDialog.Show("Connect to PAX error.\n" + ex.Message, this);
+                    Close();
+                }));
             }
         }
     }
