@@ -214,8 +214,11 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     if ((paymentResponse != null) && (paymentResponse.ResultCode != null))
                     {
                         _response = paymentResponse;
-                        PerformLayout();
-                        Close();
+                        Invoke(new MethodInvoker(delegate ()
+                        {
+                            PerformLayout();
+                            Close();
+                        }));
                     }
                     else
                     {
@@ -241,7 +244,10 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         Close();
                     }));
                 }
-                Focus();
+                Invoke(new MethodInvoker(delegate ()
+                {
+                    Focus();
+                }));
             }
             catch (Exception ex)
             {
