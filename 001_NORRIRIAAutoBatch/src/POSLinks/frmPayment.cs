@@ -214,8 +214,11 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     if ((paymentResponse != null) && (paymentResponse.ResultCode != null))
                     {
                         _response = paymentResponse;
-                        PerformLayout();
-                        Close();
+                        Invoke(new MethodInvoker(delegate ()
+                        {
+                            PerformLayout();
+                            Close();
+                        }));
                     }
                     else
                     {
@@ -241,9 +244,25 @@ namespace NORRIRIA.AutoBatch.POSLinks
                         Close();
                     }));
                 }
-                Focus();
+                Invoke(new MethodInvoker(delegate ()
+                {
+                    Focus();
+                }));
             }
-            catch {}
+            catch (Exception ex)
+            {
+                // The transaction threw: the form ends as on a failed answer, unless it is gone
+                // already.
+                try
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        MessageDialog.Show(this, "Error Processing Payment: \n" + ex.Message, "Error");
+                        Close();
+                    }));
+                }
+                catch { }
+            }
             process2.Abort();
         }
 
@@ -335,7 +354,12 @@ namespace NORRIRIA.AutoBatch.POSLinks
                     }));
                 }
             }
-            catch (Exception){
+            catch (Exception ex){
+                Invoke(new MethodInvoker(delegate ()
+                {
+                    MessageDialog.Show(this, "Connect to PAX error.\n" + ex.Message, "Error");
+                    Close();
+                }));
             }
         }
 
